@@ -1,0 +1,13 @@
+namespace NORLELIO.GPLX.BO.DTO
+{
+    /// <summary>
+    /// ID-issuing-place list item that shows the short name column.
+    /// </summary>
+    public class NoiCapCmndDTO : DanhMucDTO
+    {
+        #region " Fields "
+        public const string COLUMN_NAME_MA = "MaDV";
+        public const string COLUMN_NAME_TEN = "TenNganGon";
+        #endregion
+    }
+}

@@ -1,0 +1,17 @@
+using NORLELIO.GPLX.DAL;
+using NORLELIO.GPLX.DAL.JALTAVO;
+using NORLELIO.GPLX.DAL.JALTAVO.BASE;
+using NORLELIO.GPLX.DAL.JALTAVO.Entities;
+using NORLELIO.GPLX.BO.JALTAVO.BASE;
+
+namespace NORLELIO.GPLX.BO.JALTAVO
+{
+	/// <summary>
+	/// Empty subclass over DM_NoiDungSHBOBase.
+	/// </summary>
+	public class DM_NoiDungSHBO : DM_NoiDungSHBOBase
+	{
+	    public DM_NoiDungSHBO()
+	    {}
+	}
+}

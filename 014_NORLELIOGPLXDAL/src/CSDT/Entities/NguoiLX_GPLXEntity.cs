@@ -1,0 +1,54 @@
+using NORLELIO.GPLX.DAL.CSDT.LINQDATA;
+
+namespace NORLELIO.GPLX.DAL.CSDT.Entities
+{
+    /// <summary>
+    /// Column-name constants for the licence holder table. Every string must match its column
+    /// exactly, or lookups by name will miss. Renaming a column means changing the matching
+    /// constant here too.
+    /// </summary>
+    public class NguoiLX_GPLXEntity : NguoiLX_GPLX
+    {
+        public const string tblNGUOILX_GPLX = "NGUOILX_GPLX";
+        public const string fnSOGPLX = "SoGPLX";
+        public const string fnHANGGPLX = "HangGPLX";
+        public const string fnMADK = "MaDK";
+        public const string fnSOHOSO = "SoHoSo";
+        public const string fnSOGPLXCU = "SoGPLXCu";
+        public const string fnNOICAPGPLX = "NoiCapGPLX";
+        public const string fnNGAYCAPGPLX = "NgayCapGPLX";
+        public const string fnCOQUANQLGPLX = "CoQuanQLGPLX";
+        public const string fnNGAYHHGPLX = "NgayHHGPLX";
+        public const string fnNGAYTTGPLX = "NgayTTGPLX";
+        public const string fnMOTAVN = "MoTaVN";
+        public const string fnMOTAEN = "MoTaEN";
+        public const string fnNGUOIKY = "NguoiKy";
+        public const string fnMAHTCAP = "MaHTCap";
+        public const string fnNOIHOCGPLX = "NoiHocGPLX";
+        public const string fnNAMHOCGPLX = "NamHocGPLX";
+        public const string fnDUONGDANANH = "DuongDanAnh";
+        public const string fnHOTENDEM = "HoTenDem";
+        public const string fnTENNLX = "TenNLX";
+        public const string fnHOVATEN = "HoVaTen";
+        public const string fnNGAYSINH = "NgaySinh";
+        public const string fnMAQUOCTICH = "MaQuocTich";
+        public const string fnNOICT = "NoiCT";
+        public const string fnNOICT_MADVHC = "NoiCT_MaDVHC";
+        public const string fnNOICT_MADVQL = "NoiCT_MaDVQL";
+        public const string fnSOCMT = "SoCMT";
+        public const string fnSOSERI = "SoSeri";
+        public const string fnNOIIN = "NoiIn";
+        public const string fnNGAYIN = "NgayIn";
+        public const string fnNGAYTRA = "NgayTra";
+        public const string fnNGUOITRA = "NguoiTra";
+        public const string fnNOITRA = "NoiTra";
+        public const string fnGHICHU = "GhiChu";
+        public const string fnNGUOITAO = "NguoiTao";
+        public const string fnNGUOISUA = "NguoiSua";
+        public const string fnNGAYTAO = "NgayTao";
+        public const string fnNGAYSUA = "NgaySua";
+        public const string fnTRANGTHAI = "TrangThai";
+        public const string fnGIOITINH = "GioiTinh";
+        
+    }
+}

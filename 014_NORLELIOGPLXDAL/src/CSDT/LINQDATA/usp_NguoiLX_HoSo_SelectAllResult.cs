@@ -1,0 +1,1464 @@
+namespace NORLELIO.GPLX.DAL.CSDT.LINQDATA
+{
+    /// <summary>
+    /// One row of the result set from usp_NguoiLX_HoSo_SelectAllResult, filled by LINQ to SQL when
+    /// the procedure is called. The class carries no table mapping, no key and no change tracking,
+    /// so rows built from it are read-only snapshots. Editing a property here never writes back to
+    /// the database.
+    /// </summary>
+    public class usp_NguoiLX_HoSo_SelectAllResult
+    {
+
+        /// <summary>
+        /// Each backing field below is the Storage target named in its Column attribute. Field
+        /// names must stay in step with those attribute strings.
+        /// </summary>
+        private string _MaDK;
+
+        private string _SoHoSo;
+
+        private string _MaCSDT;
+
+        private string _MaJaltaVo;
+
+        private string _MaDVNhanHSo;
+
+        /// <summary>
+        /// This DateTime defaults to MinValue until it is filled.
+        /// </summary>
+        private System.DateTime _NgayNhanHSo;
+
+        private string _NguoiNhanHSo;
+
+        private System.Nullable<System.DateTime> _NgayHenTra;
+
+        /// <summary>
+        /// The int defaults to 0 until it is filled.
+        /// </summary>
+        private int _MaLoaiHs;
+
+        private string _TT_XuLy;
+
+        private string _DuongDanAnh;
+
+        private System.Nullable<int> _ChatLuongAnh;
+
+        private System.Nullable<System.DateTime> _NgayThuNhanAnh;
+
+        private string _NguoiThuNhanAnh;
+
+        private string _SoGPLXDaCo;
+
+        private string _HangGPLXDaCo;
+
+        private string _DonViCapGPLXDaCo;
+
+        private string _NoiCapGPLXDaCo;
+
+        private string _NgayCapGPLXDaCo;
+
+        private string _NgayHHGPLXDaCo;
+
+        private string _NgayTTGPLXDaCo;
+
+        private string _DonViHocLX;
+
+        private System.Nullable<int> _NamHocLX;
+
+        private string _HangGPLX;
+
+        private System.Nullable<int> _SoNamLX;
+
+        private System.Nullable<int> _SoKmLXAnToan;
+
+        private System.Nullable<bool> _GiayCNSK;
+
+        private string _LyDoCapDoi;
+
+        private string _MucDichCapDoi;
+
+        private System.Nullable<int> _NoiDungSH;
+
+        private string _MaKhoaHoc;
+
+        private string _HangDaoTao;
+
+        private string _SoGiayCNTN;
+
+        private string _SoCCN;
+
+        private string _MaBC1;
+
+        private System.Nullable<bool> _BC1_TuoiTS;
+
+        private System.Nullable<bool> _BC1_ThamNien;
+
+        private string _MaBC2;
+
+        private System.Nullable<bool> _KetQuaBC2;
+
+        private System.Nullable<int> _MaLyDoTCBC2;
+
+        private string _MaKySH;
+
+        private string _SoBD;
+
+        private System.Nullable<int> _LanSH;
+
+        private string _SoQDSH;
+
+        private System.Nullable<System.DateTime> _NgayQDSH;
+
+        private System.Nullable<int> _KetQua_LyThuyet;
+
+        private string _NhanXet_LyThuyet;
+
+        private System.Nullable<int> _KetQua_Hinh;
+
+        private string _NhanXet_Hinh;
+
+        private System.Nullable<int> _KetQua_Duong;
+
+        private string _NhanXet_Duong;
+
+        private string _KetQuaSH;
+
+        private string _SoQDTT;
+
+        private System.Nullable<System.DateTime> _NgayQDTT;
+
+        private string _GhiChu;
+
+        private string _NguoiTao;
+
+        private string _NguoiSua;
+
+        /// <summary>
+        /// This DateTime defaults to MinValue until it is filled.
+        /// </summary>
+        private System.DateTime _NgayTao;
+
+        /// <summary>
+        /// This DateTime defaults to MinValue until it is filled.
+        /// </summary>
+        private System.DateTime _NgaySua;
+
+        private string _SoGPLXTmp;
+
+        private System.Nullable<System.DateTime> _NgayKTBC1;
+
+        private string _NguoiKTBC1;
+
+        private System.Nullable<System.DateTime> _NgayKTBC2;
+
+        private string _NguoiKTBC2;
+
+        private string _MaIn;
+
+        private System.Nullable<bool> _KetQuaDoiSanhTW;
+
+        private string _GhiChuKQDSTW;
+
+        private string _ChuKy;
+
+        private System.Nullable<bool> _TrangThai;
+
+        private string _MaHTCap;
+
+        private string _NguoiKy;
+
+        /// <summary>
+        /// The empty constructor lets LINQ to SQL create an instance before it fills the fields
+        /// through Storage. Removing it, or adding only a constructor that takes parameters, would
+        /// break materialization.
+        /// </summary>
+        public usp_NguoiLX_HoSo_SelectAllResult()
+        {
+        }
+
+        /// <summary>
+        /// Storage names the private field that LINQ to SQL fills directly when it materializes a
+        /// row, so the setter below is skipped during loading. Renaming a backing field without
+        /// updating this Storage value makes mapping fail at run time, not at compile time. The
+        /// same rule holds for every property in this class.
+        /// </summary>
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_MaDK", DbType="VarChar(25) NOT NULL", CanBeNull=false)]
+        public string MaDK
+        {
+            get
+            {
+                return this._MaDK;
+            }
+            set
+            {
+                // The inequality check only skips a redundant assignment. No change notification
+                // is raised, so removing the check changes no behaviour. String comparison here is
+                // ordinal and case-sensitive, so "ab" and "AB" count as different values.
+                if ((this._MaDK != value))
+                {
+                    this._MaDK = value;
+                }
+            }
+        }
+
+        /// <summary>
+        /// This is VarChar(18) and NOT NULL. Its width equals that of MaBC1.
+        /// </summary>
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SoHoSo", DbType="VarChar(18) NOT NULL", CanBeNull=false)]
+        public string SoHoSo
+        {
+            get
+            {
+                return this._SoHoSo;
+            }
+            set
+            {
+                if ((this._SoHoSo != value))
+                {
+                    this._SoHoSo = value;
+                }
+            }
+        }
+
+        /// <summary>
+        /// This is VarChar(6) and NOT NULL. It shares that width with MaJaltaVo, MaDVNhanHSo and
+        /// DonViHocLX.
+        /// </summary>
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_MaCSDT", DbType="VarChar(6) NOT NULL", CanBeNull=false)]
+        public string MaCSDT
+        {
+            get
+            {
+                return this._MaCSDT;
+            }
+            set
+            {
+                if ((this._MaCSDT != value))
+                {
+                    this._MaCSDT = value;
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_MaJaltaVo", DbType="VarChar(6) NOT NULL", CanBeNull=false)]
+        public string MaJaltaVo
+        {
+            get
+            {
+                return this._MaJaltaVo;
+            }
+            set
+            {
+                if ((this._MaJaltaVo != value))
+                {
+                    this._MaJaltaVo = value;
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_MaDVNhanHSo", DbType="VarChar(6) NOT NULL", CanBeNull=false)]
+        public string MaDVNhanHSo
+        {
+            get
+            {
+                return this._MaDVNhanHSo;
+            }
+            set
+            {
+                if ((this._MaDVNhanHSo != value))
+                {
+                    this._MaDVNhanHSo = value;
+                }
+            }
+        }
+
+        /// <summary>
+        /// This is a non-nullable DateTime. If the procedure ever returned NULL for this column,
+        /// materialization would throw instead of yielding a default. A row created with new and
+        /// never set holds DateTime.MinValue (0001-01-01). That value is below the SQL Server
+        /// datetime lower bound of 1753-01-01, so it cannot be passed back as a datetime parameter.
+        /// </summary>
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NgayNhanHSo", DbType="DateTime NOT NULL")]
+        public System.DateTime NgayNhanHSo
+        {
+            get
+            {
+                return this._NgayNhanHSo;
+            }
+            set
+            {
+                if ((this._NgayNhanHSo != value))
+                {
+                    this._NgayNhanHSo = value;
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NguoiNhanHSo", DbType="NVarChar(50)")]
+        public string NguoiNhanHSo
+        {
+            get
+            {
+                return this._NguoiNhanHSo;
+            }
+            set
+            {
+                if ((this._NguoiNhanHSo != value))
+                {
+                    this._NguoiNhanHSo = value;
+                }
+            }
+        }
+
+        /// <summary>
+        /// The lifted != on Nullable&lt;DateTime&gt; treats null and any date as different, and two
+        /// nulls as equal. Assigning null over null therefore does nothing, while assigning null
+        /// over a date clears it.
+        /// </summary>
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NgayHenTra", DbType="DateTime")]
+        public System.Nullable<System.DateTime> NgayHenTra
+        {
+            get
+            {
+                return this._NgayHenTra;
+            }
+            set
+            {
+                if ((this._NgayHenTra != value))
+                {
+                    this._NgayHenTra = value;
+                }
+            }
+        }
+
+        /// <summary>
+        /// MaLoaiHs is an int, not Nullable&lt;int&gt;. A NULL from the procedure throws during
+        /// materialization, and an unset instance reads as 0. Code that treats 0 as "not set"
+        /// cannot tell that case from a real code 0.
+        /// </summary>
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_MaLoaiHs", DbType="Int NOT NULL")]
+        public int MaLoaiHs
+        {
+            get
+            {
+                return this._MaLoaiHs;
+            }
+            set
+            {
+                if ((this._MaLoaiHs != value))
+                {
+                    this._MaLoaiHs = value;
+                }
+            }
+        }
+
+        /// <summary>
+        /// The column is declared NOT NULL with CanBeNull=false, but the CLR string can still be
+        /// null on an instance built with new.
+        /// </summary>
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TT_XuLy", DbType="VarChar(2) NOT NULL", CanBeNull=false)]
+        public string TT_XuLy
+        {
+            get
+            {
+                return this._TT_XuLy;
+            }
+            set
+            {
+                if ((this._TT_XuLy != value))
+                {
+                    this._TT_XuLy = value;
+                }
+            }
+        }
+
+        /// <summary>
+        /// This is an NVarChar(255) path string. Nothing in this class checks that the path exists
+        /// or resolves.
+        /// </summary>
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_DuongDanAnh", DbType="NVarChar(255)")]
+        public string DuongDanAnh
+        {
+            get
+            {
+                return this._DuongDanAnh;
+            }
+            set
+            {
+                if ((this._DuongDanAnh != value))
+                {
+                    this._DuongDanAnh = value;
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ChatLuongAnh", DbType="Int")]
+        public System.Nullable<int> ChatLuongAnh
+        {
+            get
+            {
+                return this._ChatLuongAnh;
+            }
+            set
+            {
+                if ((this._ChatLuongAnh != value))
+                {
+                    this._ChatLuongAnh = value;
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NgayThuNhanAnh", DbType="DateTime")]
+        public System.Nullable<System.DateTime> NgayThuNhanAnh
+        {
+            get
+            {
+                return this._NgayThuNhanAnh;
+            }
+            set
+            {
+                if ((this._NgayThuNhanAnh != value))
+                {
+                    this._NgayThuNhanAnh = value;
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NguoiThuNhanAnh", DbType="NVarChar(50)")]
+        public string NguoiThuNhanAnh
+        {
+            get
+            {
+                return this._NguoiThuNhanAnh;
+            }
+            set
+            {
+                if ((this._NguoiThuNhanAnh != value))
+                {
+                    this._NguoiThuNhanAnh = value;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Its width of 100 is far wider than the other code columns, so the value may hold more
+        /// than one entry. Nothing here splits it or enforces a format.
+        /// </summary>
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SoGPLXDaCo", DbType="VarChar(100)")]
+        public string SoGPLXDaCo
+        {
+            get
+            {
+                return this._SoGPLXDaCo;
+            }
+            set
+            {
+                if ((this._SoGPLXDaCo != value))
+                {
+                    this._SoGPLXDaCo = value;
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_HangGPLXDaCo", DbType="VarChar(100)")]
+        public string HangGPLXDaCo
+        {
+            get
+            {
+                return this._HangGPLXDaCo;
+            }
+            set
+            {
+                if ((this._HangGPLXDaCo != value))
+                {
+                    this._HangGPLXDaCo = value;
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_DonViCapGPLXDaCo", DbType="VarChar(100)")]
+        public string DonViCapGPLXDaCo
+        {
+            get
+            {
+                return this._DonViCapGPLXDaCo;
+            }
+            set
+            {
+                if ((this._DonViCapGPLXDaCo != value))
+                {
+                    this._DonViCapGPLXDaCo = value;
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NoiCapGPLXDaCo", DbType="NVarChar(500)")]
+        public string NoiCapGPLXDaCo
+        {
+            get
+            {
+                return this._NoiCapGPLXDaCo;
+            }
+            set
+            {
+                if ((this._NoiCapGPLXDaCo != value))
+                {
+                    this._NoiCapGPLXDaCo = value;
+                }
+            }
+        }
+
+        /// <summary>
+        /// This date of an earlier licence is typed as VarChar(100), not DateTime, so no parsing or
+        /// validation happens here. Sorting or comparing these strings is textual. With a day-first
+        /// format, "02/01/2020" sorts before "15/12/2019", for example. Callers must parse the
+        /// string themselves before doing any date arithmetic.
+        /// </summary>
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NgayCapGPLXDaCo", DbType="VarChar(100)")]
+        public string NgayCapGPLXDaCo
+        {
+            get
+            {
+                return this._NgayCapGPLXDaCo;
+            }
+            set
+            {
+                if ((this._NgayCapGPLXDaCo != value))
+                {
+                    this._NgayCapGPLXDaCo = value;
+                }
+            }
+        }
+
+        /// <summary>
+        /// This is a VarChar(100) string, not a date. The same parsing caveat applies as for
+        /// NgayCapGPLXDaCo.
+        /// </summary>
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NgayHHGPLXDaCo", DbType="VarChar(100)")]
+        public string NgayHHGPLXDaCo
+        {
+            get
+            {
+                return this._NgayHHGPLXDaCo;
+            }
+            set
+            {
+                if ((this._NgayHHGPLXDaCo != value))
+                {
+                    this._NgayHHGPLXDaCo = value;
+                }
+            }
+        }
+
+        /// <summary>
+        /// This is a VarChar(100) string, not a date. The same parsing caveat applies as for
+        /// NgayCapGPLXDaCo.
+        /// </summary>
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NgayTTGPLXDaCo", DbType="VarChar(100)")]
+        public string NgayTTGPLXDaCo
+        {
+            get
+            {
+                return this._NgayTTGPLXDaCo;
+            }
+            set
+            {
+                if ((this._NgayTTGPLXDaCo != value))
+                {
+                    this._NgayTTGPLXDaCo = value;
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_DonViHocLX", DbType="VarChar(6)")]
+        public string DonViHocLX
+        {
+            get
+            {
+                return this._DonViHocLX;
+            }
+            set
+            {
+                if ((this._DonViHocLX != value))
+                {
+                    this._DonViHocLX = value;
+                }
+            }
+        }
+
+        /// <summary>
+        /// This is a Nullable&lt;int&gt; holding a number, not a date. Nothing here checks that it
+        /// lies within a range.
+        /// </summary>
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NamHocLX", DbType="Int")]
+        public System.Nullable<int> NamHocLX
+        {
+            get
+            {
+                return this._NamHocLX;
+            }
+            set
+            {
+                if ((this._NamHocLX != value))
+                {
+                    this._NamHocLX = value;
+                }
+            }
+        }
+
+        /// <summary>
+        /// This field is NOT NULL in the procedure. Its width of 100 matches HangGPLXDaCo, not the
+        /// VarChar(20) of HangDaoTao. Values copied between these fields can exceed 20 characters.
+        /// </summary>
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_HangGPLX", DbType="VarChar(100) NOT NULL", CanBeNull=false)]
+        public string HangGPLX
+        {
+            get
+            {
+                return this._HangGPLX;
+            }
+            set
+            {
+                if ((this._HangGPLX != value))
+                {
+                    this._HangGPLX = value;
+                }
+            }
+        }
+
+        /// <summary>
+        /// This is a Nullable&lt;int&gt;. A null value is distinct from zero years.
+        /// </summary>
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SoNamLX", DbType="Int")]
+        public System.Nullable<int> SoNamLX
+        {
+            get
+            {
+                return this._SoNamLX;
+            }
+            set
+            {
+                if ((this._SoNamLX != value))
+                {
+                    this._SoNamLX = value;
+                }
+            }
+        }
+
+        /// <summary>
+        /// This is a Nullable&lt;int&gt;. The SQL Int range limits the maximum value to
+        /// 2,147,483,647.
+        /// </summary>
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SoKmLXAnToan", DbType="Int")]
+        public System.Nullable<int> SoKmLXAnToan
+        {
+            get
+            {
+                return this._SoKmLXAnToan;
+            }
+            set
+            {
+                if ((this._SoKmLXAnToan != value))
+                {
+                    this._SoKmLXAnToan = value;
+                }
+            }
+        }
+
+        /// <summary>
+        /// A Nullable&lt;bool&gt; mapped from Bit has three states: true, false and null. A null
+        /// should not be read as false. Calling .Value on null throws, and GetValueOrDefault()
+        /// folds null into false.
+        /// </summary>
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_GiayCNSK", DbType="Bit")]
+        public System.Nullable<bool> GiayCNSK
+        {
+            get
+            {
+                return this._GiayCNSK;
+            }
+            set
+            {
+                if ((this._GiayCNSK != value))
+                {
+                    this._GiayCNSK = value;
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_LyDoCapDoi", DbType="NVarChar(50)")]
+        public string LyDoCapDoi
+        {
+            get
+            {
+                return this._LyDoCapDoi;
+            }
+            set
+            {
+                if ((this._LyDoCapDoi != value))
+                {
+                    this._LyDoCapDoi = value;
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_MucDichCapDoi", DbType="NVarChar(50)")]
+        public string MucDichCapDoi
+        {
+            get
+            {
+                return this._MucDichCapDoi;
+            }
+            set
+            {
+                if ((this._MucDichCapDoi != value))
+                {
+                    this._MucDichCapDoi = value;
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NoiDungSH", DbType="Int")]
+        public System.Nullable<int> NoiDungSH
+        {
+            get
+            {
+                return this._NoiDungSH;
+            }
+            set
+            {
+                if ((this._NoiDungSH != value))
+                {
+                    this._NoiDungSH = value;
+                }
+            }
+        }
+
+        /// <summary>
+        /// This is VarChar(13), the same width as MaBC2.
+        /// </summary>
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_MaKhoaHoc", DbType="VarChar(13)")]
+        public string MaKhoaHoc
+        {
+            get
+            {
+                return this._MaKhoaHoc;
+            }
+            set
+            {
+                if ((this._MaKhoaHoc != value))
+                {
+                    this._MaKhoaHoc = value;
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_HangDaoTao", DbType="VarChar(20)")]
+        public string HangDaoTao
+        {
+            get
+            {
+                return this._HangDaoTao;
+            }
+            set
+            {
+                if ((this._HangDaoTao != value))
+                {
+                    this._HangDaoTao = value;
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SoGiayCNTN", DbType="NVarChar(20)")]
+        public string SoGiayCNTN
+        {
+            get
+            {
+                return this._SoGiayCNTN;
+            }
+            set
+            {
+                if ((this._SoGiayCNTN != value))
+                {
+                    this._SoGiayCNTN = value;
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SoCCN", DbType="NVarChar(20)")]
+        public string SoCCN
+        {
+            get
+            {
+                return this._SoCCN;
+            }
+            set
+            {
+                if ((this._SoCCN != value))
+                {
+                    this._SoCCN = value;
+                }
+            }
+        }
+
+        /// <summary>
+        /// This is VarChar(18), the same width as SoHoSo.
+        /// </summary>
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_MaBC1", DbType="VarChar(18)")]
+        public string MaBC1
+        {
+            get
+            {
+                return this._MaBC1;
+            }
+            set
+            {
+                if ((this._MaBC1 != value))
+                {
+                    this._MaBC1 = value;
+                }
+            }
+        }
+
+        /// <summary>
+        /// A Nullable&lt;bool&gt; has three states: null means the column was NULL, which is
+        /// separate from false.
+        /// </summary>
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BC1_TuoiTS", DbType="Bit")]
+        public System.Nullable<bool> BC1_TuoiTS
+        {
+            get
+            {
+                return this._BC1_TuoiTS;
+            }
+            set
+            {
+                if ((this._BC1_TuoiTS != value))
+                {
+                    this._BC1_TuoiTS = value;
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BC1_ThamNien", DbType="Bit")]
+        public System.Nullable<bool> BC1_ThamNien
+        {
+            get
+            {
+                return this._BC1_ThamNien;
+            }
+            set
+            {
+                if ((this._BC1_ThamNien != value))
+                {
+                    this._BC1_ThamNien = value;
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_MaBC2", DbType="VarChar(13)")]
+        public string MaBC2
+        {
+            get
+            {
+                return this._MaBC2;
+            }
+            set
+            {
+                if ((this._MaBC2 != value))
+                {
+                    this._MaBC2 = value;
+                }
+            }
+        }
+
+        /// <summary>
+        /// A Nullable&lt;bool&gt; has three states. A null result is different from a failed
+        /// (false) result.
+        /// </summary>
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_KetQuaBC2", DbType="Bit")]
+        public System.Nullable<bool> KetQuaBC2
+        {
+            get
+            {
+                return this._KetQuaBC2;
+            }
+            set
+            {
+                if ((this._KetQuaBC2 != value))
+                {
+                    this._KetQuaBC2 = value;
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_MaLyDoTCBC2", DbType="Int")]
+        public System.Nullable<int> MaLyDoTCBC2
+        {
+            get
+            {
+                return this._MaLyDoTCBC2;
+            }
+            set
+            {
+                if ((this._MaLyDoTCBC2 != value))
+                {
+                    this._MaLyDoTCBC2 = value;
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_MaKySH", DbType="VarChar(10)")]
+        public string MaKySH
+        {
+            get
+            {
+                return this._MaKySH;
+            }
+            set
+            {
+                if ((this._MaKySH != value))
+                {
+                    this._MaKySH = value;
+                }
+            }
+        }
+
+        /// <summary>
+        /// This is a VarChar(3) string, so values compare as text. For example, "10" sorts before
+        /// "9". Leading zeros are kept as returned.
+        /// </summary>
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SoBD", DbType="VarChar(3)")]
+        public string SoBD
+        {
+            get
+            {
+                return this._SoBD;
+            }
+            set
+            {
+                if ((this._SoBD != value))
+                {
+                    this._SoBD = value;
+                }
+            }
+        }
+
+        /// <summary>
+        /// This is a Nullable&lt;int&gt;. Null and 0 are separate values.
+        /// </summary>
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_LanSH", DbType="Int")]
+        public System.Nullable<int> LanSH
+        {
+            get
+            {
+                return this._LanSH;
+            }
+            set
+            {
+                if ((this._LanSH != value))
+                {
+                    this._LanSH = value;
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SoQDSH", DbType="NVarChar(20)")]
+        public string SoQDSH
+        {
+            get
+            {
+                return this._SoQDSH;
+            }
+            set
+            {
+                if ((this._SoQDSH != value))
+                {
+                    this._SoQDSH = value;
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NgayQDSH", DbType="DateTime")]
+        public System.Nullable<System.DateTime> NgayQDSH
+        {
+            get
+            {
+                return this._NgayQDSH;
+            }
+            set
+            {
+                if ((this._NgayQDSH != value))
+                {
+                    this._NgayQDSH = value;
+                }
+            }
+        }
+
+        /// <summary>
+        /// This is a Nullable&lt;int&gt; from an Int column. Null and 0 are separate values, and
+        /// arithmetic with null yields null rather than 0. For example, KetQua_LyThuyet + 5 is null
+        /// when the score is null.
+        /// </summary>
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_KetQua_LyThuyet", DbType="Int")]
+        public System.Nullable<int> KetQua_LyThuyet
+        {
+            get
+            {
+                return this._KetQua_LyThuyet;
+            }
+            set
+            {
+                if ((this._KetQua_LyThuyet != value))
+                {
+                    this._KetQua_LyThuyet = value;
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NhanXet_LyThuyet", DbType="NVarChar(50)")]
+        public string NhanXet_LyThuyet
+        {
+            get
+            {
+                return this._NhanXet_LyThuyet;
+            }
+            set
+            {
+                if ((this._NhanXet_LyThuyet != value))
+                {
+                    this._NhanXet_LyThuyet = value;
+                }
+            }
+        }
+
+        /// <summary>
+        /// This is a Nullable&lt;int&gt;. Null means no value was returned, not a score of 0.
+        /// </summary>
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_KetQua_Hinh", DbType="Int")]
+        public System.Nullable<int> KetQua_Hinh
+        {
+            get
+            {
+                return this._KetQua_Hinh;
+            }
+            set
+            {
+                if ((this._KetQua_Hinh != value))
+                {
+                    this._KetQua_Hinh = value;
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NhanXet_Hinh", DbType="NVarChar(50)")]
+        public string NhanXet_Hinh
+        {
+            get
+            {
+                return this._NhanXet_Hinh;
+            }
+            set
+            {
+                if ((this._NhanXet_Hinh != value))
+                {
+                    this._NhanXet_Hinh = value;
+                }
+            }
+        }
+
+        /// <summary>
+        /// This is a Nullable&lt;int&gt;. Null and 0 remain separate values.
+        /// </summary>
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_KetQua_Duong", DbType="Int")]
+        public System.Nullable<int> KetQua_Duong
+        {
+            get
+            {
+                return this._KetQua_Duong;
+            }
+            set
+            {
+                if ((this._KetQua_Duong != value))
+                {
+                    this._KetQua_Duong = value;
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NhanXet_Duong", DbType="NVarChar(50)")]
+        public string NhanXet_Duong
+        {
+            get
+            {
+                return this._NhanXet_Duong;
+            }
+            set
+            {
+                if ((this._NhanXet_Duong != value))
+                {
+                    this._NhanXet_Duong = value;
+                }
+            }
+        }
+
+        /// <summary>
+        /// This is a VarChar(2) code, kept separate from the integer part scores above. Nothing
+        /// here derives it from them.
+        /// </summary>
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_KetQuaSH", DbType="VarChar(2)")]
+        public string KetQuaSH
+        {
+            get
+            {
+                return this._KetQuaSH;
+            }
+            set
+            {
+                if ((this._KetQuaSH != value))
+                {
+                    this._KetQuaSH = value;
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SoQDTT", DbType="NVarChar(20)")]
+        public string SoQDTT
+        {
+            get
+            {
+                return this._SoQDTT;
+            }
+            set
+            {
+                if ((this._SoQDTT != value))
+                {
+                    this._SoQDTT = value;
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NgayQDTT", DbType="DateTime")]
+        public System.Nullable<System.DateTime> NgayQDTT
+        {
+            get
+            {
+                return this._NgayQDTT;
+            }
+            set
+            {
+                if ((this._NgayQDTT != value))
+                {
+                    this._NgayQDTT = value;
+                }
+            }
+        }
+
+        /// <summary>
+        /// This is NVarChar(255), a Unicode column, whereas the code columns are VarChar. Non-ASCII
+        /// text is kept here, but it would be lost or replaced if the value were sent to a VarChar
+        /// column.
+        /// </summary>
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_GhiChu", DbType="NVarChar(255)")]
+        public string GhiChu
+        {
+            get
+            {
+                return this._GhiChu;
+            }
+            set
+            {
+                if ((this._GhiChu != value))
+                {
+                    this._GhiChu = value;
+                }
+            }
+        }
+
+        /// <summary>
+        /// This is NVarChar(30), narrower than the NVarChar(50) used for the other name fields such
+        /// as NguoiKy. A name that fits those fields may not fit here.
+        /// </summary>
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NguoiTao", DbType="NVarChar(30)")]
+        public string NguoiTao
+        {
+            get
+            {
+                return this._NguoiTao;
+            }
+            set
+            {
+                if ((this._NguoiTao != value))
+                {
+                    this._NguoiTao = value;
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NguoiSua", DbType="NVarChar(30)")]
+        public string NguoiSua
+        {
+            get
+            {
+                return this._NguoiSua;
+            }
+            set
+            {
+                if ((this._NguoiSua != value))
+                {
+                    this._NguoiSua = value;
+                }
+            }
+        }
+
+        /// <summary>
+        /// This is a non-nullable DateTime, like NgayNhanHSo. An unset instance holds
+        /// DateTime.MinValue, which falls outside the SQL datetime range.
+        /// </summary>
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NgayTao", DbType="DateTime NOT NULL")]
+        public System.DateTime NgayTao
+        {
+            get
+            {
+                return this._NgayTao;
+            }
+            set
+            {
+                if ((this._NgayTao != value))
+                {
+                    this._NgayTao = value;
+                }
+            }
+        }
+
+        /// <summary>
+        /// This is a non-nullable DateTime. An unset instance holds DateTime.MinValue, and a NULL
+        /// from the procedure fails materialization.
+        /// </summary>
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NgaySua", DbType="DateTime NOT NULL")]
+        public System.DateTime NgaySua
+        {
+            get
+            {
+                return this._NgaySua;
+            }
+            set
+            {
+                if ((this._NgaySua != value))
+                {
+                    this._NgaySua = value;
+                }
+            }
+        }
+
+        /// <summary>
+        /// This is a VarChar(20) string that is carried as returned. Its width is narrower than
+        /// SoGPLXDaCo at 100.
+        /// </summary>
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SoGPLXTmp", DbType="VarChar(20)")]
+        public string SoGPLXTmp
+        {
+            get
+            {
+                return this._SoGPLXTmp;
+            }
+            set
+            {
+                if ((this._SoGPLXTmp != value))
+                {
+                    this._SoGPLXTmp = value;
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NgayKTBC1", DbType="DateTime")]
+        public System.Nullable<System.DateTime> NgayKTBC1
+        {
+            get
+            {
+                return this._NgayKTBC1;
+            }
+            set
+            {
+                if ((this._NgayKTBC1 != value))
+                {
+                    this._NgayKTBC1 = value;
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NguoiKTBC1", DbType="NVarChar(50)")]
+        public string NguoiKTBC1
+        {
+            get
+            {
+                return this._NguoiKTBC1;
+            }
+            set
+            {
+                if ((this._NguoiKTBC1 != value))
+                {
+                    this._NguoiKTBC1 = value;
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NgayKTBC2", DbType="DateTime")]
+        public System.Nullable<System.DateTime> NgayKTBC2
+        {
+            get
+            {
+                return this._NgayKTBC2;
+            }
+            set
+            {
+                if ((this._NgayKTBC2 != value))
+                {
+                    this._NgayKTBC2 = value;
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NguoiKTBC2", DbType="NVarChar(50)")]
+        public string NguoiKTBC2
+        {
+            get
+            {
+                return this._NguoiKTBC2;
+            }
+            set
+            {
+                if ((this._NguoiKTBC2 != value))
+                {
+                    this._NguoiKTBC2 = value;
+                }
+            }
+        }
+
+        /// <summary>
+        /// This is an NVarChar(255) string that is carried through unchanged.
+        /// </summary>
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_MaIn", DbType="NVarChar(255)")]
+        public string MaIn
+        {
+            get
+            {
+                return this._MaIn;
+            }
+            set
+            {
+                if ((this._MaIn != value))
+                {
+                    this._MaIn = value;
+                }
+            }
+        }
+
+        /// <summary>
+        /// A Nullable&lt;bool&gt; has three states. Callers that test == true treat null and false
+        /// the same way.
+        /// </summary>
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_KetQuaDoiSanhTW", DbType="Bit")]
+        public System.Nullable<bool> KetQuaDoiSanhTW
+        {
+            get
+            {
+                return this._KetQuaDoiSanhTW;
+            }
+            set
+            {
+                if ((this._KetQuaDoiSanhTW != value))
+                {
+                    this._KetQuaDoiSanhTW = value;
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_GhiChuKQDSTW", DbType="NVarChar(255)")]
+        public string GhiChuKQDSTW
+        {
+            get
+            {
+                return this._GhiChuKQDSTW;
+            }
+            set
+            {
+                if ((this._GhiChuKQDSTW != value))
+                {
+                    this._GhiChuKQDSTW = value;
+                }
+            }
+        }
+
+        /// <summary>
+        /// This is a plain NVarChar(255) string. Nothing here checks or interprets its content.
+        /// </summary>
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ChuKy", DbType="NVarChar(255)")]
+        public string ChuKy
+        {
+            get
+            {
+                return this._ChuKy;
+            }
+            set
+            {
+                if ((this._ChuKy != value))
+                {
+                    this._ChuKy = value;
+                }
+            }
+        }
+
+        /// <summary>
+        /// A Nullable&lt;bool&gt; has three states. Note that "if (TrangThai == false)" does not
+        /// match null.
+        /// </summary>
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TrangThai", DbType="Bit")]
+        public System.Nullable<bool> TrangThai
+        {
+            get
+            {
+                return this._TrangThai;
+            }
+            set
+            {
+                if ((this._TrangThai != value))
+                {
+                    this._TrangThai = value;
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_MaHTCap", DbType="VarChar(5)")]
+        public string MaHTCap
+        {
+            get
+            {
+                return this._MaHTCap;
+            }
+            set
+            {
+                if ((this._MaHTCap != value))
+                {
+                    this._MaHTCap = value;
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NguoiKy", DbType="NVarChar(50)")]
+        public string NguoiKy
+        {
+            get
+            {
+                return this._NguoiKy;
+            }
+            set
+            {
+                if ((this._NguoiKy != value))
+                {
+                    this._NguoiKy = value;
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,829 @@
+#pragma warning disable 1591
+
+namespace NORLELIO.GPLX.DAL.JALTAVO.LINQDATA
+{
+	using System.Data.Linq;
+	using System.Data.Linq.Mapping;
+	using System.Data;
+	using System.Linq.Expressions;
+	using System;
+	
+	public partial class usp_NguoiLX_GPLX_SelectDanhSachGPLXResult
+	{
+		
+		/// <summary>
+		/// PageNumber is a nullable BigInt, so it is a long, not an int. Cast it with care when you
+		/// compare it to int page indexes.
+		/// </summary>
+		private System.Nullable<long> _PageNumber;
+		
+		private string _SoGPLX;
+
+		private string _HangGPLX;
+		
+		private string _MaDK;
+
+		private string _SoHoSo;
+		
+		private string _SoGPLXCu;
+
+		private string _NoiCapGPLX;
+		
+		/// <summary>
+		/// Unlike SelectAll, the issuance dates and NgayTao/NgaySua here are DateTime?. Code
+		/// written for the SelectAll row that uses these as plain DateTime will not compile against
+		/// this class without .Value or a fallback.
+		/// </summary>
+		private System.Nullable<System.DateTime> _NgayCapGPLX;
+		
+		private string _CoQuanQLGPLX;
+		
+		private System.Nullable<System.DateTime> _NgayHHGPLX;
+		
+		private System.Nullable<System.DateTime> _NgayTTGPLX;
+		
+		private string _MoTaVN;
+		
+		private string _MoTaEN;
+		
+		private string _NguoiKy;
+		
+		private string _MaHTCap;
+		
+		private string _NoiHocGPLX;
+		
+		private System.Nullable<int> _NamHocGPLX;
+		
+		private string _DuongDanAnh;
+		
+		private string _HoTenDem;
+		
+		private string _TenNLX;
+		
+		private string _HoVaTen;
+		
+		/// <summary>
+		/// NgaySinh here is VarChar(10), while SelectAll uses VarChar(8). The two procedures can
+		/// return birth dates in different text lengths, so do not assume one format across both.
+		/// </summary>
+		private string _NgaySinh;
+
+		/// <summary>
+		/// NgaySinh_View is a separate column from the procedure, returned next to NgaySinh. Each
+		/// is filled only from its own result column, and neither is computed from the other in
+		/// this class.
+		/// </summary>
+		private string _NgaySinh_View;
+
+		private string _MaQuocTich;
+		
+		private string _NoiCT;
+		
+		private string _NoiCT_MaDVHC;
+		
+		private string _NoiCT_MaDVQL;
+		
+		private string _SoCMT;
+		
+		private string _SoSeri;
+		
+		private string _NoiIn;
+		
+		private System.Nullable<System.DateTime> _NgayIn;
+		
+		private System.Nullable<System.DateTime> _NgayTra;
+		
+		private string _NguoiTra;
+		
+		private string _NoiTra;
+		
+		private string _GhiChu;
+		
+		private string _NguoiTao;
+		
+		private string _NguoiSua;
+		
+		private System.Nullable<System.DateTime> _NgayTao;
+		
+		private System.Nullable<System.DateTime> _NgaySua;
+		
+		private System.Nullable<bool> _TrangThai;
+		
+		/// <summary>
+		/// GioiTinh is char? here but char in SelectAll. A null value from this procedure is kept
+		/// as null instead of failing the row.
+		/// </summary>
+		private System.Nullable<char> _GioiTinh;
+
+		/// <summary>
+		/// QuocTich is an extra NVarChar(200) column that has no counterpart in SelectAll. It is
+		/// read from the procedure result as it is.
+		/// </summary>
+		private string _QuocTich;
+		
+		public usp_NguoiLX_GPLX_SelectDanhSachGPLXResult()
+		{
+		}
+		
+		/// <summary>
+		/// The mapping allows NULL. A row with no page value gives null rather than zero.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PageNumber", DbType="BigInt")]
+		public System.Nullable<long> PageNumber
+		{
+			get
+			{
+				return this._PageNumber;
+			}
+			set
+			{
+				if ((this._PageNumber != value))
+				{
+					this._PageNumber = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SoGPLX", DbType="VarChar(20) NOT NULL", CanBeNull=false)]
+		public string SoGPLX
+		{
+			get
+			{
+				return this._SoGPLX;
+			}
+			set
+			{
+				// As in SelectAll, the setter assigns only when the value changed and raises no
+				// notification. Materialized rows write the Storage field directly and never go
+				// through this setter.
+				if ((this._SoGPLX != value))
+				{
+					this._SoGPLX = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_HangGPLX", DbType="VarChar(3) NOT NULL", CanBeNull=false)]
+		public string HangGPLX
+		{
+			get
+			{
+				return this._HangGPLX;
+			}
+			set
+			{
+				if ((this._HangGPLX != value))
+				{
+					this._HangGPLX = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_MaDK", DbType="VarChar(25) NOT NULL", CanBeNull=false)]
+		public string MaDK
+		{
+			get
+			{
+				return this._MaDK;
+			}
+			set
+			{
+				if ((this._MaDK != value))
+				{
+					this._MaDK = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SoHoSo", DbType="VarChar(18)")]
+		public string SoHoSo
+		{
+			get
+			{
+				return this._SoHoSo;
+			}
+			set
+			{
+				if ((this._SoHoSo != value))
+				{
+					this._SoHoSo = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SoGPLXCu", DbType="VarChar(20)")]
+		public string SoGPLXCu
+		{
+			get
+			{
+				return this._SoGPLXCu;
+			}
+			set
+			{
+				if ((this._SoGPLXCu != value))
+				{
+					this._SoGPLXCu = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// NoiCapGPLX and CoQuanQLGPLX drop the NOT NULL they have in SelectAll. They can be null
+		/// here.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NoiCapGPLX", DbType="VarChar(6)")]
+		public string NoiCapGPLX
+		{
+			get
+			{
+				return this._NoiCapGPLX;
+			}
+			set
+			{
+				if ((this._NoiCapGPLX != value))
+				{
+					this._NoiCapGPLX = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NgayCapGPLX", DbType="DateTime")]
+		public System.Nullable<System.DateTime> NgayCapGPLX
+		{
+			get
+			{
+				return this._NgayCapGPLX;
+			}
+			set
+			{
+				if ((this._NgayCapGPLX != value))
+				{
+					this._NgayCapGPLX = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CoQuanQLGPLX", DbType="VarChar(6)")]
+		public string CoQuanQLGPLX
+		{
+			get
+			{
+				return this._CoQuanQLGPLX;
+			}
+			set
+			{
+				if ((this._CoQuanQLGPLX != value))
+				{
+					this._CoQuanQLGPLX = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NgayHHGPLX", DbType="DateTime")]
+		public System.Nullable<System.DateTime> NgayHHGPLX
+		{
+			get
+			{
+				return this._NgayHHGPLX;
+			}
+			set
+			{
+				if ((this._NgayHHGPLX != value))
+				{
+					this._NgayHHGPLX = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NgayTTGPLX", DbType="DateTime")]
+		public System.Nullable<System.DateTime> NgayTTGPLX
+		{
+			get
+			{
+				return this._NgayTTGPLX;
+			}
+			set
+			{
+				if ((this._NgayTTGPLX != value))
+				{
+					this._NgayTTGPLX = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_MoTaVN", DbType="NVarChar(1000)")]
+		public string MoTaVN
+		{
+			get
+			{
+				return this._MoTaVN;
+			}
+			set
+			{
+				if ((this._MoTaVN != value))
+				{
+					this._MoTaVN = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_MoTaEN", DbType="NVarChar(1000)")]
+		public string MoTaEN
+		{
+			get
+			{
+				return this._MoTaEN;
+			}
+			set
+			{
+				if ((this._MoTaEN != value))
+				{
+					this._MoTaEN = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NguoiKy", DbType="NVarChar(255)")]
+		public string NguoiKy
+		{
+			get
+			{
+				return this._NguoiKy;
+			}
+			set
+			{
+				if ((this._NguoiKy != value))
+				{
+					this._NguoiKy = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_MaHTCap", DbType="VarChar(5)")]
+		public string MaHTCap
+		{
+			get
+			{
+				return this._MaHTCap;
+			}
+			set
+			{
+				if ((this._MaHTCap != value))
+				{
+					this._MaHTCap = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NoiHocGPLX", DbType="VarChar(6)")]
+		public string NoiHocGPLX
+		{
+			get
+			{
+				return this._NoiHocGPLX;
+			}
+			set
+			{
+				if ((this._NoiHocGPLX != value))
+				{
+					this._NoiHocGPLX = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NamHocGPLX", DbType="Int")]
+		public System.Nullable<int> NamHocGPLX
+		{
+			get
+			{
+				return this._NamHocGPLX;
+			}
+			set
+			{
+				if ((this._NamHocGPLX != value))
+				{
+					this._NamHocGPLX = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_DuongDanAnh", DbType="NVarChar(255)")]
+		public string DuongDanAnh
+		{
+			get
+			{
+				return this._DuongDanAnh;
+			}
+			set
+			{
+				if ((this._DuongDanAnh != value))
+				{
+					this._DuongDanAnh = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_HoTenDem", DbType="NVarChar(50)")]
+		public string HoTenDem
+		{
+			get
+			{
+				return this._HoTenDem;
+			}
+			set
+			{
+				if ((this._HoTenDem != value))
+				{
+					this._HoTenDem = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TenNLX", DbType="NVarChar(20)")]
+		public string TenNLX
+		{
+			get
+			{
+				return this._TenNLX;
+			}
+			set
+			{
+				if ((this._TenNLX != value))
+				{
+					this._TenNLX = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_HoVaTen", DbType="NVarChar(70)")]
+		public string HoVaTen
+		{
+			get
+			{
+				return this._HoVaTen;
+			}
+			set
+			{
+				if ((this._HoVaTen != value))
+				{
+					this._HoVaTen = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Shorter than NgaySinh_View would allow, but both are capped at 10 characters.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NgaySinh", DbType="VarChar(10)")]
+		public string NgaySinh
+		{
+			get
+			{
+				return this._NgaySinh;
+			}
+			set
+			{
+				if ((this._NgaySinh != value))
+				{
+					this._NgaySinh = value;
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NgaySinh_View", DbType="VarChar(10)")]
+		public string NgaySinh_View
+		{
+			get
+			{
+				return this._NgaySinh_View;
+			}
+			set
+			{
+				if ((this._NgaySinh_View != value))
+				{
+					this._NgaySinh_View = value;
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_MaQuocTich", DbType="VarChar(3)")]
+		public string MaQuocTich
+		{
+			get
+			{
+				return this._MaQuocTich;
+			}
+			set
+			{
+				if ((this._MaQuocTich != value))
+				{
+					this._MaQuocTich = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// NoiCT is the one column that gets stricter here. It is NOT NULL with CanBeNull=false and
+		/// can hold up to 357 characters, against 50 and nullable in SelectAll. A NULL from the
+		/// procedure would break this mapping.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NoiCT", DbType="NVarChar(357) NOT NULL", CanBeNull=false)]
+		public string NoiCT
+		{
+			get
+			{
+				return this._NoiCT;
+			}
+			set
+			{
+				if ((this._NoiCT != value))
+				{
+					this._NoiCT = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NoiCT_MaDVHC", DbType="VarChar(5)")]
+		public string NoiCT_MaDVHC
+		{
+			get
+			{
+				return this._NoiCT_MaDVHC;
+			}
+			set
+			{
+				if ((this._NoiCT_MaDVHC != value))
+				{
+					this._NoiCT_MaDVHC = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NoiCT_MaDVQL", DbType="VarChar(5)")]
+		public string NoiCT_MaDVQL
+		{
+			get
+			{
+				return this._NoiCT_MaDVQL;
+			}
+			set
+			{
+				if ((this._NoiCT_MaDVQL != value))
+				{
+					this._NoiCT_MaDVQL = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// SoCMT is nullable here, though it is NOT NULL in SelectAll.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SoCMT", DbType="VarChar(20)")]
+		public string SoCMT
+		{
+			get
+			{
+				return this._SoCMT;
+			}
+			set
+			{
+				if ((this._SoCMT != value))
+				{
+					this._SoCMT = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SoSeri", DbType="VarChar(20)")]
+		public string SoSeri
+		{
+			get
+			{
+				return this._SoSeri;
+			}
+			set
+			{
+				if ((this._SoSeri != value))
+				{
+					this._SoSeri = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NoiIn", DbType="NVarChar(50)")]
+		public string NoiIn
+		{
+			get
+			{
+				return this._NoiIn;
+			}
+			set
+			{
+				if ((this._NoiIn != value))
+				{
+					this._NoiIn = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NgayIn", DbType="DateTime")]
+		public System.Nullable<System.DateTime> NgayIn
+		{
+			get
+			{
+				return this._NgayIn;
+			}
+			set
+			{
+				if ((this._NgayIn != value))
+				{
+					this._NgayIn = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NgayTra", DbType="DateTime")]
+		public System.Nullable<System.DateTime> NgayTra
+		{
+			get
+			{
+				return this._NgayTra;
+			}
+			set
+			{
+				if ((this._NgayTra != value))
+				{
+					this._NgayTra = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NguoiTra", DbType="NVarChar(50)")]
+		public string NguoiTra
+		{
+			get
+			{
+				return this._NguoiTra;
+			}
+			set
+			{
+				if ((this._NguoiTra != value))
+				{
+					this._NguoiTra = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NoiTra", DbType="NVarChar(50)")]
+		public string NoiTra
+		{
+			get
+			{
+				return this._NoiTra;
+			}
+			set
+			{
+				if ((this._NoiTra != value))
+				{
+					this._NoiTra = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_GhiChu", DbType="NVarChar(255)")]
+		public string GhiChu
+		{
+			get
+			{
+				return this._GhiChu;
+			}
+			set
+			{
+				if ((this._GhiChu != value))
+				{
+					this._GhiChu = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NguoiTao", DbType="NVarChar(30)")]
+		public string NguoiTao
+		{
+			get
+			{
+				return this._NguoiTao;
+			}
+			set
+			{
+				if ((this._NguoiTao != value))
+				{
+					this._NguoiTao = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NguoiSua", DbType="NVarChar(30)")]
+		public string NguoiSua
+		{
+			get
+			{
+				return this._NguoiSua;
+			}
+			set
+			{
+				if ((this._NguoiSua != value))
+				{
+					this._NguoiSua = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NgayTao", DbType="DateTime")]
+		public System.Nullable<System.DateTime> NgayTao
+		{
+			get
+			{
+				return this._NgayTao;
+			}
+			set
+			{
+				if ((this._NgayTao != value))
+				{
+					this._NgayTao = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NgaySua", DbType="DateTime")]
+		public System.Nullable<System.DateTime> NgaySua
+		{
+			get
+			{
+				return this._NgaySua;
+			}
+			set
+			{
+				if ((this._NgaySua != value))
+				{
+					this._NgaySua = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TrangThai", DbType="Bit")]
+		public System.Nullable<bool> TrangThai
+		{
+			get
+			{
+				return this._TrangThai;
+			}
+			set
+			{
+				if ((this._TrangThai != value))
+				{
+					this._TrangThai = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Char(1) without NOT NULL maps to Nullable&lt;char&gt;. Check HasValue before reading the
+		/// character.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_GioiTinh", DbType="Char(1)")]
+		public System.Nullable<char> GioiTinh
+		{
+			get
+			{
+				return this._GioiTinh;
+			}
+			set
+			{
+				if ((this._GioiTinh != value))
+				{
+					this._GioiTinh = value;
+				}
+			}
+		}
+
+		/// <summary>
+		/// Up to 200 Unicode characters, read as it is from the procedure.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_QuocTich", DbType="NVarChar(200)")]
+		public string QuocTich
+		{
+			get
+			{
+				return this._QuocTich;
+			}
+			set
+			{
+				if ((this._QuocTich != value))
+				{
+					this._QuocTich = value;
+				}
+			}
+		}
+	}
+}
+#pragma warning restore 1591

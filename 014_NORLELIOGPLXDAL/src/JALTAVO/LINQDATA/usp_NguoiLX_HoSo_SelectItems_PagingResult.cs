@@ -1,0 +1,1309 @@
+using System;
+using System.Data.Linq;
+using System.Data.Linq.Mapping;
+
+namespace NORLELIO.GPLX.DAL.JALTAVO.LINQDATA
+{
+	/// <summary>
+	/// One row of the paged dossier list. LINQ to SQL creates it through the public parameterless
+	/// constructor and fills it by matching result-set column names to the Column attributes below.
+	/// Renaming a property is harmless, but changing a column name or a Storage value breaks the
+	/// mapping.
+	/// </summary>
+	public class usp_NguoiLX_HoSo_SelectItems_PagingResult
+	{
+		/// <summary>
+		/// Every private field is named by the Storage value of its property's Column attribute.
+		/// LINQ to SQL writes this field directly when it reads rows, so the property setters are
+		/// not run during materialisation.
+		/// </summary>
+		private System.Nullable<long> _PageNumber;
+		
+		private string _MaDK;
+		
+		private string _SoHoSo;
+		
+		private string _MaCSDT;
+		
+		private string _MaJaltaVo;
+		
+		private string _MaDVNhanHSo;
+		
+		private System.DateTime _NgayNhanHSo;
+		
+		private string _NguoiNhanHSo;
+		
+		private System.Nullable<System.DateTime> _NgayHenTra;
+		
+		private int _MaLoaiHs;
+		
+		private string _TT_XuLy;
+		
+		private string _DuongDanAnh;
+		
+		private System.Nullable<int> _ChatLuongAnh;
+		
+		private System.Nullable<System.DateTime> _NgayThuNhanAnh;
+		
+		private string _NguoiThuNhanAnh;
+		
+		private string _SoGPLXDaCo;
+		
+		private string _HangGPLXDaCo;
+		
+		private string _DonViCapGPLXDaCo;
+		
+		private string _NoiCapGPLXDaCo;
+		
+		private string _NgayCapGPLXDaCo;
+		
+		private string _NgayHHGPLXDaCo;
+		
+		private string _NgayTTGPLXDaCo;
+		
+		private string _DonViHocLX;
+		
+		private System.Nullable<int> _NamHocLX;
+		
+		private string _HangGPLX;
+		
+		private System.Nullable<int> _SoNamLX;
+		
+		private System.Nullable<int> _SoKmLXAnToan;
+		
+		private System.Nullable<bool> _GiayCNSK;
+		
+		private string _LyDoCapDoi;
+		
+		private string _MucDichCapDoi;
+		
+		private System.Nullable<int> _NoiDungSH;
+		
+		private string _MaKhoaHoc;
+		
+		private string _HangDaoTao;
+		
+		private string _SoGiayCNTN;
+		
+		private string _SoCCN;
+		
+		private string _MaBC1;
+		
+		private System.Nullable<bool> _BC1_TuoiTS;
+		
+		private System.Nullable<bool> _BC1_ThamNien;
+		
+		private string _MaBC2;
+		
+		private System.Nullable<bool> _KetQuaBC2;
+		
+		private System.Nullable<int> _MaLyDoTCBC2;
+		
+		private string _MaKySH;
+		
+		private string _SoBD;
+		
+		private System.Nullable<int> _LanSH;
+		
+		private string _SoQDSH;
+		
+		private System.Nullable<System.DateTime> _NgayQDSH;
+		
+		private System.Nullable<int> _KetQua_LyThuyet;
+		
+		private string _NhanXet_LyThuyet;
+		
+		private System.Nullable<int> _KetQua_Hinh;
+		
+		private string _NhanXet_Hinh;
+		
+		private System.Nullable<int> _KetQua_Duong;
+		
+		private string _NhanXet_Duong;
+		
+		private string _KetQuaSH;
+		
+		private string _SoQDTT;
+		
+		private System.Nullable<System.DateTime> _NgayQDTT;
+		
+		private string _GhiChu;
+		
+		private string _NguoiTao;
+		
+		private string _NguoiSua;
+		
+		private System.DateTime _NgayTao;
+		
+		private System.DateTime _NgaySua;
+		
+		private string _HoVaTen;
+		
+		private string _TenCSDT;
+		
+		private string _TenJaltaVo;
+		
+		private string _TenDVNhanHSo;
+		
+		private string _TenDVHocLX;
+		
+		private string _TenLoaiHS;
+		
+		/// <summary>
+		/// The paging total is carried on every row instead of in a separate result, so one call
+		/// returns both the page and the count. On an empty page there are no rows, so no total is
+		/// available.
+		/// </summary>
+		private System.Nullable<long> _TotalNumber;
+		
+		public usp_NguoiLX_HoSo_SelectItems_PagingResult()
+		{
+		}
+
+		/// <summary>
+		/// Nullable long because the procedure computes this value. BigInt maps to long, and a
+		/// narrower type would fail on large counts.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PageNumber", DbType="BigInt")]
+		public System.Nullable<long> PageNumber
+		{
+			get
+			{
+				return this._PageNumber;
+			}
+			// The setters only compare and assign. The class raises no change notifications and
+			// does no change tracking, so the equality guard has no effect beyond skipping a
+			// redundant write.
+			set
+			{
+				if ((this._PageNumber != value))
+				{
+					this._PageNumber = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// CanBeNull=false together with NOT NULL means the procedure must always return a value
+		/// here. A null from the database would break that expectation for any caller that does not
+		/// check for null.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_MaDK", DbType="VarChar(25) NOT NULL", CanBeNull=false)]
+		public string MaDK
+		{
+			get
+			{
+				return this._MaDK;
+			}
+			set
+			{
+				if ((this._MaDK != value))
+				{
+					this._MaDK = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SoHoSo", DbType="VarChar(18) NOT NULL", CanBeNull=false)]
+		public string SoHoSo
+		{
+			get
+			{
+				return this._SoHoSo;
+			}
+			set
+			{
+				if ((this._SoHoSo != value))
+				{
+					this._SoHoSo = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_MaCSDT", DbType="VarChar(6)")]
+		public string MaCSDT
+		{
+			get
+			{
+				return this._MaCSDT;
+			}
+			set
+			{
+				if ((this._MaCSDT != value))
+				{
+					this._MaCSDT = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_MaJaltaVo", DbType="VarChar(6) NOT NULL", CanBeNull=false)]
+		public string MaJaltaVo
+		{
+			get
+			{
+				return this._MaJaltaVo;
+			}
+			set
+			{
+				if ((this._MaJaltaVo != value))
+				{
+					this._MaJaltaVo = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_MaDVNhanHSo", DbType="VarChar(6) NOT NULL", CanBeNull=false)]
+		public string MaDVNhanHSo
+		{
+			get
+			{
+				return this._MaDVNhanHSo;
+			}
+			set
+			{
+				if ((this._MaDVNhanHSo != value))
+				{
+					this._MaDVNhanHSo = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// DateTime NOT NULL maps to a non-nullable DateTime. If the procedure ever returned null
+		/// for this column, materialising the row would fail instead of yielding null.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NgayNhanHSo", DbType="DateTime NOT NULL")]
+		public System.DateTime NgayNhanHSo
+		{
+			get
+			{
+				return this._NgayNhanHSo;
+			}
+			set
+			{
+				if ((this._NgayNhanHSo != value))
+				{
+					this._NgayNhanHSo = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NguoiNhanHSo", DbType="NVarChar(50)")]
+		public string NguoiNhanHSo
+		{
+			get
+			{
+				return this._NguoiNhanHSo;
+			}
+			set
+			{
+				if ((this._NguoiNhanHSo != value))
+				{
+					this._NguoiNhanHSo = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NgayHenTra", DbType="DateTime")]
+		public System.Nullable<System.DateTime> NgayHenTra
+		{
+			get
+			{
+				return this._NgayHenTra;
+			}
+			set
+			{
+				if ((this._NgayHenTra != value))
+				{
+					this._NgayHenTra = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// A non-nullable int, which matches the Int NOT NULL column. Widening the column to allow
+		/// nulls would require changing this to int? as well.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_MaLoaiHs", DbType="Int NOT NULL")]
+		public int MaLoaiHs
+		{
+			get
+			{
+				return this._MaLoaiHs;
+			}
+			set
+			{
+				if ((this._MaLoaiHs != value))
+				{
+					this._MaLoaiHs = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// VarChar(2) NOT NULL. Callers comparing this value against codes should expect at most
+		/// two characters.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TT_XuLy", DbType="VarChar(2) NOT NULL", CanBeNull=false)]
+		public string TT_XuLy
+		{
+			get
+			{
+				return this._TT_XuLy;
+			}
+			set
+			{
+				if ((this._TT_XuLy != value))
+				{
+					this._TT_XuLy = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_DuongDanAnh", DbType="NVarChar(255)")]
+		public string DuongDanAnh
+		{
+			get
+			{
+				return this._DuongDanAnh;
+			}
+			set
+			{
+				if ((this._DuongDanAnh != value))
+				{
+					this._DuongDanAnh = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Nullable int. A missing value stays null and is not turned into 0, so callers must tell
+		/// "no value" apart from zero.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ChatLuongAnh", DbType="Int")]
+		public System.Nullable<int> ChatLuongAnh
+		{
+			get
+			{
+				return this._ChatLuongAnh;
+			}
+			set
+			{
+				if ((this._ChatLuongAnh != value))
+				{
+					this._ChatLuongAnh = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NgayThuNhanAnh", DbType="DateTime")]
+		public System.Nullable<System.DateTime> NgayThuNhanAnh
+		{
+			get
+			{
+				return this._NgayThuNhanAnh;
+			}
+			set
+			{
+				if ((this._NgayThuNhanAnh != value))
+				{
+					this._NgayThuNhanAnh = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NguoiThuNhanAnh", DbType="NVarChar(50)")]
+		public string NguoiThuNhanAnh
+		{
+			get
+			{
+				return this._NguoiThuNhanAnh;
+			}
+			set
+			{
+				if ((this._NguoiThuNhanAnh != value))
+				{
+					this._NguoiThuNhanAnh = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SoGPLXDaCo", DbType="VarChar(100)")]
+		public string SoGPLXDaCo
+		{
+			get
+			{
+				return this._SoGPLXDaCo;
+			}
+			set
+			{
+				if ((this._SoGPLXDaCo != value))
+				{
+					this._SoGPLXDaCo = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_HangGPLXDaCo", DbType="VarChar(100)")]
+		public string HangGPLXDaCo
+		{
+			get
+			{
+				return this._HangGPLXDaCo;
+			}
+			set
+			{
+				if ((this._HangGPLXDaCo != value))
+				{
+					this._HangGPLXDaCo = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_DonViCapGPLXDaCo", DbType="VarChar(100)")]
+		public string DonViCapGPLXDaCo
+		{
+			get
+			{
+				return this._DonViCapGPLXDaCo;
+			}
+			set
+			{
+				if ((this._DonViCapGPLXDaCo != value))
+				{
+					this._DonViCapGPLXDaCo = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NoiCapGPLXDaCo", DbType="NVarChar(500)")]
+		public string NoiCapGPLXDaCo
+		{
+			get
+			{
+				return this._NoiCapGPLXDaCo;
+			}
+			set
+			{
+				if ((this._NoiCapGPLXDaCo != value))
+				{
+					this._NoiCapGPLXDaCo = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// This date is stored as VarChar(100), not DateTime, so no date parsing or validation
+		/// happens here. Callers that need a date must parse the text themselves and handle any
+		/// format it holds.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NgayCapGPLXDaCo", DbType="VarChar(100)")]
+		public string NgayCapGPLXDaCo
+		{
+			get
+			{
+				return this._NgayCapGPLXDaCo;
+			}
+			set
+			{
+				if ((this._NgayCapGPLXDaCo != value))
+				{
+					this._NgayCapGPLXDaCo = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Text column, not DateTime. The same parsing caveat as for the previous field applies.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NgayHHGPLXDaCo", DbType="VarChar(100)")]
+		public string NgayHHGPLXDaCo
+		{
+			get
+			{
+				return this._NgayHHGPLXDaCo;
+			}
+			set
+			{
+				if ((this._NgayHHGPLXDaCo != value))
+				{
+					this._NgayHHGPLXDaCo = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Text column, not DateTime. The same parsing caveat as for the previous fields applies.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NgayTTGPLXDaCo", DbType="VarChar(100)")]
+		public string NgayTTGPLXDaCo
+		{
+			get
+			{
+				return this._NgayTTGPLXDaCo;
+			}
+			set
+			{
+				if ((this._NgayTTGPLXDaCo != value))
+				{
+					this._NgayTTGPLXDaCo = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_DonViHocLX", DbType="VarChar(6)")]
+		public string DonViHocLX
+		{
+			get
+			{
+				return this._DonViHocLX;
+			}
+			set
+			{
+				if ((this._DonViHocLX != value))
+				{
+					this._DonViHocLX = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NamHocLX", DbType="Int")]
+		public System.Nullable<int> NamHocLX
+		{
+			get
+			{
+				return this._NamHocLX;
+			}
+			set
+			{
+				if ((this._NamHocLX != value))
+				{
+					this._NamHocLX = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// NOT NULL with VarChar(3), so every row carries a value of at most three characters.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_HangGPLX", DbType="VarChar(3) NOT NULL", CanBeNull=false)]
+		public string HangGPLX
+		{
+			get
+			{
+				return this._HangGPLX;
+			}
+			set
+			{
+				if ((this._HangGPLX != value))
+				{
+					this._HangGPLX = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SoNamLX", DbType="Int")]
+		public System.Nullable<int> SoNamLX
+		{
+			get
+			{
+				return this._SoNamLX;
+			}
+			set
+			{
+				if ((this._SoNamLX != value))
+				{
+					this._SoNamLX = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SoKmLXAnToan", DbType="Int")]
+		public System.Nullable<int> SoKmLXAnToan
+		{
+			get
+			{
+				return this._SoKmLXAnToan;
+			}
+			set
+			{
+				if ((this._SoKmLXAnToan != value))
+				{
+					this._SoKmLXAnToan = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Bit maps to bool?, giving three states. Null is distinct from false, so use HasValue or
+		/// GetValueOrDefault and not a plain truth test.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_GiayCNSK", DbType="Bit")]
+		public System.Nullable<bool> GiayCNSK
+		{
+			get
+			{
+				return this._GiayCNSK;
+			}
+			set
+			{
+				if ((this._GiayCNSK != value))
+				{
+					this._GiayCNSK = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_LyDoCapDoi", DbType="NVarChar(50)")]
+		public string LyDoCapDoi
+		{
+			get
+			{
+				return this._LyDoCapDoi;
+			}
+			set
+			{
+				if ((this._LyDoCapDoi != value))
+				{
+					this._LyDoCapDoi = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_MucDichCapDoi", DbType="NVarChar(50)")]
+		public string MucDichCapDoi
+		{
+			get
+			{
+				return this._MucDichCapDoi;
+			}
+			set
+			{
+				if ((this._MucDichCapDoi != value))
+				{
+					this._MucDichCapDoi = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NoiDungSH", DbType="Int")]
+		public System.Nullable<int> NoiDungSH
+		{
+			get
+			{
+				return this._NoiDungSH;
+			}
+			set
+			{
+				if ((this._NoiDungSH != value))
+				{
+					this._NoiDungSH = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_MaKhoaHoc", DbType="VarChar(13)")]
+		public string MaKhoaHoc
+		{
+			get
+			{
+				return this._MaKhoaHoc;
+			}
+			set
+			{
+				if ((this._MaKhoaHoc != value))
+				{
+					this._MaKhoaHoc = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_HangDaoTao", DbType="VarChar(20)")]
+		public string HangDaoTao
+		{
+			get
+			{
+				return this._HangDaoTao;
+			}
+			set
+			{
+				if ((this._HangDaoTao != value))
+				{
+					this._HangDaoTao = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SoGiayCNTN", DbType="NVarChar(20)")]
+		public string SoGiayCNTN
+		{
+			get
+			{
+				return this._SoGiayCNTN;
+			}
+			set
+			{
+				if ((this._SoGiayCNTN != value))
+				{
+					this._SoGiayCNTN = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SoCCN", DbType="NVarChar(20)")]
+		public string SoCCN
+		{
+			get
+			{
+				return this._SoCCN;
+			}
+			set
+			{
+				if ((this._SoCCN != value))
+				{
+					this._SoCCN = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Declared NOT NULL even though related columns in the row are nullable. The procedure
+		/// must supply a value for every dossier.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_MaBC1", DbType="VarChar(18) NOT NULL", CanBeNull=false)]
+		public string MaBC1
+		{
+			get
+			{
+				return this._MaBC1;
+			}
+			set
+			{
+				if ((this._MaBC1 != value))
+				{
+					this._MaBC1 = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Nullable Bit, so it can be true, false or unknown. The same caution applies to the other
+		/// Bit columns.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BC1_TuoiTS", DbType="Bit")]
+		public System.Nullable<bool> BC1_TuoiTS
+		{
+			get
+			{
+				return this._BC1_TuoiTS;
+			}
+			set
+			{
+				if ((this._BC1_TuoiTS != value))
+				{
+					this._BC1_TuoiTS = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BC1_ThamNien", DbType="Bit")]
+		public System.Nullable<bool> BC1_ThamNien
+		{
+			get
+			{
+				return this._BC1_ThamNien;
+			}
+			set
+			{
+				if ((this._BC1_ThamNien != value))
+				{
+					this._BC1_ThamNien = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_MaBC2", DbType="VarChar(13)")]
+		public string MaBC2
+		{
+			get
+			{
+				return this._MaBC2;
+			}
+			set
+			{
+				if ((this._MaBC2 != value))
+				{
+					this._MaBC2 = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_KetQuaBC2", DbType="Bit")]
+		public System.Nullable<bool> KetQuaBC2
+		{
+			get
+			{
+				return this._KetQuaBC2;
+			}
+			set
+			{
+				if ((this._KetQuaBC2 != value))
+				{
+					this._KetQuaBC2 = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_MaLyDoTCBC2", DbType="Int")]
+		public System.Nullable<int> MaLyDoTCBC2
+		{
+			get
+			{
+				return this._MaLyDoTCBC2;
+			}
+			set
+			{
+				if ((this._MaLyDoTCBC2 != value))
+				{
+					this._MaLyDoTCBC2 = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_MaKySH", DbType="VarChar(10)")]
+		public string MaKySH
+		{
+			get
+			{
+				return this._MaKySH;
+			}
+			set
+			{
+				if ((this._MaKySH != value))
+				{
+					this._MaKySH = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SoBD", DbType="VarChar(3)")]
+		public string SoBD
+		{
+			get
+			{
+				return this._SoBD;
+			}
+			set
+			{
+				if ((this._SoBD != value))
+				{
+					this._SoBD = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_LanSH", DbType="Int")]
+		public System.Nullable<int> LanSH
+		{
+			get
+			{
+				return this._LanSH;
+			}
+			set
+			{
+				if ((this._LanSH != value))
+				{
+					this._LanSH = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SoQDSH", DbType="NVarChar(20)")]
+		public string SoQDSH
+		{
+			get
+			{
+				return this._SoQDSH;
+			}
+			set
+			{
+				if ((this._SoQDSH != value))
+				{
+					this._SoQDSH = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NgayQDSH", DbType="DateTime")]
+		public System.Nullable<System.DateTime> NgayQDSH
+		{
+			get
+			{
+				return this._NgayQDSH;
+			}
+			set
+			{
+				if ((this._NgayQDSH != value))
+				{
+					this._NgayQDSH = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Exam results are nullable ints. Null means no result was returned, which is not the same
+		/// as a score of zero.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_KetQua_LyThuyet", DbType="Int")]
+		public System.Nullable<int> KetQua_LyThuyet
+		{
+			get
+			{
+				return this._KetQua_LyThuyet;
+			}
+			set
+			{
+				if ((this._KetQua_LyThuyet != value))
+				{
+					this._KetQua_LyThuyet = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NhanXet_LyThuyet", DbType="NVarChar(50)")]
+		public string NhanXet_LyThuyet
+		{
+			get
+			{
+				return this._NhanXet_LyThuyet;
+			}
+			set
+			{
+				if ((this._NhanXet_LyThuyet != value))
+				{
+					this._NhanXet_LyThuyet = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_KetQua_Hinh", DbType="Int")]
+		public System.Nullable<int> KetQua_Hinh
+		{
+			get
+			{
+				return this._KetQua_Hinh;
+			}
+			set
+			{
+				if ((this._KetQua_Hinh != value))
+				{
+					this._KetQua_Hinh = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NhanXet_Hinh", DbType="NVarChar(50)")]
+		public string NhanXet_Hinh
+		{
+			get
+			{
+				return this._NhanXet_Hinh;
+			}
+			set
+			{
+				if ((this._NhanXet_Hinh != value))
+				{
+					this._NhanXet_Hinh = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_KetQua_Duong", DbType="Int")]
+		public System.Nullable<int> KetQua_Duong
+		{
+			get
+			{
+				return this._KetQua_Duong;
+			}
+			set
+			{
+				if ((this._KetQua_Duong != value))
+				{
+					this._KetQua_Duong = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NhanXet_Duong", DbType="NVarChar(50)")]
+		public string NhanXet_Duong
+		{
+			get
+			{
+				return this._NhanXet_Duong;
+			}
+			set
+			{
+				if ((this._NhanXet_Duong != value))
+				{
+					this._NhanXet_Duong = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_KetQuaSH", DbType="VarChar(2)")]
+		public string KetQuaSH
+		{
+			get
+			{
+				return this._KetQuaSH;
+			}
+			set
+			{
+				if ((this._KetQuaSH != value))
+				{
+					this._KetQuaSH = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SoQDTT", DbType="NVarChar(20)")]
+		public string SoQDTT
+		{
+			get
+			{
+				return this._SoQDTT;
+			}
+			set
+			{
+				if ((this._SoQDTT != value))
+				{
+					this._SoQDTT = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NgayQDTT", DbType="DateTime")]
+		public System.Nullable<System.DateTime> NgayQDTT
+		{
+			get
+			{
+				return this._NgayQDTT;
+			}
+			set
+			{
+				if ((this._NgayQDTT != value))
+				{
+					this._NgayQDTT = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_GhiChu", DbType="NVarChar(255)")]
+		public string GhiChu
+		{
+			get
+			{
+				return this._GhiChu;
+			}
+			set
+			{
+				if ((this._GhiChu != value))
+				{
+					this._GhiChu = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NguoiTao", DbType="NVarChar(30)")]
+		public string NguoiTao
+		{
+			get
+			{
+				return this._NguoiTao;
+			}
+			set
+			{
+				if ((this._NguoiTao != value))
+				{
+					this._NguoiTao = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NguoiSua", DbType="NVarChar(30)")]
+		public string NguoiSua
+		{
+			get
+			{
+				return this._NguoiSua;
+			}
+			set
+			{
+				if ((this._NguoiSua != value))
+				{
+					this._NguoiSua = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// The audit timestamps are NOT NULL and therefore always populated. The matching user
+		/// columns are nullable, so a timestamp can be present without a user name.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NgayTao", DbType="DateTime NOT NULL")]
+		public System.DateTime NgayTao
+		{
+			get
+			{
+				return this._NgayTao;
+			}
+			set
+			{
+				if ((this._NgayTao != value))
+				{
+					this._NgayTao = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NgaySua", DbType="DateTime NOT NULL")]
+		public System.DateTime NgaySua
+		{
+			get
+			{
+				return this._NgaySua;
+			}
+			set
+			{
+				if ((this._NgaySua != value))
+				{
+					this._NgaySua = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// NVarChar(50) NOT NULL. The column is Unicode, so names with non-ASCII characters are
+		/// preserved, unlike in the VarChar code columns.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_HoVaTen", DbType="NVarChar(50) NOT NULL", CanBeNull=false)]
+		public string HoVaTen
+		{
+			get
+			{
+				return this._HoVaTen;
+			}
+			set
+			{
+				if ((this._HoVaTen != value))
+				{
+					this._HoVaTen = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TenCSDT", DbType="NVarChar(100)")]
+		public string TenCSDT
+		{
+			get
+			{
+				return this._TenCSDT;
+			}
+			set
+			{
+				if ((this._TenCSDT != value))
+				{
+					this._TenCSDT = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TenJaltaVo", DbType="NVarChar(100)")]
+		public string TenJaltaVo
+		{
+			get
+			{
+				return this._TenJaltaVo;
+			}
+			set
+			{
+				if ((this._TenJaltaVo != value))
+				{
+					this._TenJaltaVo = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TenDVNhanHSo", DbType="NVarChar(100)")]
+		public string TenDVNhanHSo
+		{
+			get
+			{
+				return this._TenDVNhanHSo;
+			}
+			set
+			{
+				if ((this._TenDVNhanHSo != value))
+				{
+					this._TenDVNhanHSo = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TenDVHocLX", DbType="NVarChar(100)")]
+		public string TenDVHocLX
+		{
+			get
+			{
+				return this._TenDVHocLX;
+			}
+			set
+			{
+				if ((this._TenDVHocLX != value))
+				{
+					this._TenDVHocLX = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// NOT NULL, so each row always carries a name for its type. In contrast, the other joined
+		/// name columns above may be null.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TenLoaiHS", DbType="NVarChar(150) NOT NULL", CanBeNull=false)]
+		public string TenLoaiHS
+		{
+			get
+			{
+				return this._TenLoaiHS;
+			}
+			set
+			{
+				if ((this._TenLoaiHS != value))
+				{
+					this._TenLoaiHS = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// The same total on every row of a page. Read it from any row. Null or no rows means
+		/// nothing was counted.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TotalNumber", DbType="BigInt")]
+		public System.Nullable<long> TotalNumber
+		{
+			get
+			{
+				return this._TotalNumber;
+			}
+			set
+			{
+				if ((this._TotalNumber != value))
+				{
+					this._TotalNumber = value;
+				}
+			}
+		}
+	}
+}

@@ -1,0 +1,588 @@
+using System;
+using System.Data.Linq;
+using System.Data.Linq.Mapping;
+using System.Linq.Expressions;
+
+namespace NORLELIO.GPLX.DAL.JALTAVO.LINQDATA
+{
+	/// <summary>
+	/// One row returned by the training-vehicle list procedure. LINQ to SQL matches each result
+	/// column by name to a ColumnAttribute below and writes it straight into the Storage field, so
+	/// these setters run only when code assigns a value itself.
+	/// </summary>
+	public class usp_XeTap_SelectAllResult
+	{
+		
+		private string _BienSoXe;
+		private string _MaJaltaVo;
+		private string _MaCSDT;
+		private string _SoDK;
+		private System.Nullable<bool> _SoHuu;
+		private string _NhanHieu;
+		private string _LoaiXe;
+		private string _MacXe;
+		private string _HangXe;
+		private string _MauXe;
+		private string _SoDongCo;
+		private string _SoKhung;
+		private System.Nullable<bool> _GiayPhepXTL;
+		private string _SoGPXTL;
+		private string _CoQuanCapGPXTL;
+		private System.Nullable<System.DateTime> _NgayCapGPXTL;
+		private System.Nullable<System.DateTime> _NgayHHGPXTL;
+		private System.Nullable<int> _NamSX;
+		private System.Nullable<bool> _HeThongPP;
+		private System.Nullable<System.DateTime> _NgayCapGCNKD;
+		private System.Nullable<System.DateTime> _NgayHHGCNKD;
+		private System.Nullable<bool> _BaoHiem;
+		private string _TuyenDuong;
+		private string _ChatLuong;
+		private string _GhiChu;
+		private bool _TrangThai;
+		private string _NguoiTao;
+		private string _NguoiSua;
+		private System.DateTime _NgayTao;
+		private System.DateTime _NgaySua;
+		private string _DuongDanAnh;
+		/// <summary>
+		/// LINQ to SQL needs a public parameterless constructor to create each row before filling
+		/// it. Adding only constructors with parameters would break materialization.
+		/// </summary>
+		public usp_XeTap_SelectAllResult()
+		{
+		}
+		
+		/// <summary>
+		/// BienSoXe, MaJaltaVo and MaCSDT are the only text columns mapped NOT NULL with
+		/// CanBeNull=false, so callers rely on them being present. Every other string in this row
+		/// may be null.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BienSoXe", DbType="VarChar(10) NOT NULL", CanBeNull=false)]
+		public string BienSoXe
+		{
+			get
+			{
+				return this._BienSoXe;
+			}
+			set
+			{
+				// The comparison only skips writing an equal value, since this class raises no
+				// change notification. String != compares contents, not references.
+				if ((this._BienSoXe != value))
+				{
+					this._BienSoXe = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_MaJaltaVo", DbType="VarChar(6) NOT NULL", CanBeNull=false)]
+		public string MaJaltaVo
+		{
+			get
+			{
+				return this._MaJaltaVo;
+			}
+			set
+			{
+				if ((this._MaJaltaVo != value))
+				{
+					this._MaJaltaVo = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_MaCSDT", DbType="VarChar(6) NOT NULL", CanBeNull=false)]
+		public string MaCSDT
+		{
+			get
+			{
+				return this._MaCSDT;
+			}
+			set
+			{
+				if ((this._MaCSDT != value))
+				{
+					this._MaCSDT = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SoDK", DbType="NVarChar(50)")]
+		public string SoDK
+		{
+			get
+			{
+				return this._SoDK;
+			}
+			set
+			{
+				if ((this._SoDK != value))
+				{
+					this._SoDK = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Bit columns mapped to Nullable&lt;bool&gt; keep three states. Null is distinct from
+		/// false and must not be folded into it when filtering or displaying.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SoHuu", DbType="Bit")]
+		public System.Nullable<bool> SoHuu
+		{
+			get
+			{
+				return this._SoHuu;
+			}
+			set
+			{
+				// Lifted != treats two nulls as equal but null and false as different, so only a
+				// real change is stored.
+				if ((this._SoHuu != value))
+				{
+					this._SoHuu = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NhanHieu", DbType="NVarChar(50)")]
+		public string NhanHieu
+		{
+			get
+			{
+				return this._NhanHieu;
+			}
+			set
+			{
+				if ((this._NhanHieu != value))
+				{
+					this._NhanHieu = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_LoaiXe", DbType="NVarChar(50)")]
+		public string LoaiXe
+		{
+			get
+			{
+				return this._LoaiXe;
+			}
+			set
+			{
+				if ((this._LoaiXe != value))
+				{
+					this._LoaiXe = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_MacXe", DbType="NVarChar(50)")]
+		public string MacXe
+		{
+			get
+			{
+				return this._MacXe;
+			}
+			set
+			{
+				if ((this._MacXe != value))
+				{
+					this._MacXe = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_HangXe", DbType="NVarChar(50)")]
+		public string HangXe
+		{
+			get
+			{
+				return this._HangXe;
+			}
+			set
+			{
+				if ((this._HangXe != value))
+				{
+					this._HangXe = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_MauXe", DbType="NVarChar(50)")]
+		public string MauXe
+		{
+			get
+			{
+				return this._MauXe;
+			}
+			set
+			{
+				if ((this._MauXe != value))
+				{
+					this._MauXe = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SoDongCo", DbType="VarChar(20)")]
+		public string SoDongCo
+		{
+			get
+			{
+				return this._SoDongCo;
+			}
+			set
+			{
+				if ((this._SoDongCo != value))
+				{
+					this._SoDongCo = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SoKhung", DbType="VarChar(20)")]
+		public string SoKhung
+		{
+			get
+			{
+				return this._SoKhung;
+			}
+			set
+			{
+				if ((this._SoKhung != value))
+				{
+					this._SoKhung = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_GiayPhepXTL", DbType="Bit")]
+		public System.Nullable<bool> GiayPhepXTL
+		{
+			get
+			{
+				return this._GiayPhepXTL;
+			}
+			set
+			{
+				if ((this._GiayPhepXTL != value))
+				{
+					this._GiayPhepXTL = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SoGPXTL", DbType="NVarChar(30)")]
+		public string SoGPXTL
+		{
+			get
+			{
+				return this._SoGPXTL;
+			}
+			set
+			{
+				if ((this._SoGPXTL != value))
+				{
+					this._SoGPXTL = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CoQuanCapGPXTL", DbType="NVarChar(50)")]
+		public string CoQuanCapGPXTL
+		{
+			get
+			{
+				return this._CoQuanCapGPXTL;
+			}
+			set
+			{
+				if ((this._CoQuanCapGPXTL != value))
+				{
+					this._CoQuanCapGPXTL = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// NgayCapGPXTL and NgayHHGPXTL are independently nullable, so a row may carry one without
+		/// the other. Any comparison between them needs a null test on each side.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NgayCapGPXTL", DbType="DateTime")]
+		public System.Nullable<System.DateTime> NgayCapGPXTL
+		{
+			get
+			{
+				return this._NgayCapGPXTL;
+			}
+			set
+			{
+				if ((this._NgayCapGPXTL != value))
+				{
+					this._NgayCapGPXTL = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NgayHHGPXTL", DbType="DateTime")]
+		public System.Nullable<System.DateTime> NgayHHGPXTL
+		{
+			get
+			{
+				return this._NgayHHGPXTL;
+			}
+			set
+			{
+				if ((this._NgayHHGPXTL != value))
+				{
+					this._NgayHHGPXTL = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// NamSX is a nullable Int, so a missing value arrives as null, not zero.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NamSX", DbType="Int")]
+		public System.Nullable<int> NamSX
+		{
+			get
+			{
+				return this._NamSX;
+			}
+			set
+			{
+				if ((this._NamSX != value))
+				{
+					this._NamSX = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_HeThongPP", DbType="Bit")]
+		public System.Nullable<bool> HeThongPP
+		{
+			get
+			{
+				return this._HeThongPP;
+			}
+			set
+			{
+				if ((this._HeThongPP != value))
+				{
+					this._HeThongPP = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// NgayCapGCNKD and NgayHHGCNKD are also independently nullable and need the same null
+		/// handling.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NgayCapGCNKD", DbType="DateTime")]
+		public System.Nullable<System.DateTime> NgayCapGCNKD
+		{
+			get
+			{
+				return this._NgayCapGCNKD;
+			}
+			set
+			{
+				if ((this._NgayCapGCNKD != value))
+				{
+					this._NgayCapGCNKD = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NgayHHGCNKD", DbType="DateTime")]
+		public System.Nullable<System.DateTime> NgayHHGCNKD
+		{
+			get
+			{
+				return this._NgayHHGCNKD;
+			}
+			set
+			{
+				if ((this._NgayHHGCNKD != value))
+				{
+					this._NgayHHGCNKD = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BaoHiem", DbType="Bit")]
+		public System.Nullable<bool> BaoHiem
+		{
+			get
+			{
+				return this._BaoHiem;
+			}
+			set
+			{
+				if ((this._BaoHiem != value))
+				{
+					this._BaoHiem = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TuyenDuong", DbType="NVarChar(50)")]
+		public string TuyenDuong
+		{
+			get
+			{
+				return this._TuyenDuong;
+			}
+			set
+			{
+				if ((this._TuyenDuong != value))
+				{
+					this._TuyenDuong = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ChatLuong", DbType="NVarChar(50)")]
+		public string ChatLuong
+		{
+			get
+			{
+				return this._ChatLuong;
+			}
+			set
+			{
+				if ((this._ChatLuong != value))
+				{
+					this._ChatLuong = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_GhiChu", DbType="NVarChar(255)")]
+		public string GhiChu
+		{
+			get
+			{
+				return this._GhiChu;
+			}
+			set
+			{
+				if ((this._GhiChu != value))
+				{
+					this._GhiChu = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// TrangThai is Bit NOT NULL on a plain bool. If the procedure returned NULL here,
+		/// materializing the row would throw instead of yielding false.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TrangThai", DbType="Bit NOT NULL")]
+		public bool TrangThai
+		{
+			get
+			{
+				return this._TrangThai;
+			}
+			set
+			{
+				if ((this._TrangThai != value))
+				{
+					this._TrangThai = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NguoiTao", DbType="NVarChar(30)")]
+		public string NguoiTao
+		{
+			get
+			{
+				return this._NguoiTao;
+			}
+			set
+			{
+				if ((this._NguoiTao != value))
+				{
+					this._NguoiTao = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NguoiSua", DbType="NVarChar(30)")]
+		public string NguoiSua
+		{
+			get
+			{
+				return this._NguoiSua;
+			}
+			set
+			{
+				if ((this._NguoiSua != value))
+				{
+					this._NguoiSua = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// NgayTao and NgaySua are non-nullable DateTime, so a NULL from the procedure makes
+		/// materialization fail. A row built by hand holds DateTime.MinValue until these are
+		/// assigned.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NgayTao", DbType="DateTime NOT NULL")]
+		public System.DateTime NgayTao
+		{
+			get
+			{
+				return this._NgayTao;
+			}
+			set
+			{
+				if ((this._NgayTao != value))
+				{
+					this._NgayTao = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NgaySua", DbType="DateTime NOT NULL")]
+		public System.DateTime NgaySua
+		{
+			get
+			{
+				return this._NgaySua;
+			}
+			set
+			{
+				if ((this._NgaySua != value))
+				{
+					this._NgaySua = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Renaming a property is safe only while Storage still names its field and the property
+		/// name still matches the column the procedure returns.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_DuongDanAnh", DbType="NVarChar(150)")]
+		public string DuongDanAnh
+		{
+			get
+			{
+				return this._DuongDanAnh;
+			}
+			set
+			{
+				if ((this._DuongDanAnh != value))
+				{
+					this._DuongDanAnh = value;
+				}
+			}
+		}
+	}
+}

@@ -1,0 +1,7 @@
+namespace NORLELIO.GPLX.JALTAVO.PM6.Reports.dsBaoCaoInTableAdapters {
+    
+    public class dsBaoCaoIn {
+        public dsBaoCaoIn() {
+        }
+    }
+}

@@ -1,0 +1,13 @@
+using NORLELIO.GPLX.TTSH.DAL;
+using NORLELIO.GPLX.TTSH.Entities;
+using NORLELIO.GPLX.TTSH.BO.BASE;
+
+namespace NORLELIO.GPLX.TTSH.BO
+{
+    /// <summary>
+    /// Adds nothing to its base class.
+    /// </summary>
+    public class DM_NoiDungSHBO : DM_NoiDungSHBOBase
+    {
+    }
+}
