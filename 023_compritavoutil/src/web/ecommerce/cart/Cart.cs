@@ -9,6 +9,7 @@ namespace com.pritavo.util.web.ecommerce.cart
     /// CartItem must be serializable too for a Cart to serialize.
     /// </summary>
     [Serializable]
+    [System.Runtime.Serialization.KnownType(typeof(CartItem))] // CookieCartManager's DataContractSerializer reads the Hashtable's items back as CartItem
 	public class Cart
 	{
 		private Hashtable items;

@@ -1,0 +1,107 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Web;
+using System.Web.SessionState;
+using com.pritavo.util.web.ecommerce.cart;
+using com.pritavo.util.web.rss;
+using Xunit;
+
+namespace GPLX.Tests.Libraries
+{
+    public class ComPritavoUtilTests
+    {
+        private static HttpContext NewRequest(HttpCookie cartCookie, HttpSessionStateContainer session)
+        {
+            var context = new HttpContext(new HttpRequest("", "http://127.0.0.1/cart.aspx", ""), new HttpResponse(new StringWriter()));
+            if (cartCookie != null) context.Request.Cookies.Add(cartCookie);
+            if (session != null) SessionStateUtility.AddHttpSessionStateToContext(context, session);
+            return context;
+        }
+
+        [Theory]
+        [InlineData("cookie")]
+        [InlineData("session")]
+        public void CartManager_KeepsAddsRemovesAndTotalBetweenRequests(string store)
+        {
+            var session = new HttpSessionStateContainer("s1", new SessionStateItemCollection(), new HttpStaticObjectsCollection(),
+                20, true, HttpCookieMode.UseCookies, SessionStateMode.InProc, false);
+            ICartManager manager = store == "cookie" ? (ICartManager)new CookieCartManager() : new SessionCartManager();
+            // Mono reads web configuration while a request is current; outside a hosted app it needs
+            // the application's virtual and physical path.
+            if (AppDomain.CurrentDomain.GetData(".appVPath") == null)
+            {
+                AppDomain.CurrentDomain.SetData(".appVPath", "/");
+                AppDomain.CurrentDomain.SetData(".appPath", AppDomain.CurrentDomain.BaseDirectory);
+            }
+            try
+            {
+                HttpContext.Current = NewRequest(null, session);
+                Cart cart = manager.getCart();
+                Assert.Empty(cart.getItems());
+                cart.addItem(new CartItem(1, "GPLX-B2"));
+                cart.addItem(new CartItem(1, "GPLX-B2"));
+                cart.addItem(new CartItem(3, "GPLX-A1"));
+                cart.addItem(new CartItem(1, "GPLX-C"));
+                cart.removeItem(new CartItem(1, "GPLX-C"));
+                manager.setCart(cart);
+
+                // next request: the cookie the response set comes back with it
+                HttpCookie sent = HttpContext.Current.Response.Cookies.AllKeys.Length > 0 ? HttpContext.Current.Response.Cookies[0] : null;
+                HttpContext.Current = NewRequest(sent, session);
+                var items = manager.getCart().getItems();
+
+                Assert.Equal(new[] { "GPLX-A1", "GPLX-B2" }, items.Select(i => i.ItemID).OrderBy(s => s));
+                Assert.Equal(2, items.Single(i => i.ItemID == "GPLX-B2").Qty);
+                Assert.Equal(5, items.Sum(i => i.Qty));
+            }
+            finally
+            {
+                HttpContext.Current = null;
+            }
+        }
+
+        [Fact]
+        public void RssFeed_WrittenAndReadBack()
+        {
+            var pubDate = new DateTime(2026, 12, 13, 10, 0, 0, DateTimeKind.Utc);
+            var feed = new RssFeed("Tin GPLX", "http://127.0.0.1/rss", "Thông báo cấp đổi giấy phép lái xe");
+            feed.TTL = 30;
+            feed.Copyright = "Sở GTVT";
+            feed.FeedItems = Enumerable.Range(1, 12).Select(i => new RssFeedItem("Kỳ sát hạch " + i, "http://127.0.0.1/ksh/" + i)
+            {
+                Author = "ttsh@example.org (TTSH)",
+                Description = "Lịch sát hạch hạng B2",
+                Guid = "ksh-" + i,
+                PubDate = pubDate.AddDays(i)
+            }).ToList();
+
+            string path = Path.Combine(Path.GetTempPath(), "gplx-rss-" + Guid.NewGuid() + ".xml");
+            try
+            {
+                using (var stream = File.Create(path))
+                    new RssFeedWriter(feed).write(stream);
+
+                RssFeed read = new RssFeedReader(path).read();
+
+                Assert.Equal("Tin GPLX", read.Title);
+                Assert.Equal("http://127.0.0.1/rss", read.LinkURL);
+                Assert.Equal("Thông báo cấp đổi giấy phép lái xe", read.Description);
+                Assert.Equal("Sở GTVT", read.Copyright);
+                Assert.Equal(30, read.TTL);
+                // at most DEFAULT_MAX_FEED_ITEMS (10) items are written
+                Assert.Equal(10, read.FeedItems.Count);
+                RssFeedItem first = read.FeedItems[0];
+                Assert.Equal("Kỳ sát hạch 1", first.Title);
+                Assert.Equal("http://127.0.0.1/ksh/1", first.LinkURL);
+                Assert.Equal("ttsh@example.org (TTSH)", first.Author);
+                Assert.Equal("ksh-1", first.Guid);
+                Assert.Equal(pubDate.AddDays(1), first.PubDate.Value.ToUniversalTime());
+            }
+            finally
+            {
+                File.Delete(path);
+            }
+        }
+    }
+}
