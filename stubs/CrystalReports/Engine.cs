@@ -130,6 +130,7 @@ namespace CrystalDecisions.CrystalReports.Engine
             foreach (Table t in Database.Tables)
             {
                 ConnectionInfo ci = t.LogOnInfo.ConnectionInfo;
+                if (string.IsNullOrEmpty(ci.ServerName) && string.IsNullOrEmpty(ci.DatabaseName) && string.IsNullOrEmpty(ci.UserID)) continue;
                 sb.AppendLine("Table " + t.Name + ": server=" + ci.ServerName + "; database=" + ci.DatabaseName + "; user=" + ci.UserID);
             }
             if (DataDefinition.ParameterFields.Count > 0)
@@ -353,28 +354,16 @@ namespace CrystalDecisions.CrystalReports.Engine
     }
 
     /// <summary>
-    /// The tables the report reads: one per data source table handed in, else one named after
-    /// the report, so connection code that walks the tables has one to set.
+    /// The tables the report reads. No .rpt layout is read, so there is one table, which holds
+    /// the connection that the code applies to each table it walks.
     /// </summary>
     public class Tables : IEnumerable
     {
-        private readonly ReportDocument owner;
         private readonly List<Table> items = new List<Table>();
 
-        internal Tables(ReportDocument owner) { this.owner = owner; }
+        internal Tables(ReportDocument owner) { items.Add(new Table(owner, "Table")); }
 
-        private List<Table> Items
-        {
-            get
-            {
-                if (items.Count == 0)
-                {
-                    if (owner.DataSourceTables.Count == 0) items.Add(new Table(owner, "Table"));
-                    foreach (DataTable t in owner.DataSourceTables) items.Add(new Table(owner, t.TableName));
-                }
-                return items;
-            }
-        }
+        private List<Table> Items => items;
 
         public int Count => Items.Count;
         public Table this[int index] => Items[index];

@@ -195,7 +195,8 @@ namespace FreeImageAPI
         internal static Bitmap Redraw(Image source, PixelFormat pf)
         {
             Bitmap result = new Bitmap(source.Width, source.Height, pf);
-            result.SetResolution(source.HorizontalResolution, source.VerticalResolution);
+            if (source.HorizontalResolution > 0 && source.VerticalResolution > 0)
+                result.SetResolution(source.HorizontalResolution, source.VerticalResolution);
             using (Graphics g = Graphics.FromImage(result))
                 g.DrawImage(source, 0, 0, source.Width, source.Height);
             return result;
