@@ -210,7 +210,7 @@ namespace NORLELIO.GPLX.XML.PM1AndPM2
                                                            new XElement("SO_NAM_LAIXE", nlx.HoSo.SoNamLaixe),
                                                            new XElement("SO_KM_ANTOAN", nlx.HoSo.SoKmLaixeAntoan),
                                                            new XElement("GIAY_CNSK", nlx.HoSo.GiayCNSK),
-                                                           new XElement("LY_DO_SH", nlx.HoSo.LyDoCapDoi),
+                                                           new XElement("LY_DO_SH", nlx.HoSo.LyDoSH),
                                                            new XElement("MUCDICH_CAPDOI", nlx.HoSo.MucDichCapDoi),
                                                            new XElement("NOI_DUNG_SH", nlx.HoSo.NoiDungSH),
                                                            new XElement("MA_KHOA_HOC", nlx.HoSo.MaKhoaHoc),

@@ -8,7 +8,6 @@ using System.Xml.Serialization;
 using NORLELIO.GPLX.XML.Properties;
 using NORLELIO.GPLX.XML.DAL;
 using System;
-using NORLELIO.GPLX.COMMON.DAL;
 #endregion
 
 namespace NORLELIO.GPLX.XML.SO2TW
