@@ -16,29 +16,13 @@ namespace NORLELIO.GPLX.DM.UTILS
 	/// </summary>
 	public class UserLoginUtils
 	{
+		/// <summary>
+		/// The signed-in user from the main window's footer; the logic lives in
+		/// NORLELIO.GPLX.COMMON.Utils.GetUser, which the other modules call.
+		/// </summary>
 		public static string GetUser(Control thisCtr)
 		{
-            try
-            {
-                // The search starts from thisCtr and goes downward only, so it must be given the
-                // main window or a control that contains the footer.
-                Control ctlFooter = FindControlRecursive(thisCtr, "tsFooter");
-                if (ctlFooter != null)
-                {
-                    ToolStrip tsFooter = (ToolStrip)ctlFooter;
-                    ToolStripItem lblTenTaiKhoan = tsFooter.Items["tsplblDangNhap"];
-                    // Any failure here, such as a missing item or a footer that is not a
-                    // ToolStrip, is caught and yields an empty string, the same result as no
-                    // footer.
-                    return lblTenTaiKhoan.Text.Trim();
-                }
-                else
-                    return string.Empty;
-            }
-            catch
-            {
-                return string.Empty;
-            }            
+            return NORLELIO.GPLX.COMMON.Utils.GetUser(thisCtr);
 		}
 
 		/// <summary>
@@ -66,22 +50,11 @@ namespace NORLELIO.GPLX.DM.UTILS
 		}
         
         /// <summary>
-        /// FindControlRecursive
+        /// FindControlRecursive: NORLELIO.GPLX.COMMON.Utils.FindControlRecursive.
         /// </summary>
-        /// <param name="root"></param>
-        /// <param name="id"></param>
-        /// <returns></returns>
         public static Control FindControlRecursive(Control root, string id)
         {
-            // Depth-first search with the root itself checked first; the first match wins when
-            // names repeat, and the result is null when nothing matches.
-            if (root.Name == id) return root;
-            foreach (Control ctl in root.Controls)
-            {
-                Control ctlFound = FindControlRecursive(ctl, id);
-                if (ctlFound != null) return ctlFound;
-            }
-            return null;
+            return NORLELIO.GPLX.COMMON.Utils.FindControlRecursive(root, id);
         }
 	}
 }
