@@ -2,7 +2,6 @@ using NORLELIO.GPLX.QTHT;
 using NORLELIO.GPLX.QTHT.DAL;
 using System.Data.SqlClient;
 using System.Data.Linq;
-using NORLELIO.GPLX.COMMON.LogHelper;
 using LORMETEC.GPLX.DAL.Common;
 
 namespace LORMETEC.GPLX.DAL

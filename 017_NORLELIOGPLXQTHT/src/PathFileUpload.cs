@@ -4,8 +4,6 @@ using System.Xml.Xsl;
 using System.Xml.XPath;
 using NORLELIO.GPLX.QTHT.LINQDATA.Entities;
 using NORLELIO.GPLX.QTHT.BO;
-using NORLELIO.GPLX.Controls;
-using NORLELIO.GPLX.COMMON;
 
 namespace NORLELIO.GPLX.QTHT
 {

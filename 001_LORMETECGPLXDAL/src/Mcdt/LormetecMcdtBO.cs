@@ -9,6 +9,7 @@ using LORMETEC.GPLX.DAL.TELVIREX.DAO;
 using LORMETEC.GPLXTW.Integration.Interface;
 using LORMETEC.GPLXTW.Integration.Models;
 using LORMETEC.GPLXTW.Integration.Common;
+using JsonHelper = LORMETEC.GPLXTW.Integration.Common.JsonHelper;
 
 namespace LORMETEC.GPLX.DAL.Mcdt
 {

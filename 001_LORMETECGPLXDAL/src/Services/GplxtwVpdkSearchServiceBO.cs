@@ -194,6 +194,11 @@ namespace LORMETEC.GPLX.DAL.Services
         public string datas { get; set; }
     }
 
+    // RESPONSE MODEL: one licence row of the decrypted result array; no caller reads its fields yet.
+    public class GplxVpdkSearchResponseModel
+    {
+    }
+
     public class HangGplxModel
     {
         public string MaDangKy { get; set; }

@@ -1,7 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Data.SQLite;
+// System.Data.SQLite's native interop is Windows-only on .NET Framework; under Mono Mono.Data.Sqlite
+// (over the system libsqlite3) serves the same ADO.NET calls.
+using SQLiteConnection = Mono.Data.Sqlite.SqliteConnection;
+using SQLiteCommand = Mono.Data.Sqlite.SqliteCommand;
+using SQLiteDataAdapter = Mono.Data.Sqlite.SqliteDataAdapter;
 
 namespace LORMETEC.GPLX.DAL.SqliteLib
 {

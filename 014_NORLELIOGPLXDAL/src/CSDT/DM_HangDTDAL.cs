@@ -5,7 +5,6 @@ using System.Transactions;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
-using Microsoft.ApplicationBlocks.Data;
 using NORLELIO.GPLX.DAL;
 using NORLELIO.GPLX.DAL.Properties;
 using NORLELIO.GPLX.DAL.CSDT.BASE;
@@ -13,7 +12,6 @@ using NORLELIO.GPLX.DAL.CSDT.LINQDATA;
 using NORLELIO.GPLX.DAL.CSDT.Entities;
 using System.Data.Common;
 using System.Data.SqlClient;
-using NORLELIO.GPLX.DAL.CSDT.NonTableMapping;
 
 namespace NORLELIO.GPLX.DAL.CSDT
 {

@@ -6,7 +6,6 @@ using NORLELIO.GPLX.DAL.CSDT;
 using NORLELIO.GPLX.DAL.CSDT.BASE;
 using NORLELIO.GPLX.DAL.CSDT.Entities;
 using NORLELIO.GPLX.DAL.CSDT.LINQDATA;
-using CRLTool;
 using System.Collections.Generic;
 
 /// <summary>

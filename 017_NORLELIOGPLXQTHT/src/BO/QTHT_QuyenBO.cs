@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using NORLELIO.GPLX.QTHT.LINQDATA.Entities;
-using NORLELIO.GPLX.COMMON;
 using NORLELIO.GPLX.QTHT.BO.BASE;
 
 

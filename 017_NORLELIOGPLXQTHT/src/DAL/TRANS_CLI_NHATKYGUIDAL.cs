@@ -2,7 +2,6 @@ using System.Data.SqlClient;
 
 using NORLELIO.GPLX.QTHT.DAL.BASE;
 using NORLELIO.GPLX.QTHT.LINQDATA;
-using NORLELIO.GPLX.Controls;
 using NORLELIO.GPLX.QTHT.LINQDATA.Entities;
 
 

@@ -554,7 +554,7 @@ namespace SOLTENIX.GPLX.TraCuu.Service.DAL
                     tw.Transaction = dbTran;
                     // Only the first GPLX row with this MaDangKy is updated. Any further rows with
                     // the same key stay as they are.
-                    GPLX gplx = tw.GPLXes.Where(q => q.MaDangKy.Equals(obj.MaDK)).FirstOrDefault();
+                    LINQDATA.Tw.GPLX gplx = tw.GPLXes.Where(q => q.MaDangKy.Equals(obj.MaDK)).FirstOrDefault();
                     if (gplx != null)
                     {
                         // Empty strings are stored as null, so that column never holds a blank

@@ -4,6 +4,9 @@ namespace LORMETEC.GPLX.DAL.DAO.VPDK
 	using System.Data.Linq.Mapping;
 	using System.Data;
 	using System.Linq.Expressions;
+	using LORMETEC.GPLX.DAL.VPDK.DAO;
+	using LORMETEC.GPLX.DAL.DanhMuc.DAO;
+	using LORMETEC.GPLX.DAL.QTHT.DAO;
 
 	[global::System.Data.Linq.Mapping.DatabaseAttribute(Name="GPLX_VPDK")]
 	public partial class GPLXVPDKDataClassesDataContext : System.Data.Linq.DataContext

@@ -1,4 +1,5 @@
 using LORMETEC.GPLX.DAL.DAO.VPDK;
+using LORMETEC.GPLX.DAL.VPDK.DAO;
 using System.Collections.Generic;
 
 namespace LORMETEC.GPLX.DAL.Entities.VPDK

@@ -9,6 +9,7 @@ namespace LORMETEC.GPLX.DAL.TELVIREX.DAO
 	using System.Linq.Expressions;
 	using System.ComponentModel;
 	using System;
+	using LORMETEC.GPLX.DAL.DanhMuc.DAO;
 
 	/// <summary>
 	/// Maps dbo.GiaoVien. Every column setter does the same steps: return if the value is

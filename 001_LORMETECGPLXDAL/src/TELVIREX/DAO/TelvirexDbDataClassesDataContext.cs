@@ -4,6 +4,7 @@ namespace LORMETEC.GPLX.DAL.TELVIREX.DAO
 	using System.Data.Linq.Mapping;
 	using System.Data;
 	using System.Reflection;
+	using LORMETEC.GPLX.DAL.DanhMuc.DAO;
 
 
 	/// <summary>

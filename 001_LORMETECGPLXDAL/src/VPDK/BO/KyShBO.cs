@@ -1,8 +1,6 @@
 using System.Data.Common;
 using System.Data.SqlClient;
 
-using LORMETEC.GPLX.Framework.DAL;
-using LORMETEC.GPLX.DataConnectAccess;
 using System.Data.SqlTypes;
 using NORLELIO.GPLX.QTHT;
 

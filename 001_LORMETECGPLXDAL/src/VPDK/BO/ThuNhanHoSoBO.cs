@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using LORMETEC.GPLX.DAL.VPDK.DTO;
 using LORMETEC.GPLX.DAL.VPDK.DAO;
-using LORMETEC.GPLX.DAL.VPDK.DAO.View;
 using System.Linq.Expressions;
 using LORMETEC.GPLX.DAL.Common;
 using LORMETEC.GPLX.DAL.DanhMuc.DAO;

@@ -8,12 +8,12 @@ namespace NORLELIO.GPLX.DAL.CSDT.BASE
     /// <summary>
     /// Holds table and column name constants shared by CSDT data access classes.
     /// </summary>
-    public class DM_GiayToDALBase
+    public partial class DM_GiayToDALBase
     {
 
         #region Property
         /// <summary>
-        /// Not set by this constructor; derived classes must assign it before use.
+        /// Created by the constructor (DM_GiayToDALBase.cs) from strConn; null if that failed.
         /// </summary>
         public GPLX_CSDTDataContext ctx { get; set; }
         public string ConnectionString { get; set; }
@@ -53,8 +53,5 @@ namespace NORLELIO.GPLX.DAL.CSDT.BASE
         #endregion
 
         #endregion
-        public DM_GiayToDALBase()
-        {
-        }
     }
 }

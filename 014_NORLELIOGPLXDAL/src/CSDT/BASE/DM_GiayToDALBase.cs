@@ -15,12 +15,8 @@ namespace NORLELIO.GPLX.DAL.CSDT.BASE
 	/// <summary>
 	/// Class Base truy xuất table DM_GiayTo
 	/// </summary>
-	public class DM_GiayToDALBase
+	public partial class DM_GiayToDALBase
 	{ 
-        /// <summary>
-        /// Each instance owns its own data context, and it is never disposed here.
-        /// </summary>
-        GPLX_CSDTDataContext ctx = null;
         /// <summary>
         /// This is read before the constructor body runs, once per instance.
         /// </summary>

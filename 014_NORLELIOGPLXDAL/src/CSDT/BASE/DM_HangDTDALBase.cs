@@ -5,7 +5,6 @@ using System.Transactions;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
-using Microsoft.ApplicationBlocks.Data;
 using NORLELIO.GPLX.DAL.CSDT.LINQDATA;
 using NORLELIO.GPLX.DAL.CSDT.Entities;
 using System.Data.Common;

@@ -6,8 +6,6 @@ using System.Data.Linq.Mapping;
 using System.Collections.Generic;
 using NORLELIO.GPLX.DAL.CSDT.Entities;
 using NORLELIO.GPLX.DAL.CSDT.LINQDATA;
-using NORLELIO.GPLX.XML.ClientXml;
-using NORLELIO.GPLX.CRLTool;
 using NORLELIO.GPLX.QTHT;
 
 namespace NORLELIO.GPLX.DAL.CSDT.BASE

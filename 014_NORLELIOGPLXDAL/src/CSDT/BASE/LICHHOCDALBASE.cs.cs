@@ -5,7 +5,6 @@ using System.Linq;
 using NORLELIO.GPLX.DAL.CSDT.Entities;
 using NORLELIO.GPLX.DAL.CSDT.LINQDATA;
 using NORLELIO.GPLX.XML;
-using Convert = NORLELIO.GPLX.XML.ConvertUtility;
 namespace NORLELIO.GPLX.DAL.CSDT.BASE
 {
     /// <summary>

@@ -1,7 +1,5 @@
 using System.Data.Sql;
 using System.Transactions;
-using Microsoft.ApplicationBlocks.Data;
-using NORLELIO.GPLX.DAL.CSDT.NonTableMapping;
 namespace NORLELIO.GPLX.DAL.CSDT.Entities
 {
 	/// <summary>

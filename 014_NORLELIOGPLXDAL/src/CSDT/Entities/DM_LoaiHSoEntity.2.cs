@@ -6,7 +6,7 @@ namespace NORLELIO.GPLX.DAL.CSDT.Entities
 	/// Document-type catalogue entity; the constants name the DM_LOAIHSO table and its columns,
 	/// including result deadline and legal document number.
 	/// </summary>
-	public class DM_LoaiHSoEntity : DM_LoaiHSo
+	public partial class DM_LoaiHSoEntity : DM_LoaiHSo
 	{
 		#region Constant select table DM_LOAIHSO
 		/// <summary>

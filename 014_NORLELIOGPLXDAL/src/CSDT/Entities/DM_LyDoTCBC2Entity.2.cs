@@ -5,7 +5,7 @@ namespace NORLELIO.GPLX.DAL.CSDT.Entities
 	/// <summary>
 	/// Class Entity MapTo with table DM_LyDoTCBC2. v2.0
 	/// </summary>
-	public class DM_LyDoTCBC2Entity : DM_LyDoTCBC2
+	public partial class DM_LyDoTCBC2Entity : DM_LyDoTCBC2
 	{
 		#region MODEL MEMBERS
 

@@ -2,7 +2,7 @@ using NORLELIO.GPLX.DAL.CSDT.LINQDATA;
 
 namespace NORLELIO.GPLX.DAL.CSDT.Entities
 {
-    public class KySHEntity : KySH
+    public partial class KySHEntity : KySH
     {
         /// <summary>
         /// Table name and column names for code that builds queries or binds grids by name; each

@@ -9,7 +9,6 @@ namespace NORLELIO.GPLX.DAL.CSDT.LINQDATA
 	using System.Linq.Expressions;
 	using System;
 
-	[global::System.Data.Linq.Mapping.DatabaseAttribute(Name="GPLX_CSDT")]
 	public partial class GPLX_CSDTDataContext : System.Data.Linq.DataContext
 	{
 		#region Extensibility Method Definitions

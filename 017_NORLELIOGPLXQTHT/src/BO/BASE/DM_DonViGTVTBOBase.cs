@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using NORLELIO.GPLX.QTHT.DAL;
 using NORLELIO.GPLX.QTHT.LINQDATA;
 using NORLELIO.GPLX.QTHT.LINQDATA.Entities;
-using NORLELIO.GPLX.QTHT.XMLDATA.Entities;
 
 namespace NORLELIO.GPLX.QTHT.BO.BASE
 {

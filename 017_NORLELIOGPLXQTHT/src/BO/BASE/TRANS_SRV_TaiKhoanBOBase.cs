@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using NORLELIO.GPLX.QTHT.DAL;
 using NORLELIO.GPLX.QTHT.LINQDATA.Entities;
-using NORLELIO.GPLX.COMMON;
 
 /// <summary>
 /// Summary description for TRANS_SRV_TaiKhoanBOBase

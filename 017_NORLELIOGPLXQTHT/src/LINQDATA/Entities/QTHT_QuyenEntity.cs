@@ -4,7 +4,7 @@ namespace NORLELIO.GPLX.QTHT.LINQDATA.Entities
     /// <summary>
     /// QTHT_Quyen entity class
     /// </summary>
-    public class QTHT_QuyenEntity : NORLELIO.GPLX.QTHT.LINQDATA.Entities.QTHT_Quyen
+    public class QTHT_QuyenEntity : NORLELIO.GPLX.QTHT.LINQDATA.QTHT_Quyen
     {
 		#region Constants
 		/// <summary>

@@ -4,7 +4,7 @@ namespace NORLELIO.GPLX.QTHT.LINQDATA.Entities
     /// <summary>
     /// TRANS_CLI_NhatKyNhan entity class
     /// </summary>
-    public class TRANS_CLI_NhatKyNhanEntity : NORLELIO.GPLX.QTHT.LINQDATA.Entities.TRANS_CLI_NhatKyNhan
+    public class TRANS_CLI_NhatKyNhanEntity : NORLELIO.GPLX.QTHT.LINQDATA.TRANS_CLI_NhatKyNhan
     {
 		#region Constants
 		/// <summary>

@@ -6,7 +6,7 @@ namespace SOLTENIX.GPLX.TraCuu.Service.LINQDATA.Entities
     /// Result row of the renewal lookup, extended with a readable gender, a portrait value and a
     /// file type label that the procedure result does not carry.
     /// </summary>
-    public class ObjTraCuuCapDoiSo : usp_GPLX_TraCuuCapDoiResult
+    public class ObjTraCuuCapDoiSo : SOLTENIX.GPLX.TraCuu.Service.LINQDATA.So.usp_GPLX_TraCuuCapDoiResult
     {
         private string _GioiTinhString;
         private string _AnhChanDung;

@@ -1,0 +1,16 @@
+// Completion arguments of the proxy's asynchronous calls (the generated part the web reference lacks).
+namespace LORMETEC.GPLX.DAL.LormetecGplxTwVpdkService
+{
+    public partial class GetTransactionIDCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs
+    {
+        private readonly object[] results;
+        internal GetTransactionIDCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+        public string Result { get { this.RaiseExceptionIfNecessary(); return (string)this.results[0]; } }
+    }
+    public partial class SearchGplxForReNewCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs
+    {
+        private readonly object[] results;
+        internal SearchGplxForReNewCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+        public GplxTwSearchGplxResponseDto Result { get { this.RaiseExceptionIfNecessary(); return (GplxTwSearchGplxResponseDto)this.results[0]; } }
+    }
+}

@@ -1,0 +1,188 @@
+using System;
+using System.Linq;
+using System.Xml.Linq;
+using GPLX.Tests.Infrastructure;
+using Xunit;
+using static GPLX.Tests.TraCuu.TraCuuSite;
+
+namespace GPLX.Tests.TraCuu
+{
+    /// <summary>
+    /// The look-up and sync web services of 021 called over HTTP (SOAP) while xsp4 hosts them, with the
+    /// provincial (GPLX_JALTAVO) and central (GPLX_TW) databases in the SQL Server stand-in.
+    /// </summary>
+    [Collection("SqlServer")]
+    public class TraCuuServiceTests : IClassFixture<TraCuuSite>
+    {
+        private readonly SqlServerFixture db;
+        private readonly TraCuuSite site;
+
+        public TraCuuServiceTests(SqlServerFixture db, TraCuuSite site)
+        {
+            this.db = db;
+            this.site = site;
+        }
+
+        /// <summary>A driver with a licence in the provincial database; returns its registration code.</summary>
+        private string ThemGplx(string hoVaTen, string ngaySinh, string soGplx, DateTime? ngayIn, string donVi)
+        {
+            string maDK = donVi + Guid.NewGuid().ToString("N").Substring(0, 12);
+            Sql(db, "GPLX_JALTAVO", "INSERT INTO NguoiLX (MaDK, DonViNhanHSo, HoVaTen, HoVaTenIn, NgaySinh, GioiTinh, SoCMT, MaQuocTich, NoiCT) " +
+                "VALUES (@p0, @p1, @p2, @p3, @p4, 'M', @p5, 'VNM', N'Hà Nội')", maDK, donVi, hoVaTen, hoVaTen.ToUpperInvariant(), ngaySinh, soGplx.Substring(0, 9));
+            Sql(db, "GPLX_JALTAVO", "INSERT INTO NguoiLX_HoSo (MaDK, SoHoSo, MaDVNhanHSo, TT_XuLy) VALUES (@p0, @p1, @p2, '10')", maDK, maDK, donVi);
+            Sql(db, "GPLX_JALTAVO", "INSERT INTO NguoiLX_GPLX (MaDK, SoGPLX, HangGPLX, NoiCapGPLX, NgayCapGPLX, CoQuanQLGPLX, NgayHHGPLX, NgayTTGPLX, MaHTCap, SoSeri, NgayIn) " +
+                "VALUES (@p0, @p1, 'B2', '01', @p2, '01', @p3, @p4, 'CM', @p5, @p6)",
+                maDK, soGplx, new DateTime(2015, 6, 1), new DateTime(2025, 6, 1), new DateTime(2015, 5, 20), "AB" + soGplx.Substring(6), (object)ngayIn);
+            return maDK;
+        }
+
+        private static string SoGplxMoi()
+        {
+            return new Random(Guid.NewGuid().GetHashCode()).Next(100000000, 999999999) + "999";
+        }
+
+        [Theory]
+        [InlineData("19850312", true)]
+        [InlineData("19850313", false)]
+        public void TraCuuCapDoiGPLXBySo_TimGplxCanCapDoiTheoHoTenVaNgaySinh(string ngaySinhTraCuu, bool timThay)
+        {
+            string hoTen = "Trần Văn " + Guid.NewGuid().ToString("N").Substring(0, 8);
+            string soGplx = SoGplxMoi();
+            string maDK = ThemGplx(hoTen, "19850312", soGplx, null, "01");
+
+            XElement res = Call(site.Url(db), "TraCuuGPLXSo.asmx", "TraCuuCapDoiGPLXBySo",
+                P("sHoTen", hoTen), P("sNgaySinh", ngaySinhTraCuu), P("sSoCMT", ""), P("sSoGPLX", ""),
+                P("sCSDL", "SO"), P("sMaJaltaVo", "01"), P("sCandidate", ""));
+
+            var rows = res.Element(Tns + "TraCuuCapDoiGPLXBySoResult").Elements(Tns + "ObjTraCuuCapDoiSo").ToList();
+            if (!timThay)
+            {
+                Assert.Empty(rows);
+                return;
+            }
+            XElement row = Assert.Single(rows);
+            Assert.Equal(maDK, (string)row.Element(Tns + "MaDK"));
+            Assert.Equal(soGplx, (string)row.Element(Tns + "SoGPLX"));
+            Assert.Equal(hoTen, (string)row.Element(Tns + "HoVaTen"));
+            Assert.Equal(new DateTime(2025, 6, 1), (DateTime)row.Element(Tns + "NgayHHGPLX"));
+            Assert.Equal("20/05/2015", (string)row.Element(Tns + "NgayTTGPLX"));
+        }
+
+        [Fact]
+        public void TraCuuCapDoiGPLXBySo_KhiKhongKetNoiDuocCsdl_TraVeDanhSachRong()
+        {
+            XElement res = Call(site.UrlWithoutDatabase(), "TraCuuGPLXSo.asmx", "TraCuuCapDoiGPLXBySo",
+                P("sHoTen", "Trần Văn Nam"), P("sNgaySinh", "19850312"), P("sSoCMT", ""), P("sSoGPLX", ""),
+                P("sCSDL", "SO"), P("sMaJaltaVo", "01"), P("sCandidate", ""));
+
+            XElement result = res.Element(Tns + "TraCuuCapDoiGPLXBySoResult");
+            Assert.NotNull(result);
+            Assert.Empty(result.Elements());
+        }
+
+        /// <summary>
+        /// A province sends a printed licence to the centre: only a manual sync ("M") is stored, and the
+        /// central look-up then finds it; any other sync way is refused with the message the code gives.
+        /// </summary>
+        [Theory]
+        [InlineData("M", true)]
+        [InlineData("A", false)]
+        public void SyncDataPrintFromJaltaVo_LuuGplxDaInKhiDongBoThuCong(string syncWay, bool luu)
+        {
+            string soGplx = SoGplxMoi();
+            string maDK = "79" + Guid.NewGuid().ToString("N").Substring(0, 12);
+            string hoTen = "Lê Thị " + Guid.NewGuid().ToString("N").Substring(0, 8);
+            var obj = new XElement(Tns + "obj",
+                P("MaDangKy", maDK), P("SoGPLX", soGplx), P("HangGPLX", "B2"), P("SoHoSo", "12345"),
+                P("NoiCapGPLX", "79"), P("NgayCapGPLX", "2024-03-01T00:00:00"), P("CoQuanQLGPLX", "79"),
+                P("NgayHHGPLX", "2034-03-01T00:00:00"), P("NgayTTGPLX", "2024-02-15T00:00:00"),
+                P("MoTaVN", "Ô tô chở người đến 9 chỗ"), P("MoTaEN", "Car up to 9 seats"), P("MaHTCap", "CM"),
+                P("HoTenDem", "Lê Thị"), P("TenNLX", "Hoa"), P("HoVaTen", hoTen), P("NgaySinh", "19900101"),
+                P("MaQuocTich", "VNM"), P("SoCMT", "079190000001"), P("GioiTinh", (int)'F'), P("SoSeri", "AB123456"),
+                P("MaLo", "LO-2024-03"));
+
+            XElement res = Call(site.Url(db), "DongBoDuLieuIn.asmx", "SyncDataPrintFromJaltaVo",
+                obj, P("sMesage", ""), P("sMaJaltaVo", "79"), P("sCandidate", ""), P("SyncWay", syncWay));
+
+            Assert.Equal(luu, (bool)res.Element(Tns + "SyncDataPrintFromJaltaVoResult"));
+            Assert.Equal(luu ? "Đồng bộ dữ liệu thành công." : "Máy chủ Trung ương không cho phép đồng bộ tự động",
+                (string)res.Element(Tns + "sMesage"));
+            XElement tw = Call(site.Url(db), "WSTraCuuGPLXTw.asmx", "TraCuuCapDoiByTw",
+                P("sSearchCondition", soGplx), P("sCSDL", "TW"), P("sMaJaltaVo", "79"), P("sCandidate", ""));
+            var rows = tw.Element(Tns + "TraCuuCapDoiByTwResult").Elements(Tns + "ObjTraCuuCapDoiTw").ToList();
+            if (!luu)
+            {
+                Assert.Empty(rows);
+                return;
+            }
+            XElement row = Assert.Single(rows);
+            Assert.Equal(maDK, (string)row.Element(Tns + "MaDangKy"));
+            Assert.Equal(hoTen, (string)row.Element(Tns + "HoVaTen"));
+            Assert.Equal("AB123456", (string)row.Element(Tns + "SoSeri"));
+        }
+
+        /// <summary>
+        /// The registration office lists its printed licences (not the unprinted ones) and marks one
+        /// handed over.
+        /// </summary>
+        [Fact]
+        public void GetListGplxPrinted_LietKeGplxDaInVaUpdateGplxDaTraDanhDauDaTra()
+        {
+            string donVi = "0" + new Random(Guid.NewGuid().GetHashCode()).Next(10, 99);
+            string soGplx = SoGplxMoi();
+            string daIn = ThemGplx("Phạm Văn Đức", "19780909", soGplx, new DateTime(2024, 4, 2), donVi);
+            ThemGplx("Phạm Văn Minh", "19790101", SoGplxMoi(), null, donVi);
+
+            XElement res = Call(site.Url(db), "TraCuuGPLXSo.asmx", "GetListGplxPrinted",
+                P("sMaDK", ""), P("sSoGplx", ""), P("sSoSeri", ""), P("sMaDonvi", donVi), P("sMaJaltaVo", "01"), P("sCandidate", ""));
+
+            XElement row = Assert.Single(res.Element(Tns + "GetListGplxPrintedResult").Elements(Tns + "GplxInfo"));
+            Assert.Equal(daIn, (string)row.Element(Tns + "MaDK"));
+            Assert.Equal(soGplx, (string)row.Element(Tns + "SoGplx"));
+            Assert.Equal("02/04/2024", (string)row.Element(Tns + "NgayInGplx"));
+
+            XElement upd = Call(site.Url(db), "TraCuuGPLXSo.asmx", "UpdateGplxDaTra",
+                P("sMaDK", daIn), P("sTTXuly", "12"), P("sNgayTra", "05/04/2024"), P("sNguoiTra", "canbo"),
+                P("sMessage", ""), P("sMaJaltaVo", "01"), P("sCandidate", ""));
+            Assert.True((bool)upd.Element(Tns + "UpdateGplxDaTraResult"));
+            Assert.Equal("12", Sql(db, "GPLX_JALTAVO", "SELECT TT_XuLy FROM NguoiLX_HoSo WHERE MaDK = @p0", daIn));
+        }
+
+        /// <summary>An exam session updated through the service is read back by its code.</summary>
+        [Fact]
+        public void UpdateKySatHachSo_CapNhatKySatHachDocLaiBangSelectByIdKySh()
+        {
+            string maKySH = "K" + Guid.NewGuid().ToString("N").Substring(0, 9);
+            Sql(db, "GPLX_JALTAVO", "INSERT INTO KySH (MaKySH, MaTTSH, NgaySH, NgayTao, NgaySua) VALUES (@p0, 'TT01', @p1, @p1, @p1)",
+                maKySH, new DateTime(2024, 5, 10));
+            var kySH = new XElement(Tns + "obj",
+                P("MaKySH", maKySH), P("MaTTSH", "TT02"), P("NgaySH", "2024-05-20T00:00:00"), P("GioSH", 8),
+                P("SoQD", "125/QĐ-SGTVT"), P("TongSoDK", 60), P("TrangThai", 1),
+                P("NgayTao", "2024-05-10T00:00:00"), P("NgaySua", "2024-05-12T00:00:00"));
+
+            XElement upd = Call(site.Url(db), "TraCuuGPLXSo.asmx", "UpdateKySatHachSo", kySH, P("sMaJaltaVo", "01"), P("sCandidate", ""));
+            Assert.True((bool)upd.Element(Tns + "UpdateKySatHachSoResult"));
+
+            XElement ky = Call(site.Url(db), "TraCuuGPLXSo.asmx", "SelectByIdKySh", P("sMaKySh", maKySH), P("sMaJaltaVo", "01"), P("sCandidate", ""))
+                .Element(Tns + "SelectByIdKyShResult");
+            Assert.Equal("TT02", (string)ky.Element(Tns + "MaTTSH"));
+            Assert.Equal(new DateTime(2024, 5, 20), (DateTime)ky.Element(Tns + "NgaySH"));
+            Assert.Equal("125/QĐ-SGTVT", (string)ky.Element(Tns + "SoQD"));
+            Assert.Equal(60, (int)ky.Element(Tns + "TongSoDK"));
+        }
+
+        /// <summary>A spoiled licence blank sent by a province is stored at the centre.</summary>
+        [Fact]
+        public void SyncDataPhoiHong_LuuPhoiHongTaiTrungUong()
+        {
+            string soSeri = Guid.NewGuid().ToString("N").Substring(0, 10).ToUpperInvariant();
+            var phoi = new XElement(Tns + "obj", P("SoGPLX", "790123456789"), P("SoSeri", soSeri), P("MaJaltaVo", "79"),
+                P("NgayIn", "2024-06-03T00:00:00"), P("ThangIn", "202406"), P("GhiChu", "Kẹt giấy"));
+
+            XElement res = Call(site.Url(db), "DongBoDuLieuIn.asmx", "SyncDataPhoiHong", phoi, P("sMessage", ""), P("sMaJaltaVo", "79"), P("sCandidate", ""));
+
+            Assert.True((bool)res.Element(Tns + "SyncDataPhoiHongResult"));
+            Assert.Equal("202406", Sql(db, "GPLX_TW", "SELECT ThangIn FROM GPLX_PhoiHong WHERE MaJaltaVo = '79' AND SoSeri = @p0", soSeri));
+        }
+    }
+}
