@@ -65,6 +65,8 @@ namespace NORLELIO.GPLX.CaptureImage
 
                 maDK = MaDangKy;
                 duongDanAnh = DuongDanAnh;
+                // Every caller passes the dossier number (SoHS) here; the portrait is saved against it.
+                maHS = DuongDanAnh;
                 hoTen = HoTen;
                 strUserLogin = userLogin;
                 ImagePath = appConfig.GetCurrentPath() + "AnhCD";
@@ -138,7 +140,7 @@ namespace NORLELIO.GPLX.CaptureImage
                         { 
                             EmguCV.FaceRecognition.FaceRecognitionW7 fcrgn = new EmguCV.FaceRecognition.FaceRecognitionW7();
                             // 2. Nhận dạng khuôn mặt
-                            int getFace = fcrgn.EmguDetection(fileName, out faceDect, out leftEyeDect, out rightEyeDect);
+                            int getFace = fcrgn.EmguDetection(fileName, ref faceDect, ref leftEyeDect, ref rightEyeDect);
                             // 2 means both eyes were found and the crop is anchored on them. Any
                             // other non-negative value means only the face rectangle is usable. A
                             // negative value means no face, so live view is restarted for a new
@@ -162,7 +164,7 @@ namespace NORLELIO.GPLX.CaptureImage
                             captureBitmap.SetResolution(captureImage.HorizontalResolution, captureImage.VerticalResolution);
                             Graphics g = Graphics.FromImage(captureBitmap);
                             g.DrawImage(captureImage, 0, 0);
-                            int getFace = EmguCV.FaceRecognition.FaceRecognitionXP.EmguDetection(captureBitmap, out faceDect, out leftEyeDect, out rightEyeDect);
+                            int getFace = EmguCV.FaceRecognition.FaceRecognitionXP.EmguDetection(captureBitmap, ref faceDect, ref leftEyeDect, ref rightEyeDect);
                             if (getFace == 2)
                                 cutAnhDuaVao2Mat(leftEyeDect, rightEyeDect);
                             else if (getFace >= 0)
@@ -481,7 +483,7 @@ namespace NORLELIO.GPLX.CaptureImage
                     jp2Data = FreeImageLib.BitmapToJp2(resizeImage);
                     // 5. Ghi vào thư mục
                     string msg = "";
-                    if (AnhChanDungBO.LuuAnhChanDung(maDK, maHS, jp2Data, chatLuongAnhCD, strUserLogin, DateTime.Now, out msg))
+                    if (AnhChanDungBO.LuuAnhChanDung(maDK, maHS, jp2Data, chatLuongAnhCD, strUserLogin, DateTime.Now, ref msg))
                     {
                         MessageBox.Show(msg, "Lưu ảnh", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     }

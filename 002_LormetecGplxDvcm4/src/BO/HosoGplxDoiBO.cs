@@ -120,7 +120,7 @@ namespace Lormetec.Gplx.Dvcm4.BO
                                         // gives "00123" and "001".
                                         nguoiLx.NoiCT_MaDVHC = objApi.dvhcNoiCuTru.Substring(5);
                                         nguoiLx.NoiCT_MaDVQL = objApi.dvhcNoiCuTru.Substring(2, 3);
-                                        nguoiLx.NoiTT = string.IsNullOrWhiteSpace(objApi.noiThuongTru) ? objApi.noiCuTru : objApi.dvhcNoiCuTru;
+                                        nguoiLx.NoiTT = string.IsNullOrWhiteSpace(objApi.noiThuongTru) ? objApi.noiCuTru : objApi.noiThuongTru;
                                         nguoiLx.NoiTT_MaDVHC = string.IsNullOrWhiteSpace(objApi.dvhcNoiThuongTru) ? nguoiLx.NoiCT_MaDVHC : objApi.dvhcNoiThuongTru.Substring(5);
                                         nguoiLx.NoiTT_MaDVQL = string.IsNullOrWhiteSpace(objApi.dvhcNoiThuongTru) ? nguoiLx.NoiCT_MaDVQL : objApi.dvhcNoiThuongTru.Substring(2, 3);
                                         nguoiLx.SoCMT = objApi.soCmnd;
@@ -209,7 +209,7 @@ namespace Lormetec.Gplx.Dvcm4.BO
                                     nguoiLx.NoiCT = objApi.noiCuTru;
                                     nguoiLx.NoiCT_MaDVHC = objApi.dvhcNoiCuTru.Substring(5);
                                     nguoiLx.NoiCT_MaDVQL = objApi.dvhcNoiCuTru.Substring(2, 3);
-                                    nguoiLx.NoiTT = string.IsNullOrWhiteSpace(objApi.noiThuongTru) ? objApi.noiCuTru : objApi.dvhcNoiCuTru;
+                                    nguoiLx.NoiTT = string.IsNullOrWhiteSpace(objApi.noiThuongTru) ? objApi.noiCuTru : objApi.noiThuongTru;
                                     nguoiLx.NoiTT_MaDVHC = string.IsNullOrWhiteSpace(objApi.dvhcNoiThuongTru) ? nguoiLx.NoiCT_MaDVHC : objApi.dvhcNoiThuongTru.Substring(5);
                                     nguoiLx.NoiTT_MaDVQL = string.IsNullOrWhiteSpace(objApi.dvhcNoiThuongTru) ? nguoiLx.NoiCT_MaDVQL : objApi.dvhcNoiThuongTru.Substring(2, 3);
                                     nguoiLx.SoCMT = objApi.soCmnd;

@@ -1,0 +1,223 @@
+using System;
+using System.Collections.Generic;
+using System.Data.SqlClient;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using GPLX.Tests.Infrastructure;
+using LORMETEC.GPLX.DAL.Common;
+using LORMETEC.GPLX.DAL.SqliteLib;
+using Lormetec.Gplx.Dvcm4.BO;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using Xunit;
+
+namespace GPLX.Tests.Dvcm4
+{
+    /// <summary>
+    /// 002's download of level-4 renewal applications (HosoGplxDoiBO) from the portal stand-in
+    /// (stubs/Dvcm4Portal) into GPLX_JALTAVO on the SQL Server stand-in.
+    /// </summary>
+    [Collection("SqlServer")]
+    public class Dvcm4DownloadTests : IDisposable
+    {
+        private readonly SqlServerFixture db;
+        private readonly Dvcm4Portal.PortalServer portal;
+        private readonly string imgDir = Path.Combine(Path.GetTempPath(), "gplx-dvcm4-" + Guid.NewGuid().ToString("N"));
+
+        public Dvcm4DownloadTests(SqlServerFixture db)
+        {
+            this.db = db;
+            db.PointSetting("NORLELIO.GPLX.QTHT.Properties.Settings.GPLX_QTHTConnectionString", "GPLX_JALTAVO");
+            TcpListener l = new TcpListener(IPAddress.Loopback, 0);
+            l.Start();
+            int port = ((IPEndPoint)l.LocalEndpoint).Port;
+            l.Stop();
+            portal = new Dvcm4Portal.PortalServer(port);
+            portal.Start();
+
+            var cfg = new SystemConfigParameterBO();
+            cfg.CreateOrUpdate("Lormetec_Dvcm4_BaseAddress", portal.BaseAddress);
+            cfg.CreateOrUpdate("Lormetec_Dvcm4_LoginUrl", "/mapi/login");
+            cfg.CreateOrUpdate("Lormetec_Dvcm4_UrlFunction", "/mapi/g");
+            cfg.CreateOrUpdate("Lormetec_Dvcm4_Username", "so_gtvt_29");
+            cfg.CreateOrUpdate("Lormetec_Dvcm4_Pwd", "mk-" + Guid.NewGuid().ToString("N"));
+            cfg.CreateOrUpdate(AppConfigUtils.MA_DONVI, "29");
+            cfg.CreateOrUpdate(AppConfigUtils.USER_LOGIN, "nv_dvc");
+            cfg.CreateOrUpdate(AppConfigUtils.IMG_PATH_JALTAVO_CD, imgDir);
+            Post("/admin/accounts", new { username = "so_gtvt_29", password = cfg.GetOneByPk("Lormetec_Dvcm4_Pwd") });
+        }
+
+        public void Dispose()
+        {
+            portal.Dispose();
+            try { Directory.Delete(imgDir, true); } catch (IOException) { }
+        }
+
+        [Fact]
+        public void DownloadDoi_SavesValidApplicationAndRejectsIncompleteOne()
+        {
+            byte[] jpg = { 0xFF, 0xD8, 0xFF, 0xE0, 1, 2, 3, 0xFF, 0xD9 };
+            JObject ok = Application("DVC-0001", "H.29.01.0000000123", "Nguyễn Văn", "An", Convert.ToBase64String(jpg));
+            JObject missingName = Application("DVC-0002", "H.29.01.0000000124", "Trần Thị", "", Convert.ToBase64String(jpg));
+            JObject otherDay = Application("DVC-0003", "H.29.01.0000000125", "Lê Văn", "Cường", Convert.ToBase64String(jpg));
+            otherDay["ngayNhanHoSo"] = "2026-11-02 09:00:00";
+            Post("/admin/DongBoHoSoCapDoi", new[] { ok, missingName, otherDay });
+
+            Assert.True(new HosoGplxDoiBO().DownloadHosoDvcGplxMuc4Doi("2026-12-10", "2026-12-13"));
+            // A second run finds the application already stored and updates it instead of adding it again.
+            Assert.True(new HosoGplxDoiBO().DownloadHosoDvcGplxMuc4Doi("2026-12-10", "2026-12-13"));
+
+            using (var conn = new SqlConnection(db.ConnectionString("GPLX_JALTAVO")))
+            {
+                conn.Open();
+                var dvc = Rows(conn, "SELECT MaDangKy, MaDangKyDvc, LoaiHosoId, ProcessId FROM dbo.Dvcc4Hoso WHERE MaDangKyDvc LIKE 'DVC-000%'");
+                var row = Assert.Single(dvc);
+                Assert.Equal("DVC-0001", row["MaDangKyDvc"]);
+                Assert.Equal(2, Convert.ToInt32(row["LoaiHosoId"]));
+                Assert.Equal(2, Convert.ToInt32(row["ProcessId"]));   // accepted: status 2 pushed back to the portal
+                string maDK = (string)row["MaDangKy"];
+                Assert.StartsWith("291-", maDK);
+
+                var hs = Assert.Single(Rows(conn, "SELECT SoHoSo, TT_XuLy, MaLoaiHs, SoGPLXDaCo, DuongDanAnh, MaDVNhanHSo FROM dbo.NguoiLX_HoSo WHERE MaDK = '" + maDK + "'"));
+                Assert.Equal("00000123", hs["SoHoSo"]);   // maHoSo after its first 10 characters
+                Assert.Equal("32", hs["TT_XuLy"]);
+                Assert.Equal(12, Convert.ToInt32(hs["MaLoaiHs"]));
+                Assert.Equal("290123456789|", hs["SoGPLXDaCo"]);
+                Assert.Equal("291", hs["MaDVNhanHSo"]);
+                Assert.Equal(jpg, File.ReadAllBytes((string)hs["DuongDanAnh"]));
+
+                var nlx = Assert.Single(Rows(conn, "SELECT HoVaTen, NgaySinh, NoiCT_MaDVHC, NoiCT_MaDVQL, NoiTT, NoiTT_MaDVHC FROM dbo.NguoiLX WHERE MaDK = '" + maDK + "'"));
+                Assert.Equal("Nguyễn Văn An", nlx["HoVaTen"]);
+                Assert.Equal("19900215", nlx["NgaySinh"]);
+                Assert.Equal("00123", nlx["NoiCT_MaDVHC"]);
+                Assert.Equal("001", nlx["NoiCT_MaDVQL"]);
+                Assert.Equal("Thôn 2, Yên Sở", nlx["NoiTT"]);
+                Assert.Equal("00456", nlx["NoiTT_MaDVHC"]);
+            }
+
+            // The portal heard, on each run: acceptance of DVC-0001 and a refusal of DVC-0002 naming its missing field.
+            JArray statuses = JArray.Parse(Get("/admin/DongBoTrangThaiHoSo"));
+            Assert.All(statuses.Where(s => (string)s["maDangKyDvc"] == "DVC-0001"), s => Assert.Equal("2", (string)s["trangThai"]));
+            var refused = statuses.Where(s => (string)s["maDangKyDvc"] == "DVC-0002").ToList();
+            Assert.Equal(2, refused.Count);
+            Assert.All(refused, s => { Assert.Equal("3", (string)s["trangThai"]); Assert.Contains("[ten]", (string)s["lydoTuChoi"]); });
+            Assert.DoesNotContain(statuses, s => (string)s["maDangKyDvc"] == "DVC-0003");
+        }
+
+        [Fact]
+        public void UploadKqsh_SendsEveryCandidateOfTheSessionInPagesOfMaxRow()
+        {
+            new SystemConfigParameterBO().CreateOrUpdate("Lormetec_Dvcm4_KQSH_MaxRow", "2");
+            Exec("INSERT INTO dbo.KySH (MaKySH, NgaySH, SoQDTT, NgayQDTT, TT_Xuly) VALUES (@p0, @p1, @p2, @p3, 4)", "K26KQ", new DateTime(2026, 12, 5), "QD-15", new DateTime(2026, 12, 10));
+            for (int i = 1; i <= 3; i++)
+                Candidate("291-KQ-0000" + i, "K26KQ", "00" + i, i == 2 ? "KD" : "DA");
+            Candidate("291-KQ-00009", "K26XX", "001", "DA");
+
+            string last = new KqshApiBO().UploadKqsh("K26KQ");
+
+            Assert.Equal("1", (string)JObject.Parse(last)["message"]);   // pages of 2 and 1; the last page's answer is returned
+            JArray rows = JArray.Parse(Get("/admin/DongBoKQSH"));
+            Assert.Equal(new[] { "001", "002", "003" }, rows.Select(r => (string)r["sobaodanh"]).OrderBy(x => x));
+            JToken second = rows.Single(r => (string)r["sobaodanh"] == "002");
+            Assert.Equal("291-KQ-00002", (string)second["madangky"]);
+            Assert.Equal("KD", (string)second["kqsathach"]);
+            Assert.Equal("1990-02-15", (string)second["ngaysinh"]);
+            Assert.Equal("2026-12-05", (string)second["ngaysathach"]);
+            Assert.Equal("QD-15", (string)second["soqdtrungtuyen"]);
+            Assert.Equal("2026-12-10", (string)second["ngaytrungtuyen"]);
+        }
+
+        [Fact]
+        public void DownloadMoi_LinksTheSessionsCandidatesToTheirPortalApplications()
+        {
+            Candidate("291-MOI-0001", "K26MOI", "007", null);
+            Post("/admin/DongBoHoSoCapMoi", new[]
+            {
+                new { maDonVi = "29", maKySatHach = "K26MOI", maDangKy = "291-MOI-0001", maDangKyDvc = "DVC-M-1", maHoSo = "M-0001", ngayHenTraGplx = "2026-12-30", diaChiNhanGplxDvhc = "0100100123", diaChiNhanGplxChiTiet = "Số 1 Tràng Tiền" },
+                new { maDonVi = "29", maKySatHach = "K26MOI", maDangKy = "291-MOI-0404", maDangKyDvc = "DVC-M-2", maHoSo = "M-0002", ngayHenTraGplx = "2026-12-30", diaChiNhanGplxDvhc = "0100100123", diaChiNhanGplxChiTiet = "" },
+            });
+
+            Assert.True(new HosoGplxMoiBO().DownloadHosoDvcGplxMuc4Moi("K26MOI"));
+
+            using (var conn = new SqlConnection(db.ConnectionString("GPLX_JALTAVO")))
+            {
+                conn.Open();
+                // Only the application whose candidate is on file is kept.
+                var row = Assert.Single(Rows(conn, "SELECT MaDangKy, MaDangKyDvc, LoaiHosoId, MaThiSinh, ProcessId, DiaChi FROM dbo.Dvcc4Hoso WHERE MaKySatHach = 'K26MOI'"));
+                Assert.Equal("291-MOI-0001", row["MaDangKy"]);
+                Assert.Equal("DVC-M-1", row["MaDangKyDvc"]);
+                Assert.Equal(1, Convert.ToInt32(row["LoaiHosoId"]));
+                Assert.Equal("K26MOI007", row["MaThiSinh"]);
+                Assert.Equal(4, Convert.ToInt32(row["ProcessId"]));   // đang xử lý
+                Assert.Equal("Số 1 Tràng Tiền", row["DiaChi"]);
+                Assert.Equal(1, Convert.ToInt32(Rows(conn, "SELECT HosoDvcc4 FROM dbo.NguoiLX_HoSo WHERE MaDK = '291-MOI-0001'")[0]["HosoDvcc4"]));
+            }
+        }
+
+        /// <summary>A person and the dossier that put them in exam session maKySH with number soBD.</summary>
+        private void Candidate(string maDK, string maKySH, string soBD, string ketQua)
+        {
+            Exec("INSERT INTO dbo.NguoiLX (MaDK, DonViNhanHSo, HoDemNLX, TenNLX, HoVaTen, MaQuocTich, NgaySinh, NoiCT, NoiCT_MaDVHC, NoiCT_MaDVQL, SoCMT, GioiTinh, HoVaTenIn, TrangThai, NgayTao, NgaySua) " +
+                "VALUES (@p0, '291', N'Phạm Thị', N'Hoa', N'Phạm Thị Hoa', 'VNM', '19900215', N'Hà Nội', '00123', '001', '001090012345', 'F', N'PHAM THI HOA', 1, '2026-10-01', '2026-10-01')", maDK);
+            Exec("INSERT INTO dbo.NguoiLX_HoSo (MaDK, SoHoSo, MaLoaiHs, NgayNhanHSo, MaKySH, SoBD, HangGPLX, MaKhoaHoc, KetQuaSH, KetQua_LyThuyet, TT_XuLy) " +
+                "VALUES (@p0, @p1, 1, '2026-10-01', @p2, @p3, 'B2', 'K26B2-01', @p4, 32, '43')",
+                maDK, maDK.Substring(maDK.Length - 4), maKySH, soBD, (object)ketQua ?? DBNull.Value);
+        }
+
+        private void Exec(string sql, params object[] values)
+        {
+            using (var conn = new SqlConnection(db.ConnectionString("GPLX_JALTAVO")))
+            using (var cmd = new SqlCommand(sql, conn))
+            {
+                for (int i = 0; i < values.Length; i++) cmd.Parameters.AddWithValue("@p" + i, values[i]);
+                conn.Open();
+                cmd.ExecuteNonQuery();
+            }
+        }
+
+        private static JObject Application(string maDangKyDvc, string maHoSo, string hoDem, string ten, string anh)
+        {
+            return JObject.FromObject(new
+            {
+                maDangKyDvc, maHoSo, maDangKyCu = "29001-20100101-00001", maDonVi = "29", maDonViVpdk = "291", loaiHoSo = "12",
+                hoDem, ten, hoTen = (hoDem + " " + ten).Trim(), hoTenIn = (hoDem + " " + ten).Trim().ToUpperInvariant(),
+                gioiTinh = "M", ngaySinh = "1990-02-15", quocTich = "VNM",
+                noiCuTru = "Số 1 Tràng Tiền", dvhcNoiCuTru = "0100100123", noiThuongTru = "Thôn 2, Yên Sở", dvhcNoiThuongTru = "0100100456",
+                soCmnd = "001090012345", soCmndCu = "", ngayCapCmnd = "2015-05-20", noiCapCmnd = "01",
+                ngayNhanHoSo = "2026-12-12 08:30:00", nguoiNhanHoSo = "Cổng DVC", ngayHenTraGplx = "2026-12-20",
+                lyDoDoiGplx = "Hết hạn", mucDichDoiGplx = "", anhChanDung = anh,
+                gplxDaCap = new[] { new { sogplx = "290123456789", soserigplx = "AB123456", hanggplxgplx = "B2", noicapgplx = "29",
+                    ngaycapgplx = "2016-12-01", ngayhethangplx = "2026-12-01", ngaytrungtuyen = "2016-11-20" } },
+                hoSoDinhKem = new[] { new { magiayto = "1" } },
+            });
+        }
+
+        private static List<Dictionary<string, object>> Rows(SqlConnection conn, string sql)
+        {
+            var list = new List<Dictionary<string, object>>();
+            using (var cmd = new SqlCommand(sql, conn))
+            using (var r = cmd.ExecuteReader())
+                while (r.Read())
+                    list.Add(Enumerable.Range(0, r.FieldCount).ToDictionary(r.GetName, r.GetValue));
+            return list;
+        }
+
+        private void Post(string path, object body)
+        {
+            using (var wc = new WebClient { Encoding = Encoding.UTF8 })
+            {
+                wc.Headers[HttpRequestHeader.ContentType] = "application/json";
+                wc.UploadString(portal.BaseAddress + path, JsonConvert.SerializeObject(body));
+            }
+        }
+
+        private string Get(string path)
+        {
+            using (var wc = new WebClient { Encoding = Encoding.UTF8 })
+                return wc.DownloadString(portal.BaseAddress + path);
+        }
+    }
+}
