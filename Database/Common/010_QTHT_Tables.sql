@@ -73,6 +73,7 @@ CREATE TABLE [dbo].[QTHT_NguoiDung](
 	[SoCMND] [varchar](14) NULL,
 	[TrangThai] [varchar](1) NULL,
 	[GhiChu] [nvarchar](150) NULL,
+	[Prefix] [varchar](20) NULL,
 	CONSTRAINT [PK_QTHT_NguoiDung] PRIMARY KEY CLUSTERED ([UserName] ASC)
 ) ON [PRIMARY]
 GO
@@ -104,6 +105,8 @@ CREATE TABLE [dbo].[QTHT_ThamSoHT](
 	[NguoiSua] [nvarchar](30) NULL,
 	[NgayTao] [datetime] NULL,
 	[NgaySua] [datetime] NULL,
+	[DonViSuDung] [nvarchar](50) NULL,
+	[IsUpdate] [bit] NULL,
 	CONSTRAINT [PK_QTHT_ThamSoHT] PRIMARY KEY CLUSTERED ([MaTS] ASC)
 ) ON [PRIMARY]
 GO

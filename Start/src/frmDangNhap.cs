@@ -1,6 +1,6 @@
 using System;
 using System.Windows.Forms;
-using NORLELIO.GPLX.QTHT.LINQDATA.Entities;
+using LORMETEC.GPLX.DAL.QTHT.DTO;
 
 namespace GPLX.Start
 {
@@ -9,7 +9,7 @@ namespace GPLX.Start
     /// </summary>
     public partial class frmDangNhap : Form
     {
-        public QTHT_NguoiDungEntity NguoiDung { get; private set; }
+        public UserDto NguoiDung { get; private set; }
 
         public frmDangNhap()
         {

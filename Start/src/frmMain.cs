@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 using NORLELIO.GPLX.QTHT.BO;
-using NORLELIO.GPLX.QTHT.LINQDATA.Entities;
+using LORMETEC.GPLX.DAL.QTHT.DTO;
 
 namespace GPLX.Start
 {
@@ -12,7 +12,7 @@ namespace GPLX.Start
     /// </summary>
     public partial class frmMain : Form
     {
-        public frmMain(QTHT_NguoiDungEntity nguoiDung)
+        public frmMain(UserDto nguoiDung)
         {
             InitializeComponent();
             tsplblDangNhap.Text = nguoiDung.UserName;

@@ -1,6 +1,7 @@
 using System;
 using System.Security.Cryptography;
-using System.Text;
+using LORMETEC.GPLX.DAL.Common;
+using LORMETEC.GPLX.DAL.QTHT.DTO;
 using System.Windows.Forms;
 using GPLX.Start;
 using GPLX.Tests.Infrastructure;
@@ -12,22 +13,20 @@ namespace GPLX.Tests.Qtht
 {
     /// <summary>
     /// Sign-in and the menus' permission check through the QTHT user classes (017) against the
-    /// SQL Server stand-in. The tests make their own RSA key pair for the stored passwords.
+    /// SQL Server stand-in, signing in as the start does (001's LoginBO and EncryptDecryptHelper).
+    /// The tests make their own RSA key pair for the stored passwords.
     /// </summary>
     [Collection("SqlServer")]
     public class DangNhapTests
     {
-        private readonly string publicKey;
-        private readonly string privateKey;
-
         public DangNhapTests(SqlServerFixture db)
         {
             // The QTHT tables are in every database of an installation (Database/Common).
             db.PointSetting("NORLELIO.GPLX.QTHT.Properties.Settings.GPLX_QTHTConnectionString", "GPLX_QTHT");
             using (RSACryptoServiceProvider rsa = new RSACryptoServiceProvider(1024))
             {
-                publicKey = rsa.ToXmlString(false);
-                privateKey = rsa.ToXmlString(true);
+                EncryptDecryptHelper.KhoaCongKhai = rsa.ToXmlString(false);
+                EncryptDecryptHelper.KhoaBiMat = rsa.ToXmlString(true);
             }
         }
 
@@ -35,12 +34,7 @@ namespace GPLX.Tests.Qtht
         {
             // QTHT_NSD_NhomNSD.IdUser holds 12 characters.
             string user = "u" + Guid.NewGuid().ToString("N").Substring(0, 10);
-            string matKhauMaHoa;
-            using (RSACryptoServiceProvider rsa = new RSACryptoServiceProvider())
-            {
-                rsa.FromXmlString(publicKey);
-                matKhauMaHoa = Convert.ToBase64String(rsa.Encrypt(Encoding.Unicode.GetBytes(matKhau), false));
-            }
+            string matKhauMaHoa = EncryptDecryptHelper.Encrypt(matKhau);
             Assert.True(QTHT_NguoiDungBOBase.InsertRecord(new QTHT_NguoiDungEntity
             {
                 UserName = user, Password = matKhauMaHoa, HoTen = "Nguyễn Văn An", TrangThai = trangThai
@@ -56,7 +50,7 @@ namespace GPLX.Tests.Qtht
         {
             string user = ThemNguoiDung("Mk@2024", trangThai);
 
-            QTHT_NguoiDungEntity nguoiDung = DangNhap.KiemTra(user, matKhauNhap, privateKey);
+            UserDto nguoiDung = DangNhap.KiemTra(user, matKhauNhap);
 
             Assert.Equal(dangNhapDuoc, nguoiDung != null);
             if (dangNhapDuoc)
@@ -67,11 +61,10 @@ namespace GPLX.Tests.Qtht
         public void KiemTra_KhoaKhacKhongGiaiDuocMatKhau()
         {
             string user = ThemNguoiDung("Mk@2024", 'Y');
-            string khoaKhac;
             using (RSACryptoServiceProvider rsa = new RSACryptoServiceProvider(1024))
-                khoaKhac = rsa.ToXmlString(true);
+                EncryptDecryptHelper.KhoaBiMat = rsa.ToXmlString(true);
 
-            Assert.Null(DangNhap.KiemTra(user, "Mk@2024", khoaKhac));
+            Assert.Null(DangNhap.KiemTra(user, "Mk@2024"));
         }
 
         [Fact]

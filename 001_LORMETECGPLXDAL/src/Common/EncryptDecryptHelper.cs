@@ -95,6 +95,16 @@ namespace LORMETEC.GPLX.DAL.Common
         public const string PUBLIC_KEY = "<RSAKeyValue><Modulus>lcDIE9z4TWy3FzL7Ae1Un5pq20Xhp8zoeFooDp3jZud5TMfPXMKyALwS4ctOtyfBAMD/" +
             "Talj1mTLZzMfaKA5KsQzhNKFAskNrKGGUh8TEiCx/1/ur3esgSF4+whJELMvnyurvogZ1paA0u2dSaO/ov7rLmOp10MNjz5y7SW8wkk=</Modulus>" +
             "<Exponent>AQAB</Exponent></RSAKeyValue>";
+        /// <summary>
+        /// The deployment's key pair: appSettings RSA_PUBLIC_KEY / RSA_PRIVATE_KEY (the private key above is a placeholder).
+        /// </summary>
+        public static string KhoaCongKhai = KhoaTuCauHinh("RSA_PUBLIC_KEY", PUBLIC_KEY);
+        public static string KhoaBiMat = KhoaTuCauHinh("RSA_PRIVATE_KEY", PRIVATE_KEY);
+        private static string KhoaTuCauHinh(string tenThamSo, string macDinh)
+        {
+            string khoa = System.Configuration.ConfigurationManager.AppSettings[tenThamSo];
+            return string.IsNullOrEmpty(khoa) ? macDinh : khoa;
+        }
 
         /// <summary>
         ///  Method: encrypt with RSA
@@ -130,7 +140,7 @@ namespace LORMETEC.GPLX.DAL.Common
             try
             {
                 byte[] bytePassword = ConvertPasswordToByte(password);
-                byte[] byteEncrypted = Encrypt(PUBLIC_KEY, bytePassword);
+                byte[] byteEncrypted = Encrypt(KhoaCongKhai, bytePassword);
 
                 return Convert.ToBase64String(byteEncrypted);
             }
@@ -147,7 +157,7 @@ namespace LORMETEC.GPLX.DAL.Common
             try
             {
                 byte[] byteDEncrypted = Convert.FromBase64String(stringDecrypt);
-                byte[] byteDecrypt = Decrypt(PRIVATE_KEY, byteDEncrypted);
+                byte[] byteDecrypt = Decrypt(KhoaBiMat, byteDEncrypted);
 
                 return ConvertPasswordToString(byteDecrypt);
             }

@@ -2,7 +2,6 @@ using System.Data.Sql;
 using System.Data.SqlClient;
 using NORLELIO.GPLX.DAL.JALTAVO.Entities;
 using NORLELIO.GPLX.DAL.JALTAVO.LINQDATA;
-using NORLELIO.GPLX.DAL.QLUSER;
 
 
 

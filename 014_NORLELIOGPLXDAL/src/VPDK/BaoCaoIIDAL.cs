@@ -5,7 +5,6 @@ using System.Linq.Expressions;
 using NORLELIO.GPLX.QTHT;
 using System.Transactions;
 using NORLELIO.GPLX.DAL.VPDK.Entities;
-using NORLELIO.GPLX.DAL.JALTAVO;
 using NORLELIO.GPLX.DAL.VPDK.BASE;
 
 namespace NORLELIO.GPLX.DAL.VPDK

@@ -3,12 +3,13 @@ using System.Collections.Generic;
 using System.Linq;
 using NORLELIO.GPLX.DAL.VPDK.BASE;
 using NORLELIO.GPLX.DAL.VPDK.LINQDATA;
+using usp_DM_DonViGTVT_Select_ByLoaiDTResult = NORLELIO.GPLX.DAL.CSDT.LINQDATA.usp_DM_DonViGTVT_Select_ByLoaiDTResult;
+using usp_DM_DonViGTVT_SearchLoaiDVResult = NORLELIO.GPLX.DAL.CSDT.LINQDATA.usp_DM_DonViGTVT_SearchLoaiDVResult;
 
 using NORLELIO.GPLX.DAL.VPDK.Entities;
 using NORLELIO.GPLX.CRLTool.DAL;
 using System.Data.Linq;
 
-using NORLELIO.GPLX.CRLTool.LOG;
 
 
 namespace NORLELIO.GPLX.DAL.VPDK

@@ -2,7 +2,6 @@ using NORLELIO.GPLX.DAL.VPDK.LINQDATA;
 using System.Linq.Expressions;
 using System.Data.SqlClient;
 using System.Data.SqlTypes;
-using NORLELIO.GPLX.DAL.CRLTool.Entities;
 using NORLELIO.GPLX.DAL.VPDK.BASE;
 
 namespace NORLELIO.GPLX.DAL.VPDK

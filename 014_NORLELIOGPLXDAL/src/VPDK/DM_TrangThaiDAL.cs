@@ -1,6 +1,7 @@
 using NORLELIO.GPLX.DAL.VPDK.BASE;
 using NORLELIO.GPLX.DAL.VPDK.Entities;
 using NORLELIO.GPLX.DAL.VPDK.LINQDATA;
+using usp_DM_TrangThai_SearchTTXuLyResult = NORLELIO.GPLX.DAL.CSDT.LINQDATA.usp_DM_TrangThai_SearchTTXuLyResult;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -6,6 +6,7 @@ using System.Linq;
 using System.Linq.Expressions;
 using NORLELIO.GPLX.DAL.VPDK.BASE;
 using NORLELIO.GPLX.DAL.VPDK.LINQDATA;
+using usp_KySH_SearchMaKySHResult = NORLELIO.GPLX.DAL.CSDT.LINQDATA.usp_KySH_SearchMaKySHResult;
 using NORLELIO.GPLX.DAL.VPDK.Entities;
 
 namespace NORLELIO.GPLX.DAL.VPDK

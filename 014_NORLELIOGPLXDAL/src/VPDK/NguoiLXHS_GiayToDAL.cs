@@ -6,7 +6,6 @@ using NORLELIO.GPLX.DAL.VPDK.LINQDATA;
 using NORLELIO.GPLX.DAL.VPDK.Entities;
 using NORLELIO.GPLX.CRLTool.DAL;
 using System.Data.Linq;
-using NORLELIO.GPLX.CRLTool.LOG;
 
 namespace NORLELIO.GPLX.DAL.VPDK
 {

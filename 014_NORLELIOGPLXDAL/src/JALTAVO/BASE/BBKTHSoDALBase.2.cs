@@ -6,10 +6,7 @@ using System.Linq.Expressions;
 
 namespace NORLELIO.GPLX.DAL.JALTAVO.BASE
 {
-    public class BBKTHSoDALBase
+    public partial class BBKTHSoDALBase
     {
-        // Database connection string
-        public string strConn = Common.GetConnectionString();
-
     }
 }

@@ -12,7 +12,7 @@ namespace NORLELIO.GPLX.DAL.JALTAVO.BASE
     /// Data access for dossier inspection records at training centres, keyed by MaBB. Every
     /// operation goes through a stored procedure.
     /// </summary>
-    public class BBKTHSoDALBase
+    public partial class BBKTHSoDALBase
     {
         #region For Optimization
 

@@ -1,5 +1,4 @@
 using System.Xml.Serialization;
-using NORLELIO.GPLX.DAL.Common;
 using System.Data.Linq.Mapping;
 using System.Data.Linq;
 

@@ -1,4 +1,3 @@
-using NORLELIO.GPLX.DAL.Common.Base;
 
 namespace NORLELIO.GPLX.DAL.JALTAVO.Entities
 {

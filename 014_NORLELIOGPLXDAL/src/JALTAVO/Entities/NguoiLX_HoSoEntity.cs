@@ -427,5 +427,7 @@ namespace NORLELIO.GPLX.DAL.JALTAVO.Entities
             get { return _TenNoiDungSH; }
             set { _TenNoiDungSH = value; }
         }
+
+        public string NamcapLandau { get; set; }
     }
 }

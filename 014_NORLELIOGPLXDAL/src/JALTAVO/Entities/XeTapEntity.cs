@@ -1,6 +1,5 @@
 using System;
 using System.Xml.Serialization;
-using NORLELIO.GPLX.DAL.Common;
 using System.Data.Linq.Mapping;
 using System.Data.Linq;
 

@@ -12,8 +12,6 @@ namespace NORLELIO.GPLX.DAL.JALTAVO.LINQDATA
 	public partial class GPLX_JALTAVODataContext : System.Data.Linq.DataContext
 	{
 		
-		private static System.Data.Linq.Mapping.MappingSource mappingSource = new AttributeMappingSource();
-		
 		[global::System.Data.Linq.Mapping.FunctionAttribute(Name="dbo.usp_InGPLX_Update2")]
 		public int usp_InGPLX_Update2([global::System.Data.Linq.Mapping.ParameterAttribute(Name="MaDK", DbType="VarChar(25)")] string maDK, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="TrangThaiIn", DbType="VarChar(2)")] string trangThaiIn, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="SoSeri", DbType="VarChar(20)")] string soSeri, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="NguoiIn", DbType="NVarChar(50)")] string nguoiIn)
 		{

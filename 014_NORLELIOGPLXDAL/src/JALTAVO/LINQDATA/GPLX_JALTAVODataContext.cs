@@ -13,7 +13,7 @@ namespace NORLELIO.GPLX.DAL.JALTAVO.LINQDATA
 		/// Constructors that take no mapping source pass this shared static field to the base
 		/// DataContext.
 		/// </summary>
-		private static System.Data.Linq.Mapping.MappingSource mappingSource;		
+		private static System.Data.Linq.Mapping.MappingSource mappingSource = new AttributeMappingSource();
 
 				
 		/// <summary>

@@ -9,7 +9,6 @@ namespace NORLELIO.GPLX.DAL.JALTAVO.LINQDATA
 	using System.Linq.Expressions;
 	using System;
 
-	[global::System.Data.Linq.Mapping.DatabaseAttribute(Name="GPLX_JALTAVO")]
 	public partial class GPLX_JALTAVODataContext : System.Data.Linq.DataContext
 	{
 		

@@ -7,7 +7,6 @@ namespace NORLELIO.GPLX.DAL.JALTAVO.LINQDATA
 	using System.Linq.Expressions;
 	using System;
 
-	[global::System.Data.Linq.Mapping.DatabaseAttribute(Name="GPLX_JALTAVO")]
 	public partial class GPLX_JALTAVODataContext : System.Data.Linq.DataContext
 	{
 		[global::System.Data.Linq.Mapping.FunctionAttribute(Name="dbo.usp_DM_LyDoTCBC2_Insert")]

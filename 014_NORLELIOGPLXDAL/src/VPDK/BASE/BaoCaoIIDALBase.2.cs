@@ -10,7 +10,7 @@ namespace NORLELIO.GPLX.DAL.VPDK.BASE
     /// <summary>
     /// Empty base class that exists only so BaoCaoIIDAL has a base type.
     /// </summary>
-    public class BaoCaoIIDALBase
+    public partial class BaoCaoIIDALBase
     {
 
     }

@@ -3,6 +3,8 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Data.Linq;
 using NORLELIO.GPLX.DAL.VPDK.LINQDATA;
+using usp_DM_GiayTo_SelectResult = NORLELIO.GPLX.DAL.CSDT.LINQDATA.usp_DM_GiayTo_SelectResult;
+using usp_DM_GiayTo_SelectAllResult = NORLELIO.GPLX.DAL.CSDT.LINQDATA.usp_DM_GiayTo_SelectAllResult;
 using NORLELIO.GPLX.DAL.VPDK.Entities;
 using NORLELIO.GPLX.QTHT;
 

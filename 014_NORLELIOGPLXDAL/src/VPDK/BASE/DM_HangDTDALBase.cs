@@ -3,7 +3,6 @@ using System.Data.SqlClient;
 using System.Linq.Expressions;
 using System.Data.Linq;
 
-using NORLELIO.GPLX.DAL.CRLTool.Entities;
 using NORLELIO.GPLX.DAL.VPDK.LINQDATA;
 
 namespace NORLELIO.GPLX.DAL.VPDK.BASE

@@ -2,7 +2,6 @@ using System.Data.SqlClient;
 using System.Data.Linq;
 using NORLELIO.GPLX.DAL.VPDK.LINQDATA;
 using NORLELIO.GPLX.DAL.VPDK.Entities;
-using NORLELIO.GPLX.DAL.VPDK.Common;
 
 
 namespace NORLELIO.GPLX.DAL.VPDK.BASE

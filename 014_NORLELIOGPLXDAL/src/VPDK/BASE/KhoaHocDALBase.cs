@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using NORLELIO.GPLX.DAL.VPDK.LINQDATA;
+using usp_KhoaHoc_SelectResult = NORLELIO.GPLX.DAL.CSDT.LINQDATA.usp_KhoaHoc_SelectResult;
+using usp_KhoaHoc_SelectAllResult = NORLELIO.GPLX.DAL.CSDT.LINQDATA.usp_KhoaHoc_SelectAllResult;
 using NORLELIO.GPLX.DAL.VPDK.Entities;
 using System.Data.Linq;
 using NORLELIO.GPLX.QTHT;

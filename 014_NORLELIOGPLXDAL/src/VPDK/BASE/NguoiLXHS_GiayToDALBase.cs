@@ -5,12 +5,10 @@ using System.Transactions;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
-using Microsoft.ApplicationBlocks.Data;
 using NORLELIO.GPLX.DAL.VPDK.LINQDATA;
 using NORLELIO.GPLX.DAL.VPDK.Entities;
 using System.Data.Common;
 using System.Data.SqlClient;
-using NORLELIO.GPLX.DAL.VPDK.NonTableMapping;
 using NORLELIO.GPLX.QTHT;
 
 namespace NORLELIO.GPLX.DAL.VPDK.BASE

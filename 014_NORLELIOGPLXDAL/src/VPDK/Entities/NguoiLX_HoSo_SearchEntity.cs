@@ -1,8 +1,6 @@
 using System.Data.Linq;
 using System.Data.Linq.Mapping;
 using NORLELIO.GPLX.DAL.VPDK.LINQDATA;
-using NORLELIO.QTHT.Library.Security;
-using NORLELIO.GPLX.Common.CrlTool;
 
 namespace NORLELIO.GPLX.DAL.VPDK.Entities
 {

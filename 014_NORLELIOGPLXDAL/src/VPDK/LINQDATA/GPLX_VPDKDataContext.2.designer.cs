@@ -9,7 +9,10 @@ namespace NORLELIO.GPLX.DAL.VPDK.LINQDATA
 	using System.Linq.Expressions;
 	using System;
 
-	[global::System.Data.Linq.Mapping.DatabaseAttribute(Name="GPLX_VPDK")]
+	using NORLELIO.GPLX.QTHT.LINQDATA;
+	using NORLELIO.GPLX.DAL.CSDT.LINQDATA;
+	using usp_DM_DonViGTVT_SelectResult = NORLELIO.GPLX.DAL.CSDT.LINQDATA.usp_DM_DonViGTVT_SelectResult;
+	using usp_DM_DonViGTVT_SelectAllResult = NORLELIO.GPLX.DAL.CSDT.LINQDATA.usp_DM_DonViGTVT_SelectAllResult;
 	public partial class GPLX_VPDKDataContext : System.Data.Linq.DataContext
 	{
 		[Function(Name="dbo.usp_BaoCaoII_Search")]

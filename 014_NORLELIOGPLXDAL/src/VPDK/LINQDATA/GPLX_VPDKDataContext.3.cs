@@ -9,7 +9,7 @@ namespace NORLELIO.GPLX.DAL.VPDK.LINQDATA
 	using System.Linq.Expressions;
 	using System;
 
-	[global::System.Data.Linq.Mapping.DatabaseAttribute(Name="GPLX_VPDK")]
+	using NORLELIO.GPLX.QTHT.LINQDATA;
 	public partial class GPLX_VPDKDataContext : System.Data.Linq.DataContext
 	{
 		#region Function Attributes

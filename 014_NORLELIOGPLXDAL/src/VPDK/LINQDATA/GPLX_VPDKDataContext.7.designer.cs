@@ -11,6 +11,8 @@ namespace NORLELIO.GPLX.DAL.VPDK.LINQDATA
 	using System;
 	
 	
+	using NORLELIO.GPLX.QTHT.LINQDATA;
+	using NORLELIO.GPLX.DAL.CSDT.LINQDATA;
 	public partial class GPLX_VPDKDataContext : System.Data.Linq.DataContext
 	{
 		
