@@ -3,7 +3,11 @@ using NORLELIO.GPLX.QTHT.BO;
 
 namespace NORLELIO.GPLX.DM
 {
-    public class Common
+    /// <summary>
+    /// The catalogue module's Common: GetConnectionString, CheckFunction and WriteLog are QTHT's;
+    /// EnabledEditDm is the catalogues' own.
+    /// </summary>
+    public class Common : NORLELIO.GPLX.QTHT.Common
     {
         /// <summary>
         /// Catalogues are editable only when system parameter SUA_DANH_MUC equals "1"; any error,

@@ -162,6 +162,16 @@ CREATE TABLE [dbo].[DM_DVHC] (
     [MaDvhc] VarChar(5) NOT NULL,
     [MaDVQL] VarChar(5) NOT NULL,
     [TenDVHC] NVarChar(100) NULL,
+    [TenNganGon] NVarChar(50) NULL,
+    [TenDayDu] NVarChar(100) NULL,
+    [LoaiDvhc] VarChar(7) NULL,
+    [GhiChu] NVarChar(255) NULL,
+    [TrangThai] Bit NULL,
+    [NguoiTao] NVarChar(30) NULL,
+    [NguoiSua] NVarChar(30) NULL,
+    [NgayTao] DateTime NULL,
+    [NgaySua] DateTime NULL,
+    [MaDV] VarChar(10) NULL,
     CONSTRAINT [PK_DM_DVHC] PRIMARY KEY ([MaDvhc], [MaDVQL])
 );
 GO
@@ -169,7 +179,20 @@ GO
 -- Dossier types (NguoiLX_HoSo.MaLoaiHs).
 CREATE TABLE [dbo].[DM_LoaiHSo] (
     [MaLoaiHS] Int NOT NULL,
-    [TenLoaiHS] NVarChar(100) NULL,
+    [TenLoaiHS] NVarChar(150) NULL,
+    [ThoiHanTraKQ] Int NULL,
+    [SoVBPL] NVarChar(50) NULL,
+    [DieuKien] NVarChar(150) NULL,
+    [YeuCauDTSHLai] NVarChar(50) NULL,
+    [GhiChu] NVarChar(255) NULL,
+    [TrangThai] Bit NULL,
+    [NguoiTao] NVarChar(30) NULL,
+    [NguoiSua] NVarChar(30) NULL,
+    [NgayTao] DateTime NULL,
+    [NgaySua] DateTime NULL,
+    [MaHTCap] VarChar(5) NULL,
+    [MaNoiDungSH] Int NULL,
+    [Nhom] VarChar(10) NULL,
     CONSTRAINT [PK_DM_LoaiHSo] PRIMARY KEY ([MaLoaiHS])
 );
 GO

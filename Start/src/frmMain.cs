@@ -28,7 +28,7 @@ namespace GPLX.Start
         /// </summary>
         private void ThemPhanHe()
         {
-            // ThemPhanHe("Quản lý danh mục", () => new NORLELIO.GPLX.DM.ucMenuDanhMuc());            // 015
+            ThemPhanHe("Quản lý danh mục", () => new NORLELIO.GPLX.DM.ucMenuDanhMuc());            // 015
             // ThemPhanHe("Đào tạo (PM1)", () => new NORLELIO.GPLX.CSDT.PM1.ucMenuPM1());              // 013
             // ThemPhanHe("Thu nhận hồ sơ", () => new NORLELIO.GPLX.CSDT.ucMenuThuNhanHS());          // 013
             // ThemPhanHe("Cấp đổi GPLX (PM4)", () => new NORLELIO.GPLX.CSDT.PM4.ucMenuPM4());          // 013

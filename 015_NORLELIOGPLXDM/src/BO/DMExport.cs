@@ -6,9 +6,9 @@ using System.Data.SqlClient;
 using System.Data;
 using System.Xml.Linq;
 using NORLELIO.GPLX.XML;
-using NORLELIO.GPLX.DM.DAO;
 using System.Xml;
 using NORLELIO.GPLX.DM.BO.BASE;
+using NORLELIO.GPLX.DM.UTILS;
 
 namespace NORLELIO.GPLX.DM.BO
 {

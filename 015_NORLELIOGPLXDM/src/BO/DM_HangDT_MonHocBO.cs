@@ -21,11 +21,11 @@ namespace NORLELIO.GPLX.DM.BO
                                         , int iMaMonHoc
                                         )
         {
-            DM_HangDT_MonHocEntity entity;
+            DM_HangDT_MonHoc entity;
             try
             {
                 DM_HangDT_MonHocDAL dal = new DM_HangDT_MonHocDAL();
-                IQueryable<DM_HangDT_MonHocEntity> results = dal.SelectAllDMs();
+                IQueryable<DM_HangDT_MonHoc> results = dal.SelectAllDMs();
                 results = results.Where(q => q.MaHangDT.Equals(sMaHangDT));
                 results = results.Where(q => q.MaMH.Equals(iMaMonHoc));
                 // Only the first match is fetched, since existence is all that is needed.

@@ -5,7 +5,6 @@ using System.Linq;
 using NORLELIO.GPLX.DM.BO.BASE;
 using NORLELIO.GPLX.DM.LINQDATA.Entities;
 using NORLELIO.GPLX.DM.DAL;
-using NORLELIO.GPLX.QTHT.Business.BO.Common;
 using NORLELIO.GPLX.DM.LINQDATA;
 
 namespace NORLELIO.GPLX.DM.BO

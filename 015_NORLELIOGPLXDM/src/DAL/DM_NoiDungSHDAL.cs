@@ -5,7 +5,6 @@ using NORLELIO.GPLX.DM.LINQDATA.Entities;
 using NORLELIO.GPLX.DM.LINQDATA;
 using System.Data.Linq.SqlClient;
 using System.Data.Linq;
-using NORLELIO.GPLX.QTHT.Log;
 
 namespace NORLELIO.GPLX.DM.DAL
 {

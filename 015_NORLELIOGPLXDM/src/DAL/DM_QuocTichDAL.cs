@@ -48,9 +48,9 @@ namespace NORLELIO.GPLX.DM.DAL
                     // name.
                     SelectResult = SelectResult.Where(q => (q.TenVN.Contains(obj.TenVN) || q.TenEN.Contains(obj.TenVN)));
                 }                              
-                // Only the string "0" selects inactive rows; any other value selects active ones.
+                // "0" (the lists' first status, "Hiệu lực") selects active rows; any other value inactive ones.
                 // UseFlag must not be null, because Equals is called on it.
-                bool isUseFlag = obj.UseFlag.Equals("0") ? false : true;
+                bool isUseFlag = obj.UseFlag.Equals("0") ? true : false;
                 SelectResult = SelectResult.Where(q => (q.TrangThai.Equals(isUseFlag)));
 
                 // AsEnumerable moves the numbering into memory, so SoTT runs 1, 2, 3 in result

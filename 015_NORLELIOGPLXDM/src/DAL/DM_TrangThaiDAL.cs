@@ -1,8 +1,6 @@
 using System.Data.Linq;
 using System.Linq;
 using System.Windows.Forms;
-using NORLELIO.GPLX.QTHT.Entities;
-using NORLELIO.GPLX.Entity.Entities;
 using NORLELIO.GPLX.XML;
 using NORLELIO.GPLX.DM.DAL.BASE;
 using NORLELIO.GPLX.DM.LINQDATA.Entities;

@@ -732,7 +732,7 @@ namespace NORLELIO.GPLX.DM.DonviGTVT
                 {
                     _sXMLFilePath = dialog.FileName;
                     // Check Format
-                    if (!NORLELIO.GPLX.XML.DAL.XMLUtils.VerifyXmlFile(_sXMLFilePath))
+                    if (!UTILS.XMLUtils.VerifyXmlFile(_sXMLFilePath))
                     {
                         NORLELIO.GPLX.DM.UTILS.MessageUtils.ShowMessageBox(NORLELIO.GPLX.DM.UTILS.MessageUtils.MessType.Error,
                             string.Format("Tệp dữ liệu {0} không đúng định dạnh quy định!\nBạn vui lòng chọn tệp dữ liệu khác.", _sXMLFilePath));

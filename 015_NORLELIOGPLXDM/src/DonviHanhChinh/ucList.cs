@@ -829,7 +829,7 @@ namespace NORLELIO.GPLX.DM.DonviHanhChinh
 
                         // A file that fails the format check stops here, before any thread starts
                         // or any data is touched.
-                        if (!XMLUtils.VerifyXmlFile(_sXMLFilePath))
+                        if (!UTILS.XMLUtils.VerifyXmlFile(_sXMLFilePath))
                         {
                             MessageUtils.ShowMessageBox(MessageUtils.MessType.Error, String.Format("Tệp dữ liệu {0} không đúng định dạnh quy định!\nBạn vui lòng chọn tệp dữ liệu khác.", _sXMLFilePath));
                             return;

@@ -7,7 +7,7 @@ namespace NORLELIO.GPLX.DM.LINQDATA {
     /// Table: DM_HTCapGPLX
     /// </summary>
     [Table(Name = "dbo.DM_HTCapGPLX")]
-    public class DM_HTCapGPLX : INotifyPropertyChanging, INotifyPropertyChanged {
+    public partial class DM_HTCapGPLX : INotifyPropertyChanging, INotifyPropertyChanged {
         /// <summary>
         /// One shared args instance with an empty property name is raised before every change, so
         /// PropertyChanging listeners cannot tell which property is about to change.

@@ -22,6 +22,13 @@ namespace NORLELIO.GPLX.DM.UTILS
         private const string SIGNATURE = "Signature";
 
         /// <summary>
+        /// The deployment's RSA key pair (RSAKeyValue XML with its private part), from appSettings
+        /// XML_RSA_KEY, as NORLELIO.GPLX.XML reads it. Without it, signing fails (the private key
+        /// above is a placeholder) and checking uses the public key above.
+        /// </summary>
+        public static string KhoaRSA = System.Configuration.ConfigurationManager.AppSettings["XML_RSA_KEY"];
+
+        /// <summary>
         /// Convert XElement to DataTable
         /// </summary>
         /// <param name="x">XElement</param>
@@ -317,7 +324,7 @@ namespace NORLELIO.GPLX.DM.UTILS
             {
                 CspParameters cspParams = new CspParameters(2048) { ProviderType = 1 };
                 RSACryptoServiceProvider Key = new RSACryptoServiceProvider(cspParams);
-                Key.FromXmlString(XML_PRIVATE_KEY);
+                Key.FromXmlString(string.IsNullOrEmpty(KhoaRSA) ? XML_PRIVATE_KEY : KhoaRSA);
 
                 // Create a signed XDocument
                 XDocument outDoc = GetSignatureXMLNode(xmlFileName, Key);
@@ -412,7 +419,7 @@ namespace NORLELIO.GPLX.DM.UTILS
 
 
                 // Load the key. 
-                Key.FromXmlString(XML_PRIVATE_KEY);
+                Key.FromXmlString(string.IsNullOrEmpty(KhoaRSA) ? XML_PUBLIC_KEY : KhoaRSA);
 
                 return VerifyXmlFileByRSA(xmlFileName, Key);
             }

@@ -67,8 +67,8 @@ namespace NORLELIO.GPLX.DAL.VPDK.LINQDATA
 		public string LanhDao { get; set; }
 		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="NVarChar(255)")]
 		public string GhiChu { get; set; }
-		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Bit")]
-		public System.Nullable<bool> TrangThai { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Bit NOT NULL")]
+		public bool TrangThai { get; set; }
 		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="NVarChar(30)")]
 		public string NguoiTao { get; set; }
 		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="NVarChar(30)")]
@@ -82,8 +82,8 @@ namespace NORLELIO.GPLX.DAL.VPDK.LINQDATA
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.DM_GiayTo")]
 	public partial class DM_GiayTo
 	{
-		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Int", IsPrimaryKey=true)]
-		public System.Nullable<int> MaGT { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Int NOT NULL", IsPrimaryKey=true)]
+		public int MaGT { get; set; }
 		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="NVarChar(150)")]
 		public string TenGT { get; set; }
 		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="NVarChar(50)")]
@@ -176,8 +176,8 @@ namespace NORLELIO.GPLX.DAL.VPDK.LINQDATA
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.DM_LoaiHSo")]
 	public partial class DM_LoaiHSo
 	{
-		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Int", IsPrimaryKey=true)]
-		public System.Nullable<int> MaLoaiHs { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Int NOT NULL", IsPrimaryKey=true)]
+		public int MaLoaiHs { get; set; }
 		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="NVarChar(150)")]
 		public string TenLoaiHs { get; set; }
 		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Int")]
@@ -211,21 +211,23 @@ namespace NORLELIO.GPLX.DAL.VPDK.LINQDATA
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.DM_LoaiHSo_GiayTo")]
 	public partial class DM_LoaiHSo_GiayTo
 	{
-		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Int", IsPrimaryKey=true)]
-		public System.Nullable<int> MaGT { get; set; }
-		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Int", IsPrimaryKey=true)]
-		public System.Nullable<int> MaLoaiHS { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Int NOT NULL", IsPrimaryKey=true)]
+		public int MaGT { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Int NOT NULL", IsPrimaryKey=true)]
+		public int MaLoaiHS { get; set; }
 		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="VarChar(3)", IsPrimaryKey=true)]
 		public string MaHangGPLX { get; set; }
 		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="NVarChar(50)")]
 		public string TenGT { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Bit NOT NULL")]
+		public bool TrangThai { get; set; }
 	}
 
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.DM_NoiDungSH")]
 	public partial class DM_NoiDungSH
 	{
-		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Int", IsPrimaryKey=true)]
-		public System.Nullable<int> MaNoiDungSH { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Int NOT NULL", IsPrimaryKey=true)]
+		public int MaNoiDungSH { get; set; }
 		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="NVarChar(100)")]
 		public string TenNoiDungSH { get; set; }
 		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="NVarChar(255)")]
@@ -775,6 +777,10 @@ namespace NORLELIO.GPLX.DAL.VPDK.LINQDATA
 		public int MaLoaiHs { get; set; }
 		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="VarChar(2) NOT NULL", CanBeNull=false)]
 		public string TT_XuLy { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="VarChar(2)")]
+		public string TT_XuLy_Old { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Int")]
+		public System.Nullable<int> Transfer_flag { get; set; }
 		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="NVarChar(255)")]
 		public string DuongDanAnh { get; set; }
 		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Int")]
@@ -906,7 +912,7 @@ namespace NORLELIO.GPLX.DAL.VPDK.LINQDATA
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.NguoiLX_Hoso_DichVu")]
 	public partial class NguoiLX_Hoso_DichVu
 	{
-		[global::System.Data.Linq.Mapping.ColumnAttribute()]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(IsPrimaryKey=true)]
 		public string MADK { get; set; }
 		[global::System.Data.Linq.Mapping.ColumnAttribute()]
 		public string MADK_DVCC3 { get; set; }
@@ -929,10 +935,14 @@ namespace NORLELIO.GPLX.DAL.VPDK.LINQDATA
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.NguoiLX_Hoso_Quocte")]
 	public partial class NguoiLX_Hoso_Quocte
 	{
-		[global::System.Data.Linq.Mapping.ColumnAttribute()]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(IsPrimaryKey=true)]
 		public string MaDK { get; set; }
 		[global::System.Data.Linq.Mapping.ColumnAttribute()]
 		public string NOI_SINH { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute()]
+		public string SO_SERI { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute()]
+		public string ANH_CHU_KY { get; set; }
 		[global::System.Data.Linq.Mapping.ColumnAttribute()]
 		public System.DateTime? LASTUPDATED { get; set; }
 	}
@@ -940,7 +950,7 @@ namespace NORLELIO.GPLX.DAL.VPDK.LINQDATA
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.TraGplx")]
 	public partial class TraGplx
 	{
-		[global::System.Data.Linq.Mapping.ColumnAttribute()]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(IsPrimaryKey=true)]
 		public string MaDK { get; set; }
 		[global::System.Data.Linq.Mapping.ColumnAttribute()]
 		public string HoVaTen { get; set; }

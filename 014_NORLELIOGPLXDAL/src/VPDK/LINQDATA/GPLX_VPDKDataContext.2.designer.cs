@@ -8,11 +8,11 @@ namespace NORLELIO.GPLX.DAL.VPDK.LINQDATA
 	using System.Reflection;
 	using System.Linq.Expressions;
 	using System;
-
 	using NORLELIO.GPLX.QTHT.LINQDATA;
 	using NORLELIO.GPLX.DAL.CSDT.LINQDATA;
 	using usp_DM_DonViGTVT_SelectResult = NORLELIO.GPLX.DAL.CSDT.LINQDATA.usp_DM_DonViGTVT_SelectResult;
 	using usp_DM_DonViGTVT_SelectAllResult = NORLELIO.GPLX.DAL.CSDT.LINQDATA.usp_DM_DonViGTVT_SelectAllResult;
+
 	public partial class GPLX_VPDKDataContext : System.Data.Linq.DataContext
 	{
 		[Function(Name="dbo.usp_BaoCaoII_Search")]

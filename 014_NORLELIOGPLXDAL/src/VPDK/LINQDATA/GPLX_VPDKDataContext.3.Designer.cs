@@ -8,8 +8,8 @@ namespace NORLELIO.GPLX.DAL.VPDK.LINQDATA
 	using System.Reflection;
 	using System.Linq.Expressions;
 	using System;
-	
 	using NORLELIO.GPLX.DAL.CSDT.LINQDATA;
+	
 	public partial class GPLX_VPDKDataContext : System.Data.Linq.DataContext
 	{
 		

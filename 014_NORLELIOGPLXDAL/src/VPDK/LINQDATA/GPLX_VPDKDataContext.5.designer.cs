@@ -8,8 +8,8 @@ namespace NORLELIO.GPLX.DAL.VPDK.LINQDATA
 	using System.Reflection;
 	using System.Linq.Expressions;
 	using System;
-
 	using NORLELIO.GPLX.DAL.CSDT.LINQDATA;
+
 	/// <summary>
 	/// Class GPLX_VPDKDataContext.
 	/// </summary>

@@ -9,10 +9,10 @@ namespace NORLELIO.GPLX.DAL.VPDK.LINQDATA
 	using System.Runtime.CompilerServices;
 	using System.Linq.Expressions;
 	using System;
-	
-	
 	using NORLELIO.GPLX.QTHT.LINQDATA;
 	using NORLELIO.GPLX.DAL.CSDT.LINQDATA;
+	
+	
 	public partial class GPLX_VPDKDataContext : System.Data.Linq.DataContext
 	{
 		

@@ -8,9 +8,9 @@ namespace NORLELIO.GPLX.DAL.VPDK.LINQDATA
 	using System.Reflection;
 	using System.Linq.Expressions;
 	using System;
-
 	using NORLELIO.GPLX.QTHT.LINQDATA;
 	using NORLELIO.GPLX.DAL.CSDT.LINQDATA;
+
 	[global::System.Data.Linq.Mapping.DatabaseAttribute(Name="GPLX_VPDK")]
 	public partial class GPLX_VPDKDataContext : System.Data.Linq.DataContext
 	{

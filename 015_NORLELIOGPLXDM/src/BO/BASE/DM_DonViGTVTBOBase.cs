@@ -3,9 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using NORLELIO.GPLX.DM.LINQDATA.Entities;
 using NORLELIO.GPLX.DM.DAL.BASE;
-using NORLELIO.GPLX.DM.BO.Common;
 using NORLELIO.GPLX.DM.DAL;
-using NORLELIO.GPLX.Controls.DAL;
 using System.Data.Linq;
 
 namespace NORLELIO.GPLX.DM.BO.BASE

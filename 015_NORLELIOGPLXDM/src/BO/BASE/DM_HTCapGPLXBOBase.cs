@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using NORLELIO.GPLX.DM.DAL;
-using SOLTENIX.GPLX.DM.Utils;
 using NORLELIO.GPLX.DM.LINQDATA.Entities;
 namespace NORLELIO.GPLX.DM.BO.BASE
 {

@@ -2,9 +2,7 @@ using System;
 using System.Collections.Generic;
 using NORLELIO.GPLX.DM.LINQDATA.Entities;
 using NORLELIO.GPLX.DM.DAL.BASE;
-using NORLELIO.GPLX.DM.BO.Common;
 using NORLELIO.GPLX.DM.DAL;
-using NORLELIO.GPLX.Controls.DAL;
 using System.Data.Linq;
 
 namespace NORLELIO.GPLX.DM.BO.BASE

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using NORLELIO.GPLX.DM.LINQDATA.Entities;
-using NORLELIO.GPLX.DM.BO.Common;
 using NORLELIO.GPLX.DM.DAL;
 
 namespace NORLELIO.GPLX.DM.BO.BASE

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using NORLELIO.GPLX.DM.Security.Cryptography;
 using System.Reflection;
 
 namespace NORLELIO.GPLX.DM.BO.Cryptography

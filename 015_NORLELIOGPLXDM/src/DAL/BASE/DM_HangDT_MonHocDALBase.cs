@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Data.Linq;
 using NORLELIO.GPLX.DM.LINQDATA;
-using NORLELIO.GPLX.QTHT.Log;
 using NORLELIO.GPLX.QTHT;
 
 namespace NORLELIO.GPLX.DM.DAL.BASE

@@ -4,7 +4,6 @@ using NORLELIO.GPLX.QTHT;
 using NORLELIO.GPLX.DM.LINQDATA.Entities;
 using System.Data.OleDb;
 using System.Data.SqlClient;
-using NORLELIO.GPLX.Controls.StoredProcedure;
 using NORLELIO.GPLX.DM.LINQDATA;
 using System.Linq;
 

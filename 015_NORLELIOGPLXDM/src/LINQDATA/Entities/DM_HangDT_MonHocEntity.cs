@@ -1,6 +1,5 @@
 using System;
 using System.Web;
-using NORLELIO.GPLX.DM.DATA;
 
 namespace NORLELIO.GPLX.DM.LINQDATA.Entities
 {

@@ -1,0 +1,227 @@
+using System;
+using System.Collections.Generic;
+using System.Data.SqlClient;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Security.Cryptography;
+using System.Windows.Forms;
+using System.Xml;
+using GPLX.Tests.Infrastructure;
+using NORLELIO.GPLX.DM.BO;
+using NORLELIO.GPLX.DM.BO.BASE;
+using NORLELIO.GPLX.DM.LINQDATA.Entities;
+using NORLELIO.GPLX.DM.UTILS;
+using Xunit;
+
+namespace GPLX.Tests.DanhMuc
+{
+    /// <summary>
+    /// The catalogues (015, NORLELIO.GPLX.DM) through their own BOs and screens against the SQL
+    /// Server stand-in (database GPLX_JALTAVO), and the signature check of the catalogue files.
+    /// </summary>
+    [Collection("SqlServer")]
+    public class DanhMucTests
+    {
+        private readonly SqlServerFixture db;
+
+        public DanhMucTests(SqlServerFixture db)
+        {
+            this.db = db;
+            // The catalogues reach the installation's database through QTHT's connection.
+            db.PointSetting("NORLELIO.GPLX.QTHT.Properties.Settings.GPLX_QTHTConnectionString", "GPLX_JALTAVO");
+        }
+
+        private static DM_DonViGTVTEntity DonVi(string ma, bool trangThai)
+        {
+            return new DM_DonViGTVTEntity
+            {
+                MaDV = ma, MaDVQL = "SGT", LoaiDV = "TT", TenDV = "Trung tâm sát hạch " + ma, TrangThai = trangThai,
+                NguoiTao = "ADMIN", NguoiSua = "ADMIN", NgayTao = DateTime.Now, NgaySua = DateTime.Now
+            };
+        }
+
+        [Fact]
+        public void DonViGTVT_Search_TraVeTrangThuHaiVaTongSoBanGhi()
+        {
+            string tienTo = "P" + Guid.NewGuid().ToString("N").Substring(0, 2).ToUpper();
+            for (int i = 1; i <= 25; i++)
+                Assert.True(DM_DonViGTVTBOBase.InsertRecord(DonVi(tienTo + i.ToString("000"), true)));
+            Assert.True(DM_DonViGTVTBOBase.InsertRecord(DonVi(tienTo + "900", false)));
+
+            IList<DM_DonViGTVTEntity> trang2 = DM_DonViGTVTBO.Search(20, 2, tienTo, null, null, null, null, true);
+
+            Assert.Equal(new long?[] { 21, 22, 23, 24, 25 }, trang2.Select(x => x.SoTT));
+            Assert.Equal(new[] { "021", "022", "023", "024", "025" }, trang2.Select(x => x.MaDV.Substring(3)));
+            Assert.All(trang2, x => Assert.Equal(25L, x.TongSoBanGhi));
+            Assert.Equal(tienTo + "900", DM_DonViGTVTBO.Search(20, 1, tienTo, null, null, null, null, false).Single().MaDV);
+        }
+
+        private void DatThamSo(string tenTS, string giaTri)
+        {
+            using (SqlConnection conn = new SqlConnection(db.ConnectionString("GPLX_JALTAVO")))
+            {
+                conn.Open();
+                using (SqlCommand cmd = new SqlCommand(
+                    "DELETE FROM dbo.QTHT_ThamSoHT WHERE TenTS = @TenTS; " +
+                    "INSERT INTO dbo.QTHT_ThamSoHT (MaTS, TenTS, GiaTriTS, TrangThai) VALUES (@MaTS, @TenTS, @GiaTri, 1)", conn))
+                {
+                    cmd.Parameters.AddWithValue("@MaTS", Guid.NewGuid().ToString());
+                    cmd.Parameters.AddWithValue("@TenTS", tenTS);
+                    cmd.Parameters.AddWithValue("@GiaTri", giaTri);
+                    cmd.ExecuteNonQuery();
+                }
+            }
+        }
+
+        [Theory]
+        [InlineData("0", false)]
+        [InlineData("1", true)]
+        public void HTCapList_ChoSuaChiKhiSuaDanhMucBang1(string suaDanhMuc, bool choSua)
+        {
+            DatThamSo("SUA_DANH_MUC", suaDanhMuc);
+            bool? sua = null;
+            List<string> thongBao = DongThongBao(delegate
+            {
+                using (Form form = new Form())
+                {
+                    ToolStrip tsFooter = new ToolStrip { Name = "tsFooter" };
+                    tsFooter.Items.Add(new ToolStripLabel("ADMIN") { Name = "tsplblDangNhap" });
+                    UserControl list = new NORLELIO.GPLX.DM.HTCap.ucList();
+                    form.Controls.Add(list);
+                    form.Controls.Add(tsFooter);
+                    form.Show();
+                    Application.DoEvents();
+                    sua = ((ToolStripButton)typeof(NORLELIO.GPLX.DM.HTCap.ucList)
+                        .GetField("cmdEdit", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(list)).Enabled;
+                }
+            });
+
+            Assert.Empty(thongBao);
+            Assert.Equal(choSua, sua);
+        }
+
+        /// <summary>Runs the action with a timer that closes each message box as it opens and keeps its caption.</summary>
+        private static List<string> DongThongBao(Action action)
+        {
+            List<string> thongBao = new List<string>();
+            using (Timer dong = new Timer { Interval = 100 })
+            {
+                dong.Tick += delegate
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name.Contains("MessageBox")).ToList())
+                    {
+                        thongBao.Add(f.Text);
+                        f.Close();
+                    }
+                };
+                dong.Start();
+                action();
+            }
+            return thongBao;
+        }
+
+        [Fact]
+        public void HTCapAddEdit_ThemMoiVaTuChoiMaDaCo()
+        {
+            DatThamSo("SUA_DANH_MUC", "1");
+            string ma = "H" + Guid.NewGuid().ToString("N").Substring(0, 4).ToUpper();
+            string loi = null;
+            List<string> thongBao = DongThongBao(delegate
+            {
+                foreach (string ten in new[] { "Cấp mới", "Cấp lại" })
+                    using (NORLELIO.GPLX.DM.HTCap.frmAddEdit frm = new NORLELIO.GPLX.DM.HTCap.frmAddEdit("admin"))
+                    {
+                        frm.Show();
+                        ((TextBox)frm.Controls["txtMaHTCap"]).Text = ma;
+                        ((TextBox)frm.Controls["txtTenHTCap"]).Text = ten;
+                        ((Button)frm.Controls["cmdSave"]).PerformClick();
+                        ErrorProvider ep = (ErrorProvider)typeof(NORLELIO.GPLX.DM.frmAddEditDanhMuc)
+                            .GetField("errorProvider1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(frm);
+                        loi = ep.GetError(frm.Controls["txtMaHTCap"]);
+                    }
+            });
+
+            // The first dialog adds the form; the second, with the same code, is refused.
+            Assert.Equal(new[] { "Thông báo" }, thongBao);
+            Assert.Contains(ma, loi);
+            DM_HTCapGPLXEntity luu = DM_HTCapGPLXBOBase.SelectById(new DM_HTCapGPLXEntity { MaHTCap = ma });
+            Assert.Equal("Cấp mới", luu.TenHTCap);
+            Assert.Equal("ADMIN", luu.NguoiTao);
+        }
+
+        /// <summary>
+        /// Each button of the catalogue menu, as the main window hosts it (tsFooter, tabViewMain),
+        /// opens its list as a tab, and the list loads (searches) without an error.
+        /// </summary>
+        [Theory]
+        [InlineData("btnQuocTich"), InlineData("btnGiayTo"), InlineData("btnMonHoc"), InlineData("btnNoiDungSH")]
+        [InlineData("btnLyDoTuChoi"), InlineData("btnViPham"), InlineData("btnHinhThucCap"), InlineData("btnChuongTrinhHoc")]
+        [InlineData("btnHangDaoTaoLaiXe"), InlineData("btnHangGPLX"), InlineData("btnNguoiKy")]
+        [InlineData("btnLoaiHsoGiayto"), InlineData("btnDonViGiaoThongVanTai")]
+        [InlineData("btnLoaiHS"), InlineData("btnDonViHanhChinh")]
+        public void MenuDanhMuc_MoDanhSachThanhTab(string nut)
+        {
+            int soTab = 0;
+            List<string> thongBao = DongThongBao(delegate
+            {
+                using (Form form = new Form())
+                {
+                    ToolStrip tsFooter = new ToolStrip { Name = "tsFooter" };
+                    tsFooter.Items.Add(new ToolStripLabel("ADMIN") { Name = "tsplblDangNhap" });
+                    NORLELIO.GPLX.Controls.TabView.TabView tabViewMain = new NORLELIO.GPLX.Controls.TabView.TabView { Name = "tabViewMain", Dock = DockStyle.Fill };
+                    NORLELIO.GPLX.DM.ucMenuDanhMuc menu = new NORLELIO.GPLX.DM.ucMenuDanhMuc();
+                    form.Controls.Add(tabViewMain);
+                    form.Controls.Add(menu);
+                    form.Controls.Add(tsFooter);
+                    form.Show();
+                    typeof(NORLELIO.GPLX.DM.ucMenuDanhMuc).GetMethod(nut + "_Click", BindingFlags.NonPublic | BindingFlags.Instance)
+                        .Invoke(menu, new object[] { null, EventArgs.Empty });
+                    Application.DoEvents();
+                    soTab = tabViewMain.Items.Count;
+                }
+            });
+
+            Assert.Equal(1, soTab);
+            Assert.Empty(thongBao);
+        }
+
+        [Theory]
+        [InlineData("nguyen-ven", true)]
+        [InlineData("sua-noi-dung", false)]
+        [InlineData("khoa-khac", false)]
+        public void TepDanhMuc_ChiNhanKhiChuKyDung(string tep, bool hopLe)
+        {
+            string khoa, khoaKhac;
+            using (RSACryptoServiceProvider rsa = new RSACryptoServiceProvider(1024))
+                khoa = rsa.ToXmlString(true);
+            using (RSACryptoServiceProvider rsa = new RSACryptoServiceProvider(1024))
+                khoaKhac = rsa.ToXmlString(true);
+            string path = Path.Combine(Path.GetTempPath(), "dm-donvigtvt-" + Guid.NewGuid().ToString("N") + ".xml");
+            try
+            {
+                // The catalogue file as the export writes and signs it (the deployment's key).
+                XMLUtils.KhoaRSA = tep == "khoa-khac" ? khoaKhac : khoa;
+                DMExport.WriteListDonviGTVT2XML(path, new List<DM_DonViGTVTEntity> { DonVi("SGT01", true) });
+                if (tep == "sua-noi-dung")
+                {
+                    XmlDocument doc = new XmlDocument { PreserveWhitespace = true };
+                    doc.Load(path);
+                    doc.GetElementsByTagName("TenDV")[0].InnerText = "Đơn vị khác";
+                    doc.Save(path);
+                }
+
+                // The import checks the file with the deployment's key before reading it.
+                XMLUtils.KhoaRSA = khoa;
+                Assert.Equal(hopLe, XMLUtils.VerifyXmlFile(path));
+                if (hopLe)
+                    Assert.Equal("SGT01", DMExport.GetListDonviGTVTFromXML(path).Single().MaDV);
+            }
+            finally
+            {
+                XMLUtils.KhoaRSA = null;
+                File.Delete(path);
+            }
+        }
+    }
+}
