@@ -6,6 +6,7 @@ using NORLELIO.GPLX.XML.DAL;
 using NORLELIO.GPLX.XML.Gplx2Others;
 using NORLELIO.GPLX.TTSH.Entities;
 using NORLELIO.GPLX.XML.PM5AndPM3;
+using ThiSinhEntity = NORLELIO.GPLX.TTSH.Entities.ThiSinhEntity;
 using System.IO;
 using NORLELIO.GPLX.QTHT.BO;
 using NORLELIO.GPLX.QTHT.BO.BASE;

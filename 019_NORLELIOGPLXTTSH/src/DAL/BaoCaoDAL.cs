@@ -10,7 +10,7 @@ namespace NORLELIO.GPLX.TTSH.DAL
     /// <summary>
     /// Report queries over exam sessions, run through stored procedures on the data context.
     /// </summary>
-    class BaoCaoDAL
+    public class BaoCaoDAL
     {
         GPLX_TTSHDataContext ctx = null;
         /// <summary>

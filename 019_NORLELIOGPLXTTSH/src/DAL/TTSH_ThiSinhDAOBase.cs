@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 using NORLELIO.GPLX.QTHT;
-using NORLELIO.GPLX.CSDT.Entities;
 using NORLELIO.GPLX.TTSH;
 using NORLELIO.GPLX.TTSH.Entities;
 namespace NORLELIO.GPLX.TTSH.DAL

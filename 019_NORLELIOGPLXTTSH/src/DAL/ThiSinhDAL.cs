@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System;
 using System.Data.SqlClient;
+using System.Data;
 
 namespace NORLELIO.GPLX.TTSH.DAL
 {
@@ -380,6 +381,34 @@ namespace NORLELIO.GPLX.TTSH.DAL
                             TongSoBanGhi = e.TotalRows
                         };
                 return q.ToList();
+            }
+            catch (Exception ex)
+            {
+                throw ex;
+            }
+        }
+        /// <summary>
+        /// Rows of the results-return appointment slip (Report\rptTTSHPhieuHen.rpt): one per
+        /// "MaKySH-SoBaoDanh" key that names a candidate, with the session date.
+        /// </summary>
+        public DataTable GetGiayHenTraKetQua(List<string> lstMaKySHSBD)
+        {
+            try
+            {
+                DataTable tbl = new DataTable("GiayHenTraKetQua");
+                foreach (string col in new[] { "MaKySH", "SoBaoDanh", "MaDK", "HoVaTen", "NgaySinh", "SoCMT", "NoiCT", "HangGPLX", "KetQuaSH", "NgaySH" })
+                    tbl.Columns.Add(col);
+                foreach (string key in lstMaKySHSBD)
+                {
+                    int i = key.LastIndexOf('-');
+                    string maKySH = key.Substring(0, i), soBD = key.Substring(i + 1);
+                    ThiSinh ts = ctx.ThiSinhs.FirstOrDefault(t => t.MaKySH == maKySH && t.SoBaoDanh == soBD);
+                    if (ts == null) continue;
+                    KySH ky = ctx.KySHes.FirstOrDefault(k => k.MaKySH == maKySH);
+                    tbl.Rows.Add(ts.MaKySH, ts.SoBaoDanh, ts.MaDK, ts.HoVaTen, ts.NgaySinh, ts.SoCMT, ts.NoiCT, ts.HangGPLX, ts.KetQuaSH,
+                                 ky != null ? string.Format("{0:dd/MM/yyyy}", ky.NgaySH) : string.Empty);
+                }
+                return tbl;
             }
             catch (Exception ex)
             {

@@ -7,6 +7,7 @@ namespace NORLELIO.GPLX.TTSH.Entities
 	using System.Linq;
 	using System.Linq.Expressions;
 	using System;
+	using QTHT_ThamSoHT = NORLELIO.GPLX.QTHT.LINQDATA.QTHT_ThamSoHT;
 
 	/// <summary>
 	/// Class GPLX_TTSHDataContext.

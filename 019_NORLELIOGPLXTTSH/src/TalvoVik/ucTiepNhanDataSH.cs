@@ -43,15 +43,60 @@ namespace NORLELIO.GPLX.TTSH.TalvoVik
 		}
 	}
 	/// <summary>
-	/// An empty designer-only control with the same shape as ucCapNhatKetQuaSH.
+	/// The testing centre's menu: each button opens one of the module's screens as a tab of the main
+	/// window's "tabViewMain".
 	/// </summary>
 	public class ucMenu : UserControl
 	{
 		private IContainer components;
 
+		private Button btnTiepNhanDanhSachSH;
+		private Button btnQLDanhSachSH;
+		private Button btnKetXuatXML;
+
 		public ucMenu()
 		{
 			InitializeComponent();
+		}
+
+		private void ucMenu_Load(object sender, EventArgs e)
+		{
+			this.Dock = DockStyle.Fill;
+			Common.CheckFunction(this.ParentForm, this);
+		}
+
+		private void btnQLDanhSachSH_Click(object sender, EventArgs e)
+		{
+			LoadControlToTabViewMain("NORLELIO.GPLX.TTSH.PM3.QLDanhSachSH.uc_TTSH_QLDanhSachSH", btnQLDanhSachSH.Text);
+		}
+
+		private void btnKetXuatXML_Click(object sender, EventArgs e)
+		{
+			LoadControlToTabViewMain("NORLELIO.GPLX.TTSH.PM3.BaoCao.uc_TTSH_KetXuatXML", btnKetXuatXML.Text);
+		}
+
+		private void btnTiepNhanDanhSachSH_Click(object sender, EventArgs e)
+		{
+			LoadControlToTabViewMain("NORLELIO.GPLX.TTSH.TalvoVik.ucTiepNhanDanhSachSatHach", btnTiepNhanDanhSachSH.Text);
+		}
+
+		private void LoadControlToTabViewMain(string sControlPath, string sCaption)
+		{
+			try
+			{
+				var tabViewControl = Utils.FindControlRecursive(this.ParentForm, "tabViewMain");
+				if (tabViewControl != null)
+				{
+					NORLELIO.GPLX.Controls.TabView.TabView tabViewMain = (NORLELIO.GPLX.Controls.TabView.TabView)tabViewControl;
+					object objNew = Activator.CreateInstance("NORLELIO.GPLX.TTSH", sControlPath).Unwrap();
+					NORLELIO.GPLX.Controls.TabView.TabViewItem menu = new NORLELIO.GPLX.Controls.TabView.TabViewItem(sCaption, (UserControl)objNew);
+					tabViewMain.AddTab(menu, true);
+				}
+			}
+			catch (Exception ex)
+			{
+				Utils.ShowMessageBox(Utils.MessType.Error, ex.ToString());
+			}
 		}
 
 		protected override void Dispose(bool disposing)
@@ -68,8 +113,57 @@ namespace NORLELIO.GPLX.TTSH.TalvoVik
 			SuspendLayout();
 			base.AutoScaleDimensions = new System.Drawing.SizeF(6f, 13f);
 			base.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+			btnTiepNhanDanhSachSH = new Button();
+			btnQLDanhSachSH = new Button();
+			btnKetXuatXML = new Button();
+			// 
+			// btnTiepNhanDanhSachSH
+			// 
+			btnTiepNhanDanhSachSH.Cursor = Cursors.Hand;
+			btnTiepNhanDanhSachSH.Dock = DockStyle.Top;
+			btnTiepNhanDanhSachSH.FlatAppearance.BorderSize = 0;
+			btnTiepNhanDanhSachSH.FlatStyle = FlatStyle.Flat;
+			btnTiepNhanDanhSachSH.Name = "btnTiepNhanDanhSachSH";
+			btnTiepNhanDanhSachSH.Size = new System.Drawing.Size(150, 32);
+			btnTiepNhanDanhSachSH.TabIndex = 2;
+			btnTiepNhanDanhSachSH.Text = "Tiếp nhận danh sách sát hạch";
+			btnTiepNhanDanhSachSH.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+			btnTiepNhanDanhSachSH.Click += new EventHandler(btnTiepNhanDanhSachSH_Click);
+			// 
+			// btnKetXuatXML
+			// 
+			btnKetXuatXML.Cursor = Cursors.Hand;
+			btnKetXuatXML.Dock = DockStyle.Top;
+			btnKetXuatXML.FlatAppearance.BorderSize = 0;
+			btnKetXuatXML.FlatStyle = FlatStyle.Flat;
+			btnKetXuatXML.Name = "btnKetXuatXML";
+			btnKetXuatXML.Size = new System.Drawing.Size(150, 32);
+			btnKetXuatXML.TabIndex = 1;
+			btnKetXuatXML.Text = "Kết xuất kết quả sát hạch";
+			btnKetXuatXML.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+			btnKetXuatXML.Click += new EventHandler(btnKetXuatXML_Click);
+			// 
+			// btnQLDanhSachSH
+			// 
+			btnQLDanhSachSH.Cursor = Cursors.Hand;
+			btnQLDanhSachSH.Dock = DockStyle.Top;
+			btnQLDanhSachSH.FlatAppearance.BorderSize = 0;
+			btnQLDanhSachSH.FlatStyle = FlatStyle.Flat;
+			btnQLDanhSachSH.Name = "btnQLDanhSachSH";
+			btnQLDanhSachSH.Size = new System.Drawing.Size(150, 32);
+			btnQLDanhSachSH.TabIndex = 0;
+			btnQLDanhSachSH.Text = "Quản lý danh sách sát hạch";
+			btnQLDanhSachSH.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+			btnQLDanhSachSH.Click += new EventHandler(btnQLDanhSachSH_Click);
+			// 
+			// ucMenu
+			// 
+			base.Controls.Add(btnTiepNhanDanhSachSH);
+			base.Controls.Add(btnKetXuatXML);
+			base.Controls.Add(btnQLDanhSachSH);
 			base.Name = "ucMenu";
 			base.Size = new System.Drawing.Size(150, 357);
+			base.Load += new EventHandler(ucMenu_Load);
 			ResumeLayout(false);
 		}
 	}

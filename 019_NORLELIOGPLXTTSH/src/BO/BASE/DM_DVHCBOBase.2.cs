@@ -8,7 +8,7 @@ namespace NORLELIO.GPLX.TTSH.BO.BASE
 {
     /// <summary>
     /// Business Object for DM_DVHC</summary>
-    public class DM_DVHCBOBase
+    public partial class DM_DVHCBOBase
     {
         /// <summary>
         /// Insert new value to database</summary>

@@ -8,7 +8,7 @@ namespace NORLELIO.GPLX.TTSH.BO.BASE
 {
     /// <summary>
     /// Business Object for DM_DonViGTVT</summary>
-    public class DM_DonViGTVTBOBase
+    public partial class DM_DonViGTVTBOBase
     {
         /// <summary>
         /// Insert new value to database</summary>
@@ -71,21 +71,6 @@ namespace NORLELIO.GPLX.TTSH.BO.BASE
                 DM_DonViGTVTEntity objReturn = dao.SelectById(obj);
     
                 return objReturn;
-            }
-            catch (Exception ex)
-            {
-                throw ex;
-            }
-        }
-        /// <summary>
-        /// Get all value</summary>
-        public static IList<DM_DonViGTVTEntity> SelectAll()
-        {
-            try
-            {
-                DM_DonViGTVTDAL dao = new DM_DonViGTVTDAL();
-             // Passes the DAL list through unchanged.
-             return dao.SelectAll();
             }
             catch (Exception ex)
             {

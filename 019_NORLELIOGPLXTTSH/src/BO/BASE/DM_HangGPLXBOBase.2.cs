@@ -8,7 +8,7 @@ namespace NORLELIO.GPLX.TTSH.BO.BASE
 {
     /// <summary>
     /// Business Object for DM_HangGPLX</summary>
-    public class DM_HangGPLXBOBase
+    public partial class DM_HangGPLXBOBase
     {
         /// <summary>
         /// Insert new value to database</summary>

@@ -10,7 +10,7 @@ namespace NORLELIO.GPLX.TTSH.BO.BASE
 	/// a fresh DM_NoiDungSHDAL, so nothing is shared between calls. Any exception from the data
 	/// layer is rethrown to the caller.
 	/// </summary>
-	public class DM_NoiDungSHBOBase
+	public partial class DM_NoiDungSHBOBase
 	{
 		//Insert
 		public static bool InsertRecord(DM_NoiDungSHEntity obj)

@@ -9,7 +9,7 @@ namespace NORLELIO.GPLX.TTSH.BO.BASE
 	/// Static pass-through for nationality records. A new DM_QuocTichDAL is made per call, so calls
 	/// share no state. Exceptions from the data layer are rethrown to the caller.
 	/// </summary>
-	public class DM_QuocTichBOBase
+	public partial class DM_QuocTichBOBase
 	{
 		//Insert
 		public static bool InsertRecord(DM_QuocTichEntity obj)

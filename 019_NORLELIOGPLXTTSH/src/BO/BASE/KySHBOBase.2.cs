@@ -9,7 +9,7 @@ namespace NORLELIO.GPLX.TTSH.BO.BASE
 	/// Static pass-through for test session records. Each method creates its own KySHDAL, so calls
 	/// share no state. Data layer exceptions are rethrown to the caller.
 	/// </summary>
-	public class KySHBOBase
+	public partial class KySHBOBase
 	{
 		//Insert
 		public static bool InsertRecord(KySHEntity obj)

@@ -9,7 +9,7 @@ namespace NORLELIO.GPLX.TTSH.BO.BASE
 	/// Static pass-through for test session summary records. Each call uses a new KySH_BBTHDAL, so
 	/// calls share no state. Exceptions from the data layer are rethrown to the caller.
 	/// </summary>
-	public class KySH_BBTHBOBase
+	public partial class KySH_BBTHBOBase
 	{
 		//Insert
 		public static bool InsertRecord(KySH_BBTHEntity obj)

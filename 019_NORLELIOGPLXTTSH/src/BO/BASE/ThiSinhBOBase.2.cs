@@ -9,7 +9,7 @@ namespace NORLELIO.GPLX.TTSH.BO.BASE
 	/// Static pass-through for candidate records. A separate ThiSinhDAL is created per call, so no
 	/// state carries over. Data layer exceptions are rethrown to the caller.
 	/// </summary>
-	public class ThiSinhBOBase
+	public partial class ThiSinhBOBase
 	{
 		//Insert
 		public static bool InsertRecord(ThiSinhEntity obj)

@@ -10,7 +10,7 @@ namespace NORLELIO.GPLX.TTSH.BO.BASE
 	/// ThiSinh_KQSHDAL, so calls share no state. Exceptions from the data layer are rethrown to the
 	/// caller.
 	/// </summary>
-	public class ThiSinh_KQSHBOBase
+	public partial class ThiSinh_KQSHBOBase
 	{
 		//Insert
 		public static bool InsertRecord(ThiSinh_KQSHEntity obj)

@@ -24,6 +24,9 @@ using System.Reflection;
 using System.Linq.Expressions;
 using NORLELIO.GPLX.TTSH.Report;
 using NORLELIO.GPLX.XML.PM5AndPM3;
+using ThiSinhEntity = NORLELIO.GPLX.TTSH.Entities.ThiSinhEntity;
+using KySHEntity = NORLELIO.GPLX.XML.PM5AndPM3.KySHEntity;
+using DM_DonViGTVTBO = NORLELIO.GPLX.TTSH.BO.DM_DonViGTVTBO;
 
 namespace NORLELIO.GPLX.TTSH.PM3.QLDanhSachSH
 {
@@ -462,6 +465,8 @@ namespace NORLELIO.GPLX.TTSH.PM3.QLDanhSachSH
                     if (!XMLUtils.VerifyXmlFile(txtPathImport.Text))
                     {
                         Utils.ShowMessageBox(Utils.MessType.Error, string.Format("Tệp dữ liệu {0} không đúng định dạng quy định!\nBạn vui lòng chọn tệp dữ liệu khác", txtPathImport.Text));
+                        // The refused file must not stay in the box, or "Nhập" would import it unchecked.
+                        txtPathImport.Text = string.Empty;
                         return;
                     }
                 }
@@ -502,7 +507,8 @@ namespace NORLELIO.GPLX.TTSH.PM3.QLDanhSachSH
                         Common.WriteLog(this, "Import danh sách thí sinh dự sát hạch", "Thành công", Utils.GetUser(this.ParentForm));
 
                         // Selecting the imported session makes the following search list its
-                        // candidates.
+                        // candidates; the session list is read again so that it holds the new session.
+                        LoadCboKySh();
                         cboKySh.SelectedValue = objDataKy_XML.MaKySH;
                         TimKiem();
                     }

@@ -1,0 +1,395 @@
+using System;
+using System.Collections.Generic;
+using System.Data.SqlClient;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Security.Cryptography;
+using System.Windows.Forms;
+using GPLX.Tests.Infrastructure;
+using ThiSinhEntity = NORLELIO.GPLX.TTSH.Entities.ThiSinhEntity;
+using NORLELIO.GPLX.TTSH.PM3.BaoCao;
+using NORLELIO.GPLX.TTSH.PM3.QLDanhSachSH;
+using NORLELIO.GPLX.TTSH.TalvoVik;
+using NORLELIO.GPLX.Controls.TabView;
+using NORLELIO.GPLX.XML;
+using NORLELIO.GPLX.XML.DAL;
+using NORLELIO.GPLX.XML.PM5AndPM3;
+using Xunit;
+using KySHXml = NORLELIO.GPLX.XML.PM5AndPM3.KySHEntity;
+
+namespace GPLX.Tests.Ttsh
+{
+    // 019 TTSH (testing centre) through its own screens against the SQL Server stand-in (database GPLX_TTSH):
+    // the module's menu, importing the candidate list the licence office sends, searching candidates, exporting
+    // the results file.
+    [Collection("SqlServer")]
+    public class TtshTests : IDisposable
+    {
+        private const string Db = "GPLX_TTSH";
+        private const string MaTTSH = "79SH01";
+        private const string User = "nv_ttsh";
+        private readonly SqlServerFixture db;
+        private readonly string dir = Path.Combine(Path.GetTempPath(), "gplx-ttsh-" + Guid.NewGuid().ToString("N"));
+
+        public TtshTests(SqlServerFixture db)
+        {
+            this.db = db;
+            db.PointSetting("NORLELIO.GPLX.QTHT.Properties.Settings.GPLX_QTHTConnectionString", Db);
+            Directory.CreateDirectory(Path.Combine(dir, "img"));
+            // This run's own key pair: the deployment's comes from appSettings XML_RSA_KEY.
+            using (RSACryptoServiceProvider rsa = new RSACryptoServiceProvider(1024))
+                XMLUtils.KhoaRSA = rsa.ToXmlString(true);
+            Sql("DELETE FROM dbo.QTHT_ThamSoHT WHERE TenTS IN ('MA_DONVI_CAI_DAT', 'IMG_PATH_TTSH', 'MA_TTSH')");
+            Param("MA_DONVI_CAI_DAT", MaTTSH);
+            Param("MA_TTSH", MaTTSH);
+            Param("IMG_PATH_TTSH", Path.Combine(dir, "img"));
+            Sql("DELETE FROM dbo.DM_DonViGTVT WHERE MaDV IN ('79', '" + MaTTSH + "')");
+            Sql("INSERT INTO dbo.DM_DonViGTVT (MaDV, MaDVQL, LoaiDV, TenDV, TrangThai) VALUES ('79', '00', 'SO', N'Sở GTVT 79', 1)");
+            Sql("INSERT INTO dbo.DM_DonViGTVT (MaDV, MaDVQL, LoaiDV, TenDV, LoaiTTSH, LuuLuongDT, TrangThai) VALUES ('" + MaTTSH + "', '79', 'SH', N'Trung tâm sát hạch 1', 1, 300, 1)");
+            Sql("DELETE FROM dbo.DM_HangGPLX");
+            Sql("INSERT INTO dbo.DM_HangGPLX (MaHang, TenHang, TrangThai) VALUES ('B2', N'Hạng B2', 1)");
+            Sql("INSERT INTO dbo.DM_HangGPLX (MaHang, TenHang, TrangThai) VALUES ('C', N'Hạng C', 1)");
+        }
+
+        public void Dispose()
+        {
+            XMLUtils.KhoaRSA = null;
+            try { Directory.Delete(dir, true); } catch (IOException) { }
+        }
+
+        [Fact]
+        public void ImportSignedCandidateList_FromZip_SavesSessionAndCandidates()
+        {
+            string maKySH = NewKySH();
+            string zip = CandidateList(maKySH, ".zip");
+
+            var screen = new Screen<uc_TTSH_QLDanhSachSH>(new uc_TTSH_QLDanhSachSH());
+            screen.Run(() =>
+            {
+                screen.ChooseFile("openFileDialog1", zip);
+                screen.Call("btnBrown_Click");
+                Assert.Equal(Path.ChangeExtension(zip, ".xml"), screen.Get<TextBox>("txtPathImport").Text);
+                screen.Call("btnImport_Click");
+                // the screen then lists the imported session
+                Assert.Equal(new[] { "001", "002" }, ((IEnumerable<ThiSinhEntity>)screen.Get<DataGridView>("dgvDSThiSinh").DataSource).Select(t => t.SoBaoDanh).ToArray());
+            });
+
+            Assert.Equal(new[] { "Thông báo" }, screen.Captions);
+            Assert.Equal(1, Count("SELECT COUNT(*) FROM dbo.KySH WHERE MaKySH = '" + maKySH + "' AND MaTTSH = '" + MaTTSH + "'"));
+            using (var conn = Open())
+            using (var cmd = new SqlCommand("SELECT SoBaoDanh, HoVaTen, MaJaltaVo, HangGPLX, GiayCNSK, NguoiTao FROM dbo.ThiSinh WHERE MaKySH = @k ORDER BY SoBaoDanh", conn))
+            {
+                cmd.Parameters.AddWithValue("@k", maKySH);
+                using (var r = cmd.ExecuteReader())
+                {
+                    Assert.True(r.Read());
+                    Assert.Equal(new object[] { "001", "Nguyễn Văn An", "79", "B2", true, User }, Row(r));
+                    Assert.True(r.Read());
+                    Assert.Equal(new object[] { "002", "Trần Thị Bình", "79", "C", false, User }, Row(r));
+                    Assert.False(r.Read());
+                }
+            }
+        }
+
+        [Fact]
+        public void CandidateListWithBadSignature_IsRefusedAndNotImported()
+        {
+            string maKySH = NewKySH();
+            string xml = CandidateList(maKySH, ".xml");
+            File.WriteAllText(xml, File.ReadAllText(xml).Replace("Trần Thị Bình", "Trần Thị Bính"));
+
+            var screen = new Screen<uc_TTSH_QLDanhSachSH>(new uc_TTSH_QLDanhSachSH());
+            screen.Run(() =>
+            {
+                screen.ChooseFile("openFileDialog1", xml);
+                screen.Call("btnBrown_Click");
+                Assert.Equal("", screen.Get<TextBox>("txtPathImport").Text);
+                screen.Call("btnImport_Click");
+            });
+
+            // the refusal, then "choose a file first"
+            Assert.Equal(new[] { "Lỗi", "Lỗi" }, screen.Captions);
+            Assert.Equal(0, Count("SELECT COUNT(*) FROM dbo.KySH WHERE MaKySH = '" + maKySH + "'"));
+            Assert.Equal(0, Count("SELECT COUNT(*) FROM dbo.ThiSinh WHERE MaKySH = '" + maKySH + "'"));
+        }
+
+        [Theory]
+        [InlineData("", "", "001,002,003")]
+        [InlineData("bình", "", "002")]
+        [InlineData("", "C", "002,003")]
+        public void SearchCandidates_FiltersSessionNameAndClass(string hoTen, string hang, string expected)
+        {
+            string maKySH = NewKySH();
+            Session(maKySH);
+            Candidate(maKySH, "001", "Nguyễn Văn", "An", "B2");
+            Candidate(maKySH, "002", "Trần Thị", "Bình", "C");
+            Candidate(maKySH, "003", "Lê Văn", "Cường", "C");
+
+            var screen = new Screen<uc_TTSH_QLDanhSachSH>(new uc_TTSH_QLDanhSachSH());
+            List<ThiSinhEntity> rows = null;
+            screen.Run(() =>
+            {
+                screen.Get<ComboBox>("cboKySh").SelectedValue = maKySH;
+                screen.Get<ComboBox>("cbxHangGPLX").SelectedValue = hang;
+                screen.Get<TextBox>("txtHoTen").Text = hoTen;
+                screen.Call("btnTimKiem_Click");
+                rows = ((IEnumerable<ThiSinhEntity>)screen.Get<DataGridView>("dgvDSThiSinh").DataSource).ToList();
+            });
+
+            Assert.Empty(screen.Captions);
+            Assert.Equal(expected, string.Join(",", rows.Select(t => t.SoBaoDanh)));
+            Assert.All(rows, t => Assert.Equal(maKySH, t.MaKySH));
+            Assert.Equal((long?)expected.Split(',').Length, rows[0].TongSoBanGhi);
+        }
+
+        [Fact]
+        public void ExportResults_WritesSignedXmlThatReadsBack_AndQueuesTheZip()
+        {
+            string maKySH = NewKySH();
+            Session(maKySH);
+            Candidate(maKySH, "001", "Nguyễn Văn", "An", "B2", "DA");
+            Candidate(maKySH, "002", "Trần Thị", "Bình", "C", "KD");
+            Result(maKySH, "001", "L", 28, 30);
+            Result(maKySH, "001", "H", 90, 100);
+            Result(maKySH, "002", "L", 20, 30);
+
+            var screen = new Screen<uc_TTSH_KetXuatXML>(new uc_TTSH_KetXuatXML());
+            screen.Run(() =>
+            {
+                screen.Get<TextBox>("txtDuongDan").Text = dir;
+                screen.Call("CreateBC1_XML", maKySH);
+            });
+
+            Assert.Equal(new[] { "Thông báo" }, screen.Captions);
+            string xml = Directory.GetFiles(dir, "KQSH_" + MaTTSH + "_79_*.xml").Single();
+            Assert.True(XMLUtils.VerifyXmlFile(xml));
+
+            HeaderXML header = DuLieuSHDAL.GetHeader(xml);
+            Assert.Equal(MaTTSH, header.MaDvGui);
+            Assert.Equal("2", header.TongSoBanGhi);
+            KySHXml ky = DuLieuSHDAL.GetKetQuaSH(xml);
+            Assert.Equal(maKySH, ky.MaKySH);
+            Assert.Equal("2", ky.TongSoDK);
+            List<XMLNguoiLX> nguoiLX = DuLieuSHDAL.GetListKetQuaSHNguoiLX(xml);
+            Assert.Equal(new[] { "DK" + maKySH + "001", "DK" + maKySH + "002" }, nguoiLX.Select(n => n.MaDK).ToArray());
+            Assert.Equal(new[] { "DA", "KD" }, nguoiLX.Select(n => n.HoSo.KetQuaSH).ToArray());
+            Assert.Equal(new[] { "H:90/100", "L:28/30" }, nguoiLX[0].ListKQSH.Select(k => k.LoaiSH + ":" + k.DiemSH + "/" + k.DiemToiDa).OrderBy(k => k).ToArray());
+            Assert.Single(nguoiLX[1].ListKQSH);
+
+            string zip = Path.ChangeExtension(xml, ".zip");
+            Assert.True(File.Exists(zip));
+            // queued for the department (the first two characters of the sender)
+            Assert.Equal(1, Count("SELECT COUNT(*) FROM dbo.TRANS_CLI_HangDoiGui WHERE NoiGui = '" + MaTTSH + "' AND NoiNhan = '79' AND KieuDuLieu = 'SAT_HACH_KETQUA' AND DuongDan LIKE '%" + Path.GetFileName(zip) + "'"));
+        }
+
+        [Fact]
+        public void Menu_OpensTheModuleScreensAsTabs()
+        {
+            var tabViewMain = new TabView { Name = "tabViewMain", Dock = DockStyle.Fill };
+            var screen = new Screen<ucMenu>(new ucMenu(), tabViewMain);
+            screen.Run(() =>
+            {
+                screen.Call("btnQLDanhSachSH_Click");
+                screen.Call("btnKetXuatXML_Click");
+                screen.Call("btnTiepNhanDanhSachSH_Click");
+                Application.DoEvents();
+                Assert.Equal(new[] { "Quản lý danh sách sát hạch", "Kết xuất kết quả sát hạch", "Tiếp nhận danh sách sát hạch" },
+                    tabViewMain.Items.Select(i => i.Caption).ToArray());
+                Assert.Equal(new[] { typeof(uc_TTSH_QLDanhSachSH), typeof(uc_TTSH_KetXuatXML), typeof(ucTiepNhanDanhSachSatHach) },
+                    tabViewMain.Items.Select(i => i.Controls[0].GetType()).ToArray());
+            });
+
+            Assert.Empty(screen.Captions);
+        }
+
+        #region Data
+        private static int kySHNo;
+
+        private static string NewKySH()
+        {
+            return "K" + DateTime.Now.ToString("HHmmss") + (++kySHNo).ToString("00");
+        }
+
+        // The licence office's signed candidate list (020's writer), as an .xml or zipped beside it.
+        private string CandidateList(string maKySH, string ext)
+        {
+            string xml = Path.Combine(dir, "DS_TS_" + maKySH + ".xml");
+            var ky = new KySHXml
+            {
+                MaKySH = maKySH, MaTTSH = MaTTSH, NgaySH = DateTime.Today.ToString("yyyy-MM-dd"), GioSH = "8", SoQD = "12/QĐ",
+                NgayQD = DateTime.Today.ToString("yyyy-MM-dd"), NguoiQD = "Giám đốc", ChutichHdsh = "A", PhochutichHdsh = "B",
+                UvGdTtsh = "C", UvTotruong = "D", UvThuky = "E", TongSoDK = "2"
+            };
+            var header = new HeaderXML
+            {
+                MaGiaoDich = Guid.NewGuid().ToString(), MaDvGui = "79", TenDvGui = "Sở GTVT 79", MaDvNhan = MaTTSH,
+                NgayGui = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"), NguoiGui = "so79", TongSoBanGhi = "2"
+            };
+            DuLieuSHDAL.WriteXMLDuLieuSH(xml, header, ky, new List<XMLNguoiLX>
+            {
+                NguoiLX(maKySH, "001", "Nguyễn Văn", "An", "B2", "1"),
+                NguoiLX(maKySH, "002", "Trần Thị", "Bình", "C", "0")
+            });
+            if (ext != ".zip")
+                return xml;
+            string zip = Path.ChangeExtension(xml, ".zip");
+            ZIPUtils.ZipFile(xml, zip, "");
+            File.Delete(xml);
+            return zip;
+        }
+
+        private static XMLNguoiLX NguoiLX(string maKySH, string sbd, string hoDem, string ten, string hang, string cnsk)
+        {
+            return new XMLNguoiLX
+            {
+                SoTT = sbd, MaDK = "DK" + maKySH + sbd, HoTenDem = hoDem, Ten = ten, HoVaTen = hoDem + " " + ten, GioiTinh = "M",
+                NgaySinh = "19900102", MaQuocTich = "VN", NoiCT = "Quận 1", NoiCTMaDVHC = "760", NoiCTMaDVQL = "79", SoCMT = "0790900000" + sbd,
+                HoSo = new XMLNguoiLXHoSo
+                {
+                    SoHoso = "HS" + sbd, MaKySH = maKySH, SoBaoDanh = sbd, MaCSDT = "79001", MaTTSH = MaTTSH, MaJaltaVo = "79",
+                    GiayCNSK = cnsk, HangGPLX = hang, SoNamLaixe = "0", SoKmLaixeAntoan = "0", NoiDungSH = "1", LyDoSH = "1",
+                    AnhChanDung = "", ChatLuongAnh = "1", MaKhoaHoc = "K01"
+                }
+            };
+        }
+
+        private void Session(string maKySH)
+        {
+            Sql("INSERT INTO dbo.KySH (MaKySH, MaTTSH, NgaySH, GioSH, TongSoDK, LePhi_LyThuyet, NgayTao, NgaySua) VALUES ('" + maKySH + "', '" + MaTTSH + "', GETDATE(), 8, 2, 90000, GETDATE(), GETDATE())");
+        }
+
+        private void Candidate(string maKySH, string sbd, string hoDem, string ten, string hang, string ketQua = null)
+        {
+            Sql("INSERT INTO dbo.ThiSinh (MaKySH, SoBaoDanh, MaDK, SoHoSo, MaCSDT, MaJaltaVo, MaTTSH, HoVaTenDem, TenTS, HoVaTen, NgaySinh, NoiCT, NoiCT_MaDVHC, NoiCT_MaDVQL, HangGPLX, KetQuaSH, NgayTao, NgaySua) " +
+                "VALUES ('" + maKySH + "', '" + sbd + "', 'DK" + maKySH + sbd + "', 'HS" + sbd + "', '79001', '79', '" + MaTTSH + "', N'" + hoDem + "', N'" + ten + "', N'" + hoDem + " " + ten + "', '19900102', N'Quận 1', '760', '79', '" + hang + "', " +
+                (ketQua == null ? "NULL" : "'" + ketQua + "'") + ", GETDATE(), GETDATE())");
+        }
+
+        private void Result(string maKySH, string sbd, string loai, int diem, int toiDa)
+        {
+            Sql("INSERT INTO dbo.ThiSinh_KQSH (MaKySH, SoBaoDanh, LoaiSH, NgaySH, DiemSH, DiemToiDa, SatHachVien, NgayTao, NgaySua) VALUES ('" + maKySH + "', '" + sbd + "', '" + loai + "', GETDATE(), " + diem + ", " + toiDa + ", N'SHV', GETDATE(), GETDATE())");
+        }
+
+        private void Param(string ten, string giaTri)
+        {
+            using (var conn = Open())
+            using (var cmd = new SqlCommand("INSERT INTO dbo.QTHT_ThamSoHT (MaTS, TenTS, GiaTriTS, TrangThai) VALUES (@ma, @ten, @gt, 1)", conn))
+            {
+                cmd.Parameters.AddWithValue("@ma", Guid.NewGuid().ToString());
+                cmd.Parameters.AddWithValue("@ten", ten);
+                cmd.Parameters.AddWithValue("@gt", giaTri);
+                cmd.ExecuteNonQuery();
+            }
+        }
+
+        private SqlConnection Open()
+        {
+            var conn = new SqlConnection(db.ConnectionString(Db));
+            conn.Open();
+            return conn;
+        }
+
+        private void Sql(string sql)
+        {
+            using (var conn = Open())
+            using (var cmd = new SqlCommand(sql, conn))
+                cmd.ExecuteNonQuery();
+        }
+
+        private int Count(string sql)
+        {
+            using (var conn = Open())
+            using (var cmd = new SqlCommand(sql, conn))
+                return Convert.ToInt32(cmd.ExecuteScalar());
+        }
+
+        private static object[] Row(SqlDataReader r)
+        {
+            var values = new object[r.FieldCount];
+            r.GetValues(values);
+            return values;
+        }
+        #endregion
+
+        // One screen in a main window with the signed-in user in its footer (as the start builds it), shown;
+        // modal message boxes are closed as they open (their captions kept) and a file dialog of the screen
+        // is answered with the file given to ChooseFile.
+        private sealed class Screen<T> where T : UserControl
+        {
+            private readonly T uc;
+            private readonly Control[] others;
+            private string file;
+            private OpenFileDialog dialog;
+            public readonly List<string> Captions = new List<string>();
+
+            public Screen(T uc, params Control[] others)
+            {
+                this.uc = uc;
+                this.others = others;
+            }
+
+            public void Run(Action steps)
+            {
+                using (var form = new Form())
+                using (var closer = new Timer { Interval = 100 })
+                {
+                    var footer = new ToolStrip { Name = "tsFooter" };
+                    footer.Items.Add(new ToolStripLabel(User) { Name = "tsplblDangNhap" });
+                    form.Controls.Add(footer);
+                    form.Controls.AddRange(others);
+                    form.Controls.Add(uc);
+                    closer.Tick += (s, e) => Answer();
+                    closer.Start();
+                    form.Show();
+                    Application.DoEvents();
+                    steps();
+                }
+            }
+
+            public void ChooseFile(string dialogField, string path)
+            {
+                dialog = Get<OpenFileDialog>(dialogField);
+                file = path;
+            }
+
+            private void Answer()
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name.Contains("MessageBox")).ToList())
+                {
+                    Captions.Add(f.Text);
+                    f.Close();
+                }
+                // Mono's file dialog: type the name, press Open.
+                Form dlg = dialog == null ? null : Field(dialog, "form") as Form;
+                if (dlg != null && dlg.Visible)
+                {
+                    ((ComboBox)Field(dialog, "fileNameComboBox")).Text = file;
+                    typeof(FileDialog).GetMethod("OnClickOpenSaveButton", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(dialog, new object[] { null, EventArgs.Empty });
+                    dialog = null;
+                }
+            }
+
+            private static object Field(object o, string name)
+            {
+                for (Type t = o.GetType(); t != null; t = t.BaseType)
+                {
+                    FieldInfo f = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic);
+                    if (f != null) return f.GetValue(o);
+                }
+                return null;
+            }
+
+            public TC Get<TC>(string name)
+            {
+                return (TC)Field(uc, name);
+            }
+
+            public void Call(string method, params object[] args)
+            {
+                MethodInfo m = typeof(T).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic);
+                m.Invoke(uc, args.Length == 0 ? new object[] { null, EventArgs.Empty } : args);
+            }
+        }
+    }
+}
