@@ -8,7 +8,6 @@ using System.Linq;
 using System.Windows.Forms;
 using NORLELIO.GPLX.CDDL.BO;
 using NORLELIO.GPLX.CDDL.Entities;
-using LibCrystalDB;
 
 namespace NORLELIO.GPLX.CDDL
 {

@@ -7,12 +7,9 @@ using System.IO;
 using NORLELIO.GPLX.CDDL.BO;
 using NORLELIO.GPLX.CDDL.Entities;
 using System.Configuration;
-using NORLELIO.GPLX.COMMON.BO;
 using System.ComponentModel;
 using NORLELIO.GPLX.COMMON;
 using System.Windows.Forms;
-using NORLELIO.GPLX.COMMON.Entities;
-using NORLELIO.GPLX.COMMON.BLO;
 
 namespace NORLELIO.GPLX.CDDL
 {

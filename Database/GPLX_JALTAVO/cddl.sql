@@ -1,9 +1,7 @@
--- GPLX_JALTAVO: the tables and procedures of the legacy-data conversion tool (022 CDDL) that
--- frmDataSourceSelect ("Khởi tạo thông tin") does not create itself. That form creates table Logs when it is
--- missing and the procedures usp_Log_Insert, usp_NguoiLX_GPLX_Insert_Convert, _Convert_Select_DSNhapTay,
--- _Convert_Select_ByMaDK, _Convert_Update and _Convert_Select_ByUser; the converted licences go into
--- NguoiLX_GPLX_Old (columns as 014's JALTAVO DataContext maps them, which 018 reads). Table Logs is here too
--- (as the form defines it), so a database made from these scripts already has it and the form skips it.
+-- GPLX_JALTAVO: the tables of the legacy-data conversion tool (022 CDDL) and the procedures its DAL calls that
+-- frmDataSourceSelect ("Khởi tạo thông tin") does not create (those it creates are in cddl_procedures.sql).
+-- The converted licences go into NguoiLX_GPLX_Old (columns as 014's JALTAVO DataContext maps them, which 018
+-- reads); Logs holds one row per converted file, as the form defines it.
 
 CREATE TABLE [dbo].[Logs] (
     [CVID] [int] IDENTITY(1,1) NOT NULL,

@@ -3,6 +3,7 @@
 using System;
 using System.Data;
 using System.Data.SqlClient;
+using NORLELIO.GPLX.COMMON;
 
 #endregion
 

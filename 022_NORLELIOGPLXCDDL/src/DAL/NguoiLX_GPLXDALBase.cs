@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Data.SqlClient;
+using NORLELIO.GPLX.COMMON;
 using System.Collections.Generic;
 
 using NORLELIO.GPLX.CDDL.Entities;
@@ -155,7 +156,7 @@ namespace NORLELIO.GPLX.CDDL.DAL
 		private const string usp_NguoiLX_GPLX_SelectAll = "[dbo].[usp_NguoiLX_GPLX_Convert_SelectAll]";
 		private const string usp_NguoiLX_GPLX_SelectTop = "[dbo].[usp_NguoiLX_GPLX_Convert_SelectTop]";
 		private const string usp_NguoiLX_GPLX_Select_DSNhapTay = "[dbo].[usp_NguoiLX_GPLX_Convert_Select_DSNhapTay]";
-		private const string usp_NguoiLX_GPLX_Select_ByMaDK = "[dbo].[usp_NguoiLX_GPLX_Select_ByMaDK]";
+		private const string usp_NguoiLX_GPLX_Select_ByMaDK = "[dbo].[usp_NguoiLX_GPLX_Convert_Select_ByMaDK]";
 		private const string usp_NguoiLX_GPLX_Select_ByNguoiNhap = "[dbo].[usp_NguoiLX_GPLX_Convert_Select_ByUser]";
 		
         #region Public methods
