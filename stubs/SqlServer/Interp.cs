@@ -45,7 +45,7 @@ namespace SqlServerStandIn
                         var d = Path.Combine(schemaDir, folder);
                         if (Directory.Exists(d)) scripts.AddRange(Directory.GetFiles(d, "*.sql").OrderBy(f => f, StringComparer.Ordinal));
                     }
-                    db = new Database(name, Path.Combine(dataDir, name + ".db"), scripts);
+                    db = new Database(this, name, Path.Combine(dataDir, name + ".db"), scripts);
                     dbs[name] = db;
                 }
                 return db;
@@ -59,14 +59,18 @@ namespace SqlServerStandIn
         public string Name, Path;
         public Dictionary<string, Proc> Procs = new Dictionary<string, Proc>(StringComparer.OrdinalIgnoreCase);
         public HashSet<string> TextColumns = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
-        /// <summary>Names of bigint IDENTITY columns (stored as SQLite INTEGER PRIMARY KEY, so typed by name).</summary>
         /// <summary>Declared type of each column name (null when tables declare it differently).</summary>
         public Dictionary<string, string> ColumnTypes = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
-        public HashSet<string> BigIdentity = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+        /// <summary>Declared T-SQL type of each column of each table, as the scripts write it (SQLite keeps
+        /// an IDENTITY column as INTEGER PRIMARY KEY, so its bigint/int comes from here).</summary>
+        public Dictionary<string, Dictionary<string, string>> TableCols = new Dictionary<string, Dictionary<string, string>>(StringComparer.OrdinalIgnoreCase);
+        /// <summary>Other databases that this one's procedures name (db.dbo.table): attached to each session.</summary>
+        public HashSet<string> OtherDbs = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+        public readonly Server Server;
 
-        public Database(string name, string path, List<string> scripts)
+        public Database(Server server, string name, string path, List<string> scripts)
         {
-            Name = name; Path = path;
+            Server = server; Name = name; Path = path;
             bool fresh = !File.Exists(path);
             using var conn = Open();
             var interp = new Interp(this, conn, null);
@@ -79,14 +83,16 @@ namespace SqlServerStandIn
                     try
                     {
                         int i = 0;
+                        if (t[0].Is("ALTER") && t.Count > 1 && t[1].Is("TABLE")) { AlterTable(conn, t); continue; }
                         if (t[0].Is("CREATE") || t[0].Is("ALTER"))
                         {
                             i = 1; if (t[i].Is("OR")) i += 2;
-                            if (t[i].Is("PROC") || t[i].Is("PROCEDURE")) { var p = ParseProc(t, i + 1); Procs[p.Name] = p; continue; }
+                            if (t[i].Is("PROC") || t[i].Is("PROCEDURE")) { var p = ParseProc(t, i + 1); Procs[p.Name] = p; NoteOtherDbs(t); continue; }
                             if (t[i].Is("TABLE")) { CreateTable(conn, t, i + 1); continue; }
                             if (t[0].Is("CREATE")) { CreateIndex(conn, t); continue; }
                         }
                         if (t[0].Is("SET") || t[0].Is("USE")) continue;
+                        NoteOtherDbs(t);
                         if (fresh) later.Add(t);
                     }
                     catch (Exception e) { throw new Exception(file + ": " + e.Message + "\n" + chunk.Trim().Split('\n')[0], e); }
@@ -120,8 +126,9 @@ namespace SqlServerStandIn
                     using var r = cmd.ExecuteReader();
                     while (r.Read())
                     {
-                        (TSql.IsTextType(r.GetString(2)) ? TextColumns : numeric).Add(r.GetString(1));
                         string name = r.GetString(1), type = r.GetString(2);
+                        if (TableCols.TryGetValue(tb, out var declared) && declared.TryGetValue(name, out var dt)) type = dt;
+                        (TSql.IsTextType(type) ? TextColumns : numeric).Add(name);
                         ColumnTypes[name] = ColumnTypes.TryGetValue(name, out var had) && had != null && !had.Equals(type, StringComparison.OrdinalIgnoreCase) ? null : type;
                     }
                 }
@@ -208,19 +215,108 @@ namespace SqlServerStandIn
                 {
                     if (idn + 1 < rest.Count && rest[idn + 1].IsOp("(")) rest.RemoveRange(idn, TSql.Match(rest, idn + 1) - idn + 1); else rest.RemoveAt(idn);
                     identity = x[0].V;
-                    if (type.ToLowerInvariant().Contains("bigint")) BigIdentity.Add(table + "." + identity);
+                    if (!temp) Declare(table, x[0].V, type);
                     rest.RemoveAll(k => k.Is("NOT") || k.Is("NULL"));
                     int pk = rest.FindIndex(k => k.Is("PRIMARY"));
                     if (pk >= 0) rest.RemoveRange(pk, pk + 1 < rest.Count && rest[pk + 1].Is("KEY") ? 2 : 1);
                     defs.Add("[" + x[0].V + "] INTEGER PRIMARY KEY AUTOINCREMENT " + Join(rest, true));
                     continue;
                 }
-                string coll = TSql.IsTextType(type) ? " COLLATE TSQL" : "";
-                int ci = rest.FindIndex(k => k.Is("COLLATE"));
-                if (ci >= 0) rest.RemoveRange(ci, 2);
-                defs.Add("[" + x[0].V + "] " + type + coll + " " + Join(rest, true));
+                defs.Add(ColumnDef(x[0].V, type, rest));
+                if (!temp) Declare(table, x[0].V, type);
             }
             Exec(c, "CREATE " + (temp ? "TEMP " : "") + "TABLE IF NOT EXISTS [" + table + "] (" + string.Join(", ", defs) + ")");
+        }
+
+        static string ColumnDef(string name, string type, List<Tok> rest)
+        {
+            string coll = TSql.IsTextType(type) ? " COLLATE TSQL" : "";
+            int ci = rest.FindIndex(k => k.Is("COLLATE"));
+            if (ci >= 0) rest.RemoveRange(ci, 2);
+            return "[" + name + "] " + type + coll + " " + Join(rest, true);
+        }
+
+        void Declare(string table, string column, string type)
+        {
+            lock (TableCols)
+            {
+                if (!TableCols.TryGetValue(table, out var cols)) TableCols[table] = cols = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+                if (!cols.ContainsKey(column)) cols[column] = type; // a table created twice keeps its first declaration, as SQLite does
+            }
+        }
+
+        /// <summary>ALTER TABLE t ADD col type ..., col2 ... | ADD CONSTRAINT ... (UNIQUE / PRIMARY KEY become a
+        /// unique index; DEFAULT ... FOR, CHECK, FOREIGN KEY are not kept) | other ALTER TABLE forms (not kept).
+        /// A column that the table has already is skipped, so the scripts can run again on an existing file.
+        /// One chunk may hold several ALTER TABLE statements.</summary>
+        public void AlterTable(SqliteConnection c, List<Tok> all)
+        {
+            var stmts = new List<List<Tok>>();
+            foreach (var x in all)
+            {
+                if (x.Is("ALTER") || stmts.Count == 0) stmts.Add(new List<Tok>());
+                if (!x.IsOp(";")) stmts[stmts.Count - 1].Add(x);
+            }
+            foreach (var t0 in stmts)
+            {
+                var t = Clean(t0);
+                if (t.Count < 4 || !t[1].Is("TABLE")) continue;
+                int i = 2; string table = Name1(t, ref i);
+                if (i < t.Count && t[i].Is("WITH")) i++;
+                if (i < t.Count && (t[i].Is("CHECK") || t[i].Is("NOCHECK")) && i + 1 < t.Count && t[i + 1].Is("ADD")) i++;
+                if (i >= t.Count || !t[i].Is("ADD")) continue;
+                i++;
+                var have = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+                using (var cmd = c.CreateCommand())
+                {
+                    cmd.CommandText = "PRAGMA table_info([" + table + "])";
+                    using var r = cmd.ExecuteReader(); while (r.Read()) have.Add(r.GetString(1));
+                }
+                if (have.Count == 0) throw new SqlError(4902, "Cannot find the object \"" + table + "\" because it does not exist.");
+                var items = new List<List<Tok>>(); var cur = new List<Tok>(); int d = 0;
+                for (int j = i; j < t.Count; j++)
+                {
+                    if (t[j].IsOp("(")) d++; if (t[j].IsOp(")")) d--;
+                    if (d == 0 && t[j].IsOp(",")) { items.Add(cur); cur = new List<Tok>(); continue; }
+                    cur.Add(t[j]);
+                }
+                if (cur.Count > 0) items.Add(cur);
+                foreach (var x in items)
+                {
+                    if (x.Count == 0) continue;
+                    int k = 0;
+                    if (x[0].Is("CONSTRAINT")) k = 2;
+                    if (k < x.Count && (x[k].Is("UNIQUE") || x[k].Is("PRIMARY")))
+                    {
+                        int open = x.FindIndex(k, y => y.IsOp("("));
+                        if (open < 0) continue;
+                        var cols = x.GetRange(open + 1, TSql.Match(x, open) - open - 1).Where(y => y.IsName && !y.Is("ASC") && !y.Is("DESC")).Select(y => "[" + y.V + "]");
+                        string ix = k == 2 ? x[1].V : "UQ_" + table + "_" + string.Join("_", x.Skip(open + 1).Where(y => y.IsName).Select(y => y.V));
+                        Exec(c, "CREATE UNIQUE INDEX IF NOT EXISTS [" + ix + "] ON [" + table + "] (" + string.Join(", ", cols) + ")");
+                        continue;
+                    }
+                    if (k > 0 || x[0].Is("CHECK") || x[0].Is("FOREIGN") || x[0].Is("DEFAULT")) continue; // not kept
+                    if (have.Contains(x[0].V)) continue;
+                    int k2 = 1; string type = TSql.TypeName(x, ref k2).Replace("(max)", "(2147483647)").Replace("(MAX)", "(2147483647)");
+                    var rest = x.Skip(k2).ToList();
+                    // SQLite adds no NOT NULL column without a default, and no UNIQUE / PRIMARY KEY column
+                    bool hasDefault = rest.Any(y => y.Is("DEFAULT"));
+                    if (!hasDefault) for (int j = 0; j + 1 < rest.Count; j++) if (rest[j].Is("NOT") && rest[j + 1].Is("NULL")) { rest.RemoveRange(j, 2); break; }
+                    rest.RemoveAll(y => y.Is("UNIQUE"));
+                    Exec(c, "ALTER TABLE [" + table + "] ADD COLUMN " + ColumnDef(x[0].V, type, rest));
+                    if (!table.StartsWith("#")) Declare(table, x[0].V, type);
+                    have.Add(x[0].V);
+                }
+            }
+        }
+
+        /// <summary>Notes the names of other databases in db.dbo.name / db..name (see OtherDbs).</summary>
+        void NoteOtherDbs(List<Tok> t)
+        {
+            for (int i = 0; i + 3 < t.Count; i++)
+                if (t[i].IsName && t[i + 1].IsOp(".") && (t[i + 2].IsOp(".") || (t[i + 2].V.Equals("dbo", StringComparison.OrdinalIgnoreCase) && t[i + 3].IsOp(".")))
+                    && !t[i].V.Equals(Name, StringComparison.OrdinalIgnoreCase) && !(i > 0 && t[i - 1].IsOp(".")))
+                    OtherDbs.Add(t[i].V);
         }
 
         void CreateIndex(SqliteConnection c, List<Tok> t)
@@ -263,6 +359,7 @@ namespace SqlServerStandIn
         public bool IsTextVar(string key) => false;
         public bool IsTextColumn(string name) => false;
         public string TableName(string key) => null;
+        public string DatabaseSchema(string name) => null;
     }
 
     #region statements
@@ -471,6 +568,30 @@ namespace SqlServerStandIn
             public string TableName(string key) => Tables.TryGetValue(key, out var t) ? t : null;
             public bool IsTextVar(string key) => Vars.TryGetValue(key, out var v) && (v.Value is string || (v.Type != null && v.Type.IsChar) || (v.TypeName != null && TSql.IsTextType(v.TypeName)));
             public bool IsTextColumn(string name) => Db.TextColumns.Contains(name);
+            public Interp Owner;
+            public string DatabaseSchema(string name) => Owner.AttachDatabase(name);
+        }
+
+        readonly HashSet<string> attached = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+
+        /// <summary>Attaches database `name` (its SQLite file, made from its scripts on first use) to this
+        /// connection under its own name; returns that name, or null for this database (and tempdb/master).</summary>
+        public string AttachDatabase(string name)
+        {
+            if (name.Equals(db.Name, StringComparison.OrdinalIgnoreCase) || name.Equals("tempdb", StringComparison.OrdinalIgnoreCase)
+                || name.Equals("master", StringComparison.OrdinalIgnoreCase)) return null;
+            if (attached.Contains(name)) return name;
+            if (conn.Transaction())
+                throw new SqlError(50000, "The stand-in cannot attach database '" + name + "' inside a transaction: name it in a procedure of " + db.Name + " (attached at login) or reach it once before the transaction.");
+            var other = db.Server.Get(name);
+            using (var c = conn.CreateCommand())
+            {
+                c.CommandText = "ATTACH DATABASE @path AS [" + name.Replace("]", "") + "]";
+                c.Parameters.AddWithValue("@path", other.Path);
+                c.ExecuteNonQuery();
+            }
+            attached.Add(name);
+            return name;
         }
 
         static readonly bool Trace = Environment.GetEnvironmentVariable("SQLSTANDIN_TRACE") == "1";
@@ -485,7 +606,7 @@ namespace SqlServerStandIn
             var p = new Parser(toks);
             var list = new List<Stmt>();
             while (!p.AtEnd) list.Add(p.Statement());
-            var sc = new Scope { Vars = vars, Db = db };
+            var sc = new Scope { Vars = vars, Db = db, Owner = this };
             try { foreach (var s in list) Run(s, sc); }
             catch (ReturnSignal) { }
             finally { DropTemps(sc, false); }
@@ -497,7 +618,7 @@ namespace SqlServerStandIn
             n = n.Trim('[', ']');
             if (!db.Procs.TryGetValue(n, out var proc)) throw new SqlError(2812, "Could not find stored procedure '" + name + "'.");
             var vars = new Dictionary<string, Var>(StringComparer.OrdinalIgnoreCase);
-            var sc = new Scope { Vars = vars, Db = db };
+            var sc = new Scope { Vars = vars, Db = db, Owner = this };
             var bound = new Arg[proc.Params.Count];
             int pos = 0;
             foreach (var a in args)
@@ -708,6 +829,7 @@ namespace SqlServerStandIn
                     }
                 }
             }
+            if (first.Is("ALTER") && toks.Count > 1 && toks[1].Is("TABLE")) { db.AlterTable(conn, toks); return; }
             if (first.Is("CREATE") || first.Is("DROP") || first.Is("ALTER") || first.Is("TRUNCATE") || first.Is("MERGE"))
             {
                 if (first.Is("TRUNCATE")) { RunSql(TSql.Tokenize("DELETE FROM " + string.Join(" ", toks.Skip(2))), sc); return; }
@@ -741,12 +863,13 @@ namespace SqlServerStandIn
                 for (int i = 0; i < names.Count; i++)
                 {
                     string hint = i < hints.Count ? hints[i] : null;
-                    if (hint == null && decl[i] == "INTEGER" && db.BigIdentity.Count > 0)
+                    if (hint == null && decl[i] == "INTEGER")
                     {
-                        // a rowid column: bigint when it is a bigint IDENTITY column of its table
+                        // a rowid column (IDENTITY): the type its table declares
                         schema ??= r.GetSchemaTable();
                         var row = schema.Rows[i];
-                        if (db.BigIdentity.Contains(row["BaseTableName"] + "." + row["BaseColumnName"])) hint = "bigint";
+                        hint = DeclaredType(schema.Columns.Contains("BaseCatalogName") ? row["BaseCatalogName"] as string : null,
+                            row["BaseTableName"] as string, row["BaseColumnName"] as string);
                     }
                     types.Add(ColumnType(hint, decl[i], rows, i));
                 }
@@ -754,12 +877,102 @@ namespace SqlServerStandIn
                 output?.Result(names, types, rows);
                 return;
             }
+            if (first.Is("UPDATE") || first.Is("DELETE")) toks = JoinedDml(toks);
             using (var c = Command(TSql.Translate(toks, sc), sc))
             {
                 int n = c.ExecuteNonQuery();
                 sc.RowCount = n;
                 output?.Count(n, !sc.NoCount);
             }
+        }
+
+        static int TopLevel(List<Tok> t, int from, Func<Tok, bool> f)
+        {
+            int d = 0;
+            for (int j = from; j < t.Count; j++)
+            {
+                if (t[j].IsOp("(")) d++; else if (t[j].IsOp(")")) d--;
+                else if (d == 0 && f(t[j])) return j;
+            }
+            return -1;
+        }
+
+        static List<Tok> Toks(string s) => TSql.Tokenize(s);
+        static List<Tok> Cat(params IEnumerable<Tok>[] parts) => parts.SelectMany(p => p).ToList();
+
+        static readonly HashSet<string> NotAlias = new HashSet<string>(StringComparer.OrdinalIgnoreCase)
+            { "ON", "WHERE", "INNER", "LEFT", "RIGHT", "FULL", "CROSS", "OUTER", "JOIN", "WITH", "OPTION", "GROUP", "ORDER" };
+
+        /// <summary>T-SQL's UPDATE t SET ... FROM ... JOIN ... [WHERE] and DELETE [FROM] t FROM ... JOIN ... [WHERE]
+        /// in SQLite's terms: the rows of the target are picked by rowid from the T-SQL FROM clause as written
+        /// (UPDATE ... FROM (SELECT t.rowid, new values FROM ... WHERE ...)); qualified SET columns lose their qualifier.</summary>
+        static List<Tok> JoinedDml(List<Tok> t)
+        {
+            bool update = t[0].Is("UPDATE");
+            int k = 1;
+            if (!update && k < t.Count && t[k].Is("FROM")) k++;
+            if (k < t.Count && t[k].Is("TOP")) k = t[k + 1].IsOp("(") ? TSql.Match(t, k + 1) + 1 : k + 2;
+            int setAt = update ? TopLevel(t, k, x => x.Is("SET")) : -1;
+            if (update && setAt < 0) return t;
+            int fromAt = TopLevel(t, update ? setAt : k, x => x.Is("FROM"));
+            var assigns = update ? SplitArgs(t.GetRange(setAt + 1, (fromAt < 0 ? t.Count : fromAt) - setAt - 1)) : null;
+            if (update)
+                foreach (var a in assigns) // SET a.col = ... -> col = ...
+                {
+                    int eq = a.FindIndex(x => x.IsOp("="));
+                    if (eq > 1 && a[eq - 1].IsName) a.RemoveRange(0, eq - 1);
+                }
+            if (fromAt < 0)
+                return update ? Cat(t.Take(setAt + 1), Join(assigns)) : t;
+            var target = t.GetRange(k, (update ? setAt : fromAt) - k);
+            if (target.Count == 0 || !target[target.Count - 1].IsName && target[target.Count - 1].K != TK.Var) return update ? Cat(t.Take(setAt + 1), Join(assigns), t.Skip(fromAt)) : t;
+            string tname = target[target.Count - 1].V;
+            int whereAt = TopLevel(t, fromAt, x => x.Is("WHERE"));
+            var from = t.GetRange(fromAt + 1, (whereAt < 0 ? t.Count : whereAt) - fromAt - 1);
+            var where = whereAt < 0 ? new List<Tok>() : t.Skip(whereAt).ToList();
+            // the FROM item that is the target: its table tokens and the name the FROM clause calls it by
+            List<Tok> table = null; string reference = null;
+            int d = 0;
+            for (int j = 0; j < from.Count; j++)
+            {
+                if (from[j].IsOp("(")) { d++; continue; }
+                if (from[j].IsOp(")")) { d--; continue; }
+                if (d != 0) continue;
+                bool starts = j == 0 || from[j - 1].IsOp(",") || from[j - 1].Is("JOIN") || from[j - 1].Is("APPLY");
+                if (!starts || !(from[j].IsName || from[j].K == TK.Var)) continue;
+                int e = j + 1;
+                while (e + 1 < from.Count && from[e].IsOp(".") && (from[e + 1].IsName || from[e + 1].IsOp("."))) e += from[e + 1].IsOp(".") ? 1 : 2;
+                var tb = from.GetRange(j, e - j);
+                string alias = null;
+                if (e < from.Count && from[e].Is("AS")) e++;
+                if (e < from.Count && from[e].IsName && !NotAlias.Contains(from[e].V)) alias = from[e].V;
+                string last = tb[tb.Count - 1].V;
+                if ((alias ?? last).Equals(tname, StringComparison.OrdinalIgnoreCase) || (alias == null && last.Equals(tname, StringComparison.OrdinalIgnoreCase)) || (tb[0].K == TK.Var && tb[0].V.Equals(tname, StringComparison.OrdinalIgnoreCase)))
+                { table = tb; reference = alias; break; }
+            }
+            if (table == null) // the target is not in the FROM clause: SQLite's UPDATE ... FROM as it is
+                return update ? Cat(t.Take(setAt + 1), Join(assigns), t.Skip(fromAt)) : t;
+            var refToks = reference != null ? new List<Tok> { new Tok(TK.Quoted, reference) } : table;
+            var rid = Cat(refToks, Toks(". rowid"));
+            if (!update)
+                return Cat(Toks("DELETE FROM"), table, Toks("WHERE rowid IN ( SELECT"), rid, Toks("FROM"), from, where, Toks(")"));
+            var sel = Cat(rid, Toks("AS __rid"));
+            var sets = new List<Tok>();
+            for (int a = 0; a < assigns.Count; a++)
+            {
+                int eq = assigns[a].FindIndex(x => x.IsOp("="));
+                sel.AddRange(Cat(Toks(","), assigns[a].Skip(eq + 1), Toks("AS __v" + a)));
+                if (a > 0) sets.Add(new Tok(TK.Op, ","));
+                sets.AddRange(Cat(assigns[a].Take(eq), Toks("= __u.__v" + a)));
+            }
+            return Cat(Toks("UPDATE"), table, Toks("SET"), sets, Toks("FROM ( SELECT"), sel, Toks("FROM"), from, where, Toks(") AS __u WHERE"), table, Toks(". rowid = __u.__rid"));
+        }
+
+        static List<Tok> Join(List<List<Tok>> items)
+        {
+            var r = new List<Tok>();
+            for (int i = 0; i < items.Count; i++) { if (i > 0) r.Add(new Tok(TK.Op, ",")); r.AddRange(items[i]); }
+            return r;
         }
 
         void AssignSelect(List<Tok> toks, int k, Scope sc)
@@ -844,26 +1057,137 @@ namespace SqlServerStandIn
                     if (a > 0) { int j = a + 1; h = TSql.TypeName(x, ref j); }
                 }
                 else if (x.Count >= 1 && x[0].K == TK.Var && (x.Count == 1 || x[1].Is("AS") || x[1].IsName) && sc.Vars.TryGetValue(VarKey(x[0].V), out var v))
-                    h = v.TypeName;
+                    h = VarType(v);
                 else if (x.Count > 1 && (x[0].Is("COUNT")) && x[1].IsOp("(")) h = "int";
                 else if (x.Count > 1 && x[0].Is("COUNT_BIG") && x[1].IsOp("(")) h = "bigint";
                 else if (x.Count > 1 && x[0].K == TK.Word && x[1].IsOp("(") && FuncTypes.TryGetValue(x[0].V, out var ft)) h = ft;
                 else if (x.Count >= 1 && x[0].Is("CURRENT_TIMESTAMP")) h = "datetime";
-                else if (x.Count > 3 && (x[0].Is("SUM") || x[0].Is("MIN") || x[0].Is("MAX") || x[0].Is("AVG")) && x[1].IsOp("("))
-                {
-                    // aggregate of one column: the column's type (SUM of decimal(p,s) is decimal(38,s))
-                    int e = TSql.Match(x, 1);
-                    var inner = x.GetRange(2, e - 2);
-                    if (inner.Count > 0 && inner[inner.Count - 1].IsName && inner.All(t => t.IsName || t.IsOp("."))
-                        && db.ColumnTypes.TryGetValue(inner[inner.Count - 1].V, out var ct) && ct != null)
-                    {
-                        var tt = TType.FromName(ct);
-                        h = tt.Tds == 0x6A ? "decimal(38," + (x[0].Is("AVG") ? Math.Max(6, (int)tt.Scale) : tt.Scale) + ")" : ct;
-                    }
-                }
+                else h = ExprHint(x, sc, true); // aggregates, ISNULL, CASE, arithmetic (SUM of decimal(p,s) is decimal(38,s))
                 res.Add((name, h));
             }
             return res;
+        }
+
+        /// <summary>The declared type of a column of a table (of this or an attached database), or null.</summary>
+        string DeclaredType(string catalog, string table, string column)
+        {
+            if (string.IsNullOrEmpty(table) || string.IsNullOrEmpty(column)) return null;
+            var d = string.IsNullOrEmpty(catalog) || catalog == "main" || catalog == "temp" || !attached.Contains(catalog) ? db : db.Server.Get(catalog);
+            lock (d.TableCols) return d.TableCols.TryGetValue(table, out var cols) && cols.TryGetValue(column, out var t) ? t : null;
+        }
+
+        /// <summary>A variable's T-SQL type name (declared, or the TDS type of an RPC parameter).</summary>
+        static string VarType(Var v)
+        {
+            if (v.TypeName != null || v.Type == null) return v.TypeName;
+            var t = v.Type;
+            switch (t.Tds)
+            {
+                case 0x26: return t.MaxLen == 8 ? "bigint" : t.MaxLen == 2 ? "smallint" : t.MaxLen == 1 ? "tinyint" : "int";
+                case 0x38: return "int"; case 0x7F: return "bigint"; case 0x34: return "smallint"; case 0x30: return "tinyint";
+                case 0x68: case 0x32: return "bit";
+                case 0x6D: case 0x3E: case 0x3B: return "float";
+                case 0x6F: case 0x3D: case 0x3A: case 0x2A: case 0x29: case 0x2B: return "datetime";
+                case 0x28: return "date";
+                case 0x24: return "uniqueidentifier";
+                case 0x6A: case 0x6C: return "decimal(" + t.Prec + "," + t.Scale + ")";
+                case 0x6E: case 0x3C: case 0x7A: return "money";
+                case 0xA5: case 0xAD: case 0x22: return "varbinary(max)";
+            }
+            return t.IsChar || t.Tds == 0xF1 ? "nvarchar(max)" : null;
+        }
+
+        static readonly string[] NumRank = { "bit", "tinyint", "smallint", "int", "bigint", "decimal", "float" };
+
+        /// <summary>The T-SQL type of an expression where the columns, variables and literals it is made of
+        /// say it: ISNULL/COALESCE, CASE, MIN/MAX/SUM/AVG, ABS/ROUND, arithmetic; null when unknown.</summary>
+        string ExprHint(List<Tok> x, Scope sc, bool top = false)
+        {
+            while (x.Count > 2 && x[0].IsOp("(") && TSql.Match(x, 0) == x.Count - 1) x = x.Skip(1).Take(x.Count - 2).ToList();
+            if (x.Count == 0) return null;
+            if (x[x.Count - 1].IsName && x.All(t => t.IsName || t.IsOp(".")))
+                return top ? null : db.ColumnTypes.TryGetValue(x[x.Count - 1].V, out var ct) ? ct : null; // a bare column: SQLite gives its type
+            if (x.Count == 1)
+            {
+                var t = x[0];
+                if (t.K == TK.Var) return sc.Vars.TryGetValue(VarKey(t.V), out var v) ? VarType(v) : null;
+                if (t.K == TK.Str) return "nvarchar(4000)";
+                if (t.K == TK.Num && !t.V.StartsWith("X'"))
+                    return t.V.Contains('.') ? "decimal(38," + (t.V.Length - t.V.IndexOf('.') - 1) + ")" : long.TryParse(t.V, out var l) && (l > int.MaxValue || l < int.MinValue) ? "bigint" : "int";
+                return null;
+            }
+            if (x[0].Is("CASE"))
+            {
+                // the first branch (THEN / ELSE) whose type is known
+                int d = 0, cs = 0, st = -1;
+                for (int j = 1; j < x.Count; j++)
+                {
+                    if (x[j].IsOp("(")) d++; else if (x[j].IsOp(")")) d--;
+                    if (d != 0) continue;
+                    if (x[j].Is("CASE")) { cs++; continue; }
+                    if (x[j].Is("END") && cs > 0) { cs--; continue; }
+                    if (cs > 0) continue;
+                    if (x[j].Is("WHEN") || x[j].Is("ELSE") || x[j].Is("END"))
+                    {
+                        if (st >= 0 && ExprHint(x.GetRange(st, j - st), sc) is string h) return h;
+                        st = -1;
+                    }
+                    if (x[j].Is("THEN") || x[j].Is("ELSE")) st = j + 1;
+                }
+                return null;
+            }
+            // arithmetic / concatenation at depth 0
+            var parts = new List<List<Tok>>(); var cur = new List<Tok>(); int dd = 0, cd = 0; bool mul = false;
+            foreach (var t in x)
+            {
+                if (t.IsOp("(")) dd++; else if (t.IsOp(")")) dd--;
+                else if (t.Is("CASE")) cd++; else if (t.Is("END")) cd--;
+                if (dd == 0 && cd == 0 && t.K == TK.Op && (t.V == "+" || t.V == "-" || t.V == "*" || t.V == "/" || t.V == "%"))
+                { if (cur.Count > 0) parts.Add(cur); cur = new List<Tok>(); mul |= t.V == "*" || t.V == "/"; continue; }
+                cur.Add(t);
+            }
+            if (cur.Count > 0) parts.Add(cur);
+            if (parts.Count > 1)
+            {
+                string best = null; int rank = -1, scales = 0;
+                foreach (var part in parts)
+                {
+                    var h = ExprHint(part, sc);
+                    if (h == null) return null;
+                    if (TSql.IsTextType(h)) return "nvarchar(4000)";
+                    var tt = TType.FromName(h);
+                    if (tt.Tds == 0x6F || tt.Tds == 0x28) return h;
+                    string b = tt.Tds == 0x6A ? "decimal" : tt.Tds == 0x6D ? "float" : tt.Tds == 0x68 ? "bit" : tt.MaxLen == 8 ? "bigint" : tt.MaxLen == 2 ? "smallint" : tt.MaxLen == 1 ? "tinyint" : "int";
+                    int r = Array.IndexOf(NumRank, b); scales += tt.Scale;
+                    if (r > rank || (r == rank && b == "decimal" && tt.Scale > TType.FromName(best).Scale)) { rank = r; best = b == "decimal" ? "decimal(38," + tt.Scale + ")" : b; }
+                }
+                if (mul && best.StartsWith("decimal")) return "decimal(38," + Math.Max(6, scales) + ")";
+                return best == "bit" || best == "tinyint" || best == "smallint" ? "int" : best;
+            }
+            if (x[0].K == TK.Word && x[1].IsOp("(") && TSql.Match(x, 1) == x.Count - 1)
+            {
+                var args = SplitArgs(x.GetRange(2, x.Count - 3));
+                string f = x[0].V.ToUpperInvariant();
+                switch (f)
+                {
+                    case "ISNULL": case "COALESCE": case "NULLIF":
+                        foreach (var a in args) if (ExprHint(a, sc) is string h) return h;
+                        return null;
+                    case "MIN": case "MAX": case "ABS": case "ROUND": case "CEILING": case "FLOOR":
+                        return args.Count > 0 ? ExprHint(args[0], sc) : null;
+                    case "SUM": case "AVG":
+                        {
+                            var h = args.Count > 0 ? ExprHint(args[args.Count - 1], sc) : null;
+                            if (h == null) return null;
+                            var tt = TType.FromName(h);
+                            if (tt.Tds == 0x6A) return "decimal(38," + (f == "AVG" ? Math.Max(6, (int)tt.Scale) : tt.Scale) + ")";
+                            if (tt.Tds == 0x26 || tt.Tds == 0x68) return tt.MaxLen == 8 ? "bigint" : "int";
+                            return h;
+                        }
+                }
+                return FuncTypes.TryGetValue(f, out var ft) ? ft : null;
+            }
+            return null;
         }
 
         static readonly Dictionary<string, string> FuncTypes = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase)
@@ -994,6 +1318,8 @@ namespace SqlServerStandIn
             c.CreateCollation("TSQL", (x, y) => string.Compare(x.TrimEnd(' '), y.TrimEnd(' '), StringComparison.OrdinalIgnoreCase));
             c.CreateFunction("upper", (object v) => N(v) == null ? DBNull.Value : (object)Values.ToText(v).ToUpperInvariant(), true);
             c.CreateFunction("lower", (object v) => N(v) == null ? DBNull.Value : (object)Values.ToText(v).ToLowerInvariant(), true);
+            c.CreateFunction("replace", (object v, object f, object r) => N(v) == null || N(f) == null || N(r) == null ? DBNull.Value
+                : (object)(Values.ToText(f).Length == 0 ? Values.ToText(v) : Values.ToText(v).Replace(Values.ToText(f), Values.ToText(r), StringComparison.OrdinalIgnoreCase)), true);
             c.CreateFunction("like", (object p, object v) => Like(p, v, null), true);
             c.CreateFunction("like", (object p, object v, object esc) => Like(p, v, N(esc) as string), true);
         }

@@ -14,16 +14,24 @@
 // T-SQL understood (write schema scripts within it):
 // - scripts: CREATE TABLE (types kept as declared; IDENTITY on the primary key column; DEFAULT, CHECK,
 //   UNIQUE, PRIMARY KEY and inline REFERENCES constraints), CREATE INDEX, CREATE PROCEDURE ... AS ..., INSERT
-//   of seed rows (run once, when the database file is made), GO between batches; ALTER TABLE is not run.
+//   of seed rows (run once, when the database file is made), GO between batches; ALTER TABLE t ADD column(s)
+//   (skipped when the table has the column already) and ADD CONSTRAINT (UNIQUE / PRIMARY KEY become a unique
+//   index; DEFAULT ... FOR, CHECK and FOREIGN KEY are not kept); other ALTER TABLE forms are not run.
 // - statements: SELECT (TOP, DISTINCT, joins, subqueries, GROUP BY, UNION, ROW_NUMBER()/COUNT(*) OVER,
-//   WITH cte), SELECT @v = ..., INSERT/UPDATE/DELETE (no UPDATE ... FROM with a join), DECLARE (also
+//   WITH cte), SELECT @v = ..., INSERT/UPDATE/DELETE (also UPDATE t SET ... FROM t JOIN u ... and
+//   DELETE t FROM t JOIN u ...), DECLARE (also
 //   @t TABLE), SET @v / SET NOCOUNT, IF/ELSE, WHILE/BREAK/CONTINUE, BEGIN/END, BEGIN TRY/CATCH, RETURN,
 //   EXEC proc (named/positional, OUTPUT, @r = proc), EXEC(@sql), sp_executesql, RAISERROR/THROW,
 //   BEGIN TRAN/COMMIT/ROLLBACK, #temp tables (CREATE TABLE #t, SELECT ... INTO #t), OBJECT_ID.
+// - names: [db].[dbo].[t] / db..t of another database read that database's file (attached under its name:
+//   at login for the databases this one's procedures name, else on first use outside a transaction).
+// - result column types: as the tables declare them (an IDENTITY column too), and for CAST/CONVERT,
+//   variables, COUNT, ISNULL/COALESCE, CASE, MIN/MAX/SUM/AVG and arithmetic over typed columns.
 // - functions: GETDATE, DATEADD, DATEDIFF, DATEPART, YEAR/MONTH/DAY, CONVERT/CAST (with date styles
 //   101-121), ISNULL, COALESCE, LEN, LEFT, RIGHT, SUBSTRING, CHARINDEX, REPLACE, UPPER/LOWER, LTRIM/RTRIM,
-//   REPLICATE, SPACE, NEWID, SCOPE_IDENTITY/@@IDENTITY, @@ROWCOUNT, ROUND/FLOOR/CEILING, ISNUMERIC; "+" of text
-//   is concatenation; text compares case-insensitively (LIKE with [] sets too).
+//   REPLICATE, SPACE, NEWID, SCOPE_IDENTITY/@@IDENTITY, @@ROWCOUNT, ROUND/FLOOR/CEILING, ISNUMERIC, ABS, NULLIF,
+//   IIF, CONCAT; "+" of text is concatenation; text compares case-insensitively (LIKE with [] sets, REPLACE too).
+//   Not there: STUFF, PATINDEX, FORMAT, EOMONTH, DATEFROMPARTS, MERGE; DATENAME gives DATEPART's number.
 //
 // Usage: dotnet SqlServerStandIn.dll <port> [<data folder>] [<Database folder>] [--parent <pid>]
 //   data folder defaults to ./sqlserver-data; Database folder to the first "Database" folder found upwards

@@ -146,6 +146,9 @@ namespace SqlServerStandIn
                 db = server.Get(dbName);
                 conn = db.Open();
                 interp = new Interp(db, conn, this);
+                foreach (var other in db.OtherDbs)
+                    try { interp.AttachDatabase(other); }
+                    catch (Exception e) { Console.Error.WriteLine("attach " + other + ": " + e.Message); }
             }
             catch (Exception e)
             {

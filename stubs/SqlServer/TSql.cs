@@ -124,12 +124,21 @@ namespace SqlServerStandIn
         static readonly HashSet<string> StringFuncs = new HashSet<string>(StringComparer.OrdinalIgnoreCase)
             { "LTRIM", "RTRIM", "UPPER", "LOWER", "SUBSTRING", "REPLACE", "LEFT", "RIGHT", "STR", "SPACE", "REPLICATE", "NEWID", "CHAR", "NCHAR", "TRIM" };
 
+        static readonly HashSet<string> NumberFuncs = new HashSet<string>(StringComparer.OrdinalIgnoreCase)
+        {
+            "tsql_len", "tsql_charindex", "tsql_datalength", "tsql_ceiling", "tsql_floor", "tsql_isnumeric", "tsql_isdate", "tsql_year", "tsql_month",
+            "tsql_day", "tsql_dateadd", "tsql_datediff", "tsql_datepart", "tsql_getdate", "tsql_getutcdate", "last_insert_rowid", "tsql_round",
+            "tsql_ident_current", "count", "sum", "avg", "abs", "ROW_NUMBER", "RANK", "DENSE_RANK",
+        };
+
         /// <summary>Context of a translation: which names hold text (for "+" as concatenation).</summary>
         public interface IScope
         {
             bool IsTextVar(string key);
             bool IsTextColumn(string name);
             string TableName(string key);
+            /// <summary>The schema name for a table of database `name` (db.dbo.table), or null to drop the prefix.</summary>
+            string DatabaseSchema(string name);
         }
 
         /// <summary>Translates T-SQL tokens (one statement or expression) to SQLite text.</summary>
@@ -158,9 +167,17 @@ namespace SqlServerStandIn
             // names: dbo. / db.dbo. / db..; table hints; INSERT without INTO, DELETE without FROM
             for (int i = 0; i < t.Count; i++)
             {
-                if (t[i].IsName && i + 2 < t.Count && t[i + 1].IsOp(".") && t[i + 2].IsOp(".")) { t.RemoveRange(i, 3); i--; continue; }
-                if (t[i].IsName && i + 3 < t.Count && t[i + 1].IsOp(".") && t[i + 2].IsName && t[i + 2].V.Equals("dbo", StringComparison.OrdinalIgnoreCase) && t[i + 3].IsOp("."))
-                { t.RemoveRange(i, 4); i--; continue; }
+                int dbn = t[i].IsName && i + 2 < t.Count && t[i + 1].IsOp(".") && t[i + 2].IsOp(".") ? 3
+                    : t[i].IsName && i + 3 < t.Count && t[i + 1].IsOp(".") && t[i + 2].IsName && t[i + 2].V.Equals("dbo", StringComparison.OrdinalIgnoreCase) && t[i + 3].IsOp(".") ? 4 : 0;
+                if (dbn > 0)
+                {
+                    // db.dbo.name / db..name: the current database drops the prefix, another one is an attached schema
+                    string schema = scope.DatabaseSchema(t[i].V);
+                    t.RemoveRange(i, dbn);
+                    if (schema == null) { i--; continue; }
+                    t.Insert(i, new Tok(TK.Quoted, schema)); t.Insert(i + 1, new Tok(TK.Op, ".")); i++;
+                    continue;
+                }
                 if (t[i].IsName && t[i].V.Equals("dbo", StringComparison.OrdinalIgnoreCase) && i + 1 < t.Count && t[i + 1].IsOp(".")) { t.RemoveRange(i, 2); i--; continue; }
                 if (t[i].Is("WITH") && i + 2 < t.Count && t[i + 1].IsOp("(") && TableHints.Contains(t[i + 2].V)) { t.RemoveRange(i, Match(t, i + 1) - i + 1); i--; continue; }
                 if (t[i].IsOp("(") && i + 1 < t.Count && t[i + 1].K == TK.Word && TableHints.Contains(t[i + 1].V)) { t.RemoveRange(i, Match(t, i) - i + 1); i--; continue; }
@@ -268,6 +285,7 @@ namespace SqlServerStandIn
                     if (StringFuncs.Contains(f) || f == "tsql_left" || f == "tsql_right" || f == "substr" || f == "tsql_space" || f == "tsql_replicate" || f == "tsql_str") return true;
                     if (f == "tsql_convert" && j + 1 < t.Count && t[j + 1].K == TK.Str && IsTextType(t[j + 1].V)) return true;
                     if (f == "ifnull") return IsTextRight(t, j + 1, sc);
+                    if (NumberFuncs.Contains(f)) return false; // DATEPART('month', ...) + 1 is a sum
                 }
                 if (j >= 0 && j + 1 < i) return IsTextRight(t, j + 1, sc);
             }
