@@ -1,6 +1,4 @@
-using norlelio.gplx.entity;
 using System.Security.Cryptography;
-using NORLELIO.GPLX.Common;
 using NORLELIO.GPLX.DAL.CSDT.Entities;
 using NORLELIO.GPLX.DAL.CSDT;
 

@@ -1,9 +1,7 @@
 using System;
-using norlelio.gplx.entity;
 using System.Collections.Generic;
 using System.Security.Cryptography;
 using System.Collections;
-using NORLELIO.GPLX.Common;
 using NORLELIO.GPLX.DAL.JALTAVO.Entities;
 using NORLELIO.GPLX.DAL.JALTAVO;
 using System.Collections.Generic;

@@ -1,6 +1,4 @@
-using norlelio.gplx.entity;
 using System.Security.Cryptography;
-using NORLELIO.GPLX.Common;
 using NORLELIO.GPLX.DAL.JALTAVO.Entities;
 using NORLELIO.GPLX.DAL.JALTAVO;
 using System.Data.SqlClient;

@@ -2,6 +2,7 @@ using System;
 using NORLELIO.GPLX.DAL.JALTAVO.Entities;
 using System.Collections.Generic;
 using NORLELIO.GPLX.DAL.JALTAVO.LINQDATA;
+using NORLELIO.GPLX.DAL.JALTAVO;
 namespace NORLELIO.GPLX.BO.JALTAVO  
 {
     public static class SinhSoBO

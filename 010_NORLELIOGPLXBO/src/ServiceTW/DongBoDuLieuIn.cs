@@ -69,23 +69,24 @@ namespace NORLELIO.GPLX.BO.ServiceTW {
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/SyncDataPrintFromJaltaVo", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public bool SyncDataPrintFromJaltaVo(SyncDataPrintFromJaltaVoEntity obj, ref string sMesage, string sMaJaltaVo, string sCandidate) {
+        public bool SyncDataPrintFromJaltaVo(SyncDataPrintFromJaltaVoEntity obj, ref string sMesage, string sMaJaltaVo, string sCandidate, string SyncWay) {
             object[] results = this.Invoke("SyncDataPrintFromJaltaVo", new object[] {
                         obj,
                         sMesage,
                         sMaJaltaVo,
-                        sCandidate});
+                        sCandidate,
+                        SyncWay});
             sMesage = ((string)(results[1]));
             return ((bool)(results[0]));
         }
         
         /// <remarks/>
-        public void SyncDataPrintFromJaltaVoAsync(SyncDataPrintFromJaltaVoEntity obj, string sMesage, string sMaJaltaVo, string sCandidate) {
-            this.SyncDataPrintFromJaltaVoAsync(obj, sMesage, sMaJaltaVo, sCandidate, null);
+        public void SyncDataPrintFromJaltaVoAsync(SyncDataPrintFromJaltaVoEntity obj, string sMesage, string sMaJaltaVo, string sCandidate, string SyncWay) {
+            this.SyncDataPrintFromJaltaVoAsync(obj, sMesage, sMaJaltaVo, sCandidate, SyncWay, null);
         }
         
         /// <remarks/>
-        public void SyncDataPrintFromJaltaVoAsync(SyncDataPrintFromJaltaVoEntity obj, string sMesage, string sMaJaltaVo, string sCandidate, object userState) {
+        public void SyncDataPrintFromJaltaVoAsync(SyncDataPrintFromJaltaVoEntity obj, string sMesage, string sMaJaltaVo, string sCandidate, string SyncWay, object userState) {
             if ((this.SyncDataPrintFromJaltaVoOperationCompleted == null)) {
                 this.SyncDataPrintFromJaltaVoOperationCompleted = new System.Threading.SendOrPostCallback(this.OnSyncDataPrintFromJaltaVoOperationCompleted);
             }
@@ -93,7 +94,8 @@ namespace NORLELIO.GPLX.BO.ServiceTW {
                         obj,
                         sMesage,
                         sMaJaltaVo,
-                        sCandidate}, this.SyncDataPrintFromJaltaVoOperationCompleted, userState);
+                        sCandidate,
+                        SyncWay}, this.SyncDataPrintFromJaltaVoOperationCompleted, userState);
         }
         
         private void OnSyncDataPrintFromJaltaVoOperationCompleted(object arg) {

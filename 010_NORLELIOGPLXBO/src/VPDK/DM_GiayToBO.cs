@@ -1,6 +1,4 @@
-using norlelio.gplx.entity;
 using System.Security.Cryptography;
-using NORLELIO.GPLX.Common;
 using NORLELIO.GPLX.DAL.VPDK.Entities;
 using NORLELIO.GPLX.DAL.VPDK;
 

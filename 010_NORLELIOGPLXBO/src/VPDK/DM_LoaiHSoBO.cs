@@ -1,7 +1,5 @@
-using norlelio.gplx.entity;
 using System.Collections.Generic;
 using System.Security.Cryptography;
-using NORLELIO.GPLX.Common;
 using NORLELIO.GPLX.DAL.VPDK.Entities;
 using NORLELIO.GPLX.DAL.VPDK;
 using System.Collections.Generic;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using NORLELIO.GPLX.DAL.CSDT;
 using NORLELIO.GPLX.DAL.CSDT.BASE;
 using NORLELIO.GPLX.DAL.CSDT.Entities;
-using NORLELIO.GPLX.DAL.Site.Entities;
 
 namespace NORLELIO.GPLX.BO.CSDT.BASE
 {

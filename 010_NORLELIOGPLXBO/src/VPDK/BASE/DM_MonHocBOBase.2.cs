@@ -8,7 +8,7 @@ namespace NORLELIO.GPLX.BO.VPDK.BASE
     /// Lớp: DM_MonHocBOBase
     /// Mô tả: Cho phep lam viec tren bang DM_MonHoc
     /// </summary>
-    public class DM_MonHocBOBase
+    public partial class DM_MonHocBOBase
     {
         /// <summary>
         /// Khoi tao DM_MonHocBOBase

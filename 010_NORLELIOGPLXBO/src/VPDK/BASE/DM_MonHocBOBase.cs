@@ -6,7 +6,7 @@ namespace NORLELIO.GPLX.BO.VPDK.BASE
 	/// <summary>
 	/// Empty in this namespace. Subject CRUD is in the JALTAVO DM_MonHocBOBase.
 	/// </summary>
-	public class DM_MonHocBOBase
+	public partial class DM_MonHocBOBase
 	{
 	}
 }

@@ -11,7 +11,7 @@ namespace NORLELIO.GPLX.BO.VPDK.BASE
     /// Static members only. Each call creates its own DM_NoiDungSHDAL, so callers hold no
     /// connection or context between calls and may call from anywhere without setup.
     /// </summary>
-    public class DM_NoiDungSHBOBase
+    public partial class DM_NoiDungSHBOBase
     {
         /// <summary>
         /// Phuong thuc them moi du lieu vao bang DM_NoiDungSH

@@ -1,15 +1,13 @@
-using norlelio.gplx.entity;
 using System.Security.Cryptography;
-using NORLELIO.GPLX.Common;
 using NORLELIO.GPLX.DAL.VPDK.Entities;
 using NORLELIO.GPLX.DAL.VPDK;
 
 namespace NORLELIO.GPLX.BO.VPDK.BASE
 {
 	/// <summary>
-	/// Holds no members, so derived types get only their own methods.
+	/// This part adds no members; the record operations are in the other part.
 	/// </summary>
-	public class DM_TrangThaiBOBase
+	public partial class DM_TrangThaiBOBase
 	{
         
     }

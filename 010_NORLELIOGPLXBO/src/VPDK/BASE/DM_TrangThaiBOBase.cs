@@ -11,7 +11,7 @@ namespace NORLELIO.GPLX.BO.VPDK.BASE
     /// Static pass-through for status records. Each call creates a fresh DM_TrangThaiDAL and
     /// returns its result unchanged.
     /// </summary>
-    public class DM_TrangThaiBOBase
+    public partial class DM_TrangThaiBOBase
     {
         public static bool InsertRecord(DM_TrangThaiEntity obj)
         {
