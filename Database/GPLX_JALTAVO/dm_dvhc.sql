@@ -1,5 +1,5 @@
 -- Administrative units (DM_DVHC) of 015 (DMDataContext): their procedures. The table is created in
--- dvcm4.sql (which runs after this file); these procedures read and write the catalogue's columns
+-- dvcm4.sql (the DVCM4 client maps the same catalogue); these procedures read and write the catalogue's columns
 -- (MaDvhc, MaDVQL, TenDvhc, TenNganGon, TenDayDu, LoaiDvhc, GhiChu, TrangThai, NguoiTao, NguoiSua,
 -- NgayTao, NgaySua). A unit's managing unit (MaDVQL) is the unit one level up.
 

@@ -1,5 +1,5 @@
 -- Licence application types (DM_LoaiHSo) of 015 (DMDataContext): their procedures. The table is created
--- in dvcm4.sql (which runs after this file); these procedures read and write the catalogue's columns
+-- in dvcm4.sql (the DVCM4 client maps the same catalogue); these procedures read and write the catalogue's columns
 -- (MaLoaiHs, TenLoaiHs, ThoiHanTraKQ, SoVBPL, DieuKien, YeuCauDTSHLai, GhiChu, TrangThai, NguoiTao, NguoiSua, NgayTao, NgaySua, MaHTCap, MaNoiDungSH, Nhom). A new type's code is the next number.
 
 CREATE PROCEDURE [dbo].[usp_DM_LoaiHSo_Insert]

@@ -4,8 +4,8 @@
 -- The person, dossier, licence and exam-session tables are shared with the rest of GPLX_JALTAVO; their
 -- columns are those the suite's classes map (014 NguoiLX_GPLX, KySH).
 
--- NguoiLX (driver) and NguoiLX_HoSo (dossier; TT_XuLy is its processing state) are created by dvcm4.sql,
--- which runs first in this folder.
+-- NguoiLX (driver) and NguoiLX_HoSo (dossier; TT_XuLy is its processing state) are created by
+-- 000_nguoilx.sql, which runs first in this folder.
 
 -- Licence issued for a registration; NgayIn/SoSeri are set when it is printed.
 CREATE TABLE [dbo].[NguoiLX_GPLX] (

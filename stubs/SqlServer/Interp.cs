@@ -57,7 +57,7 @@ namespace SqlServerStandIn
     public class Database
     {
         public string Name, Path;
-        public Dictionary<string, Proc> Procs = new Dictionary<string, Proc>(StringComparer.OrdinalIgnoreCase);
+        public System.Collections.Concurrent.ConcurrentDictionary<string, Proc> Procs = new System.Collections.Concurrent.ConcurrentDictionary<string, Proc>(StringComparer.OrdinalIgnoreCase);
         public HashSet<string> TextColumns = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
         /// <summary>Declared type of each column name (null when tables declare it differently).</summary>
         public Dictionary<string, string> ColumnTypes = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
@@ -75,6 +75,7 @@ namespace SqlServerStandIn
             using var conn = Open();
             var interp = new Interp(this, conn, null);
             var later = new List<List<Tok>>();
+            var texts = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
             foreach (var file in scripts)
                 foreach (var chunk in Regex.Split(File.ReadAllText(file), @"^\s*GO\s*;?\s*$", RegexOptions.Multiline | RegexOptions.IgnoreCase))
                 {
@@ -87,7 +88,7 @@ namespace SqlServerStandIn
                         if (t[0].Is("CREATE") || t[0].Is("ALTER"))
                         {
                             i = 1; if (t[i].Is("OR")) i += 2;
-                            if (t[i].Is("PROC") || t[i].Is("PROCEDURE")) { var p = ParseProc(t, i + 1); Procs[p.Name] = p; NoteOtherDbs(t); continue; }
+                            if (t[i].Is("PROC") || t[i].Is("PROCEDURE")) { var p = ParseProc(t, i + 1); Procs[p.Name] = p; texts[p.Name] = chunk.Trim(); NoteOtherDbs(t); continue; }
                             if (t[i].Is("TABLE")) { CreateTable(conn, t, i + 1); continue; }
                             if (t[0].Is("CREATE")) { CreateIndex(conn, t); continue; }
                         }
@@ -99,6 +100,96 @@ namespace SqlServerStandIn
                 }
             ReadTextColumns(conn);
             foreach (var t in later) interp.RunTokens(t, new Dictionary<string, Var>());
+            // the procedures table: the scripts' procedures (they win over a stored copy of the same name), then
+            // those created at run time by earlier runs
+            using (var tx = conn.BeginTransaction())
+            {
+                Exec(conn, "DELETE FROM [__procedures] WHERE runtime = 0");
+                foreach (var kv in texts)
+                    using (var cmd = conn.CreateCommand())
+                    {
+                        cmd.CommandText = "INSERT OR REPLACE INTO [__procedures] (name, definition, runtime) VALUES (@n, @d, 0)";
+                        cmd.Parameters.AddWithValue("@n", kv.Key); cmd.Parameters.AddWithValue("@d", kv.Value);
+                        cmd.ExecuteNonQuery();
+                    }
+                tx.Commit();
+            }
+            using (var cmd = conn.CreateCommand())
+            {
+                cmd.CommandText = "SELECT name, definition FROM [__procedures] WHERE runtime = 1";
+                using var r = cmd.ExecuteReader();
+                while (r.Read())
+                    try { var t = TSql.Tokenize(r.GetString(1)); var p = ParseProc(t, ProcNameAt(t)); Procs[p.Name] = p; NoteOtherDbs(t); }
+                    catch (Exception e) { Console.Error.WriteLine("procedure " + r.GetString(0) + ": " + e.Message); }
+            }
+        }
+
+        /// <summary>Index of the procedure name in CREATE [OR ALTER] PROC[EDURE] / ALTER PROC[EDURE] tokens, or -1.</summary>
+        public static int ProcNameAt(List<Tok> t)
+        {
+            if (t.Count < 3 || !(t[0].Is("CREATE") || t[0].Is("ALTER"))) return -1;
+            int i = 1; if (t[0].Is("CREATE") && t[i].Is("OR") && t.Count > 4 && t[i + 1].Is("ALTER")) i += 2;
+            return t[i].Is("PROC") || t[i].Is("PROCEDURE") ? i + 1 : -1;
+        }
+
+        /// <summary>CREATE / ALTER / CREATE OR ALTER PROCEDURE sent at run time (the whole batch): the procedure is
+        /// kept, and stored in the database file so the next start has it.</summary>
+        public void DefineProc(SqliteConnection c, List<Tok> t, string text)
+        {
+            int at = ProcNameAt(t);
+            bool create = t[0].Is("CREATE") && !t[1].Is("OR"), alter = t[0].Is("ALTER");
+            var p = ParseProc(t, at);
+            lock (Procs)
+            {
+                bool exists = Procs.ContainsKey(p.Name);
+                if (create && (exists || ObjectExists(c, p.Name)))
+                    throw new SqlError(2714, "There is already an object named '" + p.Name + "' in the database.");
+                if (alter && !exists) throw new SqlError(208, "Invalid object name '" + p.Name + "'.");
+                using (var cmd = c.CreateCommand())
+                {
+                    cmd.CommandText = "INSERT OR REPLACE INTO [__procedures] (name, definition, runtime) VALUES (@n, @d, 1)";
+                    cmd.Parameters.AddWithValue("@n", p.Name); cmd.Parameters.AddWithValue("@d", text.Trim());
+                    cmd.ExecuteNonQuery();
+                }
+                NoteOtherDbs(t);
+                Procs[p.Name] = p;
+            }
+        }
+
+        /// <summary>DROP PROC[EDURE] [IF EXISTS] name[, name ...].</summary>
+        public void DropProc(SqliteConnection c, List<Tok> t)
+        {
+            int i = 2; bool ifExists = i + 1 < t.Count && t[i].Is("IF") && t[i + 1].Is("EXISTS"); if (ifExists) i += 2;
+            while (i < t.Count)
+            {
+                string n = Name1(t, ref i);
+                lock (Procs)
+                {
+                    if (!Procs.TryRemove(n, out _) && !ifExists)
+                        throw new SqlError(3701, "Cannot drop the procedure '" + n + "', because it does not exist or you do not have permission.");
+                    using var cmd = c.CreateCommand();
+                    cmd.CommandText = "DELETE FROM [__procedures] WHERE name = @n"; cmd.Parameters.AddWithValue("@n", n);
+                    cmd.ExecuteNonQuery();
+                }
+                if (i < t.Count && t[i].IsOp(",")) i++; else break;
+            }
+        }
+
+        /// <summary>CREATE TABLE sent at run time: as in the scripts, but a table that is there already is an error.</summary>
+        public void CreateTableAtRunTime(SqliteConnection c, List<Tok> t)
+        {
+            int i = 2; string n = Name1(t, ref i);
+            if (ObjectExists(c, n)) throw new SqlError(2714, "There is already an object named '" + n + "' in the database.");
+            CreateTable(c, t, 2);
+            lock (TextColumns) ReadTextColumns(c);
+        }
+
+        static bool ObjectExists(SqliteConnection c, string name)
+        {
+            using var cmd = c.CreateCommand();
+            cmd.CommandText = "SELECT COUNT(*) FROM main.sqlite_master WHERE name = @n COLLATE NOCASE";
+            cmd.Parameters.AddWithValue("@n", name);
+            return Convert.ToInt64(cmd.ExecuteScalar()) > 0;
         }
 
         public SqliteConnection Open()
@@ -107,8 +198,30 @@ namespace SqlServerStandIn
             c.Open();
             using (var cmd = c.CreateCommand()) { cmd.CommandText = "PRAGMA journal_mode=WAL; PRAGMA foreign_keys=ON; PRAGMA busy_timeout=10000;"; cmd.ExecuteNonQuery(); }
             Functions.Register(c);
+            using (var cmd = c.CreateCommand()) { cmd.CommandText = CatalogSql.Replace("{db}", Name.Replace("'", "''")); cmd.ExecuteNonQuery(); }
             return c;
         }
+
+        /// <summary>The stored procedures (name, T-SQL text; runtime 1 = created by a client, 0 = from the scripts),
+        /// and the catalog views that TSql.Rewrite puts in place of INFORMATION_SCHEMA.TABLES / ROUTINES, sysobjects,
+        /// sys.objects / sys.tables / sys.procedures (of this connection's own database).</summary>
+        const string CatalogSql = @"
+CREATE TABLE IF NOT EXISTS main.[__procedures] (name TEXT PRIMARY KEY COLLATE NOCASE, definition TEXT, runtime INTEGER NOT NULL DEFAULT 1);
+CREATE TEMP VIEW IF NOT EXISTS [__sysobjects] AS
+  SELECT name COLLATE TSQL AS name, rowid AS id, CASE type WHEN 'view' THEN 'V' ELSE 'U' END AS xtype, CASE type WHEN 'view' THEN 'V' ELSE 'U' END AS type, 1 AS uid
+  FROM main.sqlite_master WHERE type IN ('table', 'view') AND substr(name, 1, 7) <> 'sqlite_' AND substr(name, 1, 2) <> '__'
+  UNION ALL SELECT name, 1000000000 + rowid, 'P', 'P', 1 FROM main.[__procedures];
+CREATE TEMP VIEW IF NOT EXISTS [__sys_objects] AS
+  SELECT name, id AS object_id, 1 AS schema_id, xtype AS type,
+    CASE xtype WHEN 'U' THEN 'USER_TABLE' WHEN 'V' THEN 'VIEW' ELSE 'SQL_STORED_PROCEDURE' END AS type_desc FROM [__sysobjects];
+CREATE TEMP VIEW IF NOT EXISTS [__sys_tables] AS SELECT * FROM [__sys_objects] WHERE type = 'U';
+CREATE TEMP VIEW IF NOT EXISTS [__sys_procedures] AS SELECT * FROM [__sys_objects] WHERE type = 'P';
+CREATE TEMP VIEW IF NOT EXISTS [__is_tables] AS
+  SELECT '{db}' AS TABLE_CATALOG, 'dbo' AS TABLE_SCHEMA, name AS TABLE_NAME, CASE xtype WHEN 'V' THEN 'VIEW' ELSE 'BASE TABLE' END AS TABLE_TYPE
+  FROM [__sysobjects] WHERE xtype <> 'P';
+CREATE TEMP VIEW IF NOT EXISTS [__is_routines] AS
+  SELECT '{db}' AS SPECIFIC_CATALOG, 'dbo' AS SPECIFIC_SCHEMA, name AS SPECIFIC_NAME, '{db}' AS ROUTINE_CATALOG, 'dbo' AS ROUTINE_SCHEMA,
+    name AS ROUTINE_NAME, 'PROCEDURE' AS ROUTINE_TYPE, definition AS ROUTINE_DEFINITION FROM main.[__procedures];";
 
         void ReadTextColumns(SqliteConnection c)
         {
@@ -116,7 +229,7 @@ namespace SqlServerStandIn
             var tables = new List<string>();
             using (var cmd = c.CreateCommand())
             {
-                cmd.CommandText = "SELECT name FROM sqlite_master WHERE type='table'";
+                cmd.CommandText = "SELECT name FROM main.sqlite_master WHERE type='table' AND substr(name, 1, 2) <> '__'";
                 using var r = cmd.ExecuteReader(); while (r.Read()) tables.Add(r.GetString(0));
             }
             foreach (var tb in tables)
@@ -296,8 +409,8 @@ namespace SqlServerStandIn
                         continue;
                     }
                     if (k > 0 || x[0].Is("CHECK") || x[0].Is("FOREIGN") || x[0].Is("DEFAULT")) continue; // not kept
-                    if (have.Contains(x[0].V)) continue;
                     int k2 = 1; string type = TSql.TypeName(x, ref k2).Replace("(max)", "(2147483647)").Replace("(MAX)", "(2147483647)");
+                    if (have.Contains(x[0].V)) { if (!table.StartsWith("#")) Declare(table, x[0].V, type); continue; }
                     var rest = x.Skip(k2).ToList();
                     // SQLite adds no NOT NULL column without a default, and no UNIQUE / PRIMARY KEY column
                     bool hasDefault = rest.Any(y => y.Is("DEFAULT"));
@@ -319,7 +432,7 @@ namespace SqlServerStandIn
                     OtherDbs.Add(t[i].V);
         }
 
-        void CreateIndex(SqliteConnection c, List<Tok> t)
+        public void CreateIndex(SqliteConnection c, List<Tok> t)
         {
             var x = Clean(t);
             int on = x.FindIndex(k => k.Is("ON"));
@@ -409,6 +522,7 @@ namespace SqlServerStandIn
                 if (x.Is("END") && caseD > 0) { caseD--; continue; }
                 if (caseD > 0) continue;
                 if (i == st || x.K != TK.Word || !Starts.Contains(x.V)) { if (x.Is("VALUES")) seenValues = true; continue; }
+                if (x.Is("IF") && kind == "DROP" && i + 1 < t.Count && t[i + 1].Is("EXISTS")) continue; // DROP ... IF EXISTS
                 if (x.Is("SELECT") && (i > st && (t[i - 1].Is("UNION") || t[i - 1].Is("ALL") || t[i - 1].Is("EXCEPT") || t[i - 1].Is("INTERSECT")))) continue;
                 if (x.Is("SELECT") && kind == "INSERT" && !seenValues) { seenValues = true; continue; }
                 if (x.Is("SET") && kind == "UPDATE" && !seenSet) { seenSet = true; continue; }
@@ -599,7 +713,13 @@ namespace SqlServerStandIn
 
         public void Exec(string sql) { using var c = conn.CreateCommand(); c.CommandText = sql; c.ExecuteNonQuery(); }
 
-        public void RunBatch(string sql, Dictionary<string, Var> vars) => RunTokens(TSql.Tokenize(sql), vars);
+        public void RunBatch(string sql, Dictionary<string, Var> vars)
+        {
+            var toks = TSql.Tokenize(sql);
+            // CREATE / ALTER PROCEDURE is the whole batch (as on SQL Server)
+            if (Database.ProcNameAt(toks) > 0) { db.DefineProc(conn, toks, sql); return; }
+            RunTokens(toks, vars);
+        }
 
         public void RunTokens(List<Tok> toks, Dictionary<string, Var> vars)
         {
@@ -715,7 +835,7 @@ namespace SqlServerStandIn
                             types.TryGetValue(key, out var ty);
                             inner[key] = new Var { TypeName = ty, Value = Coerce(Eval(e.Args[k].expr, sc), ty) };
                         }
-                        RunTokens(TSql.Tokenize(sql), inner);
+                        RunBatch(sql, inner);
                         for (int k = 2; k < e.Args.Count; k++)
                             if (e.Args[k].output && e.Args[k].expr.Count == 1 && e.Args[k].expr[0].K == TK.Var && sc.Vars.TryGetValue(VarKey(e.Args[k].expr[0].V), out var ov))
                                 ov.Value = Coerce(inner[VarKey(e.Args[k].name)].Value, ov.TypeName, ov.Type);
@@ -830,6 +950,9 @@ namespace SqlServerStandIn
                 }
             }
             if (first.Is("ALTER") && toks.Count > 1 && toks[1].Is("TABLE")) { db.AlterTable(conn, toks); return; }
+            if (first.Is("CREATE") && toks.Count > 2 && toks[1].Is("TABLE")) { db.CreateTableAtRunTime(conn, toks); return; }
+            if (first.Is("CREATE") && toks.Any(x => x.Is("INDEX"))) { db.CreateIndex(conn, toks); return; }
+            if (first.Is("DROP") && toks.Count > 2 && (toks[1].Is("PROC") || toks[1].Is("PROCEDURE"))) { db.DropProc(conn, toks); return; }
             if (first.Is("CREATE") || first.Is("DROP") || first.Is("ALTER") || first.Is("TRUNCATE") || first.Is("MERGE"))
             {
                 if (first.Is("TRUNCATE")) { RunSql(TSql.Tokenize("DELETE FROM " + string.Join(" ", toks.Skip(2))), sc); return; }

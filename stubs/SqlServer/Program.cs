@@ -17,6 +17,14 @@
 //   of seed rows (run once, when the database file is made), GO between batches; ALTER TABLE t ADD column(s)
 //   (skipped when the table has the column already) and ADD CONSTRAINT (UNIQUE / PRIMARY KEY become a unique
 //   index; DEFAULT ... FOR, CHECK and FOREIGN KEY are not kept); other ALTER TABLE forms are not run.
+// - run time (sent by a client): CREATE / ALTER / CREATE OR ALTER PROCEDURE (the whole batch, as on SQL Server) and
+//   DROP PROCEDURE [IF EXISTS]: kept, and stored in the database file (table __procedures) so the next start has
+//   them; the scripts are read at each start and their procedures win over a stored copy of the same name.
+//   CREATE TABLE (an existing name is error 2714), CREATE INDEX, ALTER TABLE ADD, DROP TABLE [IF EXISTS].
+// - catalog of the connection's own database: INFORMATION_SCHEMA.TABLES and .ROUTINES (also [db].INFORMATION_SCHEMA.x;
+//   SqlConnection.GetSchema("Tables") reads the first), sysobjects, sys.objects / sys.tables / sys.procedures;
+//   OBJECT_ID of a table or procedure gives its sysobjects id. Not there: INFORMATION_SCHEMA.COLUMNS (so no
+//   GetSchema("Columns")), other catalog views, views of another database; CREATE VIEW / FUNCTION / TRIGGER.
 // - statements: SELECT (TOP, DISTINCT, joins, subqueries, GROUP BY, UNION, ROW_NUMBER()/COUNT(*) OVER,
 //   WITH cte), SELECT @v = ..., INSERT/UPDATE/DELETE (also UPDATE t SET ... FROM t JOIN u ... and
 //   DELETE t FROM t JOIN u ...), DECLARE (also

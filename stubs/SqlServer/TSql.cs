@@ -167,6 +167,25 @@ namespace SqlServerStandIn
             // names: dbo. / db.dbo. / db..; table hints; INSERT without INTO, DELETE without FROM
             for (int i = 0; i < t.Count; i++)
             {
+                // catalog views of the current database (temp views, see Database.CatalogSql): db.schema.view, schema.view, sysobjects
+                if (t[i].IsName && !(i > 0 && t[i - 1].IsOp(".")))
+                {
+                    string view = null; int len = 0;
+                    if (i + 4 < t.Count && t[i + 1].IsOp(".") && t[i + 2].IsName && t[i + 3].IsOp(".") && t[i + 4].IsName && (view = CatalogView(t[i + 2].V, t[i + 4].V)) != null)
+                    {
+                        len = 5;
+                        if (scope.DatabaseSchema(t[i].V) != null)
+                            throw new SqlError(50000, "The stand-in reads the catalog views of the connection's own database only: " + t[i].V + "." + t[i + 2].V + "." + t[i + 4].V);
+                    }
+                    else if (i + 2 < t.Count && t[i + 1].IsOp(".") && t[i + 2].IsName && (view = CatalogView(t[i].V, t[i + 2].V)) != null) len = 3;
+                    else if (t[i].V.Equals("sysobjects", StringComparison.OrdinalIgnoreCase)) { view = "__sysobjects"; len = 1; }
+                    if (view != null)
+                    {
+                        t.RemoveRange(i, len);
+                        t.Insert(i, new Tok(TK.Quoted, view));
+                        continue;
+                    }
+                }
                 int dbn = t[i].IsName && i + 2 < t.Count && t[i + 1].IsOp(".") && t[i + 2].IsOp(".") ? 3
                     : t[i].IsName && i + 3 < t.Count && t[i + 1].IsOp(".") && t[i + 2].IsName && t[i + 2].V.Equals("dbo", StringComparison.OrdinalIgnoreCase) && t[i + 3].IsOp(".") ? 4 : 0;
                 if (dbn > 0)
@@ -194,7 +213,7 @@ namespace SqlServerStandIn
                     int e = Match(t, i + 1);
                     string n = t[i + 2].V; n = n.Substring(n.LastIndexOf('.') + 1).Trim('[', ']');
                     t.RemoveRange(i, e - i + 1);
-                    t.InsertRange(i, Tokenize("(SELECT 1 FROM sqlite_master WHERE name = '" + n.Replace("'", "''") + "' UNION ALL SELECT 1 FROM sqlite_temp_master WHERE name = '" + n.Replace("'", "''") + "' LIMIT 1)"));
+                    t.InsertRange(i, Tokenize("(SELECT id FROM [__sysobjects] WHERE name = '" + n.Replace("'", "''") + "' UNION ALL SELECT 1 FROM sqlite_temp_master WHERE name = '" + n.Replace("'", "''") + "' LIMIT 1)"));
                     continue;
                 }
                 if (t[i].Is("CURRENT_TIMESTAMP")) { t[i] = new Tok(TK.Word, "tsql_getdate"); t.Insert(i + 1, new Tok(TK.Op, "(")); t.Insert(i + 2, new Tok(TK.Op, ")")); }
@@ -259,6 +278,22 @@ namespace SqlServerStandIn
                 t.InsertRange(end, ins);
             }
             return t;
+        }
+
+        /// <summary>The temp view standing for INFORMATION_SCHEMA.TABLES / ROUTINES, sys.objects / tables / procedures, or null.</summary>
+        static string CatalogView(string schema, string name)
+        {
+            string k = (schema + "." + name).ToLowerInvariant();
+            switch (k)
+            {
+                case "information_schema.tables": return "__is_tables";
+                case "information_schema.routines": return "__is_routines";
+                case "sys.objects": return "__sys_objects";
+                case "sys.tables": return "__sys_tables";
+                case "sys.procedures": return "__sys_procedures";
+                case "dbo.sysobjects": case "sys.sysobjects": return "__sysobjects";
+            }
+            return null;
         }
 
         static bool LooksLikeCall(List<Tok> t, int i)

@@ -1,7 +1,11 @@
 using System;
 using System.Collections.Generic;
+using System.Configuration;
 using System.Data;
+using System.Data.SqlClient;
 using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
 using GPLX.Tests.Infrastructure;
 using NORLELIO.GPLX.CDDL;
 using NORLELIO.GPLX.CDDL.BO;
@@ -11,7 +15,8 @@ using Xunit;
 namespace GPLX.Tests.Cddl
 {
     /// <summary>
-    /// 022's target database (GPLX_JALTAVO) on the SQL Server stand-in: a converted licence goes in through
+    /// 022's target database (GPLX_JALTAVO) on the SQL Server stand-in: frmDataSourceSelect's "Khởi tạo thông tin"
+    /// creates the tool's procedures there (the scripts do not hold them), then a converted licence goes in through
     /// NguoiLX_GPLXBOBase -> NguoiLX_GPLXDALBase (usp_NguoiLX_GPLX_Insert_Convert, with its Logs row) and is read
     /// back by its registration code.
     /// </summary>
@@ -24,8 +29,10 @@ namespace GPLX.Tests.Cddl
         }
 
         [Fact]
-        public void ConvertedLicence_InsertedThroughDal_ReadBackByMaDK()
+        public void ConvertedLicence_AfterKhoiTaoThongTin_InsertedThroughDal_ReadBackByMaDK()
         {
+            KhoiTaoThongTin();
+
             string maDK = "79-" + DateTime.Today.ToString("ddMMyyyy") + "-" + Environment.TickCount;
             var nlx = new NguoiLX_GPLXEntity
             {
@@ -54,6 +61,36 @@ namespace GPLX.Tests.Cddl
             log = LogsBOBase.SelectAll().Rows.Cast<DataRow>().Last(r => r["SourceName"].ToString() == "79/GPLX2001.DBF");
             Assert.Equal(1, Convert.ToInt32(log["TotalFailed"]));
             Assert.Contains("Dữ liệu đã tồn tại", log["ErrorLog"].ToString());
+        }
+
+        /// <summary>frmDataSourceSelect as the user leaves it: the saved target settings in its boxes (Load fills
+        /// them from GPLX_ConvertConnectionString), "Khởi tạo thông tin" pressed; its message boxes are closed.</summary>
+        private static void KhoiTaoThongTin()
+        {
+            var cs = new SqlConnectionStringBuilder(ConfigurationManager.ConnectionStrings["GPLX_ConvertConnectionString"].ConnectionString);
+            var messages = new List<string>();
+            using (var form = new frmDataSourceSelect())
+            using (var closer = new Timer { Interval = 100 })
+            {
+                Func<string, TextBox> box = n => (TextBox)typeof(frmDataSourceSelect).GetField(n, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                box("txtServerName").Text = cs.DataSource;
+                box("txtDatabaseName").Text = cs.InitialCatalog;
+                box("txtUserName").Text = cs.UserID;
+                box("txtPassword").Text = cs.Password;
+                closer.Tick += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name.Contains("MessageBox")).ToList())
+                    {
+                        messages.Add(f.Text);
+                        f.Close();
+                    }
+                };
+                closer.Start();
+                typeof(frmDataSourceSelect).GetMethod("btnCheckCSDL_Click", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(form, new object[] { null, EventArgs.Empty });
+            }
+            // one box: "Khởi tạo thông tin thành công." (a failed usp_NguoiLX_GPLX_Insert_Convert shows its error first)
+            Assert.Single(messages);
         }
     }
 }
