@@ -32,7 +32,7 @@ namespace NORLELIO.GPLX.CSDT
                 if (tmpControl != null)
                 {
                     TabView tabMain = (TabView)tmpControl;
-                    UserControl uc = (UserControl)Activator.CreateInstance("NORLELIO.GPLX.CSDT", "NORLELIO.GPLX.CSDT.PM4.QLThuNhanHS.ucThuNhanHS").Unwrap();
+                    UserControl uc = (UserControl)Activator.CreateInstance("NORLELIO.GPLX.CSDT", "NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.ucThuNhanHSSo").Unwrap();
                     TabViewItem tabItem = new TabViewItem("Thu nhận hồ sơ", uc);
 
                     for (int i = 0; i < tabMain.Items.Count; )
@@ -63,7 +63,7 @@ namespace NORLELIO.GPLX.CSDT
                 if (tmpControl != null)
                 {
                     TabView tabMain = (TabView)tmpControl;
-                    UserControl uc = (UserControl)Activator.CreateInstance("NORLELIO.GPLX.CSDT", "NORLELIO.GPLX.CSDT.PM4.QLThuNhanHS.ucTimKiemHS").Unwrap();
+                    UserControl uc = (UserControl)Activator.CreateInstance("NORLELIO.GPLX.CSDT", "NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.ucTimKiemHS").Unwrap();
                     TabViewItem tabItem = new TabViewItem("Tìm kiếm hồ sơ", uc);
                     tabMain.AddTab(tabItem, true);
                 }
@@ -181,7 +181,7 @@ namespace NORLELIO.GPLX.CSDT
         {
             try
             {
-                PM4.QLThuNhanHS.frmThuNhanHS frmThuNhanHoSo = new PM4.QLThuNhanHS.frmThuNhanHS();
+                Form frmThuNhanHoSo = (Form)Activator.CreateInstance(Type.GetType("NORLELIO.GPLX.CSDT.PM4.QLThuNhanHS.frmThuNhanHS", true));
                 frmThuNhanHoSo.ShowDialog();
             }
             catch (Exception ex)
@@ -194,7 +194,7 @@ namespace NORLELIO.GPLX.CSDT
         {
             try
             {
-                PM4.QLThuNhanHS.frmThuNhanHS frmThuNhanHoSo = new PM4.QLThuNhanHS.frmThuNhanHS();
+                Form frmThuNhanHoSo = (Form)Activator.CreateInstance(Type.GetType("NORLELIO.GPLX.CSDT.PM4.QLThuNhanHS.frmThuNhanHS", true));
                 frmThuNhanHoSo.ShowDialog();
             }
             catch (Exception ex)
@@ -436,7 +436,7 @@ namespace NORLELIO.GPLX.CSDT
 
         private void cmdCauHinhThuNhanAnh_Click(object sender, EventArgs e)
         {
-            PM2.frmCauHinh ch = new PM2.frmCauHinh();
+            Form ch = (Form)Activator.CreateInstance("NORLELIO.GPLX.CSDT", "NORLELIO.GPLX.CSDT.PM2.frmCauHinh").Unwrap();
             ch.ShowDialog();
         }
     }

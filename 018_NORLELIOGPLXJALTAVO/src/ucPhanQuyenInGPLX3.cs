@@ -7,6 +7,8 @@ using System.Collections.Generic;
 using NORLELIO.GPLX.QTHT.BO.BASE;
 using NORLELIO.GPLX.DAL.JALTAVO.Entities;
 using NORLELIO.GPLX.DAL.JALTAVO.LINQDATA;
+using DM_DonViGTVTEntity = NORLELIO.GPLX.DAL.JALTAVO.Entities.DM_DonViGTVTEntity;
+using DM_DonViGTVTBO = NORLELIO.GPLX.BO.JALTAVO.DM_DonViGTVTBO;
 using NORLELIO.GPLX.BO.JALTAVO;
 using NORLELIO.GPLX.QTHT.BO;
 using System.Drawing;
@@ -488,6 +490,9 @@ namespace NORLELIO.GPLX.JALTAVO
 
         private void dataGridViewVistaUser_SelectionChanged(object sender, EventArgs e)
         {
+            // Mono's grid also raises this while rows are being added or rebound, before a row is
+            // current; there is no user to show then.
+            if (dataGridViewVistaUser.CurrentRow == null) return;
             UpdatePrintUserInfo();
         }
         #endregion

@@ -5,7 +5,7 @@ using NORLELIO.GPLX.DAL.JALTAVO.Entities;
 using NORLELIO.GPLX.BO.JALTAVO;
 using NORLELIO.GPLX.QTHT;
 using NORLELIO.GPLX.COMMON;
-using NORLELIO.GPLX.JALTAVO.SrvDongBoPhoi;
+using NORLELIO.GPLX.BO.ServiceTW;
 using NORLELIO.GPLX.QTHT.BO;
 
 namespace NORLELIO.GPLX.JALTAVO
@@ -397,8 +397,9 @@ namespace NORLELIO.GPLX.JALTAVO
                         objHoSo.SoSeri = hs.SoSeri;
                         objHoSo.TenNLX = hs.TenNLX;
                         objHoSo.VerifyKey = hs.VerifyKey;
-                        objHoSo.NgaySua = hs.NgaySua;
-                        objHoSo.NgayTao = hs.NgayTao;
+                        // The procedure gives these dates as int yyyyMMdd; the service takes DateTime.
+                        objHoSo.NgaySua = hs.NgaySua == null ? (DateTime?)null : DateTime.ParseExact(hs.NgaySua.ToString(), "yyyyMMdd", null);
+                        objHoSo.NgayTao = hs.NgayTao == null ? (DateTime?)null : DateTime.ParseExact(hs.NgayTao.ToString(), "yyyyMMdd", null);
                         int TrangThaiDongBo = 0;
                         string Msg_SO = "";
                         bool SO_TW = true;

@@ -29,12 +29,12 @@ namespace GPLX.Start
         private void ThemPhanHe()
         {
             ThemPhanHe("Quản lý danh mục", () => new NORLELIO.GPLX.DM.ucMenuDanhMuc());            // 015
-            // ThemPhanHe("Đào tạo (PM1)", () => new NORLELIO.GPLX.CSDT.PM1.ucMenuPM1());              // 013
-            // ThemPhanHe("Thu nhận hồ sơ", () => new NORLELIO.GPLX.CSDT.ucMenuThuNhanHS());          // 013
-            // ThemPhanHe("Cấp đổi GPLX (PM4)", () => new NORLELIO.GPLX.CSDT.PM4.ucMenuPM4());          // 013
-            // ThemPhanHe("VPĐK (PM4)", () => new NORLELIO.GPLX.CSDT.PM4.ucMenuPM4Vpdk());              // 013
-            // ThemPhanHe("Sở GTVT (PM5)", () => new NORLELIO.GPLX.JALTAVO.PM5.Controls.ucMenuPM5());   // 018
-            // ThemPhanHe("Quản lý đào tạo", () => new NORLELIO.GPLX.JALTAVO.PM5.Controls.ucMenuQLDT()); // 018
+            ThemPhanHe("Đào tạo (PM1)", () => new NORLELIO.GPLX.CSDT.PM1.ucMenuPM1());              // 013
+            ThemPhanHe("Thu nhận hồ sơ", () => new NORLELIO.GPLX.CSDT.ucMenuThuNhanHS());          // 013
+            ThemPhanHe("Cấp đổi GPLX (PM4)", () => new NORLELIO.GPLX.CSDT.PM4.ucMenuPM4());          // 013
+            ThemPhanHe("VPĐK (PM4)", () => new NORLELIO.GPLX.CSDT.PM4.ucMenuPM4Vpdk());              // 013
+            ThemPhanHe("Sở GTVT (PM5)", () => new NORLELIO.GPLX.JALTAVO.PM5.Controls.ucMenuPM5());   // 018
+            ThemPhanHe("Quản lý đào tạo", () => new NORLELIO.GPLX.JALTAVO.PM5.Controls.ucMenuQLDT()); // 018
             // ThemPhanHe("Quản lý sát hạch", () => new NORLELIO.GPLX.JALTAVO.PM5.Controls.ucMenuQLSH()); // 018
             // ThemPhanHe("In GPLX (PM6)", () => new NORLELIO.GPLX.JALTAVO.PM6.ucMenuPM6());            // 018
             ThemPhanHe("Trung tâm sát hạch", () => new NORLELIO.GPLX.TTSH.TalvoVik.ucMenu());        // 019

@@ -13,7 +13,7 @@ namespace LORMETEC.GPLX.DAL.Services
         /// (InHangDoiGPLX_his). ObjGplxTw stays null when the code has no printed row, so the
         /// callers skip it.
         /// </summary>
-        private GplxTwDongboDulieuInReqParamDto GetDataSyncToTw(string maDk)
+        public GplxTwDongboDulieuInReqParamDto GetDataSyncToTw(string maDk)
         {
             var req = new GplxTwDongboDulieuInReqParamDto
             {

@@ -72,5 +72,24 @@ namespace LORMETEC.GPLX.DAL.Common
                 return false;
             }
         }
+
+        /// <summary>
+        /// The saved portrait of a dossier (its DuongDanAnh, a JPEG 2000 file) as base64; empty when
+        /// there is no path or no file.
+        /// </summary>
+        public static string GET_StringAnhCDFromXMLFile(string duongDanAnh)
+        {
+            if (string.IsNullOrEmpty(duongDanAnh) || !File.Exists(duongDanAnh))
+                return string.Empty;
+            return Convert.ToBase64String(File.ReadAllBytes(duongDanAnh));
+        }
+
+        /// <summary>The saved portrait at DuongDanAnh as a picture; null when there is none.</summary>
+        public static System.Drawing.Image HienThiAnhChanDung_FromXMLFile(string duongDanAnh)
+        {
+            if (string.IsNullOrEmpty(duongDanAnh) || !File.Exists(duongDanAnh))
+                return null;
+            return NORLELIO.GPLX.COMMON.FreeImageLib.jp2ToBitmap(duongDanAnh);
+        }
     }
 }

@@ -46,6 +46,11 @@ namespace NORLELIO.GPLX.BO.CSDT
         {
             return NORLELIO.GPLX.BO.VPDK.NguoiLXBO.SyncDataFromPm4ToPm5(ref osError);
         }
+
+        public static bool SyncDataFromPm4ToPm5Option(ref string osError, string strMaDangKy)
+        {
+            return NORLELIO.GPLX.BO.VPDK.NguoiLXBO.SyncDataFromPm4ToPm5Option(ref osError, strMaDangKy);
+        }
         #endregion
     }
 }

@@ -240,6 +240,143 @@ namespace NORLELIO.GPLX.BO.VPDK
         }
 
         /// <summary>
+        /// Same as SyncDataFromPm4ToPm5, for the applications the user chose: strMaDangKy is their
+        /// registration codes joined by commas (usp_NguoiLX_Hoso_SelectForSyncOption picks those waiting
+        /// to be sent).
+        /// </summary>
+        public static bool SyncDataFromPm4ToPm5Option(ref string osError, string strMaDangKy)
+        {
+            try
+            {
+                NguoiLXDAL objNguoiLXDAL = new NguoiLXDAL();
+
+                TraCuuGPLXSo objServicePM5 = new TraCuuGPLXSo();
+                string sUrlPm5 = NORLELIO.GPLX.QTHT.BO.QTHT_ThamSoHTBO.GetGiaTriThamSo("URL_TRACUU_JALTAVO");
+                if (string.IsNullOrEmpty(sUrlPm5))
+                {
+                    osError = "Không tìm thấy địa chỉ máy chủ trong tham số: URL_TRACUU_JALTAVO";
+                    return false;
+                }
+
+                objServicePM5.Url = sUrlPm5;
+
+                // Select data Sync
+                List<usp_NguoiLX_Hoso_SelectForSyncOptionResult> lsData = objNguoiLXDAL.SelectForSyncOption(strMaDangKy);
+                if (lsData == null || lsData.Count <= 0)
+                    return false;
+
+                foreach (var row in lsData)
+                {
+                    try
+                    {
+                        string sAddMessage = string.Format("{0:yyyy-MM-dd hh:mm:ss}", DateTime.Now);
+                        osError = sAddMessage;
+
+                        string sImageData = GetImageData(row.DuongDanAnh);
+                        if (string.IsNullOrEmpty(sImageData))
+                            continue;
+
+                        // Tạo DTO dữ liệu để đồng bộ
+                        DVCC3ObjHoSoSo objHoso = new DVCC3ObjHoSoSo()
+                        {
+                            MaDK = row.MaDK,
+                            DonViNhanHSo = row.DonViNhanHSo,
+                            HoDemNLX = row.HoDemNLX,
+                            TenNLX = row.TenNLX,
+                            HoVaTen = row.HoVaTen,
+                            MaQuocTich = row.MaQuocTich,
+                            NgaySinh = row.NgaySinh,
+                            NoiTT = row.NoiTT,
+                            NoiTT_MaDVHC = row.NoiTT_MaDVHC,
+                            NoiTT_MaDVQL = row.NoiTT_MaDVQL,
+                            NoiCT = row.NoiCT,
+                            NoiCT_MaDVHC = row.NoiCT_MaDVHC,
+                            NoiCT_MaDVQL = row.NoiCT_MaDVQL,
+                            SoCMT = row.SoCMT,
+                            NgayCapCMT = row.NgayCapCMT,
+                            NoiCapCMT = GetStringNullable(row.NoiCapCMT),
+                            GhiChu = GetStringNullable(row.GhiChuNLX),
+                            NguoiTao = "",
+                            NguoiSua = "",
+                            GioiTinh = row.GioiTinh,
+                            SoHoSo = row.SoHoSo,
+                            MaCSDT = GetStringNullable(row.MaCSDT),
+                            MaJaltaVo = row.MaJaltaVo,
+                            NgayNhanHSo = row.NgayNhanHSo,
+                            NguoiNhanHSo = GetStringNullable(row.NguoiNhanHSo),
+                            NgayHenTra = row.NgayHenTra,
+                            MaLoaiHs = row.MaLoaiHs,
+                            TT_XuLy = row.TT_XuLy,
+
+                            DuongDanAnh = "", // bỏ qua trường đường dẫn ảnh. Dùng chuỗi rỗng
+                            ChatLuongAnh = row.ChatLuongAnh,
+                            NgayThuNhanAnh = row.NgayThuNhanAnh,
+                            NguoiThuNhanAnh = GetStringNullable(row.NguoiThuNhanAnh),
+
+                            SoGPLXDaCo = GetStringNullable(row.SoGPLXDaCo),
+                            HangGPLXDaCo = GetStringNullable(row.HangGPLXDaCo),
+                            DonViCapGPLXDaCo = GetStringNullable(row.DonViCapGPLXDaCo),
+                            NoiCapGPLXDaCo = GetStringNullable(row.NoiCapGPLXDaCo),
+                            NgayCapGPLXDaCo = row.NgayCapGPLXDaCo,
+                            NgayHHGPLXDaCo = row.NgayHHGPLXDaCo,
+                            NgayTTGplxDaCo = row.NgayTTGPLXDaCo,
+
+                            DonViHocLX = GetStringNullable(row.DonViHocLX),
+                            NamHocLX = row.NamHocLX,
+                            HangGPLX = row.HangGPLX,
+                            SoNamLX = row.SoNamLX,
+                            SoKmLXAnToan = row.SoKmLXAnToan,
+                            GiayCNSK = row.GiayCNSK,
+                            LyDoCapDoi = GetStringNullable(row.LyDoCapDoi),
+                            MucDichCapDoi = GetStringNullable(row.MucDichCapDoi),
+                            NoiDungSH = row.NoiDungSH,
+                            MaKhoaHoc = GetStringNullable(row.MaKhoaHoc),
+                            HangDaoTao = GetStringNullable(row.HangDaoTao),
+                            MaKySH = GetStringNullable(row.MaKySH),
+                            LanSH = 1,
+                            SoQDSH = row.SoQDSH,
+                            NgayQDSH = row.NgayQDSH,
+                            GhiChuHoso = row.GhiChuHoso,
+                            NguoiTaoHoso = "",
+                            NguoiSuaHoso = "",
+                            MaHTCap = GetStringNullable(row.MaHTCap),
+                            MaGiayTo = row.MaGiayto,
+                            AnhChanDung = sImageData
+                        };
+
+                        // Gọi web service thêm mới hồ sơ ở máy PM5
+                        objServicePM5.InsertHoSo(objHoso, objHoso.MaJaltaVo, NORLELIO.GPLX.COMMON.Utils.EncodeTo64(objHoso.MaJaltaVo));
+
+                        // Cập nhật trạng thái cho hồ sơ dưới máy PM4
+                        try
+                        {
+                            NguoiLX_HoSoEntity record = new NguoiLX_HoSoEntity();
+                            record.MaDK = objHoso.MaDK;
+                            record.SoHoSo = objHoso.SoHoSo;
+                            record.TT_XuLy = "04"; // 04: Đã đồng bộ lên PM5, "03": Đã đồng bộ lên PM4
+                            record.TT_XuLy_Old = "03";
+                            NguoiLX_HoSoBO.UpdateTTXLy(record);
+                        }
+                        catch { }
+
+                        osError = osError + string.Format("\nMaDK: {0}. Success", row.MaDK);
+                    }
+                    catch (Exception ex)
+                    {
+                        osError = osError + string.Format("\nMaDK: {0}. Error: {1}", row.MaDK, ex.ToString());
+                    }
+                }
+
+                return true;
+            }
+            catch (Exception ex)
+            {
+                osError = ex.ToString();
+                return false;
+            }
+        }
+
+        /// <summary>
         /// Null or "" becomes null, and anything else is trimmed. For example, "  TalvoVik " becomes
         /// "TalvoVik", while "   " becomes "" rather than null.
         /// </summary>

@@ -5,10 +5,7 @@ using System.Data.SqlClient;
 using NORLELIO.GPLX.QTHT;
 using NORLELIO.GPLX.COMMON;
 using NORLELIO.GPLX.DAL;
-using NORLELIO.GPLX.CSDT.PM4.DVCC3;
 using NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo;
-using NORLELIO.GPLX.CSDT.PM4.QLThuNhanHS;
-using NORLELIO.GPLX.CSDT.PM2;
 
 namespace NORLELIO.GPLX.CSDT.PM4
 {
@@ -153,7 +150,7 @@ namespace NORLELIO.GPLX.CSDT.PM4
 
         private void btWebcamCapture_Click(object sender, EventArgs e)
         {
-            frmThuNhanTuWC frm = new frmThuNhanTuWC("demo_user", "45345", "434", "6765");
+            Form frm = (Form)Activator.CreateInstance(Type.GetType("NORLELIO.GPLX.CSDT.PM2.frmThuNhanTuWC", true), "demo_user", "45345", "434", "6765");
             frm.ShowDialog();
         }
 
@@ -185,7 +182,7 @@ namespace NORLELIO.GPLX.CSDT.PM4
             log.InfoFormat(_infoMsgFormat, _ControlPath);
             try
             {
-                frmDangKyOnline frm = new frmDangKyOnline();
+                Form frm = (Form)Activator.CreateInstance(_DllName, _ControlPath).Unwrap();
                 frm.ShowDialog();
             }
             catch (Exception ex)
@@ -214,7 +211,7 @@ namespace NORLELIO.GPLX.CSDT.PM4
 
         private void btnTimkiemHosoCapmoi_Click(object sender, EventArgs e)
         {
-            _ControlPath = "NORLELIO.GPLX.CSDT.PM4.QLThuNhanHS.ucTimKiemHS";
+            _ControlPath = "NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.ucTimKiemHS";
             _TabViewItemCaption = "Tìm kiếm hồ sơ";
 
             log.InfoFormat(_infoMsgFormat, _ControlPath);
@@ -236,7 +233,7 @@ namespace NORLELIO.GPLX.CSDT.PM4
             log.InfoFormat(_infoMsgFormat, _ControlPath);
             try
             {
-                frmThuNhanHSSo frmAdd = new frmThuNhanHSSo(_UserLogin);
+                Form frmAdd = (Form)Activator.CreateInstance(Type.GetType(_ControlPath, true), _UserLogin);
                 frmAdd.ShowDialog();
             }
             catch (Exception ex)
@@ -255,7 +252,7 @@ namespace NORLELIO.GPLX.CSDT.PM4
             log.InfoFormat(_infoMsgFormat, _ControlPath);
             try
             {
-                frmThuNhanHS frm = new frmThuNhanHS();
+                Form frm = (Form)Activator.CreateInstance(Type.GetType(_ControlPath, true));
                 frm.ShowDialog();
             }
             catch (Exception ex)
@@ -272,7 +269,7 @@ namespace NORLELIO.GPLX.CSDT.PM4
             log.InfoFormat(_infoMsgFormat, _ControlPath);
             try
             {
-                frmCauHinh frmAdd = new frmCauHinh();
+                Form frmAdd = (Form)Activator.CreateInstance(_DllName, _ControlPath).Unwrap();
                 frmAdd.ShowDialog();
             }
             catch (Exception ex)

@@ -1,5 +1,4 @@
 using NORLELIO.GPLX.BO;
-using NORLELIO.GPLX.XML.Config;
 using System;
 using System.Windows.Forms;
 

@@ -135,6 +135,10 @@ namespace LORMETEC.GPLX.DAL.TELVIREX.DAO
 	[Table(Name = "dbo.InHangDoiGPLX")]
 	public partial class InHangDoiGPLX
 	{
+		[Column(DbType="VarChar(25) NOT NULL", CanBeNull=false, IsPrimaryKey=true)]
+		public string MaDK { get; set; }
+		[Column(DbType="VarChar(20)")]
+		public string SoSeri { get; set; }
 	}
 
 	[Table(Name = "dbo.InHangDoiGPLX_bak")]
@@ -582,6 +586,32 @@ namespace LORMETEC.GPLX.DAL.TELVIREX.DAO
 		public string MaKhoaHoc { get; set; }
 		[Column(DbType="VarChar(20)")]
 		public string HangDaoTao { get; set; }
+		[Column(DbType="NVarChar(50)")]
+		public string NguoiKTBC2 { get; set; }
+		[Column(DbType="DateTime")]
+		public DateTime? NgayKTBC2 { get; set; }
+		[Column(DbType="VarChar(5)")]
+		public string MaHTCap { get; set; }
+		[Column(DbType="NVarChar(30)")]
+		public string NguoiSua { get; set; }
+		[Column(DbType="DateTime")]
+		public DateTime? NgaySua { get; set; }
+		[Column(DbType="NVarChar(255)")]
+		public string GhiChu { get; set; }
+		[Column(DbType="Int")]
+		public int? HosoDvcc4 { get; set; }
+		[Column(DbType="VarChar(4)")]
+		public string NamcapLandau { get; set; }
+		[Column(DbType="Int")]
+		public int? IN_GPLX { get; set; }
+		[Column(DbType="DateTime")]
+		public DateTime? NgayTT { get; set; }
+		[Column(DbType="NVarChar(255)")]
+		public string MaIn { get; set; }
+		[Column(DbType="NVarChar(255)")]
+		public string GhiChuKQDSTW { get; set; }
+		[Column(DbType="VarChar(100)")]
+		public string NgayHHGplxNN { get; set; }
 	}
 
 }

@@ -53,6 +53,11 @@ namespace LORMETEC.GPLX.DAL.TELVIREX.DTO
 		public string NgayTTGPLXDaCo { get; set; }
 		public int? NamHocLX { get; set; }
 		public string HangGPLX { get; set; }
+		public string SoGPLXTmp { get; set; }
+		public string MaLo { get; set; }
+		public DateTime? NgayTT { get; set; }
+		public string MaHTCap { get; set; }
+		public string NgayHHGplxNN { get; set; }
 	}
 
 	public partial class BaoCao2Dto

@@ -2,21 +2,14 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using NORLELIO.GPLX.CSDT.Controls.GridviewPage;
-using NORLELIO.GPLX.CSDT.Controls.NumericPicker;
-using NORLELIO.GPLX.CSDT.Common;
-using NORLELIO.GPLX.CSDT.Controls;
-using NORLELIO.GPLX.CSDT.Controls.AdvancedComBoBox;
 using NORLELIO.GPLX.COMMON;
 using System.Data;
 using System.Data.SqlClient;
 using LORMETEC.GPLX.DAL.Common;
 using NORLELIO.GPLX.DAL.CSDT.LINQDATA;
-using NORLELIO.GPLX.XML.Controlers;
 using System.Drawing.Imaging;
 using System.Drawing;
 using NORLELIO.GPLX.CaptureImage;
-using NORLELIO.GPLX.CaptureImage.Log4NetBase;
 
 namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHS
 {

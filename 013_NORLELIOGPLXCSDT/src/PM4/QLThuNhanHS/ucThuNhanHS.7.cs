@@ -22,9 +22,9 @@ using NORLELIO.GPLX.Controls;
 using FreeImageAPI;
 using System.Configuration;
 
-namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHS
+namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo
 {
-    public partial class ucThuNhanHS : UserControl
+    public partial class ucThuNhanHSSo : UserControl
     {
         #region Print
         private void cmd_InToKhai_Click(object sender, EventArgs e)
@@ -78,7 +78,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHS
 
                 var ds = new DataSet();
 
-                var tblAdapter = new dts_GiayHenTableAdapters.usp_rpt_PM4_InToKhaiTableAdapter();
+                var tblAdapter = new Reports.dts_GiayHenTableAdapters.usp_rpt_PM4_InToKhaiTableAdapter();
                 // The connection string is read by name from the executable's config file and
                 // replaces the adapter's own. If that name is absent, the lookup yields null and
                 // the outer catch reports the error.
@@ -157,7 +157,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHS
                 // The blank first entry lets the issuing country be left unchosen. Key is the
                 // shown name (TenEN), Value is the code (Ma).
                 arrAll.Add(new DictionaryEntry(string.Empty, string.Empty));
-                var rows = DM_QuocTichBOBase.SelectAll();
+                var rows = BO.VPDK.BASE.DM_QuocTichBOBase.SelectAll();
                 foreach (var item in rows)
                 {
                     DictionaryEntry de = new DictionaryEntry(item.TenEN, item.Ma);
@@ -563,11 +563,6 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHS
 
         #endregion
 
-        /// <summary>
-        /// Class of the licence row last clicked or double-clicked. The view button loads this
-        /// entry. It stays empty until a row is clicked.
-        /// </summary>
-        private String sHangGPLXHC = String.Empty;
 
         private void dgvsGPLXHCarr_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {

@@ -1,9 +1,9 @@
 using System;
 using System.Windows.Forms;
 
-namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHS
+namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo
 {
-    public partial class ucThuNhanHS : UserControl
+    public partial class ucThuNhanHSSo : UserControl
     {
                 /// <summary>
                 /// Holds one earlier licence for the learner being taken in.

@@ -14,7 +14,6 @@ using CrystalDecisions.CrystalReports.Engine;
 using NORLELIO.GPLX.CSDT.PM4.Reports;
 using System.Data;
 using NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo;
-using NORLELIO.GPLX.DAL.HT;
 using Thread = System.Threading.Thread;
 using LORMETEC.GPLX.DAL.Common;
 using System.IO;
@@ -23,14 +22,8 @@ using Saraff.Twain;
 using FreeImageAPI;
 using System.Drawing.Imaging;
 using System.Runtime.Remoting.Channels;
-using All.JpegEncoder;
-using NORLELIO.GPLX.DAL.Log;
-using Ws;
-using NORLELIO.GPLX.CSDT.PM2.Reports;
 using System.Xml.Linq;
-using NORLELIO.GPLX.CaptureImage.Properties;
 using NORLELIO.GPLX.CaptureImage;
-using LORMETEC.GPLX.DAL.HT;
 using NORLELIO.GPLX.DAL.VPDK;
 
 

@@ -8,24 +8,13 @@ using NORLELIO.GPLX.DAL;
 
 using NORLELIO.GPLX.COMMON;
 using System.Web.Services;
-using NORLELIO.GPLX.CSDT.PM4.PopupFilter;
 using NORLELIO.GPLX.Controls;
-using NORLELIO.GPLX.CSDT.PM4.QLPhieuTN;
-using NORLELIO.GPLX.COMMON.PhanMem;
-using NORLELIO.GPLX.COMMON.PhanMem.File;
-using NORLELIO.GPLX.CSDT.PM4.PRINTER_PRIVIEW;
-using NORLELIO.GPLX.CSDT.PM4.Data;
-using NORLELIO.GPLX.CSDT.PM4.ThuNhanHoSoV2364;
 using Saraff.Twain;
-using NORLELIO.GPLX.DAL.DataAccess;
-using NORLELIO.GPLX.COMMON.PhanMem.Config;
-using NORLELIO.GPLX.DAL.VPDK.DataAccess;
 using System.Collections;
 using NORLELIO.GPLX.DAL.VPDK.LINQDATA;
 using NORLELIO.GPLX.QTHT.BO;
 using NORLELIO.GPLX.DAL.VPDK.Entities;
 using NORLELIO.GPLX.BO.VPDK;
-using NORLELIO.GPLX.DAL.DKX.DataAccess;
 using log4net;
 
 namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo

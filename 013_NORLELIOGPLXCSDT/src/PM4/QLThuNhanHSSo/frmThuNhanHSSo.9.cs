@@ -5,11 +5,8 @@ using NORLELIO.GPLX.COMMON;
 using NORLELIO.GPLX.DAL;
 using NORLELIO.GPLX.XML;
 using System.Reflection;
-using NORLELIO.GPLX.COMMON.Common;
-using NORLELIO.GPLX.COMMON.Extensions;
 using System.Data.SqlClient;
 using NORLELIO.GPLX.CaptureImage;
-using NORLELIO.GPLX.CaptureImageTwain;
 
 namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo
 {

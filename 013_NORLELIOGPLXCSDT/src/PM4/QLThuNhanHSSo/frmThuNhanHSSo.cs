@@ -3,31 +3,15 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo;
-using NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.Frm;
 using NORLELIO.GPLX.DAL.VPDK.Entities;
 using NORLELIO.GPLX.BO.VPDK;
 using NORLELIO.GPLX.Controls;
-using NORLELIO.GPLX.Controls.Calender;
-using NORLELIO.GPLX.Controls.Element;
-using NORLELIO.GPLX.CSDT.BO;
-using NORLELIO.GPLX.CSDT.Entities;
 using log4net;
 using System.Xml.Serialization;
-using NORLELIO.GPLX.CSDT.PM4.Common;
 using System.Collections;
-using NORLELIO.GPLX.CSDT.PM4.QLHoSo.CommonObject;
 using NORLELIO.GPLX.DAL.VPDK;
-using SerialPortClass;
-using NORLELIO.GPLX.SAB.M2_4.DiennuocDAL;
 using NORLELIO.GPLX.DAL.VPDK.LINQDATA;
-using NORLELIO.GPLX.DALClass;
-using NORLELIO.GPLX.CSDT.PM4.Common.CSDT.Common;
-using NORLELIO.GPLX.CSDT.PM4.QLHoSo.Frm;
 using NORLELIO.GPLX.COMMON;
-using static NORLELIO.GPLX.CSDT.PM4.QLHoSo.fmImportFile;
-using NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.DAL;
-using NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.BO;
-using NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.ImportFile;
 
 namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo
 {

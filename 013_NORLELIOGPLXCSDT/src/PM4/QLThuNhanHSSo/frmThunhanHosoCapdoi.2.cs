@@ -8,7 +8,6 @@ using NORLELIO.GPLX.Controls;
 using NORLELIO.GPLX.DAL.VPDK.Entities;
 using NORLELIO.GPLX.DAL.VPDK.LINQDATA;
 using System.Data;
-using NORLELIO.GPLX.BO.QLANHG;
 using NORLELIO.GPLX.QTHT;
 namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo
 {

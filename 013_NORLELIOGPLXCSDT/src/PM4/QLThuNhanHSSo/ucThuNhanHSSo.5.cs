@@ -169,7 +169,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo
                         txtSoGPLXHCarr.Text = obj.SoGPLX;
                         // A missing licence date is shown as DateTime.MinValue rather than left
                         // blank.
-                        dtpNgayCapGPLXHCarr.Value = !obj.NgayCapGPLX.HasValue ? DateTime.MinValue : obj.NgayCapGPLX.Value;
+                        dtpNgayCapGPLXHCarr.Value = obj.NgayCapGPLX;
                         dtpNgayHetHanGPLXHCarr.Value = !obj.NgayHHGPLX.HasValue ? DateTime.MinValue : obj.NgayHHGPLX.Value;
                         // Years of driving are the current year minus NamHocGPLX, e.g. 10 years
                         // for a value ten years back. A null value gives an empty field.

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using NORLELIO.GPLX.Controls.Input;
 using NORLELIO.GPLX.DAL.VPDK.LINQDATA;
 using NORLELIO.GPLX.DAL.VPDK.Entities;
 using NORLELIO.GPLX.COMMON;
@@ -107,7 +106,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo
             try
             {
                 Cursor = Cursors.WaitCursor;
-                NORLELIO.GPLX.CSDT.PM4.Reports.frmBaoCao frm = new NORLELIO.GPLX.CSDT.PM4.Reports.frmBaoCao();
+                NORLELIO.GPLX.CSDT.Reports.frmBaoCao frm = new NORLELIO.GPLX.CSDT.Reports.frmBaoCao();
                 ReportDocument crpDocument = new ReportDocument();
                 String MaDK = txtMaDKHS.Text;
                 String SoHoSo = txtSoHS.Text;
@@ -513,7 +512,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo
                 {
                     if (txtMaDK.Text.Length > 0)
                     {
-                        NORLELIO.GPLX.CSDT.PM2.frmThuNhanTrucTiep frm = new NORLELIO.GPLX.CSDT.PM2.frmThuNhanTrucTiep(strNguoiTao, txtMaDK.Text, txtSoHS.Text, "");
+                        NORLELIO.GPLX.CaptureImage.frmThuNhanTrucTiepEOS frm = new NORLELIO.GPLX.CaptureImage.frmThuNhanTrucTiepEOS(strNguoiTao, txtMaDK.Text, txtSoHS.Text, "");
                         frm.ShowDialog();
                         NguoiLX_HoSoEntity hs = new NguoiLX_HoSoEntity();
                         NguoiLX_HoSoEntity objHoSo = new NguoiLX_HoSoEntity();

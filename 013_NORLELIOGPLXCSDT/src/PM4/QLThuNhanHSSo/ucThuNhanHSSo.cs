@@ -219,7 +219,7 @@
                 string hangDangKy = cboHangGPLX.SelectedValue == null ? string.Empty : cboHangGPLX.SelectedValue.ToString();
                 // FindIndex returns -1 when nothing matches, so adding 1 turns "not found" into 0
                 // and any match into 1 or more.
-                int position = iLstGPLXHCs.FindIndex(gplx => gplx.HangGPLX == hangDangKy) + 1;
+                int position = iLstGPLXHCs.FindIndex(gplx => gplx.HangGPLXHC == hangDangKy) + 1;
                 if (position < 1) {
                     errNull_HS.SetError(cboHangGPLX, "Bạn phải đăng ký(cấp đổi hoặc cấp lại) GPLX là GPLX hiện có");
                     hasError = true;

@@ -1,10 +1,7 @@
-using NORLELIO.GPLX.BO.QT;
 using NORLELIO.GPLX.BO.VPDK;
 using NORLELIO.GPLX.BO.VPDK.BASE;
 using NORLELIO.GPLX.COMMON;
 using NORLELIO.GPLX.Controls;
-using NORLELIO.GPLX.CSDT.Print;
-using NORLELIO.GPLX.DAL.QT.LINQDATA;
 using NORLELIO.GPLX.DAL.VPDK.Entities;
 using NORLELIO.GPLX.DAL.VPDK.LINQDATA;
 using NORLELIO.GPLX.QTHT;
@@ -22,6 +19,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo
 {
     public partial class ucTimKiemHS : UserControl
     {
+        private static readonly ILog logger = LogManager.GetLogger(typeof(ucTimKiemHS));
         #region Phan trang
         private void btnFist_Click(object sender, EventArgs e)
         {
@@ -120,7 +118,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo
         {
             try
             {
-                frmThuNhanHSSo viewAdd = new frmThuNhanHSSo(_UserLogin);
+                Form viewAdd = (Form)Activator.CreateInstance(Type.GetType("NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.frmThuNhanHSSo", true), _UserLogin);
                 viewAdd.ShowDialog();
             }
             catch (Exception ex)
@@ -173,7 +171,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo
                     }
                     // strSoHoSo comes from the last click, not from the selected row read above,
                     // so the two can disagree if selection changed by keyboard.
-                    frmThuNhanHSSo viewUpdate = new frmThuNhanHSSo(strMaDK, strSoHoSo, _UserLogin);
+                    Form viewUpdate = (Form)Activator.CreateInstance(Type.GetType("NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.frmThuNhanHSSo", true), strMaDK, strSoHoSo, _UserLogin);
                     viewUpdate.ShowDialog();
                 }
                 else
@@ -320,12 +318,12 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo
                 // instead of the user read from the parent form.
                 if (_isTalvovik)
                 {
-                    frmThunhanHosoCapdoi viewUpdate = new frmThunhanHosoCapdoi(strMaDK, strSoHoSo, _UserLogin);
+                    Form viewUpdate = (Form)Activator.CreateInstance(Type.GetType("NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.frmThunhanHosoCapdoi", true), strMaDK, strSoHoSo, _UserLogin);
                     viewUpdate.ShowDialog();
                 }
                 else
                 {
-                    frmThuNhanHSSo viewUpdate = new frmThuNhanHSSo(strMaDK, strSoHoSo, userLogin);
+                    Form viewUpdate = (Form)Activator.CreateInstance(Type.GetType("NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.frmThuNhanHSSo", true), strMaDK, strSoHoSo, userLogin);
                     viewUpdate.ShowDialog();
                 }
 
@@ -596,7 +594,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo
         private void AutoNapDV_GTVT()
         {
             var tuKhoa = "SO";
-            var dsDV_GTVT = DM_DonViGTVTBO.SearchDonViGTVT(tuKhoa);
+            var dsDV_GTVT = BO.VPDK.DM_DonViGTVTBO.SearchDonViGTVT(tuKhoa);
             atxtDonViCapGPLXHC.DataSource = dsDV_GTVT;
             atxtDonViCapGPLXHC.DisplayMember = "TenDV";
             atxtDonViCapGPLXHC.ValueMember = "MaDV";

@@ -5,15 +5,11 @@ using System.Windows.Forms;
 using NORLELIO.GPLX.DAL.VPDK.Entities;
 using System.Collections;
 using System.IO;
-using NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.frmSaveScanPath;
-using NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.FrmSaveScanCustommer;
 using NORLELIO.GPLX.DAL.VPDK.LINQDATA;
 using System.Threading;
 using NORLELIO.GPLX.DAL;
-using NORLELIO.GPLX.BO.CSDT;
 using NORLELIO.GPLX.BO.VPDK;
 using NORLELIO.GPLX.COMMON;
-using NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.DangKyLaiXe;
 
 namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo
 {
@@ -68,7 +64,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo
                     { tcGplx.NgayCapGPLX = null; }
                 }
                 if (dgvGplx.SelectedRows[0].Cells[dgvGplx_NgayHHGPLX.Name].Value == null)
-                    tcGplx.NgayHHGPLX = null;
+                    tcGplx.NgayHHGPLX = DateTime.MinValue;
                 else
                 {
                     try
@@ -77,7 +73,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo
                     }
                     catch
                     {
-                        tcGplx.NgayHHGPLX = null;
+                        tcGplx.NgayHHGPLX = DateTime.MinValue;
                     }
                 }
 
@@ -105,7 +101,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo
                             temp.HangGplx = hangGplx[i];
                             // Entries built from this grid always have an empty NoicapNN.
                             temp.NoicapNN = "";
-                            temp.NgayTT = GetNgayTrungTuyen(ngayTT[i]);
+                            temp.NgayTT = GetNgayTrungTuyen(ngayTT[i]) ?? DateTime.MinValue;
                             temp.NgayCap = tcGplx.NgayCapGPLX;
                             temp.NgayHH = tcGplx.NgayHHGPLX;
                             tchcGPLX.Add(temp);
@@ -118,7 +114,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo
                         temp.DonviCap = tcGplx.NoiCapGPLX;
                         temp.HangGplx = tcGplx.HangGPLX;
                         temp.NoicapNN = "";
-                        temp.NgayTT = GetNgayTrungTuyen(tcGplx.NgayTTGPLX);
+                        temp.NgayTT = GetNgayTrungTuyen(tcGplx.NgayTTGPLX) ?? DateTime.MinValue;
                         temp.NgayCap = tcGplx.NgayCapGPLX;
                         temp.NgayHH = tcGplx.NgayHHGPLX;
                         tchcGPLX.Add(temp);

@@ -5,22 +5,16 @@ using System.Windows.Forms;
 using NORLELIO.GPLX.BO;
 using NORLELIO.GPLX.BO.VPDK;
 using NORLELIO.GPLX.BO.VPDK.BASE;
-using NORLELIO.GPLX.CSDT.Class;
-using NORLELIO.GPLX.CSDT.Class.VPDK;
 using NORLELIO.GPLX.COMMON;
 using NORLELIO.GPLX.Controls;
 using NORLELIO.GPLX.DAL;
-using NORLELIO.GPLX.DAL.Entities;
 using NORLELIO.GPLX.DAL.VPDK.Entities;
 using log4net;
-using NORLELIO.GPLX.CSDT.Kiosk;
-using Warning = LORMETEC.GPLX.DAL.VPDK.DTO.Warning;
 
 using NORLELIO.GPLX.CSDT.PM4;
 using LORMETEC.GPLX.DAL.VPDK.DTO;
 using LORMETEC.GPLX.DAL.VPDK.BO;
 
-using NORLELIO.GPLX.CSDT.PM7;
 using Newtonsoft.Json;
 using NORLELIO.GPLX.XML;
 
@@ -376,7 +370,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.Vpdk
             try
             {
                 errNullGPLXHC.Clear();
-                if (cboLoaiGplxDaco.SelectedValue == null)
+                if (cboLoaiGplxDaco.SelectedIndex < 0)
                 {
                     errNullGPLXHC.SetError(this.cboLoaiGplxDaco, "Bắt buộc chọn hạng Loại GPLX hiện có");
                     bRes = true;

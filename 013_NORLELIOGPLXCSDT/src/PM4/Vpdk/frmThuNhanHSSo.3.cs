@@ -292,7 +292,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.Vpdk
                         {
                             objGiayToInfo.MaGT = Convert.ToInt32(dgvsHS_GT.Rows[i].Cells[MaGT.Name].Value);
                             objGiayToInfo.TenGT = dgvsHS_GT.Rows[i].Cells[TenGT.Name].Value.ToString();
-                            objGiayToInfo.TrangThai = new bool?(true);
+                            objGiayToInfo.TrangThai = true;
 
                             if (NguoiLXHS_GiayToBOBase.InsertRecord(objGiayToInfo))
                             {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using NORLELIO.GPLX.CSDT.Common;
 using NORLELIO.GPLX.CSDT.Reports;
 using NORLELIO.GPLX.COMMON;
 using NORLELIO.GPLX.BO.VPDK;
@@ -13,17 +12,12 @@ using System.Drawing.Text;
 using System.Drawing.Imaging;
 using CrystalDecisions.CrystalReports.Engine;
 using NORLELIO.GPLX.BO;
-using NORLELIO.GPLX.DAL.SO.Entities;
-using NORLELIO.GPLX.BO.SO;
 using NORLELIO.GPLX.BO.JALTAVO;
 using LORMETEC.GPLX.DAL.SqliteLib;
 using LORMETEC.GPLX.DAL.Common;
-using FreeImageNET;
 using System.Drawing.Drawing2D;
 using ViettelSig;
 using LORMETEC.GPLX.DAL;
-using LORMETEC.GPLX.DAL.Common.Enum;
-using NORLELIO.VPDK.Common.ResourceData;
 using NORLELIO.GPLX.XML;
 using System.Security.Cryptography.X509Certificates;
 using Newtonsoft.Json;
@@ -31,6 +25,9 @@ using NORLELIO.GPLX.BO.VPDK.BASE;
 using NORLELIO.GPLX.DAL.VPDK.LINQDATA;
 using NORLELIO.GPLX.CaptureImage;
 using Newtonsoft.Json.Linq;
+using DM_DVHCBO = NORLELIO.GPLX.BO.VPDK.DM_DVHCBO;
+using NguoiLXBO = NORLELIO.GPLX.BO.VPDK.NguoiLXBO;
+
 namespace NORLELIO.GPLX.CSDT.PM4.Vpdk
 {
     public partial class frmThuNhanHSSo : Form
@@ -209,13 +206,13 @@ namespace NORLELIO.GPLX.CSDT.PM4.Vpdk
                     // capture dialog, but the portrait is still reloaded from the saved record.
                     if (thietbithunhananh == NORLELIO.GPLX.COMMON.ThietBiThuNhanAnh.ThuNhanTrucTiep.Webcam)
                     {
-                        NORLELIO.GPLX.CSDT.PM2.frmThuNhanTuWC objfrmThuNhanTuWC = new NORLELIO.GPLX.CSDT.PM2.frmThuNhanTuWC(strNguoiTao, txtMaDK.Text, txtSoHS.Text, "");
+                        Form objfrmThuNhanTuWC = (Form)Activator.CreateInstance(Type.GetType("NORLELIO.GPLX.CSDT.PM2.frmThuNhanTuWC", true), strNguoiTao, txtMaDK.Text, txtSoHS.Text, "");
                         objfrmThuNhanTuWC.StartPosition = FormStartPosition.CenterScreen;
                         objfrmThuNhanTuWC.ShowDialog();
                     }
                     else if (thietbithunhananh == NORLELIO.GPLX.COMMON.ThietBiThuNhanAnh.ThuNhanTrucTiep.CanonPS)
                     {
-                        NORLELIO.GPLX.CSDT.PM2.frmThuNhanTrucTiep objfrmThuNhanTrucTiep = new NORLELIO.GPLX.CSDT.PM2.frmThuNhanTrucTiep(strNguoiTao, txtMaDK.Text, txtSoHS.Text, "");
+                        Form objfrmThuNhanTrucTiep = (Form)Activator.CreateInstance(Type.GetType("NORLELIO.GPLX.CSDT.PM2.frmThuNhanTrucTiep", true), strNguoiTao, txtMaDK.Text, txtSoHS.Text, "");
                         objfrmThuNhanTrucTiep.StartPosition = FormStartPosition.CenterScreen;
                         objfrmThuNhanTrucTiep.ShowDialog();
                     }

@@ -10,14 +10,10 @@ using System.Windows.Forms;
 using NORLELIO.GPLX.BO.VPDK;
 using NORLELIO.GPLX.CaptureImage;
 using NORLELIO.GPLX.COMMON;
-using NORLELIO.GPLX.CSDT.PM4.Vpdk.Report;
 using NORLELIO.GPLX.DAL;
-using NORLELIO.GPLX.DAL.DM.LINQDATA;
 using NORLELIO.GPLX.DAL.VPDK.Entities;
-using LORMETEC.GPLX.DAL.PM4.Vpdk.LINQDATA;
 using NORLELIO.GPLX.DAL.VPDK.LINQDATA;
 using NORLELIO.GPLX.TwainNet;
-using NORLELIO.GPLX.XML.VPDK.GPLXData;
 
 namespace NORLELIO.GPLX.CSDT.PM4.Vpdk
 {
@@ -181,7 +177,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.Vpdk
         {
             try
             {
-                frmDSHS frm = new frmDSHS();
+                Form frm = (Form)Activator.CreateInstance(Type.GetType("NORLELIO.GPLX.CSDT.PM4.Vpdk.frmDSHS", true));
                 frm.ShowDialog();
             }
             catch (Exception)

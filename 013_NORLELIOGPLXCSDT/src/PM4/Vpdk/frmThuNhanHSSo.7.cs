@@ -8,7 +8,6 @@ using NORLELIO.GPLX.DAL.VPDK.LINQDATA;
 using NORLELIO.GPLX.BO.VPDK;
 using System.Linq;
 using NORLELIO.GPLX.COMMON;
-using NORLELIO.GPLX.XML.VPDK;
 using NORLELIO.GPLX.Controls;
 using NORLELIO.GPLX.DAL.VPDK.Entities;
 using System.Xml.Serialization;
@@ -17,8 +16,6 @@ using System.Data.Linq;
 using log4net;
 using NORLELIO.GPLX.QTHT.BO;
 using ViettelSig;
-using NORLELIO.GPLX.CSDT.PM4.Vpdk.AnhChukyNguoiXe;
-using NORLELIO.GPLX.COMMON.Config;
 
 namespace NORLELIO.GPLX.CSDT.PM4.Vpdk
 {
@@ -156,8 +153,8 @@ namespace NORLELIO.GPLX.CSDT.PM4.Vpdk
 					string _maDVQL = ((DM_DVHC)(DM_DVHCEntity)atxMaNoiCT.Value).MaDVQL;
 					string _maDvhc = ((DM_DVHC)(DM_DVHCEntity)atxMaNoiCT.Value).MaDvhc;
 					List<DM_DVHCEntity> lstResult = _dbVpdkCtx.DM_DVHCs
-						.Where(dm => dm.MaDVQL.Equals(((DM_DVHCEntity)atxMaNoiCT.Value).MaDVQL)
-							&& dm.MaDvhc.Equals(((DM_DVHCEntity)atxMaNoiCT.Value).MaDvhc))
+						.Where(dm => dm.MaDVQL.Equals(_maDVQL)
+							&& dm.MaDvhc.Equals(_maDvhc))
 						.Select(dm => new DM_DVHCEntity
 						{
 							MaDV = dm.MaDV,

@@ -6,7 +6,6 @@ using NORLELIO.GPLX.BO.VPDK;
 using NORLELIO.GPLX.BO.VPDK.BASE;
 using NORLELIO.GPLX.COMMON;
 
-using NORLELIO.GPLX.CSDT.Properties;
 using NORLELIO.GPLX.DAL.VPDK.Entities;
 using NORLELIO.GPLX.Controls;
 using log4net;

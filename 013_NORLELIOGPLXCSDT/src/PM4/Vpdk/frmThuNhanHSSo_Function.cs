@@ -98,7 +98,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.Vpdk
                 HoVaTenOld = _objTracuuCapdoiGplx != null ? _objTracuuCapdoiGplx.HoVaTen : "",
                 NgaySinhOld = _objTracuuCapdoiGplx != null ? _objTracuuCapdoiGplx.NgaySinh.ToString("yyyyMMdd") : "",
                 SO_CMND_CU = _objTracuuCapdoiGplx != null ? _objTracuuCapdoiGplx.SoCMT : "",
-                LOAI_CMND = cboLoaiCmnd.SelectedIndex
+                LOAI_CMND = cboLoaiCmnd.SelectedIndex.ToString()
             };
 
             //Thong tin bang Nguoilx_hoso
@@ -216,7 +216,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.Vpdk
                 objHoSoGplx.ObjBuuChinh.DIEN_THOAI = txtChuyenPhatNhanh_DienThoai.Text.Trim();
                 objHoSoGplx.ObjBuuChinh.DIACHI = txtChuyenPhatNhanh_DiaChi.Text.Trim();
                 objHoSoGplx.ObjBuuChinh.MA_DVHC = txtChuyenPhatNhanh_DiaChiDVHC.Value != null ? (txtChuyenPhatNhanh_DiaChiDVHC.Value as DM_DVHCEntity).MaDV : "";
-                objHoSoGplx.ObjBuuChinh.TRANG_THAI = 0; // Mac dinh chua cap nhat
+                objHoSoGplx.ObjBuuChinh.TRANG_THAI = "0"; // Mac dinh chua cap nhat
             }
             else
             {

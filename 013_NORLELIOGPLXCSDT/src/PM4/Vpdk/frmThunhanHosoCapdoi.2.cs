@@ -7,7 +7,6 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Web;
 using NORLELIO.GPLX.COMMON;
-using NORLELIO.GPLX.CSDT.CRY;
 using NORLELIO.GPLX.DAL.VPDK.LINQDATA;
 using NORLELIO.GPLX.DAL.VPDK.Entities;
 using NORLELIO.GPLX.BO.VPDK;

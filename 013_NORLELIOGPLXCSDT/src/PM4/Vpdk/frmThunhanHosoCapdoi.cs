@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using NORLELIO.GPLX.BO.VPDK;
 using NORLELIO.GPLX.BO.VPDK.BASE;
-using NORLELIO.GPLX.DAL.TO;
 using NORLELIO.GPLX.DAL.VPDK;
 using System.Linq;
 using NORLELIO.GPLX.QTHT.BO;
@@ -21,7 +20,6 @@ using System.Windows.Forms;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using NORLELIO.GPLX.CSDT.TraCuuGPLXTw;
-using NORLELIO.GPLX.CSDT.Common;
 using System.Security.Policy;
 
 namespace NORLELIO.GPLX.CSDT.PM4.Vpdk

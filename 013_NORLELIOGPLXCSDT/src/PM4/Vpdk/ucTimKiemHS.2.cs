@@ -7,16 +7,14 @@ using System.Windows.Forms;
 using System.Xml.Serialization;
 using NORLELIO.GPLX.DAL.VPDK.Entities;
 using NORLELIO.GPLX.BO.VPDK;
-using NORLELIO.GPLX.DAL.VPDK.LINQEntities;
 using NORLELIO.GPLX.COMMON;
 using System.Linq;
-using NORLELIO.GPLX.XML.Entity.TracuuGplxSo;
-using NORLELIO.GPLX.DAL.VPDK.DTO;
 using System.Data.SqlClient;
 using NORLELIO.GPLX.QTHT;
 using NORLELIO.GPLX.QTHT.BO;
 using NORLELIO.GPLX.CSDT.TracuuGplxSo;
-using NORLELIO.GPLX.CSDT.PM4.VpdkCSDL;
+
+using DM_DonViGTVTBO = NORLELIO.GPLX.BO.VPDK.DM_DonViGTVTBO;
 
 namespace NORLELIO.GPLX.CSDT.PM4.Vpdk
 {

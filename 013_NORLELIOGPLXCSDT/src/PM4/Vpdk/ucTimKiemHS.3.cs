@@ -438,12 +438,12 @@ namespace NORLELIO.GPLX.CSDT.PM4.Vpdk
                         {
                             var tkGPlx = new TracuuCapdoiGplxHienco {
                                 SoGplx = string.IsNullOrEmpty(item.SoGPLXDaCo) ? string.Empty : item.SoGPLXDaCo,
-                                NoicapVN = string.IsNullOrEmpty(item.NoiCapGPLXDaCo) ? string.Empty : item.NoiCapGPLXDaCo,
+                                DonviCap = string.IsNullOrEmpty(item.NoiCapGPLXDaCo) ? string.Empty : item.NoiCapGPLXDaCo,
                                 HangGplx = string.IsNullOrEmpty(item.HangGPLXDaCo) ? string.Empty : item.HangGPLXDaCo,
                                 NoicapNN = string.Empty,
                                 NgayCap = string.IsNullOrEmpty(item.NgayCapGPLXDaCo) ? (DateTime?)DateTime.ParseExact("19000101", "yyyyMMdd", null) : DateTime.ParseExact(item.NgayCapGPLXDaCo, "yyyyMMdd", null),
-                                NgayTT = string.IsNullOrEmpty(item.NgayTTGPLXDaCo) ? (DateTime?)DateTime.ParseExact("19000101", "yyyyMMdd", null) : DateTime.ParseExact(item.NgayTTGPLXDaCo, "yyyyMMdd", null),
-                                NgayHH = string.IsNullOrEmpty(item.NgayHHGPLXDaCo) ? (DateTime?)DateTime.ParseExact("19000101", "yyyyMMdd", null) : DateTime.ParseExact(item.NgayHHGPLXDaCo, "yyyyMMdd", null)
+                                NgayTT = string.IsNullOrEmpty(item.NgayTTGPLXDaCo) ? DateTime.ParseExact("19000101", "yyyyMMdd", null) : DateTime.ParseExact(item.NgayTTGPLXDaCo, "yyyyMMdd", null),
+                                NgayHH = string.IsNullOrEmpty(item.NgayHHGPLXDaCo) ? DateTime.ParseExact("19000101", "yyyyMMdd", null) : DateTime.ParseExact(item.NgayHHGPLXDaCo, "yyyyMMdd", null)
                             };
                             listTKGplxHienco.Add(tkGPlx);
                         }

@@ -21,6 +21,9 @@ using NORLELIO.GPLX.DAL.VPDK.LINQDATA;
 
 #endregion
 
+using NguoiLXBO = NORLELIO.GPLX.BO.VPDK.NguoiLXBO;
+using NguoiLX_HoSoBO = NORLELIO.GPLX.BO.VPDK.NguoiLX_HoSoBO;
+
 namespace NORLELIO.GPLX.CSDT.PM4.Vpdk
 {
 	public partial class ucTimKiemHS : UserControl
@@ -108,7 +111,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.Vpdk
                         {
                             TracuuCapdoiGplxHienco item_indow = new TracuuCapdoiGplxHienco();
                             item_indow.SoGplx = item.SoGPLX;
-                            item_indow.NoicapVN = item.NoiCapGPLX;
+                            item_indow.DonviCap = item.NoiCapGPLX;
                             item_indow.HangGplx = arrHangGPLX[i];
                             item_indow.NoicapNN = "";
                             try
@@ -132,7 +135,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.Vpdk
                         // used as they are. An empty or unparsable date becomes DateTime.MinValue.
                         TracuuCapdoiGplxHienco item_indow = new TracuuCapdoiGplxHienco();
                         item_indow.SoGplx = item.SoGPLX;
-                        item_indow.NoicapVN = item.NoiCapGPLX;
+                        item_indow.DonviCap = item.NoiCapGPLX;
                         item_indow.HangGplx = item.HangGPLX;
                         item_indow.NoicapNN = "";
                         try

@@ -7,11 +7,8 @@ using System.Linq;
 
 using NORLELIO.GPLX.DAL.VPDK.Entities;
 using NORLELIO.GPLX.DAL.VPDK.LINQDATA;
-using NORLELIO.GPLX.DAL.DUNGCHUNG.LINQDATA;
-using NORLELIO.GPLX.BO.DUNGCHUNG;
 using NORLELIO.GPLX.COMMON;
 using NORLELIO.GPLX.Controls;
-using NORLELIO.GPLX.CSDT.PM4.ThuNhanHS;
 using NORLELIO.GPLX.BO.VPDK;
 using NORLELIO.GPLX.BO.JALTAVO;
 using NORLELIO.GPLX.DAL.VPDK;
@@ -19,8 +16,9 @@ using NORLELIO.GPLX.CaptureImage;
 using log4net;
 using log4net.Core;
 using NORLELIO.GPLX.XML;
-using NORLELIO.GPLX.COMMON.UploadBO;
 using NORLELIO.GPLX.CSDT.PM4.DVCC3;
+
+using NguoiLX_HoSoBO = NORLELIO.GPLX.BO.VPDK.NguoiLX_HoSoBO;
 
 namespace NORLELIO.GPLX.CSDT.PM4.Vpdk
 {
@@ -218,7 +216,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.Vpdk
         {
             try
             {
-                frmDangKyOnline frm = new frmDangKyOnline();
+                Form frm = (Form)Activator.CreateInstance("NORLELIO.GPLX.CSDT", "NORLELIO.GPLX.CSDT.PM4.DVCC3.frmDangKyOnline").Unwrap();
                 frm.ShowDialog();
 
             }

@@ -12,23 +12,17 @@ using LORMETEC.GPLX.DAL.DanhMuc.DTO;
 using NORLELIO.GPLX.BO;
 using NORLELIO.GPLX.BO.VPDK;
 using NORLELIO.GPLX.BO.VPDK.BASE;
-using NORLELIO.GPLX.BO.VPDK.Json;
 using NORLELIO.GPLX.COMMON;
-using NORLELIO.GPLX.COMMON.BussinessLogic.BaiThi;
-using NORLELIO.GPLX.COMMON.BussinessLogic.CapDoiDatLai;
-using NORLELIO.GPLX.CSDT.PM4.Vpdk.BaoCao;
-using NORLELIO.GPLX.CSDT.PM4.Vpdk.CaptureImage;
-using NORLELIO.GPLX.DAL.DanhMuc.Entities;
 using NORLELIO.GPLX.DAL.VPDK.Entities;
 using NORLELIO.GPLX.DAL.VPDK.LINQDATA;
 using NORLELIO.GPLX.DM;
 using NORLELIO.GPLX.DM.BO;
-using NORLELIO.GPLX.DM.DTO;
 using NORLELIO.GPLX.DM.UTILS;
-using NORLELIO.GPLX.OtherForm;
-using NORLELIO.GPLX.PM4.Vpdk.CsdtWs;
 using NORLELIO.GPLX.QTHT;
 using NORLELIO.GPLX.QTHT.BO;
+
+using CommonBO = NORLELIO.GPLX.BO.CommonBO;
+using DM_TrangThaiBO = NORLELIO.GPLX.BO.VPDK.DM_TrangThaiBO;
 
 namespace NORLELIO.GPLX.CSDT.PM4.Vpdk
 {
@@ -380,9 +374,9 @@ namespace NORLELIO.GPLX.CSDT.PM4.Vpdk
                     IList<usp_NguoiLX_HoSo_SearchResult> listSearchResult = NguoiLX_HoSoBO.Search(
                         hosoEntity, nguoiLXEntity, _iPageSize, _iSelectedPage,
                         ischeckKtracuu);
+                    _listGridViewModel = new List<HosoGplxGridViewModel>();
                     if (listSearchResult != null && listSearchResult.Count > 0)
                     {
-                        _listGridViewModel = new List<HosoGplxGridViewModel>();
                         DateTimeFormatInfo dtfii = new DateTimeFormatInfo();
                         dtfii.ShortDatePattern = "dd/MM/yyyy";
                         foreach (usp_NguoiLX_HoSo_SearchResult hs in listSearchResult)
@@ -396,7 +390,10 @@ namespace NORLELIO.GPLX.CSDT.PM4.Vpdk
                                               hs.NgaySinh.ToString().Substring(0, 4);
                             }
 
-                            Convert.ToDateTime(hs.NgayNhanHSo, dtfii);
+                            // Each result row becomes a row of the grid's model.
+                            _listGridViewModel.Add(new HosoGplxGridViewModel(hs.MaDK, (int)hs.PageNumber.GetValueOrDefault(), hs.HoVaTen, hs.NgaySinh, hs.SoCMT, hs.TenLoaiHs, hs.TenTT,
+                                Convert.ToDateTime(hs.NgayNhanHSo, dtfii).ToString("dd/MM/yyyy"), hs.DuongDanAnh, hs.SoHoSo)
+                            { TotalNumber = (int)hs.TotalNumber.GetValueOrDefault(), TT_XuLy = hs.TT_XuLy });
                         }
                     }
 
@@ -545,122 +542,5 @@ namespace NORLELIO.GPLX.CSDT.PM4.Vpdk
         }
         #endregion
 
-        #region Controls
-        private ErrorProvider errNull_TimKiemHS;
-        private FolderBrowserDialog folderBrowserDialogExpXML;
-        private TabControl tabControl1;
-        private TabPage tbgTimKiemHS;
-        private TabPage tbgTimKiemGPLX;
-        private GroupBox grbcontrolTimKiem;
-        private Button cmdNhapMoi;
-        private Button TimKiemHS;
-        private GroupBox grbKQTK;
-        private NORLELIO.GPLX.Controls.DataGridViewStyle dgvsHoSo;
-        private ToolStrip tspThongTinGV;
-        private ToolStripSeparator toolStripSeparator5;
-        private ToolStripButton tbnEdit;
-        private ToolStripSeparator toolStripSeparator6;
-        private ToolStripButton tbnDeletes;
-        private ToolStripLabel lblTongSoBanGhi;
-        private ToolStripSeparator toolStripButton1;
-        private ToolStripLabel tlbSoBanGhi_Trang;
-        private ToolStripComboBox cmbSoBanGhi_Trang;
-        private ToolStripSeparator toolStripSeparator8;
-        private ToolStripButton btnFist;
-        private ToolStripButton btnPre;
-        private ToolStripTextBox txtTrang;
-        private ToolStripButton btnNext;
-        private ToolStripButton btnLast;
-        private ComboBox cboTTThuNhan;
-        private NORLELIO.GPLX.Controls.DateTimePickerEx dtpNgaynhanHoso_ToDate;
-        private NORLELIO.GPLX.Controls.DateTimePickerEx dtpNgaynhanHoso_FormDate;
-        private ComboBox cboLoaiHS;
-        private GroupBox grbTTNL;
-        private Label lbNgaySinh;
-        private Label lbHoVaTenNguoiLai;
-        private TextBox txtHoVaTen;
-        private Label lbSoCMT_HC;
-        private TextBox txtSoCM_HC;
-        private GroupBox grbGPLXHC;
-        private RadioButton rdbCapTW;
-        private RadioButton rdbCapSo;
-        private NORLELIO.GPLX.Controls.AutoCompleteTextBox atxtDonViCapGPLXHC;
-        private Label label41;
-        private TextBox txtHoTen;
-        private Label lbSoGPLX_HC;
-        private Button btnTK_GPLX;
-        private GroupBox grbKQTK_GPLX;
-        private NORLELIO.GPLX.Controls.DataGridViewStyle dgvGplx;
-        private ToolStrip tspThongTinGPLX;
-        private ToolStripButton tsbThemMoiHSCapDoi;
-        private ToolStripButton toolStripButton3;
-        private Button btnFillInfo;
-        private ToolStripButton tbnAdd;
-        private Button btnDongBo;
-        private NORLELIO.GPLX.Controls.DateTimePickerEx dtpNgaySinh;
-        private Button btnDongBoChon;
-        private Button btnTatDongBo;
-        private System.ComponentModel.BackgroundWorker backgroundWorker1;
-        private Button btnXuatExcel;
-        private Button btnCapNhatTuChoi;
-        private Label label7;
-        private Label label6;
-        private Label label5;
-        private Label label8;
-        private Button btnKetquaDuyetHosoOffline;
-        private OpenFileDialog openFileDialog1;
-        private Label label2;
-        private ComboBox cboNguoinhanHoso;
-        private ComboBox cboCSDL;
-        private Label label10;
-        private RadioButton rbTraCuuMatGPLX;
-        private Label label9;
-        private TextBox txtSoCMT;
-        private Label label4;
-        private NORLELIO.GPLX.Controls.DateTimePickerEx dtNgaySinh;
-        private Label label11;
-        private TextBox txtSoGPLX;
-        private DataGridViewTextBoxColumn dgvGPLX_PageNumber;
-        private DataGridViewTextBoxColumn dgvGplx_MaDK;
-        private DataGridViewTextBoxColumn dgvGplx_SoGPLX;
-        private DataGridViewTextBoxColumn dgvGplx_SoSeri;
-        private DataGridViewTextBoxColumn dgvGplx_HoVaTen;
-        private DataGridViewTextBoxColumn dgvGplx_HoVaTenIn;
-        private DataGridViewTextBoxColumn dgvGplx_NgaySinh;
-        private DataGridViewTextBoxColumn dgvGplx_GioiTinhString;
-        private DataGridViewTextBoxColumn dgvGplx_SoCMT;
-        private DataGridViewTextBoxColumn grLoaiHS;
-        private DataGridViewTextBoxColumn grNgayNhanHS;
-        private DataGridViewTextBoxColumn dgvGplx_QuocTich;
-        private DataGridViewTextBoxColumn dgvGplx_MaQuocTich;
-        private DataGridViewTextBoxColumn dgvGplx_DiaChi;
-        private DataGridViewTextBoxColumn dgvGplx_NoiCT;
-        private DataGridViewTextBoxColumn dgvGplx_NoiCT_MaDVHC;
-        private DataGridViewTextBoxColumn dgvGplx_NoiCT_MaDVQL;
-        private DataGridViewTextBoxColumn dgvGplx_HangGPLX;
-        private DataGridViewTextBoxColumn dgvGplx_NgayTTGPLX;
-        private DataGridViewTextBoxColumn dgvGplx_NoiCapGPLXText;
-        private DataGridViewTextBoxColumn dgvGplx_NoiCapGPLX;
-        private DataGridViewTextBoxColumn dgvGplx_NgayCapGPLX;
-        private DataGridViewTextBoxColumn dgvGplx_NgayHHGPLX;
-        private DataGridViewTextBoxColumn dgvGplx_AnhChanDung;
-        private DataGridViewTextBoxColumn dgvGplx_MaViPham;
-        private DataGridViewTextBoxColumn dgvGplx_TenViPham;
-        private RadioButton rbDVCC3;
-        private CheckBox chkDKOnline;
-        private DataGridViewTextBoxColumn PageNumber;
-        private DataGridViewTextBoxColumn HoVaTen;
-        private DataGridViewTextBoxColumn NgaySinh;
-        private DataGridViewTextBoxColumn SoCMT;
-        private DataGridViewTextBoxColumn TenLoaiHs;
-        private DataGridViewTextBoxColumn TenTT;
-        private DataGridViewTextBoxColumn NgayNhanHSo;
-        private DataGridViewTextBoxColumn DuongDanAnh;
-        private DataGridViewTextBoxColumn SoHoSo;
-        private DataGridViewTextBoxColumn MaDK;
-        private ToolStripSeparator toolStripSeparator1;
-        private ToolStripButton btnExport2Excel;
-        private System.ComponentModel.IContainer components = null;
-        #endregion
     }
 }

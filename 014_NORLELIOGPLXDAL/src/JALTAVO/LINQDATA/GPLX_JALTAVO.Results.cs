@@ -1490,6 +1490,12 @@ namespace NORLELIO.GPLX.DAL.JALTAVO.LINQDATA
 
 	public partial class usp_In_GetDanhSach_DataResult
 	{
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Int")]
+		public System.Nullable<int> SoLuong { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="VarChar(12)")]
+		public string DaiSoGPLX_Min { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="VarChar(12)")]
+		public string DaiSoGPLX_Max { get; set; }
 	}
 
 	public partial class usp_KySH_SelectChiTietKySHResult
@@ -1750,6 +1756,32 @@ namespace NORLELIO.GPLX.DAL.JALTAVO.LINQDATA
 
 	public partial class usp_PM5_ThongTinHocVienResult
 	{
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="VarChar(25) NOT NULL", CanBeNull=false)]
+		public string MaDK { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="VarChar(18)")]
+		public string SoHoSo { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="NVarChar(50)")]
+		public string HoVaTen { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="VarChar(8)")]
+		public string NgaySinh { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="VarChar(20)")]
+		public string SoCMT { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="NVarChar(5)")]
+		public string GioiTinh { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="NVarChar(50)")]
+		public string TenVN { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="NVarChar(255)")]
+		public string NoiCT { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="VarChar(3)")]
+		public string HangGPLX { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="VarChar(3)")]
+		public string SoBD { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Int")]
+		public System.Nullable<int> LanSH { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="NVarChar(50)")]
+		public string TenHTCap { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="NVarChar(255)")]
+		public string DuongDanAnh { get; set; }
 	}
 
 	public partial class usp_SatHachVien_SearchResult

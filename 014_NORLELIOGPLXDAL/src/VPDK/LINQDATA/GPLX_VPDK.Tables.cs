@@ -293,6 +293,18 @@ namespace NORLELIO.GPLX.DAL.VPDK.LINQDATA
 	{
 		[global::System.Data.Linq.Mapping.ColumnAttribute()]
 		public string MaDK { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute()]
+		public string SoGPLXDaCo { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute()]
+		public string HangGPLXDaCo { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute()]
+		public string NoiCapGPLXDaCo { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute()]
+		public string NgayCapGPLXDaCo { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute()]
+		public string NgayTTGPLXDaCo { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute()]
+		public string NgayHHGPLXDaCo { get; set; }
 	}
 
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.DVCC3_HoSo")]
@@ -907,6 +919,8 @@ namespace NORLELIO.GPLX.DAL.VPDK.LINQDATA
 		public string NamcapLandau { get; set; }
 		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Int")]
 		public System.Nullable<int> IN_GPLX { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="VarChar(10)")]
+		public string LOAI_GPLX_DACO { get; set; }
 	}
 
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.NguoiLX_Hoso_DichVu")]

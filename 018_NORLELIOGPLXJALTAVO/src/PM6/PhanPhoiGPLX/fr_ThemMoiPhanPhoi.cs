@@ -7,7 +7,6 @@ using System.Configuration;
 using System.Collections.Generic;
 using System.Linq;
 using System.Collections.Generic;
-using NORLELIO.GPLX.JALTAVO.PI2.NhapHoSo;
 using NORLELIO.GPLX.DAL.JALTAVO;
 using NORLELIO.GPLX.DAL.JALTAVO.LINQDATA;
 using NORLELIO.GPLX.XML;

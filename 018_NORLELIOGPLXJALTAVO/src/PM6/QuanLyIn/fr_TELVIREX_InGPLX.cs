@@ -21,7 +21,6 @@ using NORLELIO.GPLX.CRLTool.Cryptography;
 using System.Runtime.InteropServices;
 
 using NORLELIO.GPLX.IPILib;
-using DM_GPLX_ToChuc = NORLELIO.GPLX.DM.GPLX_ToChuc;
 
 namespace NORLELIO.GPLX.JALTAVO.PM6.QuanLyIn
 {

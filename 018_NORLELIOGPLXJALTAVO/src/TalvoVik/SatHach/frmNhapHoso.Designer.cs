@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using System.Xml.Linq;
 
 using NORLELIO.GPLX.COMMON;
-using NORLELIO.GPLX.DAL.Control;
 using NORLELIO.GPLX.CSDT;
 using NORLELIO.GPLX.XML;
 using NORLELIO.GPLX.Controls;

@@ -6,12 +6,10 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using NORLELIO.GPLX.COMMON;
-using NORLELIO.GPLX.CRLTool.Model;
 using NORLELIO.GPLX.Controls;
 using FreeImageAPI;
 using NORLELIO.GPLX.CSDT;
 using NORLELIO.GPLX.QTHT;
-using IPILib;
 using log4net;
 using ClosedXML.Excel;
 namespace NORLELIO.GPLX.JALTAVO.TalvoVik.SatHach

@@ -4,7 +4,6 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using System.Linq.Expressions;
-using NORLELIO.GPLX.JALTAVO.Properties;
 using NORLELIO.GPLX.QTHT;
 using NORLELIO.GPLX.COMMON;
 using NORLELIO.GPLX.QTHT.BO;

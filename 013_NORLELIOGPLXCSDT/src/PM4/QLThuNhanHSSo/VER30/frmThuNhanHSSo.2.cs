@@ -2,21 +2,11 @@ using System;
 using System.Data.Common;
 using System.Linq;
 using System.Windows.Forms;
-using NORLELIO.GPLX.BO.Common.Const;
-using NORLELIO.GPLX.BO.combobox;
 using NORLELIO.GPLX.BO.VPDK;
-using NORLELIO.GPLX.CSDT.Commom;
-using NORLELIO.GPLX.CSDT.Forms;
-using NORLELIO.GPLX.CSDT.PM4.Chung;
-using NORLELIO.GPLX.CSDT.PM4.KiemTraDuLieu;
-using NORLELIO.GPLX.CSDT.PM4.Properties;
 using NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER30;
 using LORMETEC.GPLX.DAL.VPDK.DTO;
 using NORLELIO.GPLX.DAL.VPDK.Entities;
 using NORLELIO.GPLX.DAL.VPDK.LINQDATA;
-using NORLELIO.GPLX.QTHT.Commom.Classes.Logging;
-using NORLELIO.GPLX.XML.Helper;
-using Loader = NORLELIO.GPLX.CSDT.Commom.Loader;
 
 namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER30 {
   /// <summary>

@@ -471,6 +471,8 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER30
                     // NgayCap is written as yyyyMMdd, so a licence issued on 5 March 2020 packs as
                     // "|20200305".
                     strNgaycap += "|" + string.Format("{0:yyyyMMdd}", objGplxHangCoEntity.NgayCap);
+                    strNgayTT += "|" + string.Format("{0:yyyyMMdd}", objGplxHangCoEntity.NgayTT);
+                    strNgayHH += "|" + string.Format("{0:yyyyMMdd}", objGplxHangCoEntity.NgayHH);
                 }
             }
             // The ref outputs are always overwritten, even for a null or empty list, so callers

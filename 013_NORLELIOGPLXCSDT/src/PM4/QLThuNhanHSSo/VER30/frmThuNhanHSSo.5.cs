@@ -10,10 +10,8 @@ using NORLELIO.GPLX.COMMON;
 using NORLELIO.GPLX.BO;
 using NORLELIO.GPLX.BO.VPDK;
 using NORLELIO.GPLX.BO.VPDK.BASE;
-using NORLELIO.GPLX.DAL.QTHT.EF;
 using NORLELIO.GPLX.DAL.VPDK.Entities;
 using NORLELIO.GPLX.DAL.VPDK.LINQDATA;
-using NORLELIO.GPLX.CSDT.Base;
 using NORLELIO.GPLX.CSDT.PM2;
 using System.Drawing;
 using CrystalDecisions.CrystalReports.Engine;
@@ -21,15 +19,15 @@ using log4net;
 using System.Xml.XPath;
 using NORLELIO.GPLX.CaptureImage;
 using NORLELIO.GPLX.TwainNet;
-using DirectShowLib;
 using System.Xml.Serialization;
 using System.Linq.Expressions;
-using NORLELIO.GPLX.DAL.DanhMuc.Entities;
 using LORMETEC.GPLX.DAL.VPDK.DTO;
 using LORMETEC.GPLX.DAL.VPDK.BO;
 using LORMETEC.GPLX.DAL.DanhMuc.DTO;
 using LORMETEC.GPLX.DAL.Common;
 using LORMETEC.GPLX.DAL;
+
+using CommonBO = NORLELIO.GPLX.BO.CommonBO;
 
 namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER30
 {
@@ -743,13 +741,13 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER30
                     string loaimayanh = appConfig.getSettingValue(appConfig.Keys.PM2.HangMayAnh);
                     if (loaimayanh == ThietBiThuNhanAnh.ThuNhanTrucTiep.Webcam)
                     {
-                        frmThuNhanTuWC frmthunhananhtrucIess = new frmThuNhanTuWC(_UserLogin, txtMaDK.Text, txtSoHS.Text, "");
+                        Form frmthunhananhtrucIess = (Form)Activator.CreateInstance(Type.GetType("NORLELIO.GPLX.CSDT.PM2.frmThuNhanTuWC", true), _UserLogin, txtMaDK.Text, txtSoHS.Text, "");
                         frmthunhananhtrucIess.StartPosition = FormStartPosition.CenterScreen;
                         frmthunhananhtrucIess.ShowDialog();
                     }
                     else if (loaimayanh == ThietBiThuNhanAnh.ThuNhanTrucTiep.CanonPS)
                     {
-                        frmThuNhanTrucTiep frmthunhananhtrucIess = new frmThuNhanTrucTiep(_UserLogin, txtMaDK.Text, txtSoHS.Text, "");
+                        Form frmthunhananhtrucIess = (Form)Activator.CreateInstance(Type.GetType("NORLELIO.GPLX.CSDT.PM2.frmThuNhanTrucTiep", true), _UserLogin, txtMaDK.Text, txtSoHS.Text, "");
                         frmthunhananhtrucIess.StartPosition = FormStartPosition.CenterScreen;
                         frmthunhananhtrucIess.ShowDialog();
                     }

@@ -11,24 +11,13 @@ using NORLELIO.GPLX.BO.VPDK;
 using NORLELIO.GPLX.CSDT.PM2;
 using System.Drawing;
 using NORLELIO.GPLX.CSDT.Reports;
-using NORLELIO.GPLX.CSDT.PM3.Reports.rpt_Beans;
-using NORLELIO.GPLX.DAL.Reports.Entity;
 using System.IO;
-using NORLELIO.AIVS.CheckLiveness.DAL;
-using NORLELIO.AIVS.CheckLiveness.BO;
 using LORMETEC.GPLX.DAL.Common;
 using FreeImageAPI;
-using NORLELIO.AIVS.CardID.BO;
-using NORLELIO.AIVS.CardID.FormController;
-using NORLELIO.AIVS.CardID.CardValidation;
 using Emgu.CV.Structure;
-using Emgu.CV.OCR;
 using Emgu.CV;
 using System.Collections;
-using NORLELIO.GPLX.CSDT.PM4.QLQuyetDinh.VER20;
-using NORLELIO.GPLX.XML.VPDK.Entities;
 using NORLELIO.GPLX.BO.VPDK.BASE;
-using NORLELIO.GPLX.XML.VPDK.BO;
 
 
 
@@ -731,7 +720,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER30
         {
             try
             {
-                frmDSHS frm = new frmDSHS();
+                Form frm = (Form)Activator.CreateInstance(Type.GetType("NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER30.frmDSHS", true));
                 frm.ShowDialog();
             }
             catch (Exception)

@@ -7,17 +7,9 @@ using System.Windows.Forms;
 using NORLELIO.GPLX.BO;
 using NORLELIO.GPLX.BO.VPDK;
 using NORLELIO.GPLX.Controls;
-using NORLELIO.GPLX.Controls.Common;
-using NORLELIO.GPLX.Controls.Conts;
-using NORLELIO.GPLX.CSDT.Common;
-using NORLELIO.GPLX.CSDT.Common.Utils;
 using NORLELIO.GPLX.DAL.VPDK.Entities;
 using NORLELIO.GPLX.DAL.VPDK.LINQDATA;
-using NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.Ver30.PhanHe2.Tiepnhanhs.Viewer.ThuPhi;
 using System.Linq;
-using NORLELIO.GPLX.CaptureImage.Entity;
-using NORLELIO.GPLX.DAL.DM.Entities;
-using NORLELIO.GPLX.CSDT.Common.Utils.BustonSigPlugin;
 using log4net;
 using NORLELIO.GPLX.COMMON;
 
@@ -291,7 +283,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER30
                 string MaDV = ((DM_DVHCEntity)atxMaNoiCT.Value).MaDV;
                 string MaDVQL = ((DM_DVHCEntity)atxMaNoiCT.Value).MaDVQL;
                 string MaDVHC = ((DM_DVHCEntity)atxMaNoiCT.Value).MaDvhc;
-                var DVHC = _dbVpdkCtx.DM_DVHCs.Where(dm => dm.MaDVQL.Equals(((DM_DVHCEntity)atxMaNoiCT.Value).MaDVQL) && dm.MaDvhc.Equals(((DM_DVHCEntity)atxMaNoiCT.Value).MaDvhc)).Select(dm => new DM_DVHCEntity
+                var DVHC = _dbVpdkCtx.DM_DVHCs.Where(dm => dm.MaDVQL.Equals(MaDVQL) && dm.MaDvhc.Equals(MaDVHC)).Select(dm => new DM_DVHCEntity
                 {
                     MaDV = dm.MaDV,
                     MaDVQL = dm.MaDVQL,

@@ -367,10 +367,10 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER30
                             // it came from is kept in MaDKOld.
                             obj.IDs = Guid.NewGuid().ToString();
                             obj.MaDK = "";
-                            obj.MaDKOld = item.MaDK;
+                            obj.MaDKOld = _objTracuuCapdoiGplx.MaDK;
                             obj.SoGplx = item.SoGplx;
                             obj.HangGplx = item.HangGplx;
-                            obj.NoiCapGplxVN = item.NoicapVN;
+                            obj.NoiCapGplxVN = item.DonviCap;
                             obj.NoiCapGplxNN = item.NoicapNN;
                             _lstGplxDaCos.Add(obj);
                         }
@@ -415,6 +415,9 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER30
                 objNewGplxDaco.NoiCapGplxVN = maDonViCap;
                 objNewGplxDaco.HangGplx = cboGplxDaCoHangGplx.SelectedValue.ToString();
                 objNewGplxDaco.NoiCapGplxNN = cboGplxDaCoNoiCapNN.SelectedValue == null ? "" : cboGplxDaCoNoiCapNN.SelectedValue.ToString();
+                objNewGplxDaco.NgayCap = dtpGplxDaCoNgayCap.GetDateTimeNullableValue();
+                objNewGplxDaco.NgayTT = dtpGplxDaCoNgayTT.GetDateTimeNullableValue();
+                objNewGplxDaco.NgayHH = dtpGplxDaCoNgayHH.GetDateTimeNullableValue();
 
                 if (_lstGplxDaCos != null && _lstGplxDaCos.Count > 0)
                 {
@@ -427,6 +430,8 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER30
                     }
                 }
 
+                // A new dossier starts with no list (LOAD_GplxDaCoGridView), so the first licence makes it.
+                if (_lstGplxDaCos == null) _lstGplxDaCos = new List<NguoiLxGplxDaCoDto>();
                 _lstGplxDaCos.Add(objNewGplxDaco);
                 // Setting DataSource to the same list instance does not rebind, and List<T> raises
                 // no change events, so it is nulled first to force the grid to reload.

@@ -8,7 +8,6 @@ using NORLELIO.GPLX.DAL.VPDK.Entities;
 using NORLELIO.GPLX.BO.VPDK;
 using NORLELIO.GPLX.BO.VPDK.BASE;
 using DM_DVHCEntity = NORLELIO.GPLX.DAL.VPDK.Entities.DM_DVHCEntity;
-using DM_NuocEntity = NORLELIO.GPLX.DAL.VPDK.Entities.DM_NuocEntity;
 using DM_HangGPLXEntity = NORLELIO.GPLX.DAL.VPDK.Entities.DM_HangGPLXEntity;
 using NORLELIO.GPLX.BO;
 using NORLELIO.GPLX.DAL.VPDK;
@@ -384,7 +383,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER30
 				this.dgvsGPLXHCarr.DataSource = null;
 				// Clears the existing licences of the previous applicant, because CheckGPLXHC and
 				// ValidNgaySinh read this list.
-				this._lstGplxHienco = new List<frmThunhanHosoCapdoi.GPLXHCEntity>();
+				this._lstGplxHienco = new List<GPLXHCEntity>();
 				this.cmd_ThemGPLXHC.Enabled = true;
 				this.cmd_CapNhatAnh.Enabled = true;
 				this.cmdLuuHS.Enabled = true;
@@ -756,13 +755,13 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER30
 					string hangmayanh = NORLELIO.GPLX.COMMON.appConfig.getSettingValue(NORLELIO.GPLX.COMMON.appConfig.Keys.PM2.HangMayAnh);
 					if (hangmayanh == ThietBiThuNhanAnh.ThuNhanTrucTiep.Webcam)
 					{
-						NORLELIO.GPLX.CSDT.PM2.frmThuNhanTuWC frm0 = new NORLELIO.GPLX.CSDT.PM2.frmThuNhanTuWC(txtNguoinhanHoso.Text, txtMaDK.Text, txtSoHS.Text, string.Empty);
+						Form frm0 = (Form)Activator.CreateInstance(Type.GetType("NORLELIO.GPLX.CSDT.PM2.frmThuNhanTuWC", true), txtNguoinhanHoso.Text, txtMaDK.Text, txtSoHS.Text, string.Empty);
 						frm0.StartPosition = FormStartPosition.CenterScreen;
 						frm0.ShowDialog();
 					}
 					else if (hangmayanh == ThietBiThuNhanAnh.ThuNhanTrucTiep.CanonPS)
 					{
-						NORLELIO.GPLX.CSDT.PM2.frmThuNhanTrucTiep frm = new NORLELIO.GPLX.CSDT.PM2.frmThuNhanTrucTiep(txtNguoinhanHoso.Text, txtMaDK.Text, txtSoHS.Text, string.Empty);
+						Form frm = (Form)Activator.CreateInstance(Type.GetType("NORLELIO.GPLX.CSDT.PM2.frmThuNhanTrucTiep", true), txtNguoinhanHoso.Text, txtMaDK.Text, txtSoHS.Text, string.Empty);
 						frm.StartPosition = FormStartPosition.CenterScreen;
 						frm.ShowDialog();
 					}

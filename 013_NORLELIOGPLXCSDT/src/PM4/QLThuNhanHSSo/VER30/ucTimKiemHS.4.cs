@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using NORLELIO.GPLX.COMMON.BrownText;
 using NORLELIO.GPLX.COMMON;
 using NORLELIO.GPLX.DAL.VPDK;
 using NORLELIO.GPLX.DAL.VPDK.LINQDATA;

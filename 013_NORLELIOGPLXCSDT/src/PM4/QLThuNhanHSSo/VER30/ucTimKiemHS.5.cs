@@ -6,20 +6,10 @@ using System.Data;
 using System.Data.Common;
 using System.Linq;
 using System.Windows.Forms;
-using NORLELIO.GPLX.Common.Common;
-using NORLELIO.GPLX.Common.Constant;
-using NORLELIO.GPLX.Common.Enum;
-using NORLELIO.GPLX.CommonControls;
-using NORLELIO.GPLX.CommonControls.Container;
-using NORLELIO.GPLX.CommonControls.CustomControls;
-using NORLELIO.GPLX.CSDT.PM4.HoSoTaiXe;
-using NORLELIO.GPLX.CSDT.PM4.Lib;
-using NORLELIO.GPLX.CSDT.PM4.QLHoSoTaiXe;
 using NORLELIO.GPLX.Controls;
 using NORLELIO.GPLX.DAL.VPDK.LINQDATA;
 using NORLELIO.GPLX.XML.VpdkAndJaltaVo;
 using NORLELIO.GPLX.XML.DAL;
-using NORLELIO.GPLX.XML.GPLX;
 
 #endregion
 

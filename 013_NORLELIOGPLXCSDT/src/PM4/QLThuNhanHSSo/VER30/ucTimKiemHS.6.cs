@@ -5,14 +5,10 @@ using log4net.Config;
 using Newtonsoft.Json;
 using NORLELIO.GPLX.BO;
 using NORLELIO.GPLX.CaptureImage;
-using NORLELIO.GPLX.CSDT.Common;
-using NORLELIO.GPLX.CSDT.Controls;
 using NORLELIO.GPLX.DAL;
 using NORLELIO.GPLX.DM;
 using NORLELIO.GPLX.TwainNet;
 using CrystalDecisions.Shared;
-using NORLELIO.GPLX.COMMON.GIAYHENSATHACH;
-using NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER30.QLTIMHOSO;
 
 namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER30
 {

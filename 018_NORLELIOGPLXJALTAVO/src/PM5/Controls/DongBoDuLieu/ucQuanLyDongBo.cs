@@ -5,8 +5,6 @@ using System.Threading;
 using System.Windows.Forms;
 using NORLELIO.GPLX.BO.JALTAVO;
 using NORLELIO.GPLX.DAL.JALTAVO.Entities;
-using NORLELIO.GPLX.JALTAVO.Properties;
-using NORLELIO.GPLX.JALTAVO.SrvDongBoPhoi;
 using NORLELIO.GPLX.QTHT.BO;
 using System.Net.Mail;
 using NORLELIO.GPLX.COMMON;

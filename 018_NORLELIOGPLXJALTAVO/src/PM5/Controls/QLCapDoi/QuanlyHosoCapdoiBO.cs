@@ -13,12 +13,10 @@ using log4net;
 using LORMETEC.GPLX.DAL.TELVIREX.DAO;
 using LORMETEC.GPLX.DAL.TELVIREX.DTO;
 using LORMETEC.GPLX.DAL.Common;
-using LORMETEC.GPLX.DAL.Common.DTO;
 using LORMETEC.GPLX.DAL.DanhMuc.DAO;
 using LORMETEC.GPLX.DAL.DanhMuc.DTO;
 using LORMETEC.GPLX.DAL.DanhMuc.BO;
 using LORMETEC.GPLX.DAL.TELVIREX.BO;
-using LORMETEC.GPLX.DAL.TELVIREX.BLL;
 using LORMETEC.GPLX.DAL.QTHT;
 using LORMETEC.GPLX.DAL.QTHT.BO;
 
@@ -372,6 +370,72 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.QLCapDoi
         #endregion
 
         #region kết xuất excel
+        /// <summary>
+        /// Writes the applications matching the search filters (every page, not only the one shown)
+        /// to an .xlsx file. loaiKetXuat 1 is the list awaiting approval. False when nothing matches.
+        /// </summary>
+        internal static bool ExportToExcel(string filePath, QuanlyHosoCapdoiSearchConditionModel model, int loaiKetXuat)
+        {
+            int totalRows = 0;
+            model.PageIndex = 1;
+            model.PageSize = int.MaxValue;
+            List<QuanlyHosoCapdoiGridViewModel> lstHoso = SearchHoso(ConnectionString, model, ref totalRows);
+            if (lstHoso == null || lstHoso.Count == 0) return false;
+            DataTable table = new DataTable("hoso_cho_phe_duyet");
+            foreach (string col in new[] { "TT", "Mã đăng ký", "Số hồ sơ", "Họ và tên", "Ngày Sinh", "Số CMND/CCCD/Hộ chiếu", "Hạng GPLX", "Loại hồ sơ", "Người nhận hồ sơ", "Ngày nhận hồ sơ", "Đơn vị nhận hồ sơ" })
+                table.Columns.Add(col, typeof(string));
+            int count = 1;
+            foreach (var obj in lstHoso)
+            {
+                table.Rows.Add(count.ToString(), obj.MaDK, obj.SoHoSo, obj.HoVaTen, obj.NgaySinh, obj.SoCMT, obj.HangGPLX, obj.MaLoaiHs.ToString(), obj.NguoiNhanHSo, obj.NgayNhanHso.ToString("dd/MM/yyyy"), obj.MaDVNhanHSo);
+                count++;
+            }
+            using (XLWorkbook workbook = new XLWorkbook())
+            {
+                workbook.Worksheets.Add(table);
+                workbook.SaveAs(filePath);
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// Writes the applications edited and approved between NgayDuyetHosoFrom and NgayDuyetHosoTo
+        /// (yyyyMMdd, from the approval log Nguoilx_PheduyetCapdoi) of the receiving unit to an
+        /// .xlsx file, with the reason of the edit. False when nothing matches.
+        /// </summary>
+        internal static bool ExportToExcel2(string filePath, QuanlyHosoCapdoiSearchConditionModel model)
+        {
+            DateTime fromDate = DateTime.ParseExact(model.NgayDuyetHosoFrom + " 00:00:00", "yyyyMMdd HH:mm:ss", null);
+            DateTime toDate = DateTime.ParseExact(model.NgayDuyetHosoTo + " 23:59:59", "yyyyMMdd HH:mm:ss", null);
+            using (TelvirexDbDataClassesDataContext db = new TelvirexDbDataClassesDataContext(ConnectionString))
+            {
+                var query = (from t1 in db.NguoiLXes
+                             join t2 in db.NguoiLX_HoSos on t1.MaDK equals t2.MaDK
+                             join t3 in db.Nguoilx_PheduyetCapdois on t2.MaDK equals t3.MaDK
+                             where t3.NgayPheduyet >= fromDate && t3.NgayPheduyet <= toDate && t2.NguoiSua != null
+                             select new { t1.MaDK, t2.SoHoSo, t1.HoVaTen, t1.NgaySinh, t1.SoCMT, t2.HangGPLX, t2.MaLoaiHs, t2.MaDVNhanHSo, t2.NguoiSua, t2.NgaySua, t3.NgayPheduyet, t3.NguoiPheduyet, t1.GhiChu });
+                if (!string.IsNullOrWhiteSpace(model.MaDVNhanHSo))
+                    query = query.Where(t => t.MaDVNhanHSo == model.MaDVNhanHSo);
+                var lst = query.OrderByDescending(q => q.NgayPheduyet).ToList();
+                if (lst.Count == 0) return false;
+                DataTable table = new DataTable("hoso_chinh_sua");
+                foreach (string col in new[] { "TT", "Mã đăng ký", "Số hồ sơ", "Họ và tên", "Ngày Sinh", "Số CMND/CCCD/Hộ chiếu", "Hạng GPLX", "Loại hồ sơ", "Người sửa", "Ngày sửa", "Người phê duyệt", "Ngày phê duyệt", "Lý do chỉnh sửa hồ sơ" })
+                    table.Columns.Add(col, typeof(string));
+                int count = 1;
+                foreach (var obj in lst)
+                {
+                    table.Rows.Add(count.ToString(), obj.MaDK, obj.SoHoSo, obj.HoVaTen, obj.NgaySinh, obj.SoCMT, obj.HangGPLX, obj.MaLoaiHs.ToString(), obj.NguoiSua, obj.NgaySua.HasValue ? obj.NgaySua.Value.ToString("dd/MM/yyyy HH:mm") : "", obj.NguoiPheduyet, obj.NgayPheduyet.HasValue ? obj.NgayPheduyet.Value.ToString("dd/MM/yyyy HH:mm") : "", obj.GhiChu);
+                    count++;
+                }
+                using (XLWorkbook workbook = new XLWorkbook())
+                {
+                    workbook.Worksheets.Add(table);
+                    workbook.SaveAs(filePath);
+                }
+                return true;
+            }
+        }
+
         /// <summary>
         /// Returns an empty string on success and otherwise a message; exceptions are caught and
         /// their message is returned, not thrown. Statuses "32" and "00" (sent back) are left out.

@@ -11,7 +11,6 @@ using NORLELIO.GPLX.BO;
 using NORLELIO.GPLX.COMMON;
 using NORLELIO.GPLX.Controls;
 using NORLELIO.GPLX.CSDT;
-using NORLELIO.GPLX.CSDT.PM1.Reports;
 using NORLELIO.GPLX.QTHT;
 using NORLELIO.GPLX.QTHT.BO;
 using LORMETEC.GPLX.DAL.Common;
@@ -107,7 +106,7 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.QLCapDoi
         private ComboBox cboInGplx;
         private RedStar redStar4;
         private RedStar redStar5;
-        private DSBienBanTongHopTableAdapters.usp_rpt_BienBanTongHopKQSH_ChiTietTableAdapter
+        private NORLELIO.GPLX.CSDT.PM1.Reports.DSBienBanTongHopTableAdapters.usp_rpt_BienBanTongHopKQSH_ChiTietTableAdapter
             usp_rpt_BienBanTongHopKQSH_ChiTietTableAdapter1;
         private Label label12;
         private ToolStrip toolStrip1;
@@ -2380,7 +2379,7 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.QLCapDoi
             this.redStar1 = new RedStar();
             this.redStar4 = new RedStar();
             this.dtpNgaySinh = new DateTimePickerEx();
-            this.usp_rpt_BienBanTongHopKQSH_ChiTietTableAdapter1 = new DSBienBanTongHopTableAdapters.usp_rpt_BienBanTongHopKQSH_ChiTietTableAdapter();
+            this.usp_rpt_BienBanTongHopKQSH_ChiTietTableAdapter1 = new NORLELIO.GPLX.CSDT.PM1.Reports.DSBienBanTongHopTableAdapters.usp_rpt_BienBanTongHopKQSH_ChiTietTableAdapter();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
             this.groupBox2.SuspendLayout();
             this.grbCutru.SuspendLayout();

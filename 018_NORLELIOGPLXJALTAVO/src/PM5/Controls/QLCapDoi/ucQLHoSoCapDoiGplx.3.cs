@@ -7,15 +7,11 @@ using System.IO;
 using System.Linq;
 using System.Security.AccessControl;
 using System.Windows.Forms;
-using NORLELIO.GPLX.JALTAVO.DAL.PM5;
 using NORLELIO.GPLX.XML.DAL;
 using NORLELIO.GPLX.XML.VpdkAndJaltaVo;
 using MessageBox = System.Windows.Forms.MessageBox;
 using System.Threading;
-using Lormetec.Gplx.Dvcm4.BLL;
-using Lormetec.Gplx.Dvcm4.DAL;
 using NORLELIO.GPLX.CRLTool.DAL;
-using NORLELIO.GPLX.Entity.Entity;
 using NORLELIO.GPLX.IPILib;
 
 using FreeImageAPI;
@@ -31,15 +27,12 @@ using NORLELIO.GPLX.Controls;
 using NORLELIO.GPLX.COMMON;
 using System.Xml.Linq;
 using System.Xml.Schema;
-using NORLELIO.GPLX.BO.DANHMUC;
 using ClosedXML.Excel;
 using NORLELIO.GPLX.CaptureImage;
 using LORMETEC.GPLX.DAL;
 using LORMETEC.GPLX.DAL.DanhMuc.DTO;
 using NORLELIO.GPLX.CSDT;
-using NORLELIO.GPLX.CSDT.BO;
 using NORLELIO.GPLX.DAL;
-using NORLELIO.GPLX.DAL.Entity;
 using NORLELIO.GPLX.DAL.JALTAVO;
 using NORLELIO.GPLX.DAL.JALTAVO.Entities;
 using NORLELIO.GPLX.DAL.JALTAVO.LINQDATA;
@@ -207,7 +200,7 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.QLCapDoi
                     if (rt == 2)
                         //cat voi 2 mat
                         ImageProcess.cutAnhDuaVao2Mat(captureImage, leftEyeDect, rightEyeDect, imgWidthSetting,
-                            imgHightSetting, canhBaoPhongNen, ref cropImage);
+                            imgHightSetting, canhBaoPhongNen, out cropImage);
                     else if (rt < 0)
                     {
                         MessageBox.Show("Hồ sơ có mã đăng ký '" + maDK + "' không nhận dạng được khuôn mặt!",
@@ -216,7 +209,7 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.QLCapDoi
                     else
                         //cat voi khuon mat
                         ImageProcess.cutAnhDuaVaoKhuonMat(captureImage, faceDect, imgWidthSetting, imgHightSetting,
-                            canhBaoPhongNen, ref cropImage);
+                            canhBaoPhongNen, out cropImage);
                 }
                 else
                 {
@@ -232,7 +225,7 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.QLCapDoi
                         ref rightEyeDect);
                     if (rt == 2)
                         ImageProcess.cutAnhDuaVao2Mat(captureImage, leftEyeDect, rightEyeDect, imgWidthSetting,
-                            imgHightSetting, canhBaoPhongNen, ref cropImage);
+                            imgHightSetting, canhBaoPhongNen, out cropImage);
                     else if (rt < 0)
                     {
                         MessageBox.Show("Không nhận dạng được khuôn mặt!", "Thông báo", MessageBoxButtons.OK,
@@ -240,7 +233,7 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.QLCapDoi
                     }
                     else
                         ImageProcess.cutAnhDuaVaoKhuonMat(captureImage, faceDect, imgWidthSetting, imgHightSetting,
-                            canhBaoPhongNen, ref cropImage);
+                            canhBaoPhongNen, out cropImage);
                 }
 
                 if (cropImage != null)
@@ -454,6 +447,51 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.QLCapDoi
             {
                 return sInput;
             }
+        }
+        /// <summary>
+        /// Fills the detail panel from the application on the given grid row (its MaDK), through
+        /// the approval-details procedure; the portrait, the signature image and the print choice
+        /// of the licence come with it.
+        /// </summary>
+        private void ViewDetailHoso(int rowIndex)
+        {
+            SetEmptyDetailInfor();
+            if (_lstHoso == null || rowIndex < 0 || rowIndex >= _lstHoso.Count) return;
+            string strMaDK = _lstHoso[rowIndex].MaDK;
+            var hoso = NguoiLX_HoSoBO.DuyetHosoCapdoiDetails(strMaDK);
+            if (hoso == null) return;
+            txtMaDK_Detail.Text = hoso.MaDK;
+            txtLoaiHoSo_Detail.Text = hoso.TenLoaiHS;
+            txtHoVaTen_Detail.Text = hoso.HoVaTen;
+            txtHoTenIn_Detail.Text = hoso.HoVaTenIn;
+            optGioiTinhNam_Detail.Checked = hoso.GioiTinh.ToString().ToUpper() == "M";
+            optGioiTinhNu_Detail.Checked = hoso.GioiTinh.ToString().ToUpper() == "F";
+            if (hoso.NgaySinh != null && hoso.NgaySinh.Length == 8)
+                dtpNgaySinh_Detail.SetDateTimeNullableValue(Convert.ToDateTime(hoso.NgaySinh.Substring(0, 4) + "-" + hoso.NgaySinh.Substring(4, 2) + "-" + hoso.NgaySinh.Substring(6, 2)));
+            try
+            {
+                ptbAnh.Image = FreeImageLib.jp2ToBitmap(hoso.DuongDanAnh);
+            }
+            catch { }
+            txtQuocTich_Detail.Text = hoso.TenQuocTich;
+            txtSoCMT_Detail.Text = hoso.SoCMT;
+            txtNoiCT_DVHC_Detail.Text = hoso.DiachiHanhchinh;
+            txtNoiCT_ChiTiet.Text = hoso.NoiCT;
+            txtHangGplx_Detail.Text = hoso.HangGPLX;
+            txtSoGPLXDaCo_Detail.Text = hoso.SoGPLXDaCo;
+            txtHangGPLXDaCo_Detail.Text = hoso.HangGPLXDaCo;
+            txtNoiCapGplxDaCo_Detail.Text = hoso.NoiCapGPLXDaCo;
+            txtNgayTT_Detail.Text = FormatDisplayNgayTT(hoso.NgayTTGPLXDaCo);
+            txtNgayCap_Detail.Text = FormatDisplay(hoso.NgayCapGPLXDaCo);
+            txtNgayHH_Detail.Text = FormatDisplay(hoso.NgayHHGPLXDaCo);
+            txtNamCapGPLX_Detail.Text = hoso.NamcapLandau;
+            using (var db = new LORMETEC.GPLX.DAL.TELVIREX.DAO.TelvirexDbDataClassesDataContext(_ConnectionString))
+            {
+                var objHs = db.NguoiLX_HoSos.FirstOrDefault(x => x.MaDK == strMaDK);
+                txtInGhepGplx_Detail.Text = GetTenChonInGplx(objHs == null ? null : objHs.IN_GPLX);
+            }
+            picAnhChuKy.Visible = !string.IsNullOrEmpty(hoso.ANH_CHU_KY);
+            ViewAnhChuKy(hoso.ANH_CHU_KY);
         }
         #endregion Function
 

@@ -6,7 +6,6 @@ using NORLELIO.GPLX.Controls;
 using LORMETEC.GPLX.DAL.Common;
 using System.IO;
 using System.Data.SqlClient;
-using NORLELIO.GPLX.JALTAVO.PM5.Forms.QLCapDoi;
 // ReSharper disable LocalizableElement
 
 namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.QLCapDoi

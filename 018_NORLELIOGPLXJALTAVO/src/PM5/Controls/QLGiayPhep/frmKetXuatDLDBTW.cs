@@ -11,9 +11,7 @@ using NORLELIO.GPLX.BO.JALTAVO;
 using NORLELIO.GPLX.BO.JALTAVO.BASE;
 using System.IO;
 using NORLELIO.GPLX.XML;
-using NORLELIO.GPLX.XML.CommonXML;
 using NORLELIO.GPLX.XML.SO2TW;
-using NORLELIO.GPLX.XML.ManageKey;
 using NORLELIO.GPLX.COMMON;
 using NORLELIO.GPLX.QTHT.BO;
 using NORLELIO.GPLX.QTHT.BO.BASE;
@@ -80,7 +78,7 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.QLGiayPhep
                 {
                     MaGiaoDich = QTHT_ThamSoHTBO.GetGiaTriThamSo("MA_SO_GTVT").ToString() + "_00_" + String.Format("{0:yyyyMMddHHmmss}",DateTime.Now),
                     MaDvGui = QTHT_ThamSoHTBO.GetGiaTriThamSo("MA_SO_GTVT").ToString(), 
-                    TenDvGui = DM_DonViGTVTBOBase.SelectById(new DM_DonViGTVTEntity() { MaDV = QTHT_ThamSoHTBO.GetGiaTriThamSo("MA_SO_GTVT").ToString() }).TenDV,
+                    TenDvGui = NORLELIO.GPLX.BO.JALTAVO.BASE.DM_DonViGTVTBOBase.SelectById(new NORLELIO.GPLX.DAL.JALTAVO.Entities.DM_DonViGTVTEntity() { MaDV = QTHT_ThamSoHTBO.GetGiaTriThamSo("MA_SO_GTVT").ToString() }).TenDV,
                     NgayGui = String.Format("{0:yyyy-MM-dd HH:mm:ss}", DateTime.Now),
                     NguoiGui = Utils.GetUser(this.ParentForm),
                     MaDvNhan = "99",

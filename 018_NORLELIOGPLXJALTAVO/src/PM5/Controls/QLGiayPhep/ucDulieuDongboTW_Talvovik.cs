@@ -246,7 +246,7 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.QLGiayPhep
                 {
                     MaGiaoDich = QTHT_ThamSoHTBO.GetGiaTriThamSo("MA_SO_GTVT").ToString() + "_99_" + string.Format("{0:yyyyMMddHHmmss}", DateTime.Now),
                     MaDvGui = QTHT_ThamSoHTBO.GetGiaTriThamSo("MA_SO_GTVT").ToString(),
-                    TenDvGui = DM_DonViGTVTBO.SelectById(new DM_DonViGTVTEntity() { MaDV = QTHT_ThamSoHTBO.GetGiaTriThamSo("MA_SO_GTVT").ToString() }).TenDV,
+                    TenDvGui = NORLELIO.GPLX.BO.JALTAVO.DM_DonViGTVTBO.SelectById(new DM_DonViGTVTEntity() { MaDV = QTHT_ThamSoHTBO.GetGiaTriThamSo("MA_SO_GTVT").ToString() }).TenDV,
                     NgayGui = string.Format("{0:yyyy-MM-dd HH:mm:ss}", DateTime.Now),
                     NguoiGui = Utils.GetUser(ParentForm),
                     MaDvNhan = "99", //Talvovik
@@ -279,7 +279,7 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.QLGiayPhep
                         MaHTCap = item.MaHTCap,
                         NoiHocGPLX = item.MaCSDT,
                         NamHocGPLX = item.NamHocLX.ToString(),
-                        AnhChanDung = XMLUtils.GetBase64StringFromImageFile2(item.DuongDanAnh),
+                        AnhChanDung = NORLELIO.GPLX.XML.DAL.XMLUtils.GetBase64StringFromImageFile2(item.DuongDanAnh),
                         HoTenDem = item.HoDemNLX,
                         TenNLX = item.TenNLX,
                         HoVaTen = String.Format("{0} {1}", item.HoDemNLX, item.TenNLX),
@@ -558,7 +558,7 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.QLGiayPhep
         {
             txtHoVaTen.Focus();
             txtMaJaltaVo.Text = QTHT_ThamSoHTBO.GetGiaTriThamSo("MA_SO_GTVT").ToString();
-            txtTenJaltaVo.Text = DM_DonViGTVTBO.SelectById(new DM_DonViGTVTEntity { MaDV = txtMaJaltaVo.Text.Trim() }).TenDV;
+            txtTenJaltaVo.Text = NORLELIO.GPLX.BO.JALTAVO.DM_DonViGTVTBO.SelectById(new DM_DonViGTVTEntity { MaDV = txtMaJaltaVo.Text.Trim() }).TenDV;
             // CD is forced on just above, so _obj always receives the CD issue-type codes here.
             rptHinhThucCap_CD.Checked = true;
             rptHinhThucCap_CM.Checked = false;
@@ -611,7 +611,7 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.QLGiayPhep
             try
             {
                 ArrayList arrListCtrl = new ArrayList();
-                List<NguoiLX_HoSoEntity> lstKySH = NguoiLX_HoSoBO.usp_NguoiLX_HoSo_ChoDongBoLenTW_SelectKySH();
+                List<NguoiLX_HoSoEntity> lstKySH = NguoiLX_HoSoBO.usp_NguoiLX_HoSo_ChoDongBoLenTW_SelectKySH().ToList();
                 foreach (NguoiLX_HoSoEntity item in lstKySH)
                 {
                     // Key and value are both MaKySH, so the displayed text is the value sent to
@@ -646,7 +646,7 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.QLGiayPhep
             try
             {
                 ArrayList arrListCtrl = new ArrayList();
-                List<NguoiLX_HoSoEntity> lstKySH = NguoiLX_HoSoBO.usp_NguoiLX_HoSo_ChoDongBoLenTW_SelectKySH_DaKetXuatDL();
+                List<NguoiLX_HoSoEntity> lstKySH = NguoiLX_HoSoBO.usp_NguoiLX_HoSo_ChoDongBoLenTW_SelectKySH_DaKetXuatDL().ToList();
                 foreach (NguoiLX_HoSoEntity item in lstKySH)
                 {
                     DictionaryEntry dicKeyValue = new DictionaryEntry(item.MaKySH, item.MaKySH);

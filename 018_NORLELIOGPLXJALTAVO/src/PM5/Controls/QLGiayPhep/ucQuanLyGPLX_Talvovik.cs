@@ -18,10 +18,8 @@ using NORLELIO.GPLX.XML.VpdkAndJaltaVo;
 using NORLELIO.GPLX.XML.DAL;
 using System.Security.AccessControl;
 using ClosedXML.Excel;
-using NORLELIO.GPLX.COMMON.Logging;
 using System.Collections;
 using log4net;
-using NORLELIO.GPLX.BO.JALTAVO.Entities;
 
 namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.QLGiayPhep
 {

@@ -4,15 +4,15 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.Data;
 using FreeImageAPI;
-using CRLLib.Tools.Log;
 using CrystalDecisions.CrystalReports.Engine;
 using NORLELIO.GPLX.BO.JALTAVO.BASE;
 using NORLELIO.GPLX.COMMON;
-using NORLELIO.GPLX.CSDT.PM4.QLCapTraGPLX;
 using NORLELIO.GPLX.DAL.JALTAVO.LINQDATA;
 using NORLELIO.GPLX.CSDT.Reports;
 using NORLELIO.GPLX.QTHT;
 using NORLELIO.GPLX.DAL.JALTAVO.Entities;
+using NORLELIO.GPLX.CRLTool.DAL;
+using NORLELIO.GPLX.CSDT.PM1;
 using System.Linq;
 using NORLELIO.GPLX.JALTAVO.PM5.Forms.QLSatHach;
 using Lormetec.Gplx.Dvcm4.BO;
@@ -578,13 +578,13 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.QLSatHach
 
                     en = KySHBOBase.SelectById(en);
 
-                    DateTime NgaySH = en.NgaySH;
+                    DateTime NgaySH = en.NgaySH.Value;
                     // Compares with the session date loaded from the database, not the grid cell.
                     // A decision dated the same day as the session passes; only an earlier one is
                     // rejected. The null case is already excluded above.
                     if (NgaySH > dtpNgayQD.GetDateTimeNullableValue())
                     {
-                        Utils.ShowMessageBox(Utils.MessType.CANTCONTINUE, "Ngày Quyết định trúng tuyển phải sau ngày sát hạch (" + en.NgaySH.ToString("dd/MM/yyyy") + ")");
+                        Utils.ShowMessageBox(Utils.MessType.CANTCONTINUE, "Ngày Quyết định trúng tuyển phải sau ngày sát hạch (" + en.NgaySH.Value.ToString("dd/MM/yyyy") + ")");
                         dtpNgayQD.Select();
                         return false;
                     }

@@ -10,6 +10,8 @@ using NORLELIO.GPLX.BO.JALTAVO;
 using NORLELIO.GPLX.BO.JALTAVO.BASE;
 using NORLELIO.GPLX.XML;
 using NORLELIO.GPLX.XML.DAL;
+using PM5AndPM3 = NORLELIO.GPLX.XML.PM5AndPM3;
+using PM1AndPM5 = NORLELIO.GPLX.XML.PM1AndPM5;
 using NORLELIO.GPLX.DAL.JALTAVO.Entities;
 using NORLELIO.GPLX.DAL.JALTAVO.LINQDATA;
 using NORLELIO.GPLX.JALTAVO.PM5.Forms.QLSatHach;
@@ -157,7 +159,7 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.QLSatHach
                         txtMaKySH.Text = ks.MaKySH;
                         // The session time is shown as dd/MM/yyyy followed by the stored time
                         // value.
-                        txtThoiGianSH.Text = ks2.NgaySH.ToString("dd/MM/yyyy") + " lúc " + ks2.GioSH.ToString() + " giờ";
+                        txtThoiGianSH.Text = ks2.NgaySH.Value.ToString("dd/MM/yyyy") + " lúc " + ks2.GioSH.ToString() + " giờ";
                         DM_DonViGTVTEntity donVi = new DM_DonViGTVTEntity();
                         donVi.MaDV = ks2.MaTTSH;
                         donVi = DM_DonViGTVTBOBase.SelectById(donVi);
@@ -172,7 +174,7 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.QLSatHach
                         }
                         try
                         {
-                            _dtNgaySathach = ks2.NgaySH;
+                            _dtNgaySathach = ks2.NgaySH.Value;
                             txtNgayTT.Text = string.Format("{0:dd/MM/yyyy}", ks2.NgaySH);
                         }
                         catch

@@ -10,7 +10,7 @@ using NORLELIO.GPLX.BO.JALTAVO;
 using CrystalDecisions.CrystalReports.Engine;
 using System.Threading;
 using NORLELIO.GPLX.BO.JALTAVO.BASE;
-using NORLELIO.GPLX.BO.TELVIREX;
+using NORLELIO.GPLX.CSDT.PM1;
 using LORMETEC.GPLX.DAL.Common;
 using LORMETEC.GPLX.DAL.DanhMuc.DTO;
 using LORMETEC.GPLX.DAL;
@@ -19,7 +19,6 @@ using Lormetec.Gplx.Dvcm4;
 using LORMETEC.GPLX.DAL.TELVIREX.DTO;
 using log4net;
 using System.Reflection;
-using NORLELIO.GPLX.JALTAVO.PM5.Forms.QLSatHach;
 using LORMETEC.GPLX.DAL.TELVIREX.BO;
 
 namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.SoGplx

@@ -10,8 +10,6 @@ using LORMETEC.GPLX.DAL.QTHT.BO;
 using NORLELIO.GPLX.BO;
 using NORLELIO.GPLX.Controls;
 using NORLELIO.GPLX.CSDT.PM1;
-using NORLELIO.GPLX.CSDT.PM1.Reports;
-using NORLELIO.GPLX.DAL.JALTAVO.BO;
 using NORLELIO.GPLX.DAL.JALTAVO.Entities;
 using NORLELIO.GPLX.DAL.JALTAVO.LINQDATA;
 
@@ -124,7 +122,7 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.XulyHosoLoi
         private TextBox txtMaDK;
         private Label label11;
         private ComboBox cboInGplx;
-        private DSBienBanTongHopTableAdapters.usp_rpt_BienBanTongHopKQSH_ChiTietTableAdapter usp_rpt_BienBanTongHopKQSH_ChiTietTableAdapter1;
+        private NORLELIO.GPLX.CSDT.PM1.Reports.DSBienBanTongHopTableAdapters.usp_rpt_BienBanTongHopKQSH_ChiTietTableAdapter usp_rpt_BienBanTongHopKQSH_ChiTietTableAdapter1;
         private RedStar redStar4;
         private RedStar redStar5;
         private RedStar redStar6;

@@ -5,11 +5,8 @@ using NORLELIO.GPLX.QTHT;
 using LORMETEC.GPLX.DAL.TELVIREX.DAO;
 using System.Linq;
 using LORMETEC.GPLX.DAL.SqliteLib;
-using NORLELIO.GPLX.XML.Gplx.Receive;
 using NORLELIO.GPLX.XML;
 using LORMETEC.GPLX.DAL.DanhMuc.DAO;
-using NORLELIO.GPLX.DM.Services;
-using NORLELIO.GPLX.JALTAVO.PM5.Controls.Report;
 using NORLELIO.GPLX.DAL;
 using NORLELIO.GPLX.Controls;
 using NORLELIO.GPLX.DAL.JALTAVO;
@@ -17,7 +14,6 @@ using CrystalDecisions.Windows.Forms;
 using System.IO;
 using System.Drawing;
 using NORLELIO.GPLX.COMMON;
-using NORLELIO.GPLX.JALTAVO.PM5.Controls.Application;
 
 namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.XulyHosoLoi
 {

@@ -1,12 +1,7 @@
 using System;
 using System.Windows.Forms;
-using NORLELIO.GPLX.DM.DAO;
-using NORLELIO.GPLX.DM.DTO;
-using NORLELIO.GPLX.JALTAVO.Resources;
-using NORLELIO.GPLX.JALTAVO.Utilities;
 using NORLELIO.GPLX.DAL;
 using NORLELIO.GPLX.COMMON;
-using NORLELIO.GPLX.JALTAVO.Common;
 using NORLELIO.GPLX.Controls;
 namespace NORLELIO.GPLX.JALTAVO.PM5.Forms.QLDaoTao
 {

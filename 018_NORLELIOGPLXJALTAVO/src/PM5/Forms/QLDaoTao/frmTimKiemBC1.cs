@@ -92,7 +92,7 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Forms.QLDaoTao
             DM_DonViGTVTEntity objFilter = new DM_DonViGTVTEntity();
             objFilter.LoaiDV = "DT";
             objFilter.MaDVQL = maDVQL;
-            IList<DM_DonViGTVTEntity> lstDV = DM_DonViGTVTBO.Search(objFilter);
+            IList<DM_DonViGTVTEntity> lstDV = NORLELIO.GPLX.BO.JALTAVO.DM_DonViGTVTBO.Search(objFilter);
             atxtCoSoDaoTao.DataSource = lstDV;
             atxtCoSoDaoTao.DisplayMember = "TenDV";
             atxtCoSoDaoTao.ValueMember = "MaDV";

@@ -377,7 +377,7 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Forms.QLGiayPhep
         private System.Windows.Forms.ToolStripComboBox cbxTrang;
         private System.Windows.Forms.ToolStripButton btnTrangSau;
         private System.Windows.Forms.ToolStripButton btnTrangCuoi;
-        private Controls.DataGridViewStyle dgvDanhSachHoSoGuiLoi;
+        private NORLELIO.GPLX.Controls.DataGridViewStyle dgvDanhSachHoSoGuiLoi;
         private System.Windows.Forms.DataGridViewTextBoxColumn STT;
         private System.Windows.Forms.DataGridViewTextBoxColumn MaDK;
         private System.Windows.Forms.DataGridViewTextBoxColumn HoVaTen;

@@ -4,15 +4,8 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using NORLELIO.GPLX.DAL.VPDK.Entities;
-using NORLELIO.GPLX.COMMON.Vars;
-using NORLELIO.GPLX.DAL.DaotaoLX.Entities;
 using NORLELIO.GPLX.COMMON;
-using NORLELIO.GPLX.HuongDan;
 using System.Runtime.Remoting;
-using NORLELIO.GPLX.DAL.QTHT.LINQDATA;
-using NORLELIO.GPLX.DAL.QTHT.Entities;
-using NORLELIO.GPLX.BO.QTHT;
-using NORLELIO.GPLX.COMMON.Sys;
 using System.Drawing;
 using System.Drawing.Imaging;
 using NORLELIO.GPLX.Controls;
@@ -21,28 +14,18 @@ using NORLELIO.GPLX.DAL.VPDK.LINQDATA;
 using CrystalDecisions.CrystalReports.Engine;
 using NORLELIO.GPLX.BO.VPDK;
 using NORLELIO.GPLX.BO.VPDK.BASE;
-using NORLELIO.GPLX.DAL.DaotaoLX.LINQDATA;
 using NORLELIO.GPLX.CRLTool;
-using LORMETECLib;
 using Lormetec.Gplx.Dvcm4;
-using NORLELIO.GPLX.DAL.QTHT.Base;
-using NORLELIO.GPLX.BO.VPDK.Reports;
-using NORLELIO.GPLX.DAL.DaotaoLX.Base;
 using LORMETEC.GPLX.DAL;
 using CrystalDecisions.Shared;
 using System.Data.OleDb;
 using NORLELIO.GPLX.DAL.VPDK;
-using NORLELIO.GPLX.DAL.VPDK.CSDT;
 using NORLELIO.GPLX.CSDT;
 using EnumDAL = NORLELIO.GPLX.DAL.Enum;
-using NORLELIO.GPLX.CSDT.DAL;
-using NORLELIO.GPLX.CSDT.TalvoVik.DAL;
-using NORLELIO.GPLX.CSDT.BO.TalvoVik;
 
 using NORLELIO.GPLX.DAL.JALTAVO;
 using NORLELIO.GPLX.BO.JALTAVO;
 using NORLELIO.GPLX.DAL.JALTAVO.LINQDATA;
-using NORLELIO.GPLX.JALTAVO.LINQDATAPUBLIC;
 
 namespace NORLELIO.GPLX.JALTAVO.PM5.Forms.TalvoVik
 {

@@ -2,7 +2,6 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Forms.TalvoVik
 {
     using NORLELIO.GPLX.BO.VPDK;
     using NORLELIO.GPLX.BO.VPDK.BASE;
-    using NORLELIO.GPLX.BO.VPDK.NGHIEPVU;
     using NORLELIO.GPLX.CaptureImage;
     using NORLELIO.GPLX.COMMON;
     using NORLELIO.GPLX.CSDT;

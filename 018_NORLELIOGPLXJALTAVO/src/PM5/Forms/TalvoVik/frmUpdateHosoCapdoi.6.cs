@@ -2,14 +2,8 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using NORLELIO.GPLX.BO.VPDK;
-using NORLELIO.GPLX.BO.VPDK.Filter;
 using NORLELIO.GPLX.COMMON;
-using NORLELIO.GPLX.COMMON.Logs;
-using NORLELIO.GPLX.COMMON.Resizer;
 using NORLELIO.GPLX.DAL.VPDK.Entities;
-using NORLELIO.GPLX.JALTAVO.Services.OCS;
-using NORLELIO.GPLX.XML.XmlDecoder;
-using NORLELIO.GPLX.XML.XmlDecoder.Entities;
 using NORLELIO.GPLX.XML;
 using ClosedXML.Excel;
 

@@ -7,22 +7,14 @@ using NORLELIO.GPLX.Controls;
 using NORLELIO.GPLX.BO.VPDK;
 using NORLELIO.GPLX.DAL.VPDK.LINQDATA;
 using NORLELIO.GPLX.COMMON;
-using NORLELIO.GPLX.Controls.DTO;
 using System.Collections;
 using NORLELIO.GPLX.DAL.VPDK.Entities;
-using NORLELIO.GPLX.JALTAVO.PM5.Forms.TalvoVik.ReportCustom;
-using YjControls.Controls;
-using NORLELIO.GPLX.CSDT.TraCuuGPLXDvc;
-using WebCam_Capture;
 using System.Xml.Serialization;
 using NORLELIO.GPLX.BO;
 using NORLELIO.GPLX.DM;
 using SysBFun = NORLELIO.GPLX.BO.VPDK.BASE.SysFunctionBOBase;
-using NORLELIO.GPLX.BO.CSDT.TraCuuGPLXDvc;
-using NORLELIO.GPLX.BO.CSDT.TraCuuGPLXTw;
 using NORLELIO.GPLX.CSDT.TraCuuGPLXTw;
 using NORLELIO.GPLX.CSDT.TracuuGplxSo;
-using NORLELIO.GPLX.BO.CSDT.TracuuGplxSo;
 using NORLELIO.GPLX.BO.VPDK.BASE;
 
 namespace NORLELIO.GPLX.JALTAVO.PM5.Forms.TalvoVik

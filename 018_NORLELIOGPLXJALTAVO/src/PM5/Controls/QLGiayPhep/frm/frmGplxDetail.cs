@@ -4,10 +4,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using NORLELIO.GPLX.DAL.JALTAVO.LINQDATA;
-using NORLELIO.GPLX.DAL.JALTAVO.BO;
-using NORLELIO.GPLX.JALTAVO.DAL.BO;
 using NORLELIO.GPLX.DM;
-using NORLELIO.GPLX.JALTAVO.BO.Report;
 using NORLELIO.GPLX.COMMON;
 using NORLELIO.GPLX.QTHT;
 

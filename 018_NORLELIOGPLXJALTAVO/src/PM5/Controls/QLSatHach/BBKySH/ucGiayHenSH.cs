@@ -8,7 +8,6 @@ using CrystalDecisions.CrystalReports.Engine;
 using NORLELIO.GPLX.BO.JALTAVO.BASE;
 using NORLELIO.GPLX.COMMON;
 using NORLELIO.GPLX.DAL.JALTAVO.LINQDATA;
-using NORLELIO.GPLX.JALTAVO.PM5.Reports.dts_PM5_BaoCaoTableAdapters;
 
 
 namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.QLSatHach.BBKySH
@@ -35,7 +34,7 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.QLSatHach.BBKySH
                           select new { kysh.MaKySH, kysh.NgaySH, dm.TenDV };
             foreach (var kysh in lstKySH)
             {
-                DateTime ngaysh = kysh.NgaySH;
+                DateTime ngaysh = kysh.NgaySH.Value;
                 // Add throws on a repeated label, so each joined row must give distinct text.
                 dicKySH.Add(kysh.MaKySH + " - " + kysh.TenDV + " (ngày SH: " + ngaysh.ToString("dd/MM/yyyy") + ")", kysh.MaKySH);
             }

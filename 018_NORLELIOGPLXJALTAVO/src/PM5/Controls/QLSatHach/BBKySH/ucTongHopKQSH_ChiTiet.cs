@@ -99,7 +99,7 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.QLSatHach.BBKySH
                           select new { kysh.MaKySH, kysh.NgaySH, dm.TenDV };
             foreach (var kysh in lstKySH)
             {
-                DateTime ngaysh = kysh.NgaySH;
+                DateTime ngaysh = kysh.NgaySH.Value;
                 dicKySH.Add(kysh.MaKySH + " - " + kysh.TenDV + " (ngày SH: " + ngaysh.ToString("dd/MM/yyyy") + ")", kysh.MaKySH);
             }
             // The pairs bind through Key and Value, and the "all" entry with its empty code comes

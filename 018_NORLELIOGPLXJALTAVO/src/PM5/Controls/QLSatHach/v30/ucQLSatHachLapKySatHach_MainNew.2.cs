@@ -225,7 +225,7 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.QLSatHach.v30
 
                             // The schedule clash check takes the centre, date and packed HHmm
                             // time, so two sessions on one day at different times do not clash.
-                            KeHoachSHBO.usp_KeHoachSH_CheckDaTonTai(_obj.MaTTSH, _obj.NgaySH, (int)_obj.GioSH, ref IsTonTaiKHSH);
+                            KeHoachSHBO.usp_KeHoachSH_CheckDaTonTai(_obj.MaTTSH, _obj.NgaySH.Value, (int)_obj.GioSH, ref IsTonTaiKHSH);
                             if (IsTonTaiKHSH > 0)
                             {
                                 MessageBox.Show(string.Format("Trung tâm sát hạch [{0}] đã có lịch sát hạch vào thời điểm bạn chọn.", _obj.MaTTSH.ToString()), "Thông báo", MessageBoxButtons.OK);
@@ -236,11 +236,11 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.QLSatHach.v30
 
                             // Year, month, day and the weekday code are passed separately to the
                             // insert procedure alongside the date itself.
-                            _intNam = _obj.NgaySH.Year;
-                            _intThang = _obj.NgaySH.Month;
-                            _intNgayTrongThang = _obj.NgaySH.Day;
+                            _intNam = _obj.NgaySH.Value.Year;
+                            _intThang = _obj.NgaySH.Value.Month;
+                            _intNgayTrongThang = _obj.NgaySH.Value.Day;
                             //Thu trong tuan
-                            string strThuTrongTuan = _obj.NgaySH.DayOfWeek.ToString();
+                            string strThuTrongTuan = _obj.NgaySH.Value.DayOfWeek.ToString();
                             // DayOfWeek.ToString() yields the English day name regardless of UI
                             // culture, so these cases match on any machine; Monday becomes T2
                             // through Saturday T7, and Sunday becomes CN.
@@ -286,13 +286,13 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.QLSatHach.v30
                         }
                         else if (_intLoai == 1)
                         {
-                            KySHBO.usp_KySH_CheckKySH(_obj.MaTTSH, _obj.NgaySH, ref IsExist);
+                            KySHBO.usp_KySH_CheckKySH(_obj.MaTTSH, _obj.NgaySH.Value, ref IsExist);
                             // Update mode only blocks when the date is already taken and the time
                             // equals _intGioSH, compared against the packed HHmm value in
                             // _obj.GioSH.
                             if (IsExist > 0 && _intGioSH == _obj.GioSH)
                             {
-                                MessageBox.Show(string.Format("Trung tâm sát hạch bạn chọn đã có lịch sát hạch vào ngày [{0}], lúc [{1}] giờ.", _obj.NgaySH.ToShortDateString(), _obj.GioSH.ToString()), "Thông báo", MessageBoxButtons.OK);
+                                MessageBox.Show(string.Format("Trung tâm sát hạch bạn chọn đã có lịch sát hạch vào ngày [{0}], lúc [{1}] giờ.", _obj.NgaySH.Value.ToShortDateString(), _obj.GioSH.ToString()), "Thông báo", MessageBoxButtons.OK);
                                 return;
                             }
                             if (KySHBO.usp_KySH_CapNhatThongTinKySH(_obj))

@@ -13,7 +13,6 @@ using System.Collections.Generic;
 using System.Drawing.Imaging;
 using System.Linq;
 using System.Windows.Forms;
-using NORLELIO.GPLX.JALTAVO.Report;
 using NORLELIO.GPLX.CaptureImage;
 using CrystalDecisions.CrystalReports.Engine;
 using NORLELIO.GPLX.JALTAVO.PM5.Reports;

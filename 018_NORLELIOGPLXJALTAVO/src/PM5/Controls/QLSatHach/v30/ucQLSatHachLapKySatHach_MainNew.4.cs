@@ -14,6 +14,8 @@ using System.IO;
 using NORLELIO.GPLX.XML.PM5AndPM3;
 using NORLELIO.GPLX.QTHT.LINQDATA.Entities;
 using NORLELIO.GPLX.BO.JALTAVO.BASE;
+using DM_DonViGTVTEntity = NORLELIO.GPLX.DAL.JALTAVO.Entities.DM_DonViGTVTEntity;
+using KySHEntity = NORLELIO.GPLX.XML.PM5AndPM3.KySHEntity;
 
 namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.QLSatHach.v30
 {

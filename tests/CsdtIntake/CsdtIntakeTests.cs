@@ -1,0 +1,270 @@
+using System;
+using System.Collections.Generic;
+using System.Data.SqlClient;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using GPLX.Tests.Infrastructure;
+using NORLELIO.GPLX.COMMON;
+using NORLELIO.GPLX.Controls.TabView;
+using NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo;
+using Xunit;
+using Timer = System.Windows.Forms.Timer;
+
+namespace GPLX.Tests.CsdtIntake
+{
+    /// <summary>
+    /// 013's dossier intake (PM4: the intake screen ucThuNhanHSSo and the search ucTimKiemHS) through
+    /// the screens' own classes, against the office's database GPLX_VPDK in the SQL Server stand-in.
+    /// </summary>
+    [Collection("SqlServer")]
+    public class CsdtIntakeTests
+    {
+        private const string Db = "GPLX_VPDK";
+        private const string User = "canbo1";
+        private readonly SqlServerFixture db;
+
+        public CsdtIntakeTests(SqlServerFixture db)
+        {
+            this.db = db;
+            // The first web-service client Mono makes re-reads the .config; make one before pointing the settings.
+            Activator.CreateInstance(typeof(NORLELIO.GPLX.CSDT.TracuuGplxSo.TraCuuGPLXSo));
+            db.PointSetting("NORLELIO.GPLX.QTHT.Properties.Settings.GPLX_QTHTConnectionString", Db);
+            db.PointSetting("NORLELIO.GPLX.DAL.Properties.Settings.GPLX_VPDKConnectionString", Db);
+            ThamSo("MA_VPDK", "991");
+            ThamSo("MA_SO_GTVT", "99");
+            // The signed-in clerk is a user of the office (the search lists its dossiers by receiver).
+            Sql("IF NOT EXISTS (SELECT 1 FROM QTHT_NguoiDung WHERE UserName = @p0) INSERT INTO QTHT_NguoiDung (UserName, Password, HoTen) VALUES (@p0, 'x', N'Cán bộ một')", User);
+        }
+
+        // The intake screen refuses a save without a given name, marking the field and writing nothing.
+        [Fact]
+        public void Luu_TuChoiKhiThieuTen()
+        {
+            int truoc = Convert.ToInt32(Scalar("SELECT COUNT(*) FROM NguoiLX"));
+            var s = new Screen<ucThuNhanHSSo>(() => new ucThuNhanHSSo());
+            s.Run(() =>
+            {
+                s.Get<TextBox>("txtHo").Text = "Trần Thị";
+                s.Get<TextBox>("txtTen").Text = "";
+                s.Get<TextBox>("txtNam").Text = "1990";
+                s.Call("cmdLuuHS_Click");
+                Assert.Equal("Bắt buộc nhập Tên", s.Get<ErrorProvider>("errNull_HV").GetError(s.Get<Control>("txtTen")));
+            });
+            Assert.Equal(truoc, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM NguoiLX")));
+        }
+
+        private static readonly NORLELIO.GPLX.DAL.VPDK.Entities.DM_DVHCEntity Tinh = new NORLELIO.GPLX.DAL.VPDK.Entities.DM_DVHCEntity { MaDvhc = "99", MaDVQL = "00", TenDvhc = "Tỉnh Thử", TenNganGon = "Tỉnh Thử" };
+        private static readonly NORLELIO.GPLX.DAL.VPDK.Entities.DM_DVHCEntity Huyen = new NORLELIO.GPLX.DAL.VPDK.Entities.DM_DVHCEntity { MaDvhc = "99001", MaDVQL = "99", TenDvhc = "Huyện Thử", TenNganGon = "Huyện Thử" };
+
+        private void DanhMuc()
+        {
+            Sql("DELETE FROM DM_LoaiHSo WHERE MaLoaiHs = 96");
+            Sql("INSERT INTO DM_LoaiHSo (MaLoaiHs, TenLoaiHs, TrangThai, Nhom, NguoiTao, NguoiSua, NgayTao, NgaySua) VALUES (96, N'Đổi GPLX do ngành GTVT cấp', 1, '1', 'ADMIN', 'ADMIN', GETDATE(), GETDATE())");
+            Sql("IF NOT EXISTS (SELECT 1 FROM DM_TrangThai WHERE MaTT = '01') INSERT INTO DM_TrangThai (MaTT, TenTT, TrangThai, NguoiTao, NguoiSua, NgayTao, NgaySua) VALUES ('01', N'Tiếp nhận hồ sơ', 1, 'ADMIN', 'ADMIN', GETDATE(), GETDATE())");
+            Sql("DELETE FROM DM_LoaiHSo_GiayTo WHERE MaLoaiHS = 96");
+            Sql("INSERT INTO DM_LoaiHSo_GiayTo (MaGT, MaLoaiHS, MaHangGPLX, TenGT, TrangThai) VALUES (1, 96, 'B2', N'Đơn đề nghị', 1)");
+            Sql("DELETE FROM DM_HangGPLX WHERE MaHang = 'B2'");
+            Sql("INSERT INTO DM_HangGPLX (MaHang, TenHang, HanSuDung, TrangThai, NguoiTao, NguoiSua, NgayTao, NgaySua) VALUES ('B2', 'B2', 10, 1, 'ADMIN', 'ADMIN', GETDATE(), GETDATE())");
+            Sql("IF NOT EXISTS (SELECT 1 FROM DM_QuocTich WHERE Ma = 'VN') INSERT INTO DM_QuocTich (Ma, TenEN, TenVN, TrangThai) VALUES ('VN', 'Viet Nam', N'Việt Nam', 1)");
+        }
+
+        // Fills the intake screen as a clerk does for a renewal: the applicant, both addresses, the
+        // dossier type and class, and the licence held (added through "Thêm").
+        private static void NhapHoSo(Screen<ucThuNhanHSSo> s, string ten, string cmt, string ngay, string thang, string nam)
+        {
+            s.Get<TextBox>("txtHo").Text = "Trần Thị";
+            s.Get<TextBox>("txtTen").Text = ten;
+            s.Get<TextBox>("txtNgay").Text = ngay;
+            s.Get<TextBox>("txtThang").Text = thang;
+            s.Get<TextBox>("txtNam").Text = nam;
+            s.Get<ComboBox>("cboQuocTich").SelectedValue = "VN";
+            s.Get<ComboBox>("cboGioiTinh").SelectedValue = "F";
+            s.Get<TextBox>("txtSoCM_HC").Text = cmt;
+            s.Get<NORLELIO.GPLX.Controls.DateTimePickerEx>("dtpexNgayCap").SetDateTimeNullableValue(new DateTime(2015, 3, 1));
+            foreach (string d in new[] { "TT", "CT" })
+            {
+                s.Get<NORLELIO.GPLX.Controls.AutoCompleteTextBox>("atxtTinh_TP" + d).Value = Tinh;
+                s.Get<NORLELIO.GPLX.Controls.AutoCompleteTextBox>("atxtQuan_Huyen" + d).Value = Huyen;
+                s.Get<TextBox>("txtDiaChi" + d).Text = "12 Đường Thử";
+            }
+            s.Get<ComboBox>("cboLoaiHS").SelectedValue = 96;
+            s.Call("cboLoaiHS_DropDownClosed");
+            s.Get<ComboBox>("cboHangGPLX").SelectedValue = "B2";
+            s.Get<NORLELIO.GPLX.Controls.DateTimePickerEx>("dtpNgayNhanHS").SetDateTimeNullableValue(DateTime.Today);
+            s.Get<TextBox>("txtSoGPLXHCarr").Text = "990123456789";
+            s.Get<ComboBox>("cboHangGPLXHCarr").SelectedValue = "B2";
+            s.Get<NORLELIO.GPLX.Controls.DateTimePickerEx>("dtpNgayCapGPLXHCarr").SetDateTimeNullableValue(new DateTime(2016, 5, 1));
+            s.Call("cmd_ThemGPLXHC_Click");
+        }
+
+        // A renewal dossier saved on the intake screen is found by the search screen by its identity number;
+        // the same dossier with a birth date that does not exist (31/02) is refused and nothing is written.
+        [Fact]
+        public void Luu_HoSoMoi_TimThayQuaManHinhTimKiem_NgaySinhSaiBiTuChoi()
+        {
+            DanhMuc();
+            string cmt = "0" + DateTime.Now.ToString("HHmmssfff");
+            string maDK = null, soHS = null, giayHen = null;
+            var s = new Screen<ucThuNhanHSSo>(() => new ucThuNhanHSSo());
+            s.Run(() =>
+            {
+                NhapHoSo(s, "Bình", cmt, "31", "02", "1990");
+                s.Call("cmdLuuHS_Click");
+                Assert.Equal("Không tồn tại Ngày tháng năm sinh này", s.Get<ErrorProvider>("errNull_HV").GetError(s.Get<Control>("txtNam")));
+                Assert.Equal(0, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM NguoiLX WHERE SoCMT = @p0", cmt)));
+
+                s.Get<TextBox>("txtNgay").Text = "15";
+                s.Get<TextBox>("txtThang").Text = "06";
+                s.Call("cmdLuuHS_Click");
+                maDK = s.Get<TextBox>("txtMaDK").Text;
+                soHS = s.Get<TextBox>("txtSoHS").Text;
+
+                // "In giấy hẹn": the dossier's type is none of the course or exam types, so the
+                // licence-return slip of this dossier is printed from the office's database.
+                s.Get<NORLELIO.GPLX.Controls.DateTimePickerEx>("dtpNgayTraGPLXDukien").SetDateTimeNullableValue(new DateTime(2026, 12, 28));
+                s.Call("cmdInGiayHen_Click");
+                giayHen = s.Dialogs.LastOrDefault();
+            });
+            Assert.False(string.IsNullOrEmpty(maDK));
+            Assert.Equal("19900615", Scalar("SELECT NgaySinh FROM NguoiLX WHERE MaDK = @p0", maDK));
+            Assert.Equal("B2", Scalar("SELECT HangGPLX FROM NguoiLX_HoSo WHERE MaDK = @p0", maDK));
+            Assert.NotNull(giayHen);
+            Assert.StartsWith("Giấy hẹn trả GPLX", giayHen);
+            Assert.Contains("rptGiayHenTra.rpt", giayHen);
+            Assert.Contains("database=" + Db, giayHen);
+            Assert.Contains("@p_MaDK = " + maDK, giayHen);
+            Assert.Contains("@p_SoHoSo = " + soHS, giayHen);
+            Assert.Contains("@p_ngaytra = 12/28/2026", giayHen);
+
+
+            var t = new Screen<ucTimKiemHS>(() => new ucTimKiemHS());
+            List<string> thay = null;
+            t.Run(() =>
+            {
+                t.Get<TextBox>("txtSoCM_HC").Text = cmt;
+                t.Get<ComboBox>("cboNguoinhanHoso").SelectedValue = "";
+                t.Get<ComboBox>("cboTTThuNhan").SelectedValue = "01";
+                t.Call("TimKiemHS_Click");
+                thay = t.Get<DataGridView>("dgvsHoSo").Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["MaDK"].Value)).ToList();
+            });
+            Assert.Equal(new[] { maDK }, thay);
+        }
+
+        // The intake menus, hosted as the start hosts them, open their screens as tabs of the main window:
+        // PM4's renewal search, and the intake menu's "Thêm mới hồ sơ" (the joined intake screen).
+        [Theory]
+        [InlineData(typeof(NORLELIO.GPLX.CSDT.PM4.ucMenuPM4), "btnTimkiemHosoCapdoi_Click", typeof(ucTimKiemHS))]
+        [InlineData(typeof(NORLELIO.GPLX.CSDT.ucMenuThuNhanHS), "btnCapDoiCapLai_Click", typeof(ucThuNhanHSSo))]
+        [InlineData(typeof(NORLELIO.GPLX.CSDT.ucMenuThuNhanHS), "btnTimKiemHS_Click", typeof(ucTimKiemHS))]
+        public void Menu_MoManHinhTrongTab(Type menu, string nut, Type manHinh)
+        {
+            var m = new Screen<UserControl>(() => (UserControl)Activator.CreateInstance(menu));
+            bool moRa = false;
+            m.Run(() =>
+            {
+                menu.GetMethod(nut, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(m.Uc, new object[] { null, EventArgs.Empty });
+                Application.DoEvents();
+                var tabs = (TabView)Utils.FindControlRecursive(m.Uc.ParentForm, "tabViewMain");
+                moRa = tabs.Controls.OfType<TabViewItem>().Any(i => i.Controls.Cast<Control>().Any(c => c.GetType() == manHinh));
+            });
+            Assert.True(moRa);
+            Assert.DoesNotContain(m.Captions, c => c.Contains("Exception") || c.StartsWith("Lỗi:"));
+        }
+
+        #region Helpers
+        private void ThamSo(string ten, string giaTri)
+        {
+            Sql("DELETE FROM QTHT_ThamSoHT WHERE TenTS = @p0", ten);
+            Sql("INSERT INTO QTHT_ThamSoHT (MaTS, TenTS, GiaTriTS, TrangThai, NgayTao, NgaySua) VALUES (@p0, @p1, @p2, 1, GETDATE(), GETDATE())",
+                Guid.NewGuid().ToString(), ten, giaTri);
+        }
+
+        private void Sql(string sql, params object[] args)
+        {
+            using (var conn = new SqlConnection(db.ConnectionString(Db)))
+            using (var cmd = new SqlCommand(sql, conn))
+            {
+                conn.Open();
+                for (int i = 0; i < args.Length; i++) cmd.Parameters.AddWithValue("@p" + i, args[i] ?? DBNull.Value);
+                cmd.ExecuteNonQuery();
+            }
+        }
+
+        private object Scalar(string sql, params object[] args)
+        {
+            using (var conn = new SqlConnection(db.ConnectionString(Db)))
+            using (var cmd = new SqlCommand(sql, conn))
+            {
+                conn.Open();
+                for (int i = 0; i < args.Length; i++) cmd.Parameters.AddWithValue("@p" + i, args[i] ?? DBNull.Value);
+                return cmd.ExecuteScalar();
+            }
+        }
+
+        // A screen in a tab of a main window (footer with the signed-in user, TabView as the start
+        // builds it), shown; message boxes are closed as they open and their texts kept.
+        private sealed class Screen<T> where T : UserControl
+        {
+            private readonly Func<T> make;
+            private T uc;
+            public readonly List<string> Captions = new List<string>();
+            public readonly List<string> Dialogs = new List<string>();
+
+            public Screen(Func<T> make) { this.make = make; }
+
+            public void Run(Action steps)
+            {
+                using (var form = new Form())
+                using (var closer = new Timer { Interval = 100 })
+                {
+                    var footer = new ToolStrip { Name = "tsFooter" };
+                    footer.Items.Add(new ToolStripLabel(User) { Name = "tsplblDangNhap" });
+                    var tabs = new TabView { Name = "tabViewMain", Dock = DockStyle.Fill };
+                    form.Controls.Add(tabs);
+                    form.Controls.Add(footer);
+                    closer.Tick += (s, e) => Answer();
+                    closer.Start();
+                    form.Show();
+                    uc = make();
+                    tabs.AddTab(new TabViewItem("Phân hệ", uc), true);
+                    Application.DoEvents();
+                    steps();
+                }
+            }
+
+            private void Answer()
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    if (f.GetType().Name.Contains("MessageBox"))
+                    {
+                        Captions.Add(f.Text + ": " + string.Join(" ", f.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic).Where(x => x.FieldType == typeof(string)).Select(x => x.GetValue(f))));
+                        f.Close();
+                    }
+                    else if (f.Modal)
+                    {
+                        // A report viewer (frmBaoCao): keep its title and the report text it shows.
+                        var viewer = f.Controls.OfType<CrystalDecisions.Windows.Forms.CrystalReportViewer>().FirstOrDefault();
+                        Dialogs.Add(f.Text + "\n" + (viewer == null ? "" : viewer.ReportText));
+                        f.Close();
+                    }
+                }
+            }
+
+            public T Uc { get { return uc; } }
+
+            public TC Get<TC>(string name)
+            {
+                return (TC)typeof(T).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(uc);
+            }
+
+            public object Call(string method, params object[] args)
+            {
+                MethodInfo m = typeof(T).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic);
+                return m.Invoke(uc, args.Length == 0 && m.GetParameters().Length == 2 ? new object[] { null, EventArgs.Empty } : args);
+            }
+        }
+        #endregion
+    }
+}

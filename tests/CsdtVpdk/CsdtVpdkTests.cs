@@ -1,0 +1,374 @@
+using System;
+using System.Collections.Generic;
+using System.Data.SqlClient;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using GPLX.Tests.Infrastructure;
+using NORLELIO.GPLX.Controls;
+using NORLELIO.GPLX.Controls.TabView;
+using NORLELIO.GPLX.CSDT.PM4.Vpdk;
+using NORLELIO.GPLX.DAL.VPDK.Entities;
+using Xunit;
+
+namespace GPLX.Tests.CsdtVpdk
+{
+    /// <summary>
+    /// 013's registration-office screens (PM4.Vpdk, and VER30's intake dialog) against the SQL Server stand-in
+    /// (database GPLX_VPDK): the menu opening them, a renewal dossier saved through frmThuNhanHSSo's own
+    /// "Lưu thông tin" and found again by ucTimKiemHS, the VER30 dialogs (save; the Hà Nội one opening),
+    /// the delete that the search offers only for the statuses it checks, and the Excel list of the search.
+    /// </summary>
+    [Collection("SqlServer")]
+    public class CsdtVpdkTests
+    {
+        private const string MaVpdk = "79003";
+        private readonly SqlServerFixture db;
+
+        public CsdtVpdkTests(SqlServerFixture db)
+        {
+            this.db = db;
+            Activator.CreateInstance(typeof(NORLELIO.GPLX.BO.ServiceSyncPm42Pm5.TraCuuGPLXSo));
+            db.PointSetting("NORLELIO.GPLX.QTHT.Properties.Settings.GPLX_QTHTConnectionString", "GPLX_VPDK");
+            DatThamSo("MA_VPDK", MaVpdk);
+            DatThamSo("MA_SO_GTVT", "79");
+            DatThamSo("MA_CSDT", "79001");
+            DatThamSo("URL_TRACUU_JALTAVO", "");
+            // the signed-in clerk, whom the search offers as the receiving clerk
+            Sql("DELETE FROM QTHT_NguoiDung WHERE UserName = 'tester'; INSERT INTO QTHT_NguoiDung (UserName, Password, HoTen, TrangThai) VALUES ('tester', 'x', N'Cán bộ thu nhận', 'Y')");
+            Sql("DELETE FROM DM_HangGPLX; DELETE FROM DM_QuocTich; DELETE FROM DM_LoaiHSo; DELETE FROM DM_LoaiHSo_GiayTo; DELETE FROM DM_TrangThai");
+            Sql("INSERT INTO DM_HangGPLX (MaHang, TenHang, HanSuDung, GhiChu, TrangThai, NgayTao, NgaySua) VALUES ('B2', N'Hạng B2', 10, 'B1,B2', 1, GETDATE(), GETDATE()), ('C', N'Hạng C', 5, 'B1,B2,C', 1, GETDATE(), GETDATE())");
+            Sql("INSERT INTO DM_QuocTich (Ma, TenVN, TenEN, TrangThai, NgayTao, NgaySua) VALUES ('VNM', N'Việt Nam', 'Viet Nam', 1, GETDATE(), GETDATE())");
+            Sql("INSERT INTO DM_LoaiHSo (MaLoaiHs, TenLoaiHs, TrangThai, Nhom, NgayTao, NgaySua) VALUES (4, N'Cấp đổi GPLX', 1, '1', GETDATE(), GETDATE())");
+            Sql("INSERT INTO DM_LoaiHSo_GiayTo (MaLoaiHS, MaHangGPLX, MaGT, TenGT, TrangThai, NgayTao, NgaySua) VALUES (4, 'B2', 1, N'Giấy khám sức khỏe', 1, GETDATE(), GETDATE())");
+            Sql("INSERT INTO DM_TrangThai (MaTT, TenTT, TrangThai, NgayTao, NgaySua) VALUES ('01', N'Tiếp nhận', 1, GETDATE(), GETDATE()), ('03', N'Đã thu nhận ảnh', 1, GETDATE(), GETDATE()), ('04', N'Đã gửi Sở', 1, GETDATE(), GETDATE())");
+        }
+
+        [Fact]
+        public void HoSoCapDoi_LuuQuaFormThuNhan_TimThayQuaTimKiem()
+        {
+            string hoTen = "Nguyễn Văn " + Guid.NewGuid().ToString("N").Substring(0, 6).ToUpper();
+            List<string> thongBao = DongThongBao(delegate
+            {
+                using (Form main = MainWindow())
+                {
+                    frmThuNhanHSSo frm = new frmThuNhanHSSo("tester");
+                    frm.Show(main);
+                    Application.DoEvents();
+                    Get<TextBox>(frm, "txtHoVaTen").Text = hoTen;
+                    Get<TextBox>(frm, "txtHovatenIn").Text = hoTen;
+                    Get<DateTimePickerEx>(frm, "dtpNgaySinh").SetDateTimeValue(new DateTime(1985, 3, 15));
+                    Get<ComboBox>(frm, "cboGioiTinh").SelectedValue = "M";
+                    Get<TextBox>(frm, "txtSoCM_HC").Text = "079085000123";
+                    Get<DateTimePickerEx>(frm, "dtpNgayCapCMT").SetDateTimeValue(new DateTime(2015, 8, 10));
+                    DM_DVHCEntity xa = new DM_DVHCEntity { MaDV = "79760", MaDvhc = "26734", MaDVQL = "760", TenDvhc = "Phường Bến Nghé", TenNganGon = "P. Bến Nghé", TenDayDu = "Phường Bến Nghé, Quận 1" };
+                    foreach (string o in new[] { "atxMaNoiTT", "atxMaNoiCT", "atxNoiCapCMT" })
+                    {
+                        AutoCompleteTextBox a = Get<AutoCompleteTextBox>(frm, o);
+                        a.Text = xa.TenDvhc;
+                        a.Value = xa;
+                    }
+                    Get<TextBox>(frm, "txtNoiTT").Text = "12 Lê Lợi";
+                    Get<TextBox>(frm, "txtNoiCT").Text = "12 Lê Lợi";
+                    // the licence held: class B2, issued 2008
+                    Click(frm, "btnGplxDacoThemMoi");
+                    Get<TextBox>(frm, "txtSoGPLXHCarr").Text = "790123456789";
+                    Get<ComboBox>(frm, "cboHangGPLXHCarr").SelectedValue = "B2";
+                    Get<DateTimePickerEx>(frm, "dtpNgayCapGPLXHCarr").SetDateTimeValue(new DateTime(2008, 6, 1));
+                    Get<DateTimePickerEx>(frm, "dtpNgayTrungTuyenGPLXHCarr").SetDateTimeValue(new DateTime(2008, 5, 20));
+                    Get<DateTimePickerEx>(frm, "dtpNgayHetHanGPLXHCarr").SetDateTimeValue(new DateTime(2018, 6, 1));
+                    Click(frm, "btnGplxDacoLuu");
+                    Get<ComboBox>(frm, "cboLoaiHS").SelectedValue = 4;
+                    Invoke(frm, "cboLoaiHS_DropDownClosed");
+                    Get<ComboBox>(frm, "cboHangGPLX").SelectedValue = "B2";
+                    Get<TextBox>(frm, "txtNamCapDau").Text = "2008";
+                    Get<ComboBox>(frm, "cboInGplx").SelectedIndex = 2;
+                    Click(frm, "cmdLuuHS");
+                    frm.Close();
+                }
+            });
+
+            string loi = string.Join(" | ", thongBao.Where(t => !t.StartsWith("Thông báo:")));
+            Assert.True(loi.Length == 0, loi);
+            string maDK = (string)Sql("SELECT MaDK FROM NguoiLX WHERE HoVaTen = @p0", hoTen.ToUpper());
+            Assert.NotNull(maDK);
+            Assert.Equal("B2", Sql("SELECT HangGPLX FROM NguoiLX_HoSo WHERE MaDK = @p0", maDK));
+            Assert.Equal("790123456789", Sql("SELECT SoGplx FROM NguoiLX_GplxDaco WHERE MaDK = @p0", maDK));
+
+            List<string> timThay = null;
+            DongThongBao(delegate
+            {
+                using (Form main = MainWindow())
+                {
+                    ucTimKiemHS uc = MoTimKiem(main);
+                    Get<TextBox>(uc, "txtHoVaTen").Text = hoTen;
+                    Get<ComboBox>(uc, "cboNguoinhanHoso").SelectedValue = "";
+                    Click(uc, "TimKiemHS");
+                    timThay = Get<DataGridViewStyle>(uc, "dgvsHoSo").Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells["MaDK"].Value).ToList();
+                }
+            });
+            Assert.Equal(new[] { maDK }, timThay);
+        }
+
+        [Fact]
+        public void MenuVpdk_MoTimKiemVaFormThuNhan()
+        {
+            Type tab = null, hop = null;
+            List<string> thongBao = DongThongBao(delegate
+            {
+                using (Form main = MainWindow())
+                {
+                    TabView tabs = new TabView { Name = "tabViewMain", Dock = DockStyle.Fill };
+                    main.Controls.Add(tabs);
+                    NORLELIO.GPLX.CSDT.PM4.ucMenuPM4Vpdk menu = new NORLELIO.GPLX.CSDT.PM4.ucMenuPM4Vpdk();
+                    main.Controls.Add(menu);
+                    Application.DoEvents();
+                    Invoke(menu, "btnTimkiemHosoCapdoi_Click");
+                    tab = tabs.Controls.OfType<TabViewItem>().SelectMany(t => t.Controls.Cast<Control>()).Select(c => c.GetType()).FirstOrDefault();
+                    using (Timer dong = new Timer { Interval = 300 })
+                    {
+                        dong.Tick += delegate
+                        {
+                            Form f = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x is frmThuNhanHSSo);
+                            if (f != null) { hop = f.GetType(); f.Close(); }
+                        };
+                        dong.Start();
+                        Invoke(menu, "btnThunhanHosoCapdoi_Click");
+                    }
+                }
+            });
+
+            string loi = string.Join(" | ", thongBao);
+            Assert.True(loi.Length == 0, loi);
+            Assert.Equal(typeof(ucTimKiemHS), tab);
+            Assert.Equal(typeof(frmThuNhanHSSo), hop);
+        }
+
+        [Fact]
+        public void HoSoCapSo_LuuQuaFormVer30()
+        {
+            string hoTen = "Phạm Văn " + Guid.NewGuid().ToString("N").Substring(0, 6).ToUpper();
+            List<string> thongBao = DongThongBao(delegate
+            {
+                using (Form main = MainWindow())
+                {
+                    Form frm = new NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER30.frmThuNhanHSSo("tester");
+                    frm.Show(main);
+                    Application.DoEvents();
+                    Get<TextBox>(frm, "txtHoVaTen").Text = hoTen;
+                    Get<TextBox>(frm, "txtHovatenIn").Text = hoTen;
+                    Get<DateTimePickerEx>(frm, "dtpNgaySinh").SetDateTimeValue(new DateTime(1980, 1, 20));
+                    Get<ComboBox>(frm, "cboGioiTinh").SelectedValue = "M";
+                    Get<ComboBox>(frm, "cboQuocTich").SelectedValue = "VNM";
+                    Get<TextBox>(frm, "txtSoCM_HC").Text = "079080000777";
+                    DM_DVHCEntity xa = new DM_DVHCEntity { MaDV = "79760", MaDvhc = "26734", MaDVQL = "760", TenDvhc = "Phường Bến Nghé", TenNganGon = "P. Bến Nghé", TenDayDu = "Phường Bến Nghé, Quận 1" };
+                    foreach (string o in new[] { "atxMaNoiTT", "atxMaNoiCT" })
+                    {
+                        AutoCompleteTextBox a = Get<AutoCompleteTextBox>(frm, o);
+                        a.Text = xa.TenDvhc;
+                        a.Value = xa;
+                    }
+                    Get<TextBox>(frm, "txtNoiTT").Text = "5 Hai Bà Trưng";
+                    Get<TextBox>(frm, "txtNoiCT").Text = "5 Hai Bà Trưng";
+                    Get<TextBox>(frm, "txtGplxDaCoSoGplx").Text = "790111222333";
+                    Get<ComboBox>(frm, "cboGplxDaCoHangGplx").SelectedValue = "B2";
+                    Get<DateTimePickerEx>(frm, "dtpGplxDaCoNgayCap").SetDateTimeValue(new DateTime(2005, 6, 1));
+                    Get<DateTimePickerEx>(frm, "dtpGplxDaCoNgayTT").SetDateTimeValue(new DateTime(2005, 5, 20));
+                    Get<DateTimePickerEx>(frm, "dtpGplxDaCoNgayHH").SetDateTimeValue(new DateTime(2015, 6, 1));
+                    Click(frm, "btnGplxDaCoAddNew");
+                    Get<ComboBox>(frm, "cboLoaiHS").SelectedValue = 4;
+                    Invoke(frm, "cboLoaiHS_DropDownClosed");
+                    Get<ComboBox>(frm, "cboHangGPLX").SelectedValue = "B2";
+                    Get<TextBox>(frm, "txtNamCapDau").Text = "2005";
+                    Get<ComboBox>(frm, "cboInGplx").SelectedIndex = 2;
+                    Click(frm, "cmdLuuHS");
+                    frm.Close();
+                }
+            });
+
+            string loi = string.Join(" | ", thongBao.Where(t => !t.StartsWith("Thông báo:")));
+            Assert.True(loi.Length == 0, loi);
+            string maDK = (string)Sql("SELECT MaDK FROM NguoiLX WHERE HoVaTen = @p0", hoTen);
+            Assert.NotNull(maDK);
+            Assert.Equal("B2", Sql("SELECT HangGPLX FROM NguoiLX_HoSo WHERE MaDK = @p0", maDK));
+        }
+
+        [Fact]
+        public void FormCapDoiHaNoi_MoKhongLoi()
+        {
+            int soLoaiHS = -1;
+            List<string> thongBao = DongThongBao(delegate
+            {
+                using (Form main = MainWindow())
+                {
+                    Form frm = new NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER30.frmThunhanHosoCapdoi("tester");
+                    frm.Show(main);
+                    Application.DoEvents();
+                    soLoaiHS = Get<ComboBox>(frm, "cboLoaiHS").Items.Count;
+                    frm.Close();
+                }
+            });
+            string loi = string.Join(" | ", thongBao);
+            Assert.True(loi.Length == 0, loi);
+            Assert.Equal(1, soLoaiHS);
+        }
+
+        [Theory]
+        [InlineData("01", true)]
+        [InlineData("04", false)]
+        public void XoaHoSo_ChiChoPhepKhiTrangThaiDuocXoa(string trangThai, bool xoaDuoc)
+        {
+            string maDK = HoSo(trangThai);
+            bool? choXoa = null;
+            List<string> thongBao = DongThongBao(delegate
+            {
+                using (Form main = MainWindow())
+                {
+                    ucTimKiemHS uc = MoTimKiem(main);
+                    Get<ComboBox>(uc, "cboTTThuNhan").SelectedValue = trangThai;
+                    Get<ComboBox>(uc, "cboNguoinhanHoso").SelectedValue = "";
+                    Invoke(uc, "cboTTThuNhan_DropDownClosed");
+                    ToolStripButton xoa = Get<ToolStripButton>(uc, "tbnDeletes");
+                    choXoa = xoa.Enabled;
+                    DataGridViewStyle grid = Get<DataGridViewStyle>(uc, "dgvsHoSo");
+                    grid.ClearSelection();
+                    foreach (DataGridViewRow r in grid.Rows)
+                        r.Selected = (string)r.Cells["MaDK"].Value == maDK;
+                    if (xoa.Enabled)
+                        xoa.PerformClick();
+                }
+            });
+
+            string loi = string.Join(" | ", thongBao.Where(t => !t.StartsWith("Thông báo:") && !t.StartsWith("Xác nhận")));
+            Assert.True(loi.Length == 0, loi);
+            Assert.Equal(xoaDuoc, choXoa);
+            Assert.Equal(xoaDuoc ? 0L : 1L, Convert.ToInt64(Sql("SELECT COUNT(*) FROM NguoiLX_HoSo WHERE MaDK = @p0", maDK)));
+        }
+
+        [Fact]
+        public void XuatExcel_DanhSachHoSoTimThay()
+        {
+            string maDK = HoSo("01");
+            System.Data.DataTable duLieu = null;
+            List<string> thongBao = DongThongBao(delegate
+            {
+                using (Form main = MainWindow())
+                {
+                    ucTimKiemHS uc = MoTimKiem(main);
+                    Get<TextBox>(uc, "txtSoCM_HC").Text = "079090000001";
+                    Get<ComboBox>(uc, "cboNguoinhanHoso").SelectedValue = "";
+                    using (Timer dong = new Timer { Interval = 300 })
+                    {
+                        dong.Tick += delegate
+                        {
+                            Form f = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.Text == "Xuất danh sách hồ sơ tìm kiếm ra Excel");
+                            if (f == null) return;
+                            NORLELIO.GPLX.COMMON.xlsExportUC xls = f.Controls.OfType<NORLELIO.GPLX.COMMON.xlsExportUC>().Single();
+                            duLieu = (System.Data.DataTable)typeof(NORLELIO.GPLX.COMMON.xlsExportUC).GetField("_duLieu", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(xls);
+                            f.Close();
+                        };
+                        dong.Start();
+                        Click(uc, "btnExport2Excel");
+                    }
+                }
+            });
+
+            string loi = string.Join(" | ", thongBao);
+            Assert.True(loi.Length == 0, loi);
+            Assert.Contains(maDK, duLieu.Rows.Cast<System.Data.DataRow>().Select(r => (string)r["Mã đăng ký"]));
+        }
+
+        #region helpers
+        private string HoSo(string trangThai)
+        {
+            string maDK = MaVpdk + Guid.NewGuid().ToString("N").Substring(0, 12);
+            Sql("INSERT INTO NguoiLX (MaDK, DonViNhanHSo, HoDemNLX, TenNLX, HoVaTen, MaQuocTich, NgaySinh, NoiTT, NoiTT_MaDVHC, NoiTT_MaDVQL, " +
+                "NoiCT, NoiCT_MaDVHC, NoiCT_MaDVQL, SoCMT, TrangThai, NgayTao, NgaySua, GioiTinh, HoVaTenIn) VALUES (@p0, @p1, N'Trần Thị', N'Mai', N'Trần Thị Mai', 'VNM', '19900101', " +
+                "N'Quận 1', '26734', '760', N'Quận 1', '26734', '760', '079090000001', 1, GETDATE(), GETDATE(), 'F', N'Trần Thị Mai')", maDK, MaVpdk);
+            Sql("INSERT INTO NguoiLX_HoSo (MaDK, SoHoSo, MaJaltaVo, MaDVNhanHSo, NgayNhanHSo, NguoiNhanHSo, MaLoaiHs, TT_XuLy, HangGPLX, NgayTao, NgaySua) " +
+                "VALUES (@p0, '00001', '79', @p1, @p2, 'tester', 4, @p3, 'B2', GETDATE(), GETDATE())", maDK, MaVpdk, DateTime.Today, trangThai);
+            return maDK;
+        }
+
+        private static Form MainWindow()
+        {
+            Form main = new Form();
+            ToolStrip tsFooter = new ToolStrip { Name = "tsFooter" };
+            tsFooter.Items.Add(new ToolStripLabel("tester") { Name = "tsplblDangNhap" });
+            tsFooter.Items.Add(new ToolStripLabel(MaVpdk) { Name = "tslblMaDonVi" });
+            main.Controls.Add(tsFooter);
+            main.Show();
+            return main;
+        }
+
+        /// <summary>The search screen as the menu opens it: a tab of the main window's TabView.</summary>
+        private static ucTimKiemHS MoTimKiem(Form main)
+        {
+            TabView tabs = new TabView { Name = "tabViewMain", Dock = DockStyle.Fill };
+            main.Controls.Add(tabs);
+            ucTimKiemHS uc = new ucTimKiemHS();
+            tabs.AddTab(new TabViewItem("Tìm kiếm hồ sơ cấp đổi", uc), true);
+            Application.DoEvents();
+            return uc;
+        }
+
+        private static T Get<T>(Control owner, string field)
+        {
+            return (T)owner.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
+        }
+
+        private static void Click(Control owner, string field)
+        {
+            object c = owner.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
+            if (c is Button b) b.PerformClick(); else ((ToolStripItem)c).PerformClick();
+            Application.DoEvents();
+        }
+
+        private static void Invoke(Control owner, string method)
+        {
+            owner.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(owner, new object[] { owner, EventArgs.Empty });
+        }
+
+        /// <summary>Runs the action answering each message box as it opens (Yes to a question) and keeps its caption.</summary>
+        private static List<string> DongThongBao(Action action)
+        {
+            List<string> thongBao = new List<string>();
+            using (Timer dong = new Timer { Interval = 100 })
+            {
+                dong.Tick += delegate
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name.Contains("MessageBox")).ToList())
+                    {
+                        FieldInfo noiDung = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                        thongBao.Add(f.Text + (noiDung == null ? "" : ": " + noiDung.GetValue(f)));
+                        f.DialogResult = f.Text == "Xác nhận" ? DialogResult.Yes : DialogResult.OK;
+                        f.Close();
+                    }
+                };
+                dong.Start();
+                action();
+            }
+            return thongBao;
+        }
+
+        private object Sql(string sql, params object[] values)
+        {
+            using (SqlConnection cn = new SqlConnection(db.ConnectionString("GPLX_VPDK")))
+            {
+                cn.Open();
+                SqlCommand cmd = new SqlCommand(sql, cn);
+                for (int i = 0; i < values.Length; i++)
+                    cmd.Parameters.AddWithValue("@p" + i, values[i] ?? DBNull.Value);
+                object o = cmd.ExecuteScalar();
+                return o == DBNull.Value ? null : o;
+            }
+        }
+
+        private void DatThamSo(string tenTS, string giaTri)
+        {
+            Sql("DELETE FROM dbo.QTHT_ThamSoHT WHERE TenTS = @p0; INSERT INTO dbo.QTHT_ThamSoHT (MaTS, TenTS, GiaTriTS, TrangThai) VALUES (@p1, @p0, @p2, 1)",
+                tenTS, Guid.NewGuid().ToString(), giaTri);
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,316 @@
+using System;
+using System.Collections.Generic;
+using System.Data.SqlClient;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Security.Cryptography;
+using System.Windows.Forms;
+using ClosedXML.Excel;
+using GPLX.Tests.Infrastructure;
+using LORMETEC.GPLX.DAL.Common;
+using LORMETEC.GPLX.DAL.SqliteLib;
+using NORLELIO.GPLX.Controls.TabView;
+using NORLELIO.GPLX.JALTAVO.PM5.Controls;
+using NORLELIO.GPLX.JALTAVO.PM5.Controls.QLCapDoi;
+using NORLELIO.GPLX.JALTAVO.PM5.Controls.QLGiayPhep;
+using NORLELIO.GPLX.JALTAVO.PM5.Controls.SoGplx;
+using NORLELIO.GPLX.JALTAVO.PM5.Controls.XacThucDuLieuInGplx;
+using NORLELIO.GPLX.XML.DAL;
+using NORLELIO.GPLX.XML.VpdkAndJaltaVo;
+using Xunit;
+
+namespace GPLX.Tests.JaltavoHoSo
+{
+    // PM5 issue/renewal applications of 018 (ucQLHoSoCapDoiGplx) against the SQL Server stand-in
+    // (GPLX_JALTAVO): applications approved and rejected through the screen's own buttons, the approved
+    // list exported to Excel, an offline application file whose signature does not match refused, and the
+    // "Quản lý GPLX" submenu opening its screens.
+    [Collection("SqlServer")]
+    public class JaltavoHoSoTests : IDisposable
+    {
+        private const string Db = "GPLX_JALTAVO";
+        private const string MaSo = "68";
+        private const string MaVp = "68VP01";
+        private const string User = "cb_duyet";
+        private readonly SqlServerFixture db;
+        private readonly string dir = Path.Combine(Path.GetTempPath(), "gplx-hoso-" + Guid.NewGuid().ToString("N"));
+
+        public JaltavoHoSoTests(SqlServerFixture db)
+        {
+            this.db = db;
+            db.PointSetting("NORLELIO.GPLX.QTHT.Properties.Settings.GPLX_QTHTConnectionString", Db);
+            Directory.CreateDirectory(dir);
+            var cfg = new SystemConfigParameterBO();
+            cfg.CreateOrUpdate(AppConfigUtils.USER_LOGIN, User);
+            cfg.CreateOrUpdate("Lormetec_Dvcm4_Ok", "0");
+            // This run's own key pair: the deployment's comes from appSettings XML_RSA_KEY.
+            using (RSACryptoServiceProvider rsa = new RSACryptoServiceProvider(1024))
+                XMLUtils.KhoaRSA = rsa.ToXmlString(true);
+            Sql("DELETE FROM dbo.QTHT_ThamSoHT WHERE TenTS IN ('MA_SO_GTVT', 'IMG_PATH_JALTAVO_CD')");
+            Param("MA_SO_GTVT", MaSo);
+            Param("IMG_PATH_JALTAVO_CD", dir);
+            Sql("DELETE FROM dbo.DM_DonViGTVT WHERE MaDV IN ('" + MaSo + "', '" + MaVp + "')");
+            Sql("INSERT INTO dbo.DM_DonViGTVT (MaDV, MaDVQL, LoaiDV, TenDV, TrangThai, NgayTao, NgaySua) VALUES ('" + MaSo + "', '00', 'SO', N'Sở GTVT 68', 1, GETDATE(), GETDATE())");
+            Sql("INSERT INTO dbo.DM_DonViGTVT (MaDV, MaDVQL, LoaiDV, TenDV, TrangThai, NgayTao, NgaySua) VALUES ('" + MaVp + "', '" + MaSo + "', 'VP', N'Văn phòng đăng ký 1', 1, GETDATE(), GETDATE())");
+            Sql("IF NOT EXISTS (SELECT 1 FROM dbo.DM_LoaiHSo WHERE MaLoaiHS = 12) INSERT INTO dbo.DM_LoaiHSo (MaLoaiHS, TenLoaiHS, TrangThai, MaHTCap) VALUES (12, N'Đổi GPLX do ngành GTVT cấp', 1, 'CD')");
+            Sql("UPDATE dbo.NguoiLX_HoSo SET MaDVNhanHSo = 'XX' WHERE MaDVNhanHSo = '" + MaVp + "'");
+        }
+
+        public void Dispose()
+        {
+            XMLUtils.KhoaRSA = null;
+            try { Directory.Delete(dir, true); } catch (IOException) { }
+        }
+
+        [Fact]
+        public void ApproveAndReject_ThroughTheScreen_ChangeStatusAndLogTheStep()
+        {
+            string duyet = HoSo("Nguyễn Văn An"), tuChoi = HoSo("Trần Thị Bình"), cho = HoSo("Lê Văn Cường");
+
+            var screen = new Screen(new ucQLHoSoCapDoiGplx());
+            screen.Run(() =>
+            {
+                screen.Call("cmdTimKiem_Click");
+                var grid = screen.Get<DataGridView>("dgvDanhSachHoSoGPLX");
+                Assert.Equal(new[] { cho, duyet, tuChoi }.OrderBy(x => x), MaDKs(grid).OrderBy(x => x));
+                // the detail panel shows the first row's application
+                Assert.Equal(MaDKs(grid)[0], screen.Get<TextBox>("txtMaDK_Detail").Text);
+
+                Select(grid, duyet);
+                screen.Call("btnDuyetHoSo_Click");
+                Select(grid, tuChoi);
+                screen.Call("btnReject_Click");
+                // both left the list of applications awaiting approval
+                Assert.Equal(new[] { cho }, MaDKs(grid));
+            });
+
+            Assert.Contains("Duyệt 1 hồ sơ thành công!", screen.Messages);
+            Assert.Equal(new object[] { "36", User }, Row("SELECT TT_XuLy, NguoiKTBC2 FROM dbo.NguoiLX_HoSo WHERE MaDK = @p0", duyet));
+            Assert.Equal(new object[] { 36, User }, Row("SELECT TT_Xuly, NguoiPheduyet FROM dbo.Nguoilx_PheduyetCapdoi WHERE MaDK = @p0", duyet));
+            Assert.Equal(new object[] { "00" }, Row("SELECT TT_XuLy FROM dbo.NguoiLX_HoSo WHERE MaDK = @p0", tuChoi));
+            Assert.Equal(new object[] { 0, User }, Row("SELECT TT_Xuly, NguoiPheduyet FROM dbo.Nguoilx_PheduyetCapdoi WHERE MaDK = @p0", tuChoi));
+            Assert.Equal(new object[] { "32" }, Row("SELECT TT_XuLy FROM dbo.NguoiLX_HoSo WHERE MaDK = @p0", cho));
+        }
+
+        [Fact]
+        public void ApprovedList_ExportedToExcel_ReadsBackOnlyApprovedApplications()
+        {
+            string duyet = HoSo("Phạm Thị Dung", "36"), tuChoi = HoSo("Hoàng Văn Em", "00"), cho = HoSo("Đỗ Thị Giang", "32");
+            string file = Path.Combine(dir, "da_duyet.xlsx");
+            var model = new QuanlyHosoCapdoiSearchConditionModel
+            {
+                NgayNhanHSTu = DateTime.Today.ToString("yyyyMMdd"),
+                NgayNhanHSDen = DateTime.Today.ToString("yyyyMMdd"),
+                MaLoaiHs = 12,
+                MaDVNhanHSo = MaVp,
+            };
+
+            string ret = (string)typeof(QuanlyHosoCapdoiBO).GetMethod("ExportToExcelHoSoDaDuyet", BindingFlags.Static | BindingFlags.NonPublic)
+                .Invoke(null, new object[] { file, model });
+
+            Assert.Equal("", ret);
+            using (var wb = new XLWorkbook(file))
+            {
+                var ws = wb.Worksheet(1);
+                Assert.Equal("Mã đăng ký", ws.Cell(1, 2).GetString());
+                var rows = ws.RowsUsed().Skip(1).ToList();
+                Assert.Equal(new[] { duyet }, rows.Select(r => r.Cell(2).GetString()).ToArray());
+                Assert.Equal("Phạm Thị Dung", rows[0].Cell(3).GetString());
+                Assert.Equal("12 - GPLX đến hạn đổi", rows[0].Cell(19).GetString());
+            }
+        }
+
+        [Fact]
+        public void OfflineApplicationFile_WithBadSignature_IsRefusedAndNotReceived()
+        {
+            string maDK = Ma();
+            string xml = Path.Combine(dir, "vpdk.xml");
+            string err = "";
+            var hoso = new VpdkAndJaltaVoEntity
+            {
+                MaDK = maDK, DonViNhanHSo = MaVp, HoDemNLX = "Vũ Văn", TenNLX = "Hải", HoVaTen = "Vũ Văn Hải", HoVaTenIn = "VU VAN HAI",
+                MaQuocTich = "VNM", NgaySinh = "19900101", GioiTinh = "M", SoCMT = "012345678901", SoHoSo = maDK.Substring(0, 10),
+                MaJaltaVo = MaSo, MaDVNhanHSo = MaVp, NgayNhanHSo = DateTime.Today.ToString("yyyyMMdd"), MaLoaiHs = "12", HangGPLX = "B2",
+            };
+            Assert.True(VpdkAndJaltaVoDAL.WriteDataVpdk2JaltaVo(xml, new List<VpdkAndJaltaVoEntity> { hoso }, ref err), err);
+            File.WriteAllText(xml, File.ReadAllText(xml).Replace("Vũ Văn Hải", "Vũ Văn Hài"));
+
+            var screen = new Screen(new ucQLHoSoCapDoiGplx());
+            screen.Run(() =>
+            {
+                screen.ChooseFile("openFileDialog1", xml);
+                screen.Call("tsbImportOffline_Click");
+            });
+
+            Assert.Single(screen.Messages, m => m.Contains("đã bị thay đổi trái phép"));
+            Assert.Equal(0, Convert.ToInt32(Row("SELECT COUNT(*) FROM dbo.NguoiLX_HoSo WHERE MaDK = @p0", maDK)[0]));
+            Assert.Equal(0, Convert.ToInt32(Row("SELECT COUNT(*) FROM dbo.NguoiLX WHERE MaDK = @p0", maDK)[0]));
+        }
+
+        [Fact]
+        public void MenusQLGPLXAndQLDT_OpenAndQLGPLXOpensItsScreensAsTabs()
+        {
+            var qldt = new Screen(new ucMenuQLDT());
+            qldt.Run(() => Assert.Equal(6, qldt.Get<Button>("cmdMatching").Parent.Controls.OfType<Button>().Count()));
+
+            var tabViewMain = new TabView { Name = "tabViewMain", Dock = DockStyle.Fill };
+            var screen = new Screen(new ucMenuQLGPLX(), tabViewMain);
+            screen.Run(() =>
+            {
+                screen.Call("cmdTaoSoGplx_Click");
+                screen.Call("cmdXacThucDuLieuIn_Click");
+                screen.Call("cmdCapNhatDLTuTW_Click");
+                screen.Call("cmdDulieuDongboTW_Click");
+                Application.DoEvents();
+                Assert.Equal(new[] { typeof(ucTaoSoGplx), typeof(ucQuanLyGPLXChoDBLenTW), typeof(ucQuanLyGPLXCapNhatDLTuTW), typeof(ucDulieuDongboTW_Talvovik) },
+                    tabViewMain.Items.Select(i => i.Controls[0].GetType()).ToArray());
+            });
+            Assert.Empty(screen.Messages);
+        }
+
+        #region Data
+        private static string Ma()
+        {
+            return MaSo + Guid.NewGuid().ToString("N").Substring(0, 16).ToUpperInvariant();
+        }
+
+        /// <summary>An issue/renewal application received today by the unit, at the given step.</summary>
+        private string HoSo(string hoVaTen, string ttXuLy = "32")
+        {
+            string maDK = Ma();
+            string[] ten = hoVaTen.Split(' ');
+            Row("INSERT INTO dbo.NguoiLX (MaDK, DonViNhanHSo, HoDemNLX, TenNLX, HoVaTen, HoVaTenIn, MaQuocTich, NgaySinh, NoiTT, NoiTT_MaDVHC, NoiTT_MaDVQL, NoiCT, NoiCT_MaDVHC, NoiCT_MaDVQL, SoCMT, GioiTinh, TrangThai, NgayTao, NgaySua) " +
+                "VALUES (@p0, @p1, @p2, @p3, @p4, @p4, 'VNM', '19900101', N'Hà Nội', '001', '01', N'Hà Nội', '001', '01', '012345678901', 'M', 1, GETDATE(), GETDATE()); SELECT 1",
+                maDK, MaVp, string.Join(" ", ten.Take(ten.Length - 1)), ten.Last(), hoVaTen);
+            Row("INSERT INTO dbo.NguoiLX_HoSo (MaDK, SoHoSo, MaCSDT, MaJaltaVo, MaDVNhanHSo, NgayNhanHSo, NguoiNhanHSo, MaLoaiHs, TT_XuLy, HangGPLX, SoGPLXDaCo, HangGPLXDaCo, NgayTTGPLXDaCo, NgayCapGPLXDaCo, NgayHHGPLXDaCo) " +
+                "VALUES (@p0, @p1, '', @p2, @p3, @p4, N'nv_tiepnhan', 12, @p5, 'B2', '680123456789', 'B2', '20150101', '20150101', '20250101'); SELECT 1",
+                maDK, maDK.Substring(0, 10), MaSo, MaVp, DateTime.Now, ttXuLy);
+            return maDK;
+        }
+
+        private void Param(string ten, string giaTri)
+        {
+            Row("INSERT INTO dbo.QTHT_ThamSoHT (MaTS, TenTS, GiaTriTS, TrangThai) VALUES (@p0, @p1, @p2, 1); SELECT 1", Guid.NewGuid().ToString(), ten, giaTri);
+        }
+
+        private void Sql(string sql)
+        {
+            using (var conn = new SqlConnection(db.ConnectionString(Db)))
+            using (var cmd = new SqlCommand(sql, conn))
+            {
+                conn.Open();
+                cmd.ExecuteNonQuery();
+            }
+        }
+
+        private object[] Row(string sql, params object[] values)
+        {
+            using (var conn = new SqlConnection(db.ConnectionString(Db)))
+            using (var cmd = new SqlCommand(sql, conn))
+            {
+                conn.Open();
+                for (int i = 0; i < values.Length; i++) cmd.Parameters.AddWithValue("@p" + i, values[i]);
+                using (var r = cmd.ExecuteReader())
+                {
+                    Assert.True(r.Read(), sql);
+                    var row = new object[r.FieldCount];
+                    r.GetValues(row);
+                    return row;
+                }
+            }
+        }
+
+        private static string[] MaDKs(DataGridView grid)
+        {
+            return grid.Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells["MaDK"].Value).ToArray();
+        }
+
+        private static void Select(DataGridView grid, string maDK)
+        {
+            grid.ClearSelection();
+            grid.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["MaDK"].Value == maDK).Selected = true;
+        }
+        #endregion
+
+        // The screen in a main window with the signed-in user in its footer, shown; message boxes are
+        // answered OK (their texts kept) and its file dialog is answered with the file given to ChooseFile.
+        private sealed class Screen
+        {
+            private readonly UserControl uc;
+            private readonly Control[] others;
+            private string file;
+            private OpenFileDialog dialog;
+            public readonly List<string> Messages = new List<string>();
+
+            public Screen(UserControl uc, params Control[] others)
+            {
+                this.uc = uc;
+                this.others = others;
+            }
+
+            public void Run(Action steps)
+            {
+                using (var form = new Form())
+                using (var closer = new Timer { Interval = 100 })
+                {
+                    var footer = new ToolStrip { Name = "tsFooter" };
+                    footer.Items.Add(new ToolStripLabel(User) { Name = "tsplblDangNhap" });
+                    form.Controls.Add(footer);
+                    form.Controls.AddRange(others);
+                    form.Controls.Add(uc);
+                    form.Size = new System.Drawing.Size(1280, 800);
+                    closer.Tick += (s, e) => Answer();
+                    closer.Start();
+                    form.Show();
+                    Application.DoEvents();
+                    steps();
+                }
+            }
+
+            public void ChooseFile(string dialogField, string path)
+            {
+                dialog = Get<OpenFileDialog>(dialogField);
+                file = path;
+            }
+
+            private void Answer()
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name.Contains("MessageBox")).ToList())
+                {
+                    Messages.Add(Field(f, "msgbox_text") as string ?? f.Text);
+                    f.DialogResult = DialogResult.OK;
+                }
+                // Mono's file dialog: type the name, press Open.
+                Form dlg = dialog == null ? null : Field(dialog, "form") as Form;
+                if (dlg != null && dlg.Visible)
+                {
+                    ((ComboBox)Field(dialog, "fileNameComboBox")).Text = file;
+                    typeof(FileDialog).GetMethod("OnClickOpenSaveButton", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(dialog, new object[] { null, EventArgs.Empty });
+                    dialog = null;
+                }
+            }
+
+            private static object Field(object o, string name)
+            {
+                for (Type t = o.GetType(); t != null; t = t.BaseType)
+                {
+                    FieldInfo f = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic);
+                    if (f != null) return f.GetValue(o);
+                }
+                return null;
+            }
+
+            public TC Get<TC>(string name)
+            {
+                return (TC)Field(uc, name);
+            }
+
+            public void Call(string method)
+            {
+                MethodInfo m = uc.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic);
+                m.Invoke(uc, new object[] { null, EventArgs.Empty });
+            }
+        }
+    }
+}

@@ -1,0 +1,445 @@
+using System;
+using System.Collections.Generic;
+using System.Data.SqlClient;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Security.Cryptography;
+using System.Windows.Forms;
+using GPLX.Tests.Infrastructure;
+using NORLELIO.GPLX.BO.JALTAVO;
+using NORLELIO.GPLX.BO.JALTAVO.BASE;
+using NORLELIO.GPLX.Controls;
+using NORLELIO.GPLX.DAL.JALTAVO.Entities;
+using NORLELIO.GPLX.DAL.JALTAVO.LINQDATA;
+using NORLELIO.GPLX.JALTAVO.PM5.Controls.QLSatHach;
+using NORLELIO.GPLX.JALTAVO.PM5.Controls.QLSatHach.v30;
+using NORLELIO.GPLX.XML;
+using NORLELIO.GPLX.XML.DAL;
+using NORLELIO.GPLX.XML.PM5AndPM3;
+using Xunit;
+
+namespace GPLX.Tests.JaltavoSatHach
+{
+    /// <summary>
+    /// PM5 exam management of 018 against the SQL Server stand-in (GPLX_JALTAVO): a session planned with
+    /// a school's course, its candidates and their numbers; the session exported by the planning screen
+    /// to the exam centre's XML and the centre's results file read back and saved by the results screen;
+    /// and the session times the planning checks refuse.
+    /// </summary>
+    [Collection("SqlServer")]
+    public class JaltavoSatHachTests : IDisposable
+    {
+        private readonly SqlServerFixture db;
+        private readonly string dir = Path.Combine(Path.GetTempPath(), "gplx-sathach-" + Guid.NewGuid().ToString("N"));
+
+        public JaltavoSatHachTests(SqlServerFixture db)
+        {
+            this.db = db;
+            db.PointSetting("NORLELIO.GPLX.QTHT.Properties.Settings.GPLX_QTHTConnectionString", "GPLX_JALTAVO");
+            Directory.CreateDirectory(dir);
+            using (RSACryptoServiceProvider rsa = new RSACryptoServiceProvider(1024))
+                XMLUtils.KhoaRSA = rsa.ToXmlString(true);
+        }
+
+        public void Dispose()
+        {
+            XMLUtils.KhoaRSA = null;
+            try { Directory.Delete(dir, true); } catch (IOException) { }
+        }
+
+        private object Sql(string sql, params object[] values)
+        {
+            using (var c = new SqlConnection(Conn))
+            using (SqlCommand cmd = c.CreateCommand())
+            {
+                c.Open();
+                cmd.CommandText = sql;
+                for (int i = 0; i < values.Length; i++)
+                    cmd.Parameters.AddWithValue("@p" + i, values[i] ?? DBNull.Value);
+                return cmd.ExecuteScalar();
+            }
+        }
+
+        private string Conn { get { return db.ConnectionString("GPLX_JALTAVO"); } }
+
+        private static string Ma(int n)
+        {
+            return Guid.NewGuid().ToString("N").Substring(0, n).ToUpperInvariant();
+        }
+
+        private void ThemDonVi(string maDV, string maDVQL, string loaiDV, string tenDV)
+        {
+            Sql("INSERT INTO DM_DonViGTVT (MaDV, MaDVQL, LoaiDV, TenDV, TrangThai, NgayTao, NgaySua) VALUES (@p0, @p1, @p2, @p3, 1, @p4, @p4)", maDV, maDVQL, loaiDV, tenDV, DateTime.Today);
+        }
+
+        private void DatThamSo(string tenTS, string giaTri)
+        {
+            Sql("DELETE FROM dbo.QTHT_ThamSoHT WHERE TenTS = @p0; INSERT INTO dbo.QTHT_ThamSoHT (MaTS, TenTS, GiaTriTS, TrangThai) VALUES (@p1, @p0, @p2, 1)",
+                tenTS, Guid.NewGuid().ToString(), giaTri);
+        }
+
+        /// <summary>A school's candidate of a course (Báo cáo 2), in no session yet.</summary>
+        private void ThemThiSinh(string maDK, string maCSDT, string maKhoaHoc, string hoVaTen)
+        {
+            Sql("INSERT INTO NguoiLX (MaDK, HoDemNLX, TenNLX, HoVaTen, NgaySinh, SoCMT, GioiTinh, MaQuocTich) VALUES (@p0, N'Nguyễn Văn', @p1, @p1, '19900102', '001090000001', 'M', 'VNM')",
+                maDK, hoVaTen);
+            Sql("INSERT INTO NguoiLX_HoSo (MaDK, SoHoSo, MaCSDT, MaJaltaVo, MaDVNhanHSo, NgayNhanHSo, MaLoaiHs, TT_XuLy, DuongDanAnh, HangGPLX, MaKhoaHoc, KetQuaBC2, NgayTao, NgaySua) " +
+                "VALUES (@p0, @p0, @p1, '79', '79', @p2, 1, '28', 'anh.jpg', 'B2', @p3, 1, @p2, @p2)", maDK, maCSDT, DateTime.Today, maKhoaHoc);
+        }
+
+        /// <summary>A new session of the centre through the planning screen's BO call; returns its code and plan code.</summary>
+        private static Tuple<string, string> LapKySH(string maTTSH, DateTime ngaySH, int gioSH)
+        {
+            string maKySH = null, maKHSH = null;
+            NORLELIO.GPLX.DAL.JALTAVO.Entities.KySHEntity ks = new NORLELIO.GPLX.DAL.JALTAVO.Entities.KySHEntity { MaTTSH = maTTSH, NgaySH = ngaySH, GioSH = gioSH, TenKySH = "Kỳ " + maTTSH };
+            Assert.True(KySHBO.usp_KySH_ThemMoiThongTinKySH(ks, ngaySH.Year, ngaySH.Month, ngaySH.Day, "T2", ref maKySH, ref maKHSH));
+            return Tuple.Create(maKySH, maKHSH);
+        }
+
+        /// <summary>
+        /// Plans a session of a new centre with the course K1 of a new school (two candidates; a third is
+        /// in course K2), puts the course's candidates in and numbers them, as the planning screen does.
+        /// </summary>
+        private Tuple<string, string, string[]> KySHCoThiSinh(string maTTSH, DateTime ngaySH)
+        {
+            string csdt = Ma(6), k1 = Ma(10), k2 = Ma(10);
+            string[] maDK = { "A" + Ma(12), "B" + Ma(12), "C" + Ma(12) };
+            ThemDonVi(csdt, "79", "DT", "CSĐT " + csdt);
+            ThemThiSinh(maDK[0], csdt, k1, "An");
+            ThemThiSinh(maDK[1], csdt, k1, "Bình");
+            ThemThiSinh(maDK[2], csdt, k2, "Cường");
+            var ky = LapKySH(maTTSH, ngaySH, 900);
+
+            // "Thêm CSĐT - khóa học": the course offered with its two candidates, then saved into the plan.
+            var khoaHoc = frmThemCsdtBc2Khoahoc.LayDanhSachKhoaHoc(Conn, ky.Item1).Single(k => k.MaKhoaHoc == k1);
+            Assert.Equal(Tuple.Create(csdt, 2), Tuple.Create(khoaHoc.MaCSDT, khoaHoc.TongSoThiSinh));
+            Assert.True(KeHoachSH_CSDTBOBase.InsertRecord(new KeHoachSH_CSDTEntity { MaKHSH = ky.Item2, MaCSDT = csdt, MaKhoaHoc = k1, MaHangBang = "B2", SoLuongThiSinh = 2 }));
+
+            // "Tìm kiếm" then "Ghi lại" of the first-time candidates, then "Sinh số báo danh".
+            var chon = new NguoiLX_HoSoBO().usp_NguoiLX_HoSo_SelectDanhSachThiSinh_LapKySH(0, csdt, k1 + "|", ky.Item1, "", null);
+            Assert.Equal(new[] { maDK[0], maDK[1] }, chon.Select(h => h.MaDK).OrderBy(m => m).ToArray());
+            foreach (NguoiLX_HoSoEntity hs in chon)
+                NguoiLX_HoSoBO.usp_NguoiLX_HoSo_CapNhatThongTinDSThiSinh_LapKySH(hs, ky.Item1, 0);
+            using (var ctx = new GPLX_JALTAVODataContext(Conn))
+                ctx.usp_NguoiLX_HoSo_CreateSoBD(ky.Item1);
+            return Tuple.Create(ky.Item1, csdt, maDK);
+        }
+
+        [Fact]
+        public void LapKySH_ThiSinhCuaKhoaHocVaoKySHVaDuocSinhSoBaoDanh()
+        {
+            string tt = Ma(6);
+            ThemDonVi(tt, "79", "SH", "TTSH " + tt);
+            var ky = KySHCoThiSinh(tt, DateTime.Today.AddDays(3));
+
+            Assert.StartsWith("KSH", ky.Item1);
+            var daChon = new NguoiLX_HoSoBO().usp_NguoiLX_HoSo_SelectDanhSachThiSinh_LapKySH_DaChon(ky.Item1, "29");
+            Assert.Equal(new[] { ky.Item3[0] + "=001", ky.Item3[1] + "=002" }, daChon.Select(h => h.MaDK + "=" + h.SoBD).ToArray());
+            Assert.Equal(2, Convert.ToInt32(Sql("SELECT TongSoDK FROM KySH WHERE MaKySH = @p0", ky.Item1)));
+            // The other course's candidate stays out, still offered to a later session.
+            var conLai = new NguoiLX_HoSoBO().usp_NguoiLX_HoSo_SelectDanhSachThiSinh_LapKySH(0, ky.Item2, "", "", "", null);
+            Assert.Equal(new[] { ky.Item3[2] }, conLai.Select(h => h.MaDK).ToArray());
+        }
+
+        /// <summary>
+        /// The checks "Ghi lại" makes before a new session of a centre: the centre's plan has no session at
+        /// that day and time, and the centre has no session still being planned.
+        /// </summary>
+        [Theory]
+        [InlineData(true, 0, 900, true)]
+        [InlineData(true, 0, 1400, false)]
+        [InlineData(true, 1, 900, false)]
+        [InlineData(false, 0, 900, false)]
+        public void LapKySH_TrungThoiGianBiTuChoi(bool cungTrungTam, int themNgay, int gioSH, bool biTuChoi)
+        {
+            string tt = Ma(6), khac = Ma(6);
+            ThemDonVi(tt, "79", "SH", "TTSH " + tt);
+            DateTime ngay = DateTime.Today.AddDays(5);
+            LapKySH(tt, ngay, 900);
+
+            int? trungLich = null, dangLap = null;
+            KeHoachSHBO.usp_KeHoachSH_CheckDaTonTai(cungTrungTam ? tt : khac, ngay.AddDays(themNgay), gioSH, ref trungLich);
+            KySHBO.usp_KySH_CheckKySHDaTonTai(cungTrungTam ? tt : khac, ref dangLap);
+            Assert.Equal(biTuChoi, trungLich > 0);
+            Assert.Equal(cungTrungTam, dangLap > 0);
+        }
+
+        [Fact]
+        public void KySH_KetXuatXmlVaCapNhatKetQuaTuFileCuaTrungTam()
+        {
+            string so = Ma(2), tt = Ma(6);
+            DatThamSo("MA_SO_GTVT", so);
+            ThemDonVi(so, so, "SO", "Sở GTVT " + so);
+            ThemDonVi(tt, so, "SH", "TTSH " + tt);
+            var ky = KySHCoThiSinh(tt, DateTime.Today);
+
+            // The planning screen: tick the session in the month grid, choose the folder, "Kết xuất XML".
+            var lap = new ManHinh<ucQLSatHachLapKySatHach_MainNew>(() => new ucQLSatHachLapKySatHach_MainNew());
+            lap.Run(() =>
+            {
+                DataGridViewStyle grid = lap.Get<DataGridViewStyle>("dgvsKySatHachDuKien");
+                DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().SingleOrDefault(r => ky.Item1.Equals(r.Cells["MaKySH"].Value));
+                Assert.True(row != null, string.Join("\n", lap.ThongBao));
+                row.Cells[0].Value = true;
+                lap.Get<TextBox>("txtPathSave").Text = dir;
+                lap.Call("cmdExportXML_Click");
+            });
+            Assert.True(lap.ThongBao.Any(t => t.Contains("Kết xuất file dữ liệu thành công")), string.Join("\n", lap.ThongBao));
+            string file = Directory.GetFiles(dir, "*.xml").Single();
+            Assert.True(XMLUtils.VerifyXmlFile(file));
+            Assert.Equal(ky.Item1, DuLieuSHDAL.GetKySH(file).MaKySH);
+            List<XMLNguoiLX> thiSinh = DuLieuSHDAL.GetListNguoiLX(file);
+            Assert.Equal(new[] { ky.Item3[0] + "=001", ky.Item3[1] + "=002" }, thiSinh.Select(n => n.MaDK + "=" + n.HoSo.SoBaoDanh).ToArray());
+            Assert.True(File.Exists(Path.ChangeExtension(file, ".zip")));
+
+            // The exam centre's results file for that session: the first passes, the second fails the road test.
+            foreach (XMLNguoiLX n in thiSinh)
+            {
+                bool dat = n.MaDK == ky.Item3[0];
+                n.HoSo.KetQuaSH = dat ? "DA" : "KD";
+                n.HoSo.KetQuaSHLyThuyet = "1";
+                n.HoSo.KetQuaSHHinh = "1";
+                n.HoSo.KetQuaSHDuong = dat ? "1" : "0";
+                n.ListKQSH = new List<ThiSinhKQSHEntity>();
+            }
+            string ketQua = Path.Combine(dir, "ketqua.xml");
+            DuLieuSHDAL.WriteXMLKetQuaSH(ketQua,
+                new HeaderXML { MaGiaoDich = Guid.NewGuid().ToString(), MaDvGui = tt, TenDvGui = "TTSH", MaDvNhan = so, NgayGui = "2026-12-13 10:00:00", NguoiGui = "tt", TongSoBanGhi = "2" },
+                new NORLELIO.GPLX.XML.PM5AndPM3.KySHEntity { MaKySH = ky.Item1, TongSoDK = "2", SHHaiLan = "0", NhanXet = "Tốt", LephiLythuyet = "90000", LephiThihinh = "350000", LephiThiduong = "80000", LephiCapgplx = "135000" },
+                thiSinh);
+
+            // The results screen: "Đọc file dữ liệu", then "Cập nhật dữ liệu".
+            var kq = new ManHinh<ucQLSatHachCapNhatKetQuaSH>(() => new ucQLSatHachCapNhatKetQuaSH());
+            kq.Run(() =>
+            {
+                kq.Get<TextBox>("txtPathRead").Text = ketQua;
+                kq.Call("cmdDocFileDL_Click");
+                kq.Call("cmdCapNhat_Click");
+            });
+            Assert.True(kq.ThongBao.Any(t => t.Contains("Cập nhật dữ liệu thành công")), string.Join("\n", kq.ThongBao));
+            Assert.Equal("DA", Sql("SELECT KetQuaSH FROM NguoiLX_HoSo WHERE MaDK = @p0", ky.Item3[0]));
+            Assert.Equal("KD|0", Sql("SELECT KetQuaSH + '|' + CAST(KetQua_Duong AS VARCHAR(2)) FROM NguoiLX_HoSo WHERE MaDK = @p0", ky.Item3[1]));
+            Assert.Equal("Tốt|90000", Sql("SELECT NhanXet + '|' + CAST(LePhi_LyThuyet AS VARCHAR(10)) FROM KySH WHERE MaKySH = @p0", ky.Item1));
+
+            // "Tổng hợp kết quả sát hạch chi tiết" of the session: one report row per candidate with the
+            // results, the portrait put in where its file exists.
+            string anh = Path.Combine(dir, "anh.png");
+            using (var bmp = new System.Drawing.Bitmap(4, 4)) bmp.Save(anh, System.Drawing.Imaging.ImageFormat.Png);
+            Sql("UPDATE NguoiLX_HoSo SET DuongDanAnh = @p1 WHERE MaDK = @p0", ky.Item3[0], anh);
+            System.Data.DataTable bang = null;
+            var th = new ManHinh<NORLELIO.GPLX.JALTAVO.PM5.Controls.QLSatHach.BBKySH.ucTongHopKQSH_ChiTiet>(() => new NORLELIO.GPLX.JALTAVO.PM5.Controls.QLSatHach.BBKySH.ucTongHopKQSH_ChiTiet());
+            th.KhiMo = f => bang = ((CrystalDecisions.CrystalReports.Engine.ReportDocument)((NORLELIO.GPLX.CSDT.Reports.frmBaoCao)f).crystalReportViewer1.ReportSource).DataSourceTables.Single();
+            th.Run(() =>
+            {
+                th.Get<ComboBox>("cbKySH").SelectedValue = ky.Item1;
+                th.Call("btnInBaoCao_Click");
+            });
+            Assert.True(bang != null, string.Join("\n", th.ThongBao));
+            Assert.Equal(new[] { ky.Item3[0] + "=DA:True", ky.Item3[1] + "=KD:False" },
+                bang.Rows.Cast<System.Data.DataRow>().Select(r => r["MaDK"] + "=" + r["KetQuaSH"] + ":" + (r["ImageStream"] is byte[])).ToArray());
+        }
+
+        /// <summary>
+        /// "Quyết định tổ chức kỳ SH": the session found by its centre, the school's decision given to its
+        /// numbered candidates ("Ra QĐ"), and its withdrawal ("Hủy QĐ") refused once a candidate has results.
+        /// </summary>
+        [Fact]
+        public void QDToChucKySH_RaQuyetDinhVaKhongHuyKhiDaCoKetQua()
+        {
+            string tt = Ma(6);
+            ThemDonVi(tt, "79", "SH", "TTSH " + tt);
+            var ky = KySHCoThiSinh(tt, DateTime.Today.AddDays(2));
+            var qd = new ManHinh<NORLELIO.GPLX.JALTAVO.PM5.Controls.QLSatHach.BBKySH.ucQDToChucKySH>(() => new NORLELIO.GPLX.JALTAVO.PM5.Controls.QLSatHach.BBKySH.ucQDToChucKySH());
+            qd.Run(() =>
+            {
+                qd.Get<TextBox>("txtTTSH").Text = tt;
+                qd.Call("btnTimKiem_Click");
+                Chon(qd.Get<DataGridView>("dgvsKySH"), "MaKySH", ky.Item1);
+                Chon(qd.Get<DataGridView>("dgvsCSDT"), "MaCSDT", ky.Item2);
+                qd.Get<TextBox>("txtSoQD").Text = "12/QĐ-SGTVT";
+                qd.Get<DateTimePickerEx>("dtpNgayQD").Value = DateTime.Today;
+                qd.Call("btnPheDuyet_Click");
+                Sql("UPDATE NguoiLX_HoSo SET KetQuaSH = 'DA' WHERE MaDK = @p0", ky.Item3[0]);
+                qd.Call("btnHuyQD_Click");
+            });
+            Assert.Equal("12/QĐ-SGTVT", Sql("SELECT SoQD FROM KySH WHERE MaKySH = @p0", ky.Item1));
+            Assert.Equal(2, Convert.ToInt32(Sql("SELECT COUNT(*) FROM NguoiLX_HoSo WHERE MaKySH = @p0 AND SoQDSH = N'12/QĐ-SGTVT'", ky.Item1)));
+            Assert.True(qd.ThongBao.Any(t => t.Contains("Đã có kết quả sát hạch của học viên")), string.Join("\n", qd.ThongBao));
+        }
+
+        /// <summary>
+        /// "Quyết định công nhận trúng tuyển": of the school's candidates the one who passed is listed, approved
+        /// ("Phê duyệt") and given the pass decision ("Ra QĐ"); the one who failed gets none.
+        /// </summary>
+        [Fact]
+        public void PheDuyetKySH_QuyetDinhTrungTuyenChoThiSinhDat()
+        {
+            string tt = Ma(6);
+            ThemDonVi(tt, "79", "SH", "TTSH " + tt);
+            var ky = KySHCoThiSinh(tt, DateTime.Today);
+            Sql("UPDATE NguoiLX_HoSo SET KetQuaSH = CASE WHEN MaDK = @p1 THEN 'DA' ELSE 'KD' END WHERE MaKySH = @p0", ky.Item1, ky.Item3[0]);
+            var pd = new ManHinh<ucQLPheDuyetKySatHach>(() => new ucQLPheDuyetKySatHach());
+            string[] dsDat = null;
+            pd.Run(() =>
+            {
+                pd.Get<TextBox>("txtTTSH").Text = tt;
+                pd.Call("btnTimKiem_Click");
+                Chon(pd.Get<DataGridView>("dgvsKySH"), "MaKySH", ky.Item1);
+                Chon(pd.Get<DataGridView>("dgvsCSDT"), "MaCSDT", ky.Item2);
+                DataGridView ts = pd.Get<DataGridView>("dgvsDSThiSinh");
+                dsDat = ts.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["MaDK"].Value.ToString()).ToArray();
+                Chon(ts, "MaDK", ky.Item3[0]);
+                pd.Call("btnPheDuyet_Click");
+                pd.Get<TextBox>("txtSoQD").Text = "25/QĐ-SGTVT";
+                pd.Get<DateTimePickerEx>("dtpNgayQD").Value = DateTime.Today;
+                pd.Get<DateTimePickerEx>("dtpNgayTT").Value = DateTime.Today;
+                pd.Call("btnPheDuyetKySH_Click");
+            });
+            Assert.Equal(new[] { ky.Item3[0] }, dsDat);
+            Assert.True(pd.ThongBao.Any(t => t.Contains("QĐ công nhận trúng tuyển thành công")), string.Join("\n", pd.ThongBao));
+            Assert.Equal("25/QĐ-SGTVT", Sql("SELECT SoQDTT FROM NguoiLX_HoSo WHERE MaDK = @p0", ky.Item3[0]));
+            Assert.Equal(DBNull.Value, Sql("SELECT SoQDTT FROM NguoiLX_HoSo WHERE MaDK = @p0", ky.Item3[1]));
+        }
+
+        /// <summary>Selects the grid's row holding the value in the column, as a click would.</summary>
+        private static void Chon(DataGridView g, string cot, object giaTri)
+        {
+            DataGridViewRow r = g.Rows.Cast<DataGridViewRow>().Single(x => giaTri.Equals(x.Cells[cot].Value));
+            g.CurrentCell = r.Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+            g.ClearSelection();
+            r.Selected = true;
+        }
+
+        /// <summary>
+        /// The PM5 module menu in the main window, as the start shows it: "Quản lý sát hạch" puts the exam
+        /// submenu in the function panel, whose buttons open their screens as tabs ("Biên bản đi kèm kỳ sát
+        /// hạch" its own submenu, whose buttons open the two slips); a function the user lacks stays hidden.
+        /// </summary>
+        [Fact]
+        public void MenuPM5_QuanLySatHach_MoCacManHinhSatHach()
+        {
+            string so = Ma(2);
+            DatThamSo("MA_SO_GTVT", so);
+            ThemDonVi(so, so, "SO", "Sở GTVT " + so);
+            // The signed-in user's group holds the exam functions except "Quản lý sát hạch viên" (050203).
+            string user = "u" + Ma(8), nhom = "N" + Ma(8);
+            Sql("INSERT INTO QTHT_NSD_NhomNSD (IdUser, IdGroup) VALUES (@p0, @p1)", user, nhom);
+            foreach (string cn in new[] { "05", "0502", "050201", "050202", "050204", "050205", "050206" })
+                Sql("INSERT INTO QTHT_NhomCN (IdGroup, IdFunction) VALUES (@p0, @p1)", nhom, cn);
+            var tabView = new NORLELIO.GPLX.Controls.TabView.TabView { Name = "tabViewMain", Dock = DockStyle.Fill };
+            var pnFunction = new Panel { Name = "pnFunction", Dock = DockStyle.Left, Width = 220 };
+            var pm5 = new ManHinh<NORLELIO.GPLX.JALTAVO.PM5.Controls.ucMenuPM5>(() => new NORLELIO.GPLX.JALTAVO.PM5.Controls.ucMenuPM5(), tabView, pnFunction) { User = user };
+            var bbsh = new List<string>();
+            string[] manHinh = null;
+            pm5.Run(() =>
+            {
+                pm5.Get<Button>("cmdQuanLySatHach").PerformClick();
+                Application.DoEvents();
+                Control qlsh = pnFunction.Controls.Cast<Control>().Single();
+                Assert.IsType<NORLELIO.GPLX.JALTAVO.PM5.Controls.ucMenuQLSH>(qlsh);
+                Func<string, Button> nut = ten => (Button)qlsh.Controls[ten];
+                Assert.False(nut("cmdQLSatHachVien").Visible);
+                foreach (string ten in new[] { "cmdQLSatHachDK", "cmdLapKySatHach", "cmdCapNhatKQSH", "cmdPheDuyetKSH" })
+                    nut(ten).PerformClick();
+                nut("cmdBienBanKemKSH").PerformClick();
+                Control sub = pnFunction.Controls.Cast<Control>().Single();
+                foreach (Button b in sub.Controls.OfType<Button>().Reverse())
+                {
+                    bbsh.Add(b.Text.Trim());
+                    b.PerformClick();
+                }
+                Application.DoEvents();
+                manHinh = tabView.Items.Select(i => i.Controls.Cast<Control>().Single().GetType().Name).ToArray();
+            });
+            Assert.True(pm5.ThongBao.Count == 0, string.Join("\n", pm5.ThongBao));
+            Assert.Equal(new[] { "Phiếu dự sát hạch, giấy hẹn trả GPLX", "Tổng hợp kết quả sát hạch chi tiết" }, bbsh.ToArray());
+            Assert.Equal(new[] { "ucQLSatHachLapKySatHach_MainNew", "ucQDToChucKySH", "ucQLSatHachCapNhatKetQuaSH", "ucQLPheDuyetKySatHach", "ucGiayHenSH", "ucTongHopKQSH_ChiTiet" },
+                manHinh);
+        }
+
+        /// <summary>
+        /// A screen of the program in a main window (signed-in user in tsFooter), its handlers called while a
+        /// timer answers the message boxes they open ("OK"/"Yes"), keeping their texts.
+        /// </summary>
+        private sealed class ManHinh<T> where T : UserControl
+        {
+            private readonly Func<T> tao;
+            private readonly Control[] khac;
+            private T uc;
+            public readonly List<string> ThongBao = new List<string>();
+
+            public ManHinh(Func<T> tao, params Control[] khac) { this.tao = tao; this.khac = khac; }
+
+            public T Control { get { return uc; } }
+
+            public string User = "admin";
+
+            /// <summary>Called with each other window (not a message box) before it is closed.</summary>
+            public Action<Form> KhiMo;
+
+            public void Run(Action buoc)
+            {
+                using (var form = new Form())
+                using (var t = new Timer { Interval = 100 })
+                {
+                    var footer = new ToolStrip { Name = "tsFooter" };
+                    footer.Items.Add(new ToolStripLabel(User) { Name = "tsplblDangNhap" });
+                    form.Controls.Add(footer);
+                    form.Controls.AddRange(khac);
+                    t.Tick += delegate { TraLoi(form); };
+                    // An error a screen lets out of an event (its Load) is kept instead of ending the program.
+                    System.Threading.ThreadExceptionEventHandler loi = (s, e) => ThongBao.Add("Lỗi: " + e.Exception);
+                    Application.ThreadException += loi;
+                    t.Start();
+                    uc = tao();
+                    form.Controls.Add(uc);
+                    form.Show();
+                    Application.DoEvents();
+                    try { buoc(); }
+                    finally { Application.ThreadException -= loi; }
+                }
+            }
+
+            private void TraLoi(Form host)
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f != host).ToList())
+                {
+                    // Mono's message box draws its text (field msgbox_text) instead of holding a Label.
+                    FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                    ThongBao.Add(f.Text + ": " + (text != null ? text.GetValue(f) : string.Join(" ", Tat(f).OfType<Label>().Select(l => l.Text))));
+                    FieldInfo buttons = f.GetType().GetField("msgbox_buttons", BindingFlags.Instance | BindingFlags.NonPublic);
+                    if (buttons != null)
+                    {
+                        MessageBoxButtons b = (MessageBoxButtons)buttons.GetValue(f);
+                        f.DialogResult = b == MessageBoxButtons.YesNo || b == MessageBoxButtons.YesNoCancel ? DialogResult.Yes : DialogResult.OK;
+                    }
+                    else
+                    {
+                        if (KhiMo != null) KhiMo(f);
+                        f.Close();
+                    }
+                }
+            }
+
+            private static IEnumerable<Control> Tat(Control c)
+            {
+                foreach (Control x in c.Controls)
+                {
+                    yield return x;
+                    foreach (Control y in Tat(x)) yield return y;
+                }
+            }
+
+            public TC Get<TC>(string name)
+            {
+                return (TC)typeof(T).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(uc);
+            }
+
+            public void Call(string method)
+            {
+                typeof(T).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(uc, new object[] { null, EventArgs.Empty });
+            }
+        }
+    }
+}
