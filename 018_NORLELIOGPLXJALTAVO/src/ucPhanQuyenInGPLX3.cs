@@ -99,6 +99,9 @@ namespace NORLELIO.GPLX.JALTAVO
 
         private void UpdatePrintUserInfo()
         {
+            // Mono's grid has no current row while rows are being added or rebound (it raises
+            // SelectionChanged then too); there is no user to show yet.
+            if (dataGridViewVistaUser.CurrentRow == null) return;
             // Every call reloads all rights from the store, including on each change of user
             // selection.
             lstQuyenIn = QuyenInGPLXBO.SelectAll();
@@ -490,9 +493,6 @@ namespace NORLELIO.GPLX.JALTAVO
 
         private void dataGridViewVistaUser_SelectionChanged(object sender, EventArgs e)
         {
-            // Mono's grid also raises this while rows are being added or rebound, before a row is
-            // current; there is no user to show then.
-            if (dataGridViewVistaUser.CurrentRow == null) return;
             UpdatePrintUserInfo();
         }
         #endregion

@@ -287,7 +287,7 @@ BEGIN
 		h.[AnhChanDung] AS [DuongDanAnh], ISNULL(n.[HoDemNLX], N'') AS [HoTenDem], ISNULL(n.[TenNLX], N'') AS [TenNLX], h.[HoVaTen], h.[NgaySinh],
 		ISNULL(n.[MaQuocTich], '') AS [MaQuocTich], ISNULL(n.[NoiCT], N'') AS [NoiCT], ISNULL(n.[NoiCT_MaDVHC], '') AS [NoiCT_MaDVHC],
 		ISNULL(n.[NoiCT_MaDVQL], '') AS [NoiCT_MaDVQL], ISNULL(n.[SoCMT], '') AS [SoCMT], n.[NgayCapCMT], n.[NoiCapCMT], ISNULL(g.[GhiChu], N'') AS [GhiChu],
-		ISNULL(g.[NguoiTao], N'') AS [NguoiTao], CAST(NULL AS [int]) AS [NguoiSua],
+		ISNULL(g.[NguoiTao], N'') AS [NguoiTao], NULL AS [NguoiSua],
 		CAST(CONVERT([varchar](8), g.[NgayTao], 112) AS [int]) AS [NgayTao], CAST(CONVERT([varchar](8), g.[NgaySua], 112) AS [int]) AS [NgaySua],
 		ISNULL(n.[GioiTinh], 'M') AS [GioiTinh], h.[SoSeri], h.[NgayTT_A1], h.[NgayTT_A2], h.[NgayTT_A3], h.[NgayTT_A4], h.[NgayTT_B1], h.[NgayTT_B2],
 		h.[NgayTT_C], h.[NgayTT_D], h.[NgayTT_E], h.[NgayTT_F], h.[NgayTT_FB2], h.[NgayTT_FC], h.[NgayTT_FD], h.[NgayTT_FE], h.[MaLo],
@@ -310,7 +310,7 @@ BEGIN
 		h.[AnhChanDung] AS [DuongDanAnh], ISNULL(n.[HoDemNLX], N'') AS [HoTenDem], ISNULL(n.[TenNLX], N'') AS [TenNLX], h.[HoVaTen], h.[NgaySinh],
 		ISNULL(n.[MaQuocTich], '') AS [MaQuocTich], ISNULL(n.[NoiCT], N'') AS [NoiCT], ISNULL(n.[NoiCT_MaDVHC], '') AS [NoiCT_MaDVHC],
 		ISNULL(n.[NoiCT_MaDVQL], '') AS [NoiCT_MaDVQL], ISNULL(n.[SoCMT], '') AS [SoCMT], n.[NgayCapCMT], n.[NoiCapCMT], ISNULL(g.[GhiChu], N'') AS [GhiChu],
-		ISNULL(g.[NguoiTao], N'') AS [NguoiTao], CAST(NULL AS [int]) AS [NguoiSua],
+		ISNULL(g.[NguoiTao], N'') AS [NguoiTao], NULL AS [NguoiSua],
 		CAST(CONVERT([varchar](8), g.[NgayTao], 112) AS [int]) AS [NgayTao], CAST(CONVERT([varchar](8), g.[NgaySua], 112) AS [int]) AS [NgaySua],
 		ISNULL(n.[GioiTinh], 'M') AS [GioiTinh], h.[SoSeri], h.[NgayTT_A1], h.[NgayTT_A2], h.[NgayTT_A3], h.[NgayTT_A4], h.[NgayTT_B1], h.[NgayTT_B2],
 		h.[NgayTT_C], h.[NgayTT_D], h.[NgayTT_E], h.[NgayTT_F], h.[NgayTT_FB2], h.[NgayTT_FC], h.[NgayTT_FD], h.[NgayTT_FE], h.[MaLo],
@@ -397,10 +397,9 @@ CREATE PROCEDURE [dbo].[usp_DongBoGPLXLenTW_DSChuaDongBo]
 AS
 BEGIN
 	SET NOCOUNT ON;
-	SELECT h.*, ISNULL(tw.[NoiDungLoi], so.[NoiDungLoi]) AS [NoiDungLoi], ISNULL(tw.[ThoiGianDongBo], so.[ThoiGianDongBo]) AS [ThoiGianDongBo]
+	SELECT h.*, (SELECT TOP 1 l.[NoiDungLoi] FROM [dbo].[LoiDongBoGPLXLenTW] l WHERE l.[MaDK] = h.[MaDK] ORDER BY l.[ThoiGianDongBo] DESC) AS [NoiDungLoi],
+		(SELECT MAX(l.[ThoiGianDongBo]) FROM [dbo].[LoiDongBoGPLXLenTW] l WHERE l.[MaDK] = h.[MaDK]) AS [ThoiGianDongBo]
 	FROM [dbo].[InHangDoiGPLX_his] h
-		LEFT JOIN [dbo].[LoiDongBoGPLXLenTW] tw ON tw.[MaDK] = h.[MaDK] AND tw.[LoaiHinhDB] = 'TW'
-		LEFT JOIN [dbo].[LoiDongBoGPLXLenTW] so ON so.[MaDK] = h.[MaDK] AND so.[LoaiHinhDB] = 'SO'
 	WHERE ISNULL(h.[TrangThaiDongBo], 0) = 0
 		AND (ISNULL(@inputSearch, '') = '' OR h.[MaDK] LIKE '%' + @inputSearch + '%' OR h.[SoGPLX] LIKE '%' + @inputSearch + '%'
 			OR h.[HoVaTen] LIKE '%' + @inputSearch + '%' OR h.[SoSeri] LIKE '%' + @inputSearch + '%');
@@ -412,10 +411,9 @@ CREATE PROCEDURE [dbo].[usp_DongBoGPLXLenTW_DongBoLoi]
 AS
 BEGIN
 	SET NOCOUNT ON;
-	SELECT h.*, ISNULL(tw.[NoiDungLoi], so.[NoiDungLoi]) AS [NoiDungLoi], ISNULL(tw.[ThoiGianDongBo], so.[ThoiGianDongBo]) AS [ThoiGianDongBo]
+	SELECT h.*, (SELECT TOP 1 l.[NoiDungLoi] FROM [dbo].[LoiDongBoGPLXLenTW] l WHERE l.[MaDK] = h.[MaDK] ORDER BY l.[ThoiGianDongBo] DESC) AS [NoiDungLoi],
+		(SELECT MAX(l.[ThoiGianDongBo]) FROM [dbo].[LoiDongBoGPLXLenTW] l WHERE l.[MaDK] = h.[MaDK]) AS [ThoiGianDongBo]
 	FROM [dbo].[InHangDoiGPLX_his] h
-		LEFT JOIN [dbo].[LoiDongBoGPLXLenTW] tw ON tw.[MaDK] = h.[MaDK] AND tw.[LoaiHinhDB] = 'TW'
-		LEFT JOIN [dbo].[LoiDongBoGPLXLenTW] so ON so.[MaDK] = h.[MaDK] AND so.[LoaiHinhDB] = 'SO'
 	WHERE h.[TrangThaiDongBo] < 0
 		AND (ISNULL(@inputSearch, '') = '' OR h.[MaDK] LIKE '%' + @inputSearch + '%' OR h.[SoGPLX] LIKE '%' + @inputSearch + '%'
 			OR h.[HoVaTen] LIKE '%' + @inputSearch + '%' OR h.[SoSeri] LIKE '%' + @inputSearch + '%');
@@ -427,7 +425,8 @@ CREATE PROCEDURE [dbo].[usp_DongBoGPLXLenTW_DaDongBo]
 AS
 BEGIN
 	SET NOCOUNT ON;
-	SELECT h.*, CAST(NULL AS [nvarchar](max)) AS [NoiDungLoi], CAST(NULL AS [datetime]) AS [ThoiGianDongBo]
+	SELECT h.*, (SELECT TOP 1 l.[NoiDungLoi] FROM [dbo].[LoiDongBoGPLXLenTW] l WHERE l.[MaDK] = h.[MaDK] ORDER BY l.[ThoiGianDongBo] DESC) AS [NoiDungLoi],
+		(SELECT MAX(l.[ThoiGianDongBo]) FROM [dbo].[LoiDongBoGPLXLenTW] l WHERE l.[MaDK] = h.[MaDK]) AS [ThoiGianDongBo]
 	FROM [dbo].[InHangDoiGPLX_his] h
 	WHERE h.[TrangThaiDongBo] = 1
 		AND (h.[MaDK] LIKE '%' + @inputSearch + '%' OR h.[SoGPLX] LIKE '%' + @inputSearch + '%'
@@ -440,10 +439,9 @@ CREATE PROCEDURE [dbo].[usp_DongBoGPLXLenTW_DaDB_ChuaDB_DBLoi]
 AS
 BEGIN
 	SET NOCOUNT ON;
-	SELECT h.*, ISNULL(tw.[NoiDungLoi], so.[NoiDungLoi]) AS [NoiDungLoi], ISNULL(tw.[ThoiGianDongBo], so.[ThoiGianDongBo]) AS [ThoiGianDongBo]
+	SELECT h.*, (SELECT TOP 1 l.[NoiDungLoi] FROM [dbo].[LoiDongBoGPLXLenTW] l WHERE l.[MaDK] = h.[MaDK] ORDER BY l.[ThoiGianDongBo] DESC) AS [NoiDungLoi],
+		(SELECT MAX(l.[ThoiGianDongBo]) FROM [dbo].[LoiDongBoGPLXLenTW] l WHERE l.[MaDK] = h.[MaDK]) AS [ThoiGianDongBo]
 	FROM [dbo].[InHangDoiGPLX_his] h
-		LEFT JOIN [dbo].[LoiDongBoGPLXLenTW] tw ON tw.[MaDK] = h.[MaDK] AND tw.[LoaiHinhDB] = 'TW'
-		LEFT JOIN [dbo].[LoiDongBoGPLXLenTW] so ON so.[MaDK] = h.[MaDK] AND so.[LoaiHinhDB] = 'SO'
 	WHERE h.[MaDK] LIKE '%' + @inputSearch + '%' OR h.[SoGPLX] LIKE '%' + @inputSearch + '%'
 		OR h.[HoVaTen] LIKE '%' + @inputSearch + '%' OR h.[SoSeri] LIKE '%' + @inputSearch + '%';
 END

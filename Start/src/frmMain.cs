@@ -36,7 +36,7 @@ namespace GPLX.Start
             ThemPhanHe("Sở GTVT (PM5)", () => new NORLELIO.GPLX.JALTAVO.PM5.Controls.ucMenuPM5());   // 018
             ThemPhanHe("Quản lý đào tạo", () => new NORLELIO.GPLX.JALTAVO.PM5.Controls.ucMenuQLDT()); // 018
             // ThemPhanHe("Quản lý sát hạch", () => new NORLELIO.GPLX.JALTAVO.PM5.Controls.ucMenuQLSH()); // 018
-            // ThemPhanHe("In GPLX (PM6)", () => new NORLELIO.GPLX.JALTAVO.PM6.ucMenuPM6());            // 018
+            ThemPhanHe("In GPLX (PM6)", () => new NORLELIO.GPLX.JALTAVO.PM6.ucMenuPM6());            // 018
             ThemPhanHe("Trung tâm sát hạch", () => new NORLELIO.GPLX.TTSH.TalvoVik.ucMenu());        // 019
         }
 

@@ -37,24 +37,24 @@ namespace GPLX.Tests.Bo
             {
                 cn.Open();
                 new SqlCommand(
-                    "INSERT INTO DM_DonViGTVT (MaDV, MaDVQL, LoaiDV, TenDV, TrangThai) VALUES ('79', '79', 'S', N'Sở GTVT 79', 1);" +
-                    "INSERT INTO DM_DonViGTVT (MaDV, MaDVQL, LoaiDV, TenDV, TrangThai) VALUES ('79T01', '79', 'T', N'Trung tâm sát hạch 1', 1);" +
-                    "INSERT INTO KySH (MaKySH, MaTTSH, NgaySH, GioSH, TenKySH, NguoiTao, NgayTao) VALUES ('BOKY000001', '79T01', '2026-03-10 07:30', 730, N'Kỳ 1', 'bo', GETDATE());",
+                    "INSERT INTO DM_DonViGTVT (MaDV, MaDVQL, LoaiDV, TenDV, TrangThai) VALUES ('B79', 'B79', 'S', N'Sở GTVT B79', 1);" +
+                    "INSERT INTO DM_DonViGTVT (MaDV, MaDVQL, LoaiDV, TenDV, TrangThai) VALUES ('B79T1', 'B79', 'T', N'Trung tâm sát hạch 1', 1);" +
+                    "INSERT INTO KySH (MaKySH, MaTTSH, NgaySH, GioSH, TenKySH, NguoiTao, NgayTao) VALUES ('BOKY000001', 'B79T1', '2026-03-10 07:30', 730, N'Kỳ 1', 'bo', GETDATE());",
                     cn).ExecuteNonQuery();
             }
-            Assert.Equal(1, SessionsOn("79T01", ngayCu.AddHours(15)));
+            Assert.Equal(1, SessionsOn("B79T1", ngayCu.AddHours(15)));
 
-            KySHEntity kySH = new KySHEntity { MaKySH = "BOKY000001", MaTTSH = "79T01", NgaySH = ngayMoi, GioSH = 1330, SoQD = "12/QĐ-SGTVT", TenKySH = "Kỳ 1" };
+            KySHEntity kySH = new KySHEntity { MaKySH = "BOKY000001", MaTTSH = "B79T1", NgaySH = ngayMoi, GioSH = 1330, SoQD = "12/QĐ-SGTVT", TenKySH = "Kỳ 1" };
             Assert.True(KySHBO.usp_KySH_CapNhatThongTinKySH(kySH));
 
-            Assert.Equal(0, SessionsOn("79T01", ngayCu));
-            Assert.Equal(1, SessionsOn("79T01", ngayMoi));
+            Assert.Equal(0, SessionsOn("B79T1", ngayCu));
+            Assert.Equal(1, SessionsOn("B79T1", ngayMoi));
             KySHEntity chiTiet = KySHBO.usp_KySH_SelectChiTietKySH(new KySHEntity { MaKySH = "BOKY000001" });
             Assert.Equal(ngayMoi, chiTiet.NgaySH);
             Assert.Equal(1330, chiTiet.GioSH);
             Assert.Equal("12/QĐ-SGTVT", chiTiet.SoQD);
             Assert.Equal("Trung tâm sát hạch 1", chiTiet.TenTTSH);
-            Assert.Equal("Sở GTVT 79", chiTiet.TenDVQL);
+            Assert.Equal("Sở GTVT B79", chiTiet.TenDVQL);
         }
     }
 }

@@ -33,6 +33,8 @@ namespace GPLX.Tests.CsdtIntake
             db.PointSetting("NORLELIO.GPLX.DAL.Properties.Settings.GPLX_VPDKConnectionString", Db);
             ThamSo("MA_VPDK", "991");
             ThamSo("MA_SO_GTVT", "99");
+            // no department look-up service here (other tests may have left theirs behind)
+            Sql("DELETE FROM QTHT_ThamSoHT WHERE TenTS = 'URL_TRACUU_JALTAVO'");
             // The signed-in clerk is a user of the office (the search lists its dossiers by receiver).
             Sql("IF NOT EXISTS (SELECT 1 FROM QTHT_NguoiDung WHERE UserName = @p0) INSERT INTO QTHT_NguoiDung (UserName, Password, HoTen) VALUES (@p0, 'x', N'Cán bộ một')", User);
         }
@@ -59,7 +61,7 @@ namespace GPLX.Tests.CsdtIntake
 
         private void DanhMuc()
         {
-            Sql("DELETE FROM DM_LoaiHSo WHERE MaLoaiHs = 96");
+            Sql("DELETE FROM DM_LoaiHSo");
             Sql("INSERT INTO DM_LoaiHSo (MaLoaiHs, TenLoaiHs, TrangThai, Nhom, NguoiTao, NguoiSua, NgayTao, NgaySua) VALUES (96, N'Đổi GPLX do ngành GTVT cấp', 1, '1', 'ADMIN', 'ADMIN', GETDATE(), GETDATE())");
             Sql("IF NOT EXISTS (SELECT 1 FROM DM_TrangThai WHERE MaTT = '01') INSERT INTO DM_TrangThai (MaTT, TenTT, TrangThai, NguoiTao, NguoiSua, NgayTao, NgaySua) VALUES ('01', N'Tiếp nhận hồ sơ', 1, 'ADMIN', 'ADMIN', GETDATE(), GETDATE())");
             Sql("DELETE FROM DM_LoaiHSo_GiayTo WHERE MaLoaiHS = 96");
@@ -159,6 +161,7 @@ namespace GPLX.Tests.CsdtIntake
         [InlineData(typeof(NORLELIO.GPLX.CSDT.ucMenuThuNhanHS), "btnTimKiemHS_Click", typeof(ucTimKiemHS))]
         public void Menu_MoManHinhTrongTab(Type menu, string nut, Type manHinh)
         {
+            DanhMuc();
             var m = new Screen<UserControl>(() => (UserControl)Activator.CreateInstance(menu));
             bool moRa = false;
             m.Run(() =>

@@ -53,7 +53,7 @@ namespace GPLX.Tests.JaltavoHoSo
             Sql("DELETE FROM dbo.DM_DonViGTVT WHERE MaDV IN ('" + MaSo + "', '" + MaVp + "')");
             Sql("INSERT INTO dbo.DM_DonViGTVT (MaDV, MaDVQL, LoaiDV, TenDV, TrangThai, NgayTao, NgaySua) VALUES ('" + MaSo + "', '00', 'SO', N'Sở GTVT 68', 1, GETDATE(), GETDATE())");
             Sql("INSERT INTO dbo.DM_DonViGTVT (MaDV, MaDVQL, LoaiDV, TenDV, TrangThai, NgayTao, NgaySua) VALUES ('" + MaVp + "', '" + MaSo + "', 'VP', N'Văn phòng đăng ký 1', 1, GETDATE(), GETDATE())");
-            Sql("IF NOT EXISTS (SELECT 1 FROM dbo.DM_LoaiHSo WHERE MaLoaiHS = 12) INSERT INTO dbo.DM_LoaiHSo (MaLoaiHS, TenLoaiHS, TrangThai, MaHTCap) VALUES (12, N'Đổi GPLX do ngành GTVT cấp', 1, 'CD')");
+            Sql("IF NOT EXISTS (SELECT 1 FROM dbo.DM_LoaiHSo WHERE MaLoaiHS = 12) INSERT INTO dbo.DM_LoaiHSo (MaLoaiHS, TenLoaiHS, TrangThai, MaHTCap, NgayTao, NgaySua) VALUES (12, N'Đổi GPLX do ngành GTVT cấp', 1, 'CD', GETDATE(), GETDATE())");
             Sql("UPDATE dbo.NguoiLX_HoSo SET MaDVNhanHSo = 'XX' WHERE MaDVNhanHSo = '" + MaVp + "'");
         }
 

@@ -67,7 +67,7 @@ namespace NORLELIO.GPLX.JALTAVO.PM6
                 if (tabViewMain != null)
                 {
                     TabView tabView = (TabView)tabViewMain;
-                    ObjectHandle handle = (Activator.CreateInstance("NORLELIO.GPLX.JALTAVO", "NORLELIO.GPLX.JALTAVO.PM6.BaoCaoCT.ucBaoCaoPhanPhoi"));
+                    ObjectHandle handle = (Activator.CreateInstance("NORLELIO.GPLX.JALTAVO", "NORLELIO.GPLX.JALTAVO.PM6.Reports.uc_TELVIREX_TinhHinhPhanPhoi"));
                     object f = handle.Unwrap();
                     TabViewItem displayForm = new TabViewItem("Báo cáo tình hình phân phối", (Control)f);
                     tabView.AddTab(displayForm, true);

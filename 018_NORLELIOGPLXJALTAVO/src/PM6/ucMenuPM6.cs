@@ -56,7 +56,7 @@ namespace NORLELIO.GPLX.JALTAVO.PM6
                     // The screen type is resolved from a string at click time. Renaming the class
                     // or moving it to another namespace still compiles, and fails only here as a
                     // type-load error.
-                    object o = Activator.CreateInstance("NORLELIO.GPLX.JALTAVO", "NORLELIO.GPLX.JALTAVO.ucQuanLyNguoiKyGPLX").Unwrap();
+                    object o = Activator.CreateInstance("NORLELIO.GPLX.DM", "NORLELIO.GPLX.DM.NguoiKy.ucList").Unwrap();
                     TabViewItem tab = new TabViewItem("Quản lý người ký GPLX", (UserControl)o);
                     tabView.AddTab(tab, true);
                 }
