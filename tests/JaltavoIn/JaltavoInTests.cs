@@ -32,6 +32,8 @@ namespace GPLX.Tests.JaltavoIn
         {
             this.db = db;
             this.site = site;
+            // The first web-service client Mono makes re-reads the .config; make one before pointing the settings.
+            Activator.CreateInstance(typeof(NORLELIO.GPLX.BO.ServiceTW.DongBoDuLieuIn));
             db.PointSetting("NORLELIO.GPLX.QTHT.Properties.Settings.GPLX_QTHTConnectionString", "GPLX_JALTAVO");
         }
 
@@ -205,7 +207,7 @@ namespace GPLX.Tests.JaltavoIn
         /// UrlDongBoPhoi): the centre's look-up finds it, the province's licence gets the card number, and
         /// the screen lists it as synced.
         /// </summary>
-        [Fact(Skip = "Under the stand-ins the sync's own read of UrlDongBoPhoi (QTHT_ThamSoHTBO) fails with Snix_Connect although the same read just before it succeeds; not resolved yet")]
+        [Fact]
         public void DongBo_GplxDaIn_DongBoLenTWVaTimThayOTW()
         {
             string url = site.Url(db) + "DongBoDuLieuIn.asmx";
