@@ -181,7 +181,7 @@ namespace NORLELIO.GPLX.CSDT
         {
             try
             {
-                Form frmThuNhanHoSo = (Form)Activator.CreateInstance(Type.GetType("NORLELIO.GPLX.CSDT.PM4.QLThuNhanHS.frmThuNhanHS", true));
+                PM4.QLThuNhanHS.frmThuNhanHS frmThuNhanHoSo = new PM4.QLThuNhanHS.frmThuNhanHS();
                 frmThuNhanHoSo.ShowDialog();
             }
             catch (Exception ex)
@@ -194,7 +194,7 @@ namespace NORLELIO.GPLX.CSDT
         {
             try
             {
-                Form frmThuNhanHoSo = (Form)Activator.CreateInstance(Type.GetType("NORLELIO.GPLX.CSDT.PM4.QLThuNhanHS.frmThuNhanHS", true));
+                PM4.QLThuNhanHS.frmThuNhanHS frmThuNhanHoSo = new PM4.QLThuNhanHS.frmThuNhanHS();
                 frmThuNhanHoSo.ShowDialog();
             }
             catch (Exception ex)

@@ -5,6 +5,7 @@ using System.Data.SqlClient;
 using NORLELIO.GPLX.QTHT;
 using NORLELIO.GPLX.COMMON;
 using NORLELIO.GPLX.DAL;
+using NORLELIO.GPLX.CSDT.PM4.QLThuNhanHS;
 using NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo;
 
 namespace NORLELIO.GPLX.CSDT.PM4
@@ -233,7 +234,7 @@ namespace NORLELIO.GPLX.CSDT.PM4
             log.InfoFormat(_infoMsgFormat, _ControlPath);
             try
             {
-                Form frmAdd = (Form)Activator.CreateInstance(Type.GetType(_ControlPath, true), _UserLogin);
+                frmThuNhanHSSo frmAdd = new frmThuNhanHSSo(_UserLogin);
                 frmAdd.ShowDialog();
             }
             catch (Exception ex)
@@ -252,7 +253,7 @@ namespace NORLELIO.GPLX.CSDT.PM4
             log.InfoFormat(_infoMsgFormat, _ControlPath);
             try
             {
-                Form frm = (Form)Activator.CreateInstance(Type.GetType(_ControlPath, true));
+                frmThuNhanHS frm = new frmThuNhanHS();
                 frm.ShowDialog();
             }
             catch (Exception ex)

@@ -4,6 +4,7 @@ using LORMETEC.GPLX.DAL.SqliteLib;
 using System.Windows.Forms;
 using NORLELIO.GPLX.BO.JALTAVO;
 using NORLELIO.GPLX.BO.VPDK;
+using NguoiLX_HoSoBO = NORLELIO.GPLX.BO.VPDK.NguoiLX_HoSoBO;
 using NORLELIO.GPLX.BO.VPDK.BASE;
 using NORLELIO.GPLX.COMMON;
 using NORLELIO.GPLX.CSDT.PM2;
@@ -51,13 +52,13 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo
                     // none of the three, no dialog opens, but the photo is still reloaded below.
                     if (HangMayAnhCaNhan == ThietBiThuNhanAnh.ThuNhanTrucTiep.Webcam)
                     {
-                        frmThuNhanTuWC WebCam = new frmThuNhanTuWC(_UserLogin, txtMaDK.Text.ToString(), txtSoHS.Text.ToString(), "");
+                        Form WebCam = (Form)Activator.CreateInstance(Type.GetType("NORLELIO.GPLX.CSDT.PM2.frmThuNhanTuWC", true), _UserLogin, txtMaDK.Text.ToString(), txtSoHS.Text.ToString(), "");
                         WebCam.StartPosition = FormStartPosition.CenterScreen;
                         WebCam.ShowDialog();
                     }
                     else if (HangMayAnhCaNhan == ThietBiThuNhanAnh.ThuNhanTrucTiep.CanonPS)
                     {
-                        frmThuNhanTrucTiep camon = new frmThuNhanTrucTiep(_UserLogin, txtMaDK.Text.ToString(), txtSoHS.Text.ToString(), "");
+                        Form camon = (Form)Activator.CreateInstance(Type.GetType("NORLELIO.GPLX.CSDT.PM2.frmThuNhanTrucTiep", true), _UserLogin, txtMaDK.Text.ToString(), txtSoHS.Text.ToString(), "");
                         camon.StartPosition = FormStartPosition.CenterScreen;
                         camon.ShowDialog();
                     }
@@ -804,7 +805,7 @@ private string ConvertStrNgayGPLXHC(string strNgay)
         {
             try
             {
-                frmDSHS frmHS = new frmDSHS();
+                Form frmHS = (Form)Activator.CreateInstance(Type.GetType("NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.frmDSHS", true));
                 frmHS.ShowDialog();
             }
             catch (Exception)

@@ -39,7 +39,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo
                     string strMaDV = ((DM_DVHC) atxMaNoiCT.Value).MaDV;
                     string strMaDVQL = ((DM_DVHC)atxMaNoiCT.Value).MaDVQL;
                     string strMaDVHC = ((DM_DVHC)atxMaNoiCT.Value).MaDvhc;
-                    var queryDP = _dbVpdkCtx.DM_DVHCs.Where(dm => dm.MaDVQL.Equals(((DM_DVHCEntity)atxMaNoiCT.Value).MaDVQL) && dm.MaDvhc.Equals(((DM_DVHCEntity)atxMaNoiCT.Value).MaDvhc)).Select(dm => new DM_DVHCEntity()
+                    var queryDP = _dbVpdkCtx.DM_DVHCs.Where(dm => dm.MaDVQL.Equals(strMaDVQL) && dm.MaDvhc.Equals(strMaDVHC)).Select(dm => new DM_DVHCEntity()
                     {
                         MaDV = dm.MaDV,
                         MaDVQL = dm.MaDVQL,

@@ -118,7 +118,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo
         {
             try
             {
-                Form viewAdd = (Form)Activator.CreateInstance(Type.GetType("NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.frmThuNhanHSSo", true), _UserLogin);
+                frmThuNhanHSSo viewAdd = new frmThuNhanHSSo(_UserLogin);
                 viewAdd.ShowDialog();
             }
             catch (Exception ex)
@@ -171,7 +171,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo
                     }
                     // strSoHoSo comes from the last click, not from the selected row read above,
                     // so the two can disagree if selection changed by keyboard.
-                    Form viewUpdate = (Form)Activator.CreateInstance(Type.GetType("NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.frmThuNhanHSSo", true), strMaDK, strSoHoSo, _UserLogin);
+                    frmThuNhanHSSo viewUpdate = new frmThuNhanHSSo(strMaDK, strSoHoSo, _UserLogin);
                     viewUpdate.ShowDialog();
                 }
                 else
@@ -318,12 +318,12 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo
                 // instead of the user read from the parent form.
                 if (_isTalvovik)
                 {
-                    Form viewUpdate = (Form)Activator.CreateInstance(Type.GetType("NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.frmThunhanHosoCapdoi", true), strMaDK, strSoHoSo, _UserLogin);
+                    frmThunhanHosoCapdoi viewUpdate = new frmThunhanHosoCapdoi(strMaDK, strSoHoSo, _UserLogin);
                     viewUpdate.ShowDialog();
                 }
                 else
                 {
-                    Form viewUpdate = (Form)Activator.CreateInstance(Type.GetType("NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.frmThuNhanHSSo", true), strMaDK, strSoHoSo, userLogin);
+                    frmThuNhanHSSo viewUpdate = new frmThuNhanHSSo(strMaDK, strSoHoSo, userLogin);
                     viewUpdate.ShowDialog();
                 }
 

@@ -464,7 +464,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo
                             }
                         }
                         // chuyển đến màn hình thêm mới
-                        Form frm = (Form)Activator.CreateInstance(Type.GetType("NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.frmThuNhanHSSo", true), objGplxHienTai, curUser);
+                        frmThuNhanHSSo frm = new frmThuNhanHSSo(objGplxHienTai, curUser);
                         frm.ShowDialog();
 
                     }
