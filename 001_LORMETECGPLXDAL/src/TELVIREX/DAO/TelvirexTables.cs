@@ -139,6 +139,38 @@ namespace LORMETEC.GPLX.DAL.TELVIREX.DAO
 		public string MaDK { get; set; }
 		[Column(DbType="VarChar(20)")]
 		public string SoSeri { get; set; }
+		[Column(DbType="VarChar(20)")]
+		public string SoGPLX { get; set; }
+		[Column(DbType="NVarChar(50) NOT NULL", CanBeNull=false)]
+		public string HangGPLX { get; set; }
+		[Column(DbType="NVarChar(255) NOT NULL", CanBeNull=false)]
+		public string AnhChanDung { get; set; }
+		[Column(DbType="NVarChar(50)")]
+		public string HoVaTen { get; set; }
+		[Column(DbType="VarChar(8) NOT NULL", CanBeNull=false)]
+		public string NgaySinh { get; set; }
+		[Column(DbType="NVarChar(50) NOT NULL", CanBeNull=false)]
+		public string QuocTich { get; set; }
+		[Column(DbType="NVarChar(50) NOT NULL", CanBeNull=false)]
+		public string NoiCuTru1 { get; set; }
+		[Column(DbType="NVarChar(100) NOT NULL", CanBeNull=false)]
+		public string NoiCuTru2 { get; set; }
+		[Column(DbType="NVarChar(50) NOT NULL", CanBeNull=false)]
+		public string TinhTP { get; set; }
+		[Column(DbType="DateTime")]
+		public System.Nullable<System.DateTime> NgayKy { get; set; }
+		[Column(DbType="NVarChar(50) NOT NULL", CanBeNull=false)]
+		public string NguoiKy { get; set; }
+		[Column(DbType="NVarChar(50) NOT NULL", CanBeNull=false)]
+		public string NguoiKy_ChuVu { get; set; }
+		[Column(DbType="NVarChar(50) NOT NULL", CanBeNull=false)]
+		public string NgayHH { get; set; }
+		[Column(DbType="NVarChar(100) NOT NULL", CanBeNull=false)]
+		public string NgayTT { get; set; }
+		[Column(DbType="NVarChar(1000) NOT NULL", CanBeNull=false)]
+		public string MoTaVN { get; set; }
+		[Column(DbType="VarChar(10)")]
+		public string MaNguoiKy { get; set; }
 	}
 
 	[Table(Name = "dbo.InHangDoiGPLX_bak")]
@@ -548,6 +580,8 @@ namespace LORMETEC.GPLX.DAL.TELVIREX.DAO
 		public bool? KetQuaDoiSanhTW { get; set; }
 		[Column()]
 		public string MaKySH { get; set; }
+		[Column(DbType="Int")]
+		public int? MaLyDoTCBC2 { get; set; }
 		[Column(DbType="VarChar(6) NOT NULL", CanBeNull=false)]
 		public string MaDVNhanHSo { get; set; }
 		[Column(DbType="VarChar(25) NOT NULL", CanBeNull=false, IsPrimaryKey=true)]

@@ -568,6 +568,8 @@ namespace NORLELIO.GPLX.DAL.JALTAVO.LINQDATA
 		public string NoiCT_MaDVQL { get; set; }
 		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="VarChar(20) NOT NULL", CanBeNull=false)]
 		public string SoCMT { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="VarChar(20)")]
+		public string SO_CMND_CU { get; set; }
 		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="DateTime")]
 		public System.Nullable<System.DateTime> NgayCapCMT { get; set; }
 		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="NVarChar(50)")]

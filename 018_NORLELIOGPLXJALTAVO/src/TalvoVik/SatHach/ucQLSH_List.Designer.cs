@@ -229,6 +229,7 @@ namespace NORLELIO.GPLX.JALTAVO.TalvoVik.SatHach
             this.grKySH_MaKySH.DefaultCellStyle = dataGridViewCellStyle3;
             this.grKySH_MaKySH.HeaderText = "Mã kỳ SH";
             this.grKySH_MaKySH.Name = "grKySH_MaKySH";
+            this.grKySH_MaKySH.CellTemplate = new NORLELIO.GPLX.Controls.SpannedDataGridView.DataGridViewTextBoxCellEx();
             this.grKySH_MaKySH.ReadOnly = true;
             this.grKySH_MaKySH.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             this.grKySH_MaKySH.Visible = false;
@@ -239,6 +240,7 @@ namespace NORLELIO.GPLX.JALTAVO.TalvoVik.SatHach
             this.grKySH_TenKySH.DataPropertyName = "grKySH_TenKySH";
             this.grKySH_TenKySH.HeaderText = "Kỳ sát hạch";
             this.grKySH_TenKySH.Name = "grKySH_TenKySH";
+            this.grKySH_TenKySH.CellTemplate = new NORLELIO.GPLX.Controls.SpannedDataGridView.DataGridViewTextBoxCellEx();
             this.grKySH_TenKySH.ReadOnly = true;
             this.grKySH_TenKySH.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             this.grKySH_TenKySH.Width = 150;

@@ -253,7 +253,7 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.XulyHosoLoi
                     // Type 21 is only appended when this check passes, and only when the filtered
                     // list already has at least one entry; it is added here rather than taken from
                     // the table, which the filter above excludes.
-                    if (CommonBO.CheckIsRALVOBEX())
+                    if (NORLELIO.GPLX.BO.CommonBO.CheckIsRALVOBEX())
                     {
                         _ldkl.Add(new DM_LoaiHSo { MaLoaiHs = 21, TenLoaiHs = "Cấp, Đổi GPLX cho lực lượng 2" });
                     }
