@@ -162,8 +162,10 @@ namespace GPLX.Tests.JaltavoHoSo
                 screen.Call("cmdXacThucDuLieuIn_Click");
                 screen.Call("cmdCapNhatDLTuTW_Click");
                 screen.Call("cmdDulieuDongboTW_Click");
+                screen.Call("cmdXuLyHoSoLoi_Click");
                 Application.DoEvents();
-                Assert.Equal(new[] { typeof(ucTaoSoGplx), typeof(ucQuanLyGPLXChoDBLenTW), typeof(ucQuanLyGPLXCapNhatDLTuTW), typeof(ucDulieuDongboTW_Talvovik) },
+                Assert.Equal(new[] { typeof(ucTaoSoGplx), typeof(ucQuanLyGPLXChoDBLenTW), typeof(ucQuanLyGPLXCapNhatDLTuTW), typeof(ucDulieuDongboTW_Talvovik),
+                    typeof(NORLELIO.GPLX.JALTAVO.PM5.Controls.XulyHosoLoi.ucTimkiemGplx) },
                     tabViewMain.Items.Select(i => i.Controls[0].GetType()).ToArray());
             });
             Assert.Empty(screen.Messages);

@@ -7,6 +7,7 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls
         private System.Windows.Forms.Button cmdXacThucDuLieuIn;
         private System.Windows.Forms.Button cmdCapNhatDLTuTW;
         private System.Windows.Forms.Button cmdDulieuDongboTW;
+        private System.Windows.Forms.Button cmdXuLyHoSoLoi;
 
         protected override void Dispose(bool disposing)
         {
@@ -43,8 +44,10 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls
             this.cmdXacThucDuLieuIn = MenuButton("cmdXacThucDuLieuIn", "     Xác thực dữ liệu in GPLX", 1, this.cmdXacThucDuLieuIn_Click);
             this.cmdCapNhatDLTuTW = MenuButton("cmdCapNhatDLTuTW", "     Cập nhật dữ liệu từ Trung ương", 2, this.cmdCapNhatDLTuTW_Click);
             this.cmdDulieuDongboTW = MenuButton("cmdDulieuDongboTW", "     Kết xuất dữ liệu đồng bộ Trung ương", 3, this.cmdDulieuDongboTW_Click);
+            this.cmdXuLyHoSoLoi = MenuButton("cmdXuLyHoSoLoi", "     Xử lý hồ sơ lỗi", 4, this.cmdXuLyHoSoLoi_Click);
             this.SuspendLayout();
             // Docked to the top in reverse order, so the first button added last sits on top.
+            this.Controls.Add(this.cmdXuLyHoSoLoi);
             this.Controls.Add(this.cmdDulieuDongboTW);
             this.Controls.Add(this.cmdCapNhatDLTuTW);
             this.Controls.Add(this.cmdXacThucDuLieuIn);

@@ -9,8 +9,7 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls
     /// <summary>
     /// Submenu "Quản lý GPLX" of ucMenuPM5: the licence-management screens (SoGplx,
     /// XacThucDuLieuInGplx, QLGiayPhep), each opened as a tab of the host's tabViewMain, the way
-    /// ucMenuQLSH and ucMenuQLDT open theirs. XulyHosoLoi.ucTimkiemGplx gets its button when it is
-    /// in the build.
+    /// ucMenuQLSH and ucMenuQLDT open theirs, and XulyHosoLoi.ucTimkiemGplx.
     /// </summary>
     public partial class ucMenuQLGPLX : UserControl
     {
@@ -55,6 +54,11 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls
         private void cmdDulieuDongboTW_Click(object sender, EventArgs e)
         {
             OpenTab("NORLELIO.GPLX.JALTAVO.PM5.Controls.QLGiayPhep.ucDulieuDongboTW_Talvovik", "Kết xuất dữ liệu đồng bộ Trung ương");
+        }
+
+        private void cmdXuLyHoSoLoi_Click(object sender, EventArgs e)
+        {
+            OpenTab("NORLELIO.GPLX.JALTAVO.PM5.Controls.XulyHosoLoi.ucTimkiemGplx", "Xử lý hồ sơ lỗi");
         }
     }
 }
