@@ -858,7 +858,7 @@ CREATE PROCEDURE [dbo].[usp_DM_LoaiHSo_Select]
 AS
 BEGIN
     SET NOCOUNT ON;
-    SELECT [MaLoaiHs], [TenLoaiHs], [ThoiHanTraKQ], [SoVBPL], [DieuKien], [YeuCauDTSHLai], [GhiChu], [TrangThai], [NguoiTao], [NguoiSua], [NgayTao], [NgaySua]
+    SELECT [MaLoaiHs], [TenLoaiHs], [ThoiHanTraKQ], [SoVBPL], [DieuKien], [YeuCauDTSHLai], [GhiChu], [TrangThai], [NguoiTao], [NguoiSua], [NgayTao], [NgaySua], [MaHTCap], [MaNoiDungSH], [Nhom]
     FROM [dbo].[DM_LoaiHSo]
     WHERE [MaLoaiHs] = @MaLoaiHs
     ORDER BY [MaLoaiHs];
@@ -869,7 +869,7 @@ CREATE PROCEDURE [dbo].[usp_DM_LoaiHSo_SelectAll]
 AS
 BEGIN
     SET NOCOUNT ON;
-    SELECT [MaLoaiHs], [TenLoaiHs], [ThoiHanTraKQ], [SoVBPL], [DieuKien], [YeuCauDTSHLai], [GhiChu], [TrangThai], [NguoiTao], [NguoiSua], [NgayTao], [NgaySua]
+    SELECT [MaLoaiHs], [TenLoaiHs], [ThoiHanTraKQ], [SoVBPL], [DieuKien], [YeuCauDTSHLai], [GhiChu], [TrangThai], [NguoiTao], [NguoiSua], [NgayTao], [NgaySua], [MaHTCap], [MaNoiDungSH], [Nhom]
     FROM [dbo].[DM_LoaiHSo]
     ORDER BY [MaLoaiHs];
 END

@@ -196,7 +196,7 @@ CREATE PROCEDURE [dbo].[usp_DM_LoaiHSo_GiayTo_SearchMaLoaiHS]
 AS
 BEGIN
     SET NOCOUNT ON;
-    SELECT g.[MaGT], ISNULL(gt.[TenGT], g.[TenGT]) AS [TenGT]
+    SELECT CAST(ROW_NUMBER() OVER (ORDER BY g.[MaGT]) AS BigInt) AS [PageNumber], g.[MaGT], ISNULL(gt.[TenGT], g.[TenGT]) AS [TenGT]
     FROM [dbo].[DM_LoaiHSo_GiayTo] g
         LEFT JOIN [dbo].[DM_GiayTo] gt ON gt.[MaGT] = g.[MaGT]
     WHERE g.[MaLoaiHS] = @MaLoaiHS AND g.[MaHangGPLX] = @MaHangGPLX
@@ -204,16 +204,18 @@ BEGIN
 END
 GO
 
--- The active dossier types an office receives (one list for every office).
+-- The active dossier types an office receives (one list for every office), of one group (Nhom) of the
+-- intake screen when the VPDK context gives one (its result maps the state and dates non-nullable).
 CREATE PROCEDURE [dbo].[usp_DM_LoaiHSo_SelectByVPDK]
-    @MaVPDK VarChar(6)
+    @MaVPDK VarChar(6),
+    @Nhom Int = NULL
 AS
 BEGIN
     SET NOCOUNT ON;
-    SELECT [MaLoaiHs], [TenLoaiHs], [ThoiHanTraKQ], [SoVBPL], [DieuKien], [YeuCauDTSHLai], [GhiChu], [TrangThai],
-        [NguoiTao], [NguoiSua], [NgayTao], [NgaySua]
+    SELECT [MaLoaiHs], [TenLoaiHs], [ThoiHanTraKQ], [SoVBPL], [DieuKien], [YeuCauDTSHLai], [GhiChu], ISNULL([TrangThai], 1) AS [TrangThai],
+        [NguoiTao], [NguoiSua], ISNULL([NgayTao], GETDATE()) AS [NgayTao], ISNULL([NgaySua], GETDATE()) AS [NgaySua], [MaHTCap], [MaNoiDungSH], [Nhom]
     FROM [dbo].[DM_LoaiHSo]
-    WHERE ISNULL([TrangThai], 1) = 1
+    WHERE ISNULL([TrangThai], 1) = 1 AND (@Nhom IS NULL OR [Nhom] = CAST(@Nhom AS VarChar(10)))
     ORDER BY [MaLoaiHs];
 END
 GO

@@ -29,12 +29,13 @@ CREATE PROCEDURE [dbo].[usp_NguoiLX_Update]
     @NgayTao DateTime,
     @NgaySua DateTime,
     @GioiTinh Char(1),
-    @HoVaTenIn NVarChar(25)
+    @HoVaTenIn NVarChar(25),
+    @SO_CMND_CU VarChar(20) = NULL
 AS
 BEGIN
     SET NOCOUNT ON;
     UPDATE [dbo].[NguoiLX]
-    SET [DonViNhanHSo] = @DonViNhanHSo, [HoDemNLX] = @HoDemNLX, [TenNLX] = @TenNLX, [HoVaTen] = @HoVaTen, [MaQuocTich] = @MaQuocTich, [NgaySinh] = @NgaySinh, [NoiTT] = @NoiTT, [NoiTT_MaDVHC] = @NoiTT_MaDVHC, [NoiTT_MaDVQL] = @NoiTT_MaDVQL, [NoiCT] = @NoiCT, [NoiCT_MaDVHC] = @NoiCT_MaDVHC, [NoiCT_MaDVQL] = @NoiCT_MaDVQL, [SoCMT] = @SoCMT, [NgayCapCMT] = @NgayCapCMT, [NoiCapCMT] = @NoiCapCMT, [GhiChu] = @GhiChu, [TrangThai] = @TrangThai, [NguoiTao] = @NguoiTao, [NguoiSua] = @NguoiSua, [NgayTao] = @NgayTao, [NgaySua] = @NgaySua, [GioiTinh] = @GioiTinh, [HoVaTenIn] = @HoVaTenIn
+    SET [DonViNhanHSo] = @DonViNhanHSo, [HoDemNLX] = @HoDemNLX, [TenNLX] = @TenNLX, [HoVaTen] = @HoVaTen, [MaQuocTich] = @MaQuocTich, [NgaySinh] = @NgaySinh, [NoiTT] = @NoiTT, [NoiTT_MaDVHC] = @NoiTT_MaDVHC, [NoiTT_MaDVQL] = @NoiTT_MaDVQL, [NoiCT] = @NoiCT, [NoiCT_MaDVHC] = @NoiCT_MaDVHC, [NoiCT_MaDVQL] = @NoiCT_MaDVQL, [SoCMT] = @SoCMT, [NgayCapCMT] = @NgayCapCMT, [NoiCapCMT] = @NoiCapCMT, [GhiChu] = @GhiChu, [TrangThai] = @TrangThai, [NguoiTao] = @NguoiTao, [NguoiSua] = @NguoiSua, [NgayTao] = @NgayTao, [NgaySua] = @NgaySua, [GioiTinh] = @GioiTinh, [HoVaTenIn] = @HoVaTenIn, [SO_CMND_CU] = ISNULL(@SO_CMND_CU, [SO_CMND_CU])
     WHERE [MaDK] = @MaDK;
 END
 GO
@@ -1105,7 +1106,8 @@ GO
 -- Searches of the intake screens PM1 opens (ucMenuThuNhanHS) and the PM4 -> PM5 sync
 
 -- One page of the dossier search. MaLoaiHS 0, an empty text filter and a NULL date mean "any"; the
--- received day lies between @NgayNhanHSo and @NgaySua (whole days). Each row carries its position
+-- received day lies between @NgayNhanHSo and @NgaySua (whole days); the VPDK context adds the class, the
+-- receiving clerk and HosoOnline 1 (online registrations only). Each row carries its position
 -- (PageNumber) and the count (TotalNumber).
 CREATE PROCEDURE [dbo].[usp_NguoiLX_HoSo_Search]
     @PageSize Int,
@@ -1116,24 +1118,27 @@ CREATE PROCEDURE [dbo].[usp_NguoiLX_HoSo_Search]
     @TT_XuLy VarChar(2),
     @HoVaTen NVarChar(50),
     @SoCMT VarChar(20),
-    @NgaySinh VarChar(8)
+    @NgaySinh VarChar(8),
+    @MaHangGPLX VarChar(3) = NULL,
+    @NguoinhanHoso NVarChar(50) = NULL,
+    @HosoOnline Int = NULL
 AS
 BEGIN
     SET NOCOUNT ON;
     SELECT [PageNumber], [MaDK], [SoHoSo], [HoDemNLX], [TenNLX], [HoVaTen], [MaQuocTich], [NgaySinh], [NoiTT], [NoiTT_MaDVHC],
         [NoiTT_MaDVQL], [NoiCT], [NoiCT_MaDVHC], [NoiCT_MaDVQL], [SoCMT], [NgayCapCMT], [NoiCapCMT], [GhiChuNL], [TrangThai],
-        [MaLoaiHs], [NgayNhanHSo], [HangGPLX], [MaKhoaHoc], [GhiChuHS], [TT_XuLy], [DuongDanAnh], [SoGPLXDaCo], [HangGPLXDaCo],
+        [MaLoaiHs], [NgayNhanHSo], [NguoiNhanHSo], [HangGPLX], [MaKhoaHoc], [GhiChuHS], [TT_XuLy], [DuongDanAnh], [SoGPLXDaCo], [HangGPLXDaCo],
         [DonViCapGPLXDaCo], [NoiCapGPLXDaCo], [NgayCapGPLXDaCo], [SoNamLX], [SoKmLXAnToan], [NamHocLX], [DonViHocLX], [LyDoCapDoi],
-        [MucDichCapDoi], [MaKySH], [TenLoaiHs], [TenTT], [TotalNumber]
+        [MucDichCapDoi], [MaKySH], [TenLoaiHs], [TenTT], [IN_GPLX], [TotalNumber]
     FROM (
         SELECT CAST(ROW_NUMBER() OVER (ORDER BY hs.[NgayNhanHSo] DESC, hs.[MaDK], hs.[SoHoSo]) AS BigInt) AS [PageNumber],
             hs.[MaDK], hs.[SoHoSo], nlx.[HoDemNLX], nlx.[TenNLX], nlx.[HoVaTen], nlx.[MaQuocTich], nlx.[NgaySinh], nlx.[NoiTT],
             nlx.[NoiTT_MaDVHC], nlx.[NoiTT_MaDVQL], nlx.[NoiCT], nlx.[NoiCT_MaDVHC], nlx.[NoiCT_MaDVQL], nlx.[SoCMT], nlx.[NgayCapCMT],
-            nlx.[NoiCapCMT], nlx.[GhiChu] AS [GhiChuNL], nlx.[TrangThai], hs.[MaLoaiHs], hs.[NgayNhanHSo], hs.[HangGPLX],
+            nlx.[NoiCapCMT], nlx.[GhiChu] AS [GhiChuNL], nlx.[TrangThai], hs.[MaLoaiHs], hs.[NgayNhanHSo], hs.[NguoiNhanHSo], hs.[HangGPLX],
             hs.[MaKhoaHoc], hs.[GhiChu] AS [GhiChuHS], hs.[TT_XuLy], hs.[DuongDanAnh], hs.[SoGPLXDaCo], hs.[HangGPLXDaCo],
             hs.[DonViCapGPLXDaCo], hs.[NoiCapGPLXDaCo], hs.[NgayCapGPLXDaCo], hs.[SoNamLX], hs.[SoKmLXAnToan], hs.[NamHocLX],
             hs.[DonViHocLX], hs.[LyDoCapDoi], hs.[MucDichCapDoi], hs.[MaKySH], ISNULL(lhs.[TenLoaiHs], N'') AS [TenLoaiHs],
-            ISNULL(tt.[TenTT], N'') AS [TenTT], CAST(COUNT(*) OVER () AS BigInt) AS [TotalNumber]
+            ISNULL(tt.[TenTT], N'') AS [TenTT], hs.[IN_GPLX], CAST(COUNT(*) OVER () AS BigInt) AS [TotalNumber]
         FROM [dbo].[NguoiLX_HoSo] hs
             INNER JOIN [dbo].[NguoiLX] nlx ON nlx.[MaDK] = hs.[MaDK]
             LEFT JOIN [dbo].[DM_LoaiHSo] lhs ON lhs.[MaLoaiHs] = hs.[MaLoaiHs]
@@ -1145,6 +1150,9 @@ BEGIN
             AND (ISNULL(@HoVaTen, N'') = N'' OR nlx.[HoVaTen] LIKE N'%' + @HoVaTen + N'%')
             AND (ISNULL(@SoCMT, '') = '' OR nlx.[SoCMT] LIKE '%' + @SoCMT + '%')
             AND (ISNULL(@NgaySinh, '') = '' OR nlx.[NgaySinh] = @NgaySinh)
+            AND (ISNULL(@MaHangGPLX, '') = '' OR hs.[HangGPLX] = @MaHangGPLX)
+            AND (ISNULL(@NguoinhanHoso, N'') = N'' OR hs.[NguoiNhanHSo] = @NguoinhanHoso)
+            AND (ISNULL(@HosoOnline, 0) = 0 OR nlx.[MaDK_DVCC3] IS NOT NULL)
     ) t
     WHERE ISNULL(@PageSize, 0) <= 0
         OR ([PageNumber] > (ISNULL(@SelectedPage, 1) - 1) * @PageSize AND [PageNumber] <= ISNULL(@SelectedPage, 1) * @PageSize)

@@ -1,8 +1,10 @@
 -- GPLX_CSDT (training-centre database): learner drivers (NguoiLX) and their driving-licence
 -- files (NguoiLX_HoSo), with the procedures the CSDT DAL (014 src/CSDT) calls for them. Nullability as
--- 014's GPLX_CSDTDataContext maps the columns (the other contexts map the same NOT NULL columns, except
--- NguoiLX_HoSo.MaCSDT, which the training centre always fills); the rest of the CSDT context's procedures
--- over these tables are in csdt_hoso.sql.
+-- 014's GPLX_CSDTDataContext maps the columns; the other contexts map the same NOT NULL columns, except
+-- NguoiLX_HoSo.MaCSDT, which the VPDK context maps nullable and its intake screens leave empty. The rest
+-- of the CSDT context's procedures over these tables are in csdt_hoso.sql. The intake screens PM1 opens
+-- (ucMenuThuNhanHS) write the same tables through the VPDK context on this connection: its extra columns
+-- are here, and the procedures both contexts call by one name take its extra parameters as optional ones.
 
 CREATE TABLE [dbo].[NguoiLX] (
     [MaDK] VarChar(25) NOT NULL,
@@ -30,6 +32,12 @@ CREATE TABLE [dbo].[NguoiLX] (
     [GioiTinh] Char(1) NOT NULL,
     [HoVaTenIn] NVarChar(25) NOT NULL,
     [SO_CMND_CU] VarChar(20) NULL,
+    [MaDK_DVCC3] VarChar(25) NULL,
+    [IN_GPLX] Int NULL,
+    [MaDKOld] VarChar(25) NULL,
+    [HoVaTenOld] NVarChar(50) NULL,
+    [NgaySinhOld] VarChar(8) NULL,
+    [LOAI_CMND] VarChar(2) NULL,
     CONSTRAINT [PK_NguoiLX] PRIMARY KEY ([MaDK])
 );
 GO
@@ -37,7 +45,7 @@ GO
 CREATE TABLE [dbo].[NguoiLX_HoSo] (
     [MaDK] VarChar(25) NOT NULL,
     [SoHoSo] VarChar(18) NOT NULL,
-    [MaCSDT] VarChar(6) NOT NULL,
+    [MaCSDT] VarChar(6) NULL,
     [MaJaltaVo] VarChar(6) NOT NULL,
     [MaDVNhanHSo] VarChar(6) NOT NULL,
     [NgayNhanHSo] DateTime NOT NULL,
@@ -125,6 +133,12 @@ CREATE TABLE [dbo].[NguoiLX_HoSo] (
     [CoQuanQuanLyGPLX] VarChar(100) NULL,
     [CHON_IN_GPLX] Int NULL,
     [IN_GPLX] Int NULL,
+    [SOSERI_GPLX_DACO] VarChar(100) NULL,
+    [MaDKOld] VarChar(25) NULL,
+    [SoGplxOld] VarChar(20) NULL,
+    [LOAI_GPLX_DACO] VarChar(10) NULL,
+    [DiaChiTrenGplx] NVarChar(150) NULL,
+    [DiaChiTrenGplx_ChiTiet] NVarChar(150) NULL,
     CONSTRAINT [UQ_NguoiLX_HoSo] UNIQUE ([MaDK], [SoHoSo])
 );
 GO
@@ -155,7 +169,9 @@ CREATE PROCEDURE [dbo].[usp_NguoiLX_Insert2]
     @NgayTao DateTime,
     @NgaySua DateTime,
     @GioiTinh Char(1),
-    @HoVaTenIn NVarChar(25)
+    @HoVaTenIn NVarChar(25),
+    @MaDK_DVCC3 VarChar(25) = NULL,
+    @SO_CMND_CU VarChar(20) = NULL
 AS
 BEGIN
     SET NOCOUNT ON;
@@ -164,8 +180,8 @@ BEGIN
     SET @Prefix = ISNULL(@DonViNhanHSo, '') + CONVERT(VARCHAR(8), GETDATE(), 112);
     SELECT @So = ISNULL(MAX(CAST(RIGHT(MaDK, 5) AS INT)), 0) FROM [dbo].[NguoiLX] WHERE MaDK LIKE @Prefix + '%';
     SET @MaDK = @Prefix + RIGHT('00000' + CAST(@So + 1 AS VARCHAR(5)), 5);
-    INSERT INTO [dbo].[NguoiLX] ([MaDK], [DonViNhanHSo], [HoDemNLX], [TenNLX], [HoVaTen], [MaQuocTich], [NgaySinh], [NoiTT], [NoiTT_MaDVHC], [NoiTT_MaDVQL], [NoiCT], [NoiCT_MaDVHC], [NoiCT_MaDVQL], [SoCMT], [NgayCapCMT], [NoiCapCMT], [GhiChu], [TrangThai], [NguoiTao], [NguoiSua], [NgayTao], [NgaySua], [GioiTinh], [HoVaTenIn])
-    VALUES (@MaDK, @DonViNhanHSo, @HoDemNLX, @TenNLX, @HoVaTen, @MaQuocTich, @NgaySinh, @NoiTT, @NoiTT_MaDVHC, @NoiTT_MaDVQL, @NoiCT, @NoiCT_MaDVHC, @NoiCT_MaDVQL, @SoCMT, @NgayCapCMT, @NoiCapCMT, @GhiChu, @TrangThai, @NguoiTao, @NguoiSua, @NgayTao, @NgaySua, @GioiTinh, @HoVaTenIn);
+    INSERT INTO [dbo].[NguoiLX] ([MaDK], [DonViNhanHSo], [HoDemNLX], [TenNLX], [HoVaTen], [MaQuocTich], [NgaySinh], [NoiTT], [NoiTT_MaDVHC], [NoiTT_MaDVQL], [NoiCT], [NoiCT_MaDVHC], [NoiCT_MaDVQL], [SoCMT], [NgayCapCMT], [NoiCapCMT], [GhiChu], [TrangThai], [NguoiTao], [NguoiSua], [NgayTao], [NgaySua], [GioiTinh], [HoVaTenIn], [MaDK_DVCC3], [SO_CMND_CU])
+    VALUES (@MaDK, @DonViNhanHSo, @HoDemNLX, @TenNLX, @HoVaTen, @MaQuocTich, @NgaySinh, @NoiTT, @NoiTT_MaDVHC, @NoiTT_MaDVQL, @NoiCT, @NoiCT_MaDVHC, @NoiCT_MaDVQL, @SoCMT, @NgayCapCMT, @NoiCapCMT, @GhiChu, @TrangThai, @NguoiTao, @NguoiSua, @NgayTao, @NgaySua, @GioiTinh, @HoVaTenIn, @MaDK_DVCC3, @SO_CMND_CU);
 END
 GO
 
@@ -174,7 +190,7 @@ CREATE PROCEDURE [dbo].[usp_NguoiLX_Select]
 AS
 BEGIN
     SET NOCOUNT ON;
-    SELECT [MaDK], [DonViNhanHSo], [HoDemNLX], [TenNLX], [HoVaTen], [MaQuocTich], [NgaySinh], [NoiTT], [NoiTT_MaDVHC], [NoiTT_MaDVQL], [NoiCT], [NoiCT_MaDVHC], [NoiCT_MaDVQL], [SoCMT], [NgayCapCMT], [NoiCapCMT], [GhiChu], [TrangThai], [NguoiTao], [NguoiSua], [NgayTao], [NgaySua], [GioiTinh], [HoVaTenIn]
+    SELECT [MaDK], [DonViNhanHSo], [HoDemNLX], [TenNLX], [HoVaTen], [MaQuocTich], [NgaySinh], [NoiTT], [NoiTT_MaDVHC], [NoiTT_MaDVQL], [NoiCT], [NoiCT_MaDVHC], [NoiCT_MaDVQL], [SoCMT], [NgayCapCMT], [NoiCapCMT], [GhiChu], [TrangThai], [NguoiTao], [NguoiSua], [NgayTao], [NgaySua], [GioiTinh], [HoVaTenIn], [SO_CMND_CU]
     FROM [dbo].[NguoiLX]
     WHERE MaDK = @MaDK;
 END
@@ -253,25 +269,27 @@ CREATE PROCEDURE [dbo].[usp_NguoiLX_HoSo_Insert2]
     @ChuKy NVarChar(255),
     @TrangThai Bit,
     @MaHTCap VarChar(5),
-    @NguoiKy NVarChar(50)
+    @NguoiKy NVarChar(50),
+    @NamcapLandau VarChar(4) = NULL,
+    @IN_GPLX Int = NULL
 AS
 BEGIN
     SET NOCOUNT ON;
     DECLARE @So INT;
     SELECT @So = ISNULL(MAX(CAST(SoHoSo AS INT)), 0) FROM [dbo].[NguoiLX_HoSo] WHERE MaDK = @MaDK;
     SET @SoHoSo = RIGHT('00000' + CAST(@So + 1 AS VARCHAR(5)), 5);
-    INSERT INTO [dbo].[NguoiLX_HoSo] ([MaDK], [SoHoSo], [MaCSDT], [MaJaltaVo], [MaDVNhanHSo], [NgayNhanHSo], [NguoiNhanHSo], [NgayHenTra], [MaLoaiHs], [TT_XuLy], [DuongDanAnh], [ChatLuongAnh], [NgayThuNhanAnh], [NguoiThuNhanAnh], [SoGPLXDaCo], [HangGPLXDaCo], [DonViCapGPLXDaCo], [NoiCapGPLXDaCo], [NgayCapGPLXDaCo], [NgayHHGPLXDaCo], [NgayTTGPLXDaCo], [DonViHocLX], [NamHocLX], [HangGPLX], [SoNamLX], [SoKmLXAnToan], [GiayCNSK], [LyDoCapDoi], [MucDichCapDoi], [NoiDungSH], [MaKhoaHoc], [HangDaoTao], [SoGiayCNTN], [SoCCN], [MaBC1], [BC1_TuoiTS], [BC1_ThamNien], [MaBC2], [KetQuaBC2], [MaLyDoTCBC2], [MaKySH], [SoBD], [LanSH], [SoQDSH], [NgayQDSH], [KetQua_LyThuyet], [NhanXet_LyThuyet], [KetQua_Hinh], [NhanXet_Hinh], [KetQua_Duong], [NhanXet_Duong], [KetQuaSH], [SoQDTT], [NgayQDTT], [GhiChu], [NguoiTao], [NguoiSua], [NgayTao], [NgaySua], [SoGPLXTmp], [NgayKTBC1], [NguoiKTBC1], [NgayKTBC2], [NguoiKTBC2], [MaIn], [KetQuaDoiSanhTW], [GhiChuKQDSTW], [ChuKy], [TrangThai], [MaHTCap], [NguoiKy])
-    VALUES (@MaDK, @SoHoSo, @MaCSDT, @MaJaltaVo, @MaDVNhanHSo, @NgayNhanHSo, @NguoiNhanHSo, @NgayHenTra, @MaLoaiHs, @TT_XuLy, @DuongDanAnh, @ChatLuongAnh, @NgayThuNhanAnh, @NguoiThuNhanAnh, @SoGPLXDaCo, @HangGPLXDaCo, @DonViCapGPLXDaCo, @NoiCapGPLXDaCo, @NgayCapGPLXDaCo, @NgayHHGPLXDaCo, @NgayTTGPLXDaCo, @DonViHocLX, @NamHocLX, @HangGPLX, @SoNamLX, @SoKmLXAnToan, @GiayCNSK, @LyDoCapDoi, @MucDichCapDoi, @NoiDungSH, @MaKhoaHoc, @HangDaoTao, @SoGiayCNTN, @SoCCN, @MaBC1, @BC1_TuoiTS, @BC1_ThamNien, @MaBC2, @KetQuaBC2, @MaLyDoTCBC2, @MaKySH, @SoBD, @LanSH, @SoQDSH, @NgayQDSH, @KetQua_LyThuyet, @NhanXet_LyThuyet, @KetQua_Hinh, @NhanXet_Hinh, @KetQua_Duong, @NhanXet_Duong, @KetQuaSH, @SoQDTT, @NgayQDTT, @GhiChu, @NguoiTao, @NguoiSua, @NgayTao, @NgaySua, @SoGPLXTmp, @NgayKTBC1, @NguoiKTBC1, @NgayKTBC2, @NguoiKTBC2, @MaIn, @KetQuaDoiSanhTW, @GhiChuKQDSTW, @ChuKy, @TrangThai, @MaHTCap, @NguoiKy);
+    INSERT INTO [dbo].[NguoiLX_HoSo] ([MaDK], [SoHoSo], [MaCSDT], [MaJaltaVo], [MaDVNhanHSo], [NgayNhanHSo], [NguoiNhanHSo], [NgayHenTra], [MaLoaiHs], [TT_XuLy], [DuongDanAnh], [ChatLuongAnh], [NgayThuNhanAnh], [NguoiThuNhanAnh], [SoGPLXDaCo], [HangGPLXDaCo], [DonViCapGPLXDaCo], [NoiCapGPLXDaCo], [NgayCapGPLXDaCo], [NgayHHGPLXDaCo], [NgayTTGPLXDaCo], [DonViHocLX], [NamHocLX], [HangGPLX], [SoNamLX], [SoKmLXAnToan], [GiayCNSK], [LyDoCapDoi], [MucDichCapDoi], [NoiDungSH], [MaKhoaHoc], [HangDaoTao], [SoGiayCNTN], [SoCCN], [MaBC1], [BC1_TuoiTS], [BC1_ThamNien], [MaBC2], [KetQuaBC2], [MaLyDoTCBC2], [MaKySH], [SoBD], [LanSH], [SoQDSH], [NgayQDSH], [KetQua_LyThuyet], [NhanXet_LyThuyet], [KetQua_Hinh], [NhanXet_Hinh], [KetQua_Duong], [NhanXet_Duong], [KetQuaSH], [SoQDTT], [NgayQDTT], [GhiChu], [NguoiTao], [NguoiSua], [NgayTao], [NgaySua], [SoGPLXTmp], [NgayKTBC1], [NguoiKTBC1], [NgayKTBC2], [NguoiKTBC2], [MaIn], [KetQuaDoiSanhTW], [GhiChuKQDSTW], [ChuKy], [TrangThai], [MaHTCap], [NguoiKy], [NamcapLandau], [IN_GPLX])
+    VALUES (@MaDK, @SoHoSo, @MaCSDT, @MaJaltaVo, @MaDVNhanHSo, @NgayNhanHSo, @NguoiNhanHSo, @NgayHenTra, @MaLoaiHs, @TT_XuLy, @DuongDanAnh, @ChatLuongAnh, @NgayThuNhanAnh, @NguoiThuNhanAnh, @SoGPLXDaCo, @HangGPLXDaCo, @DonViCapGPLXDaCo, @NoiCapGPLXDaCo, @NgayCapGPLXDaCo, @NgayHHGPLXDaCo, @NgayTTGPLXDaCo, @DonViHocLX, @NamHocLX, @HangGPLX, @SoNamLX, @SoKmLXAnToan, @GiayCNSK, @LyDoCapDoi, @MucDichCapDoi, @NoiDungSH, @MaKhoaHoc, @HangDaoTao, @SoGiayCNTN, @SoCCN, @MaBC1, @BC1_TuoiTS, @BC1_ThamNien, @MaBC2, @KetQuaBC2, @MaLyDoTCBC2, @MaKySH, @SoBD, @LanSH, @SoQDSH, @NgayQDSH, @KetQua_LyThuyet, @NhanXet_LyThuyet, @KetQua_Hinh, @NhanXet_Hinh, @KetQua_Duong, @NhanXet_Duong, @KetQuaSH, @SoQDTT, @NgayQDTT, @GhiChu, @NguoiTao, @NguoiSua, @NgayTao, @NgaySua, @SoGPLXTmp, @NgayKTBC1, @NguoiKTBC1, @NgayKTBC2, @NguoiKTBC2, @MaIn, @KetQuaDoiSanhTW, @GhiChuKQDSTW, @ChuKy, @TrangThai, @MaHTCap, @NguoiKy, @NamcapLandau, @IN_GPLX);
 END
 GO
 
 CREATE PROCEDURE [dbo].[usp_NguoiLX_HoSo_Select]
     @MaDK VarChar(25),
-    @SoHoSo VarChar(5)
+    @SoHoSo VarChar(18)
 AS
 BEGIN
     SET NOCOUNT ON;
-    SELECT [MaDK], [SoHoSo], [MaCSDT], [MaJaltaVo], [MaDVNhanHSo], [NgayNhanHSo], [NguoiNhanHSo], [NgayHenTra], [MaLoaiHs], [TT_XuLy], [DuongDanAnh], [ChatLuongAnh], [NgayThuNhanAnh], [NguoiThuNhanAnh], [SoGPLXDaCo], [HangGPLXDaCo], [DonViCapGPLXDaCo], [NoiCapGPLXDaCo], [NgayCapGPLXDaCo], [NgayHHGPLXDaCo], [NgayTTGPLXDaCo], [DonViHocLX], [NamHocLX], [HangGPLX], [SoNamLX], [SoKmLXAnToan], [GiayCNSK], [LyDoCapDoi], [MucDichCapDoi], [NoiDungSH], [MaKhoaHoc], [HangDaoTao], [SoGiayCNTN], [SoCCN], [MaBC1], [BC1_TuoiTS], [BC1_ThamNien], [MaBC2], [KetQuaBC2], [MaLyDoTCBC2], [MaKySH], [SoBD], [LanSH], [SoQDSH], [NgayQDSH], [KetQua_LyThuyet], [NhanXet_LyThuyet], [KetQua_Hinh], [NhanXet_Hinh], [KetQua_Duong], [NhanXet_Duong], [KetQuaSH], [SoQDTT], [NgayQDTT], [GhiChu], [NguoiTao], [NguoiSua], [NgayTao], [NgaySua], [SoGPLXTmp], [NgayKTBC1], [NguoiKTBC1], [NgayKTBC2], [NguoiKTBC2], [MaIn], [KetQuaDoiSanhTW], [GhiChuKQDSTW], [ChuKy], [TrangThai], [MaHTCap], [NguoiKy]
+    SELECT [MaDK], [SoHoSo], [MaCSDT], [MaJaltaVo], [MaDVNhanHSo], [NgayNhanHSo], [NguoiNhanHSo], [NgayHenTra], [MaLoaiHs], [TT_XuLy], [DuongDanAnh], [ChatLuongAnh], [NgayThuNhanAnh], [NguoiThuNhanAnh], [SoGPLXDaCo], [HangGPLXDaCo], [DonViCapGPLXDaCo], [NoiCapGPLXDaCo], [NgayCapGPLXDaCo], [NgayHHGPLXDaCo], [NgayTTGPLXDaCo], [DonViHocLX], [NamHocLX], [HangGPLX], [SoNamLX], [SoKmLXAnToan], [GiayCNSK], [LyDoCapDoi], [MucDichCapDoi], [NoiDungSH], [MaKhoaHoc], [HangDaoTao], [SoGiayCNTN], [SoCCN], [MaBC1], [BC1_TuoiTS], [BC1_ThamNien], [MaBC2], [KetQuaBC2], [MaLyDoTCBC2], [MaKySH], [SoBD], [LanSH], [SoQDSH], [NgayQDSH], [KetQua_LyThuyet], [NhanXet_LyThuyet], [KetQua_Hinh], [NhanXet_Hinh], [KetQua_Duong], [NhanXet_Duong], [KetQuaSH], [SoQDTT], [NgayQDTT], [GhiChu], [NguoiTao], [NguoiSua], [NgayTao], [NgaySua], [SoGPLXTmp], [NgayKTBC1], [NguoiKTBC1], [NgayKTBC2], [NguoiKTBC2], [MaIn], [KetQuaDoiSanhTW], [GhiChuKQDSTW], [ChuKy], [TrangThai], [MaHTCap], [NguoiKy], [NamcapLandau], [IN_GPLX]
     FROM [dbo].[NguoiLX_HoSo]
     WHERE MaDK = @MaDK AND SoHoSo = @SoHoSo;
 END

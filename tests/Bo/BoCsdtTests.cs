@@ -28,6 +28,8 @@ namespace GPLX.Tests.Bo
             {
                 DonViNhanHSo = "79002", HoDemNLX = "Trần Thị", TenNLX = "Bình", HoVaTen = "Trần Thị Bình",
                 MaQuocTich = "VN", NgaySinh = "19950315", SoCMT = "079195000002", GioiTinh = 'F',
+                NoiTT = "Quận 1", NoiTT_MaDVHC = "760", NoiTT_MaDVQL = "79", NoiCT = "Quận 1", NoiCT_MaDVHC = "760", NoiCT_MaDVQL = "79",
+                HoVaTenIn = "TRAN THI BINH",
                 TrangThai = true, NguoiTao = "bo", NguoiSua = "bo", NgayTao = now, NgaySua = now
             });
             string soHoSo = NguoiLX_HoSoBO.InsertRecord2(new NguoiLX_HoSoEntity

@@ -27,6 +27,8 @@ namespace GPLX.Tests.DalCsdt
             {
                 DonViNhanHSo = "79001", HoDemNLX = "Nguyễn Văn", TenNLX = "An", HoVaTen = "Nguyễn Văn An",
                 MaQuocTich = "VN", NgaySinh = "19900102", SoCMT = "079090000001", GioiTinh = 'M',
+                NoiTT = "Quận 1", NoiTT_MaDVHC = "760", NoiTT_MaDVQL = "79", NoiCT = "Quận 1", NoiCT_MaDVHC = "760", NoiCT_MaDVQL = "79",
+                HoVaTenIn = "NGUYEN VAN AN",
                 TrangThai = true, NguoiTao = "csdt", NguoiSua = "csdt", NgayTao = now, NgaySua = now
             });
             Assert.StartsWith("79001" + DateTime.Today.ToString("yyyyMMdd"), maDK);
