@@ -59,6 +59,9 @@ namespace SqlServerStandIn
         public string Name, Path;
         public System.Collections.Concurrent.ConcurrentDictionary<string, Proc> Procs = new System.Collections.Concurrent.ConcurrentDictionary<string, Proc>(StringComparer.OrdinalIgnoreCase);
         public HashSet<string> TextColumns = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+        /// <summary>Column names that every table declaring them declares as a date type: "datetime" (also when the
+        /// tables differ in the kind), "smalldatetime", "date" or "datetime2".</summary>
+        public System.Collections.Concurrent.ConcurrentDictionary<string, string> DateColumns = new System.Collections.Concurrent.ConcurrentDictionary<string, string>(StringComparer.OrdinalIgnoreCase);
         /// <summary>Declared type of each column name (null when tables declare it differently).</summary>
         public Dictionary<string, string> ColumnTypes = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
         /// <summary>Declared T-SQL type of each column of each table, as the scripts write it (SQLite keeps
@@ -226,6 +229,7 @@ CREATE TEMP VIEW IF NOT EXISTS [__is_routines] AS
         void ReadTextColumns(SqliteConnection c)
         {
             var numeric = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+            var nondate = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
             var tables = new List<string>();
             using (var cmd = c.CreateCommand())
             {
@@ -242,6 +246,8 @@ CREATE TEMP VIEW IF NOT EXISTS [__is_routines] AS
                         string name = r.GetString(1), type = r.GetString(2);
                         if (TableCols.TryGetValue(tb, out var declared) && declared.TryGetValue(name, out var dt)) type = dt;
                         (TSql.IsTextType(type) ? TextColumns : numeric).Add(name);
+                        if (Values.DateKind(type) is string k) { if (!nondate.Contains(name)) DateColumns[name] = DateColumns.TryGetValue(name, out var hk) && hk != k ? "datetime" : k; }
+                        else { nondate.Add(name); DateColumns.TryRemove(name, out _); }
                         ColumnTypes[name] = ColumnTypes.TryGetValue(name, out var had) && had != null && !had.Equals(type, StringComparison.OrdinalIgnoreCase) ? null : type;
                     }
                 }
@@ -307,6 +313,7 @@ CREATE TEMP VIEW IF NOT EXISTS [__is_routines] AS
             if (cur.Count > 0) cols.Add(cur);
             string identity = null;
             var defs = new List<string>();
+            var dates = new List<(string col, string kind)>();
             foreach (var col in cols)
             {
                 var x = Clean(col);
@@ -337,8 +344,34 @@ CREATE TEMP VIEW IF NOT EXISTS [__is_routines] AS
                 }
                 defs.Add(ColumnDef(x[0].V, type, rest));
                 if (!temp) Declare(table, x[0].V, type);
+                if (Values.DateKind(type) is string kind) dates.Add((x[0].V, kind));
             }
             Exec(c, "CREATE " + (temp ? "TEMP " : "") + "TABLE IF NOT EXISTS [" + table + "] (" + string.Join(", ", defs) + ")");
+            foreach (var dc in dates) DateTriggers(c, table, dc.col, dc.kind, temp);
+        }
+
+        /// <summary>A date column keeps its values as SQL Server does (see Values.RoundDt), as text "yyyy-MM-dd
+        /// HH:mm:ss.fff": whatever an INSERT or UPDATE writes into it (GETDATE(), '20240301', '2024-03-01 08:30', a
+        /// parameter) is converted by these triggers, and a string it cannot convert fails the statement (error 241).
+        /// Values stored before the triggers existed are converted once, when they are made.</summary>
+        static void DateTriggers(SqliteConnection c, string table, string col, string kind, bool temp)
+        {
+            string name = "__dt_" + table + "_" + col, q = "[" + table + "]", v = "tsql_dt('" + kind + "', NEW.[" + col + "])";
+            using (var cmd = c.CreateCommand())
+            {
+                cmd.CommandText = "SELECT COUNT(*) FROM " + (temp ? "temp" : "main") + ".sqlite_master WHERE type = 'trigger' AND name = @n";
+                cmd.Parameters.AddWithValue("@n", name + "_u");
+                if (Convert.ToInt64(cmd.ExecuteScalar()) > 0) return;
+            }
+            string body = " FOR EACH ROW WHEN NEW.[" + col + "] IS NOT " + v + " BEGIN UPDATE " + q + " SET [" + col + "] = " + v + " WHERE rowid = NEW.rowid; END";
+            string create = "CREATE " + (temp ? "TEMP " : "") + "TRIGGER IF NOT EXISTS [";
+            try
+            {
+                Exec(c, create + name + "_i] AFTER INSERT ON " + q + body);
+                Exec(c, create + name + "_u] AFTER UPDATE OF [" + col + "] ON " + q + body);
+                if (!temp) Exec(c, "UPDATE " + q + " SET [" + col + "] = tsql_dt('" + kind + "', [" + col + "]) WHERE [" + col + "] IS NOT tsql_dt('" + kind + "', [" + col + "])");
+            }
+            catch (SqliteException e) { Console.Error.WriteLine(table + "." + col + ": " + e.Message); } // a column the file's older table lacks; a value that is no date
         }
 
         static string ColumnDef(string name, string type, List<Tok> rest)
@@ -410,7 +443,12 @@ CREATE TEMP VIEW IF NOT EXISTS [__is_routines] AS
                     }
                     if (k > 0 || x[0].Is("CHECK") || x[0].Is("FOREIGN") || x[0].Is("DEFAULT")) continue; // not kept
                     int k2 = 1; string type = TSql.TypeName(x, ref k2).Replace("(max)", "(2147483647)").Replace("(MAX)", "(2147483647)");
-                    if (have.Contains(x[0].V)) { if (!table.StartsWith("#")) Declare(table, x[0].V, type); continue; }
+                    if (have.Contains(x[0].V))
+                    {
+                        if (!table.StartsWith("#")) Declare(table, x[0].V, type);
+                        if (Values.DateKind(type) is string had) DateTriggers(c, table, x[0].V, had, table.StartsWith("#"));
+                        continue;
+                    }
                     var rest = x.Skip(k2).ToList();
                     // SQLite adds no NOT NULL column without a default, and no UNIQUE / PRIMARY KEY column
                     bool hasDefault = rest.Any(y => y.Is("DEFAULT"));
@@ -418,6 +456,7 @@ CREATE TEMP VIEW IF NOT EXISTS [__is_routines] AS
                     rest.RemoveAll(y => y.Is("UNIQUE"));
                     Exec(c, "ALTER TABLE [" + table + "] ADD COLUMN " + ColumnDef(x[0].V, type, rest));
                     if (!table.StartsWith("#")) Declare(table, x[0].V, type);
+                    if (Values.DateKind(type) is string kind) DateTriggers(c, table, x[0].V, kind, table.StartsWith("#"));
                     have.Add(x[0].V);
                 }
             }
@@ -473,6 +512,7 @@ CREATE TEMP VIEW IF NOT EXISTS [__is_routines] AS
         public bool IsTextColumn(string name) => false;
         public string TableName(string key) => null;
         public string DatabaseSchema(string name) => null;
+        public string DateKind(string name, bool variable) => null;
     }
 
     #region statements
@@ -682,6 +722,8 @@ CREATE TEMP VIEW IF NOT EXISTS [__is_routines] AS
             public string TableName(string key) => Tables.TryGetValue(key, out var t) ? t : null;
             public bool IsTextVar(string key) => Vars.TryGetValue(key, out var v) && (v.Value is string || (v.Type != null && v.Type.IsChar) || (v.TypeName != null && TSql.IsTextType(v.TypeName)));
             public bool IsTextColumn(string name) => Db.TextColumns.Contains(name);
+            public string DateKind(string name, bool variable) => variable ? (Vars.TryGetValue(name, out var v) ? Values.DateKind(VarType(v)) : null)
+                : Db.DateColumns.TryGetValue(name, out var k) ? k : null;
             public Interp Owner;
             public string DatabaseSchema(string name) => Owner.AttachDatabase(name);
         }
@@ -1366,7 +1408,8 @@ CREATE TEMP VIEW IF NOT EXISTS [__is_routines] AS
                     if (v is string s && t.Tds == 0x68) return s.Equals("true", StringComparison.OrdinalIgnoreCase) ? 1L : s.Equals("false", StringComparison.OrdinalIgnoreCase) ? 0L : (Values.ToLong(s) != 0 ? 1L : 0L);
                     return t.Tds == 0x68 ? (Values.ToLong(v) != 0 ? 1L : 0L) : Values.ToLong(v);
                 case 0x6D: case 0x6A: case 0x6C: case 0x6E: return Values.ToDouble(v);
-                case 0x6F: case 0x28: case 0x2A: return Values.DtText(Values.ParseDt(v).Value);
+                case 0x6F: case 0x28: case 0x2A:
+                    return Values.DtStore(v, Values.DateKind(typeName) ?? (t.Tds == 0x28 ? "date" : t.Tds == 0x2A ? "datetime2" : t.MaxLen == 4 ? "smalldatetime" : "datetime"));
                 case 0x24: return v is byte[] g ? new Guid(g).ToString().ToUpperInvariant() : Values.ToText(v).ToUpperInvariant();
                 case 0xA5: case 0xAD: case 0x22: return v;
                 default:
@@ -1395,6 +1438,7 @@ CREATE TEMP VIEW IF NOT EXISTS [__is_routines] AS
                 if (nm.Success && nm.Groups[1].Value == "column") return new SqlError(207, "Invalid column name '" + nm.Groups[2].Value.Trim() + "'.");
                 if (nm.Success) return new SqlError(195, "'" + nm.Groups[2].Value.Trim() + "' is not a recognized built-in function name.");
                 if (m.Contains("syntax error")) return new SqlError(102, "Incorrect syntax. " + m);
+                if (m.Contains("Conversion failed when converting date")) return new SqlError(241, "Conversion failed when converting date and/or time from character string.");
                 return new SqlError(50000, m);
             }
             if (e is ReturnSignal || e is BreakSignal) return new SqlError(50000, "Unexpected RETURN/BREAK");
@@ -1411,8 +1455,10 @@ CREATE TEMP VIEW IF NOT EXISTS [__is_routines] AS
 
         public static void Register(SqliteConnection c)
         {
-            c.CreateFunction("tsql_getdate", () => Values.DtText(DateTime.Now));
-            c.CreateFunction("tsql_getutcdate", () => Values.DtText(DateTime.UtcNow));
+            c.CreateFunction("tsql_getdate", () => Values.DtText(Values.RoundDt(DateTime.Now, "datetime")));
+            c.CreateFunction("tsql_getutcdate", () => Values.DtText(Values.RoundDt(DateTime.UtcNow, "datetime")));
+            // a value written into (or compared with) a date column or variable of that kind (see Database.DateTriggers)
+            c.CreateFunction("tsql_dt", (string kind, object v) => Values.DtStore(N(v), kind) ?? DBNull.Value, true);
             c.CreateFunction("tsql_newid", () => Guid.NewGuid().ToString().ToUpperInvariant());
             c.CreateFunction("tsql_len", (object v) => N(v) == null ? DBNull.Value : (object)(long)Values.ToText(v).TrimEnd(' ').Length, true);
             c.CreateFunction("tsql_datalength", (object v) => N(v) == null ? DBNull.Value : (object)(long)(v is byte[] b ? b.Length : Values.ToText(v).Length * 2), true);
@@ -1532,7 +1578,7 @@ CREATE TEMP VIEW IF NOT EXISTS [__is_routines] AS
                 case "hour": x = x.AddHours(i); break; case "minute": x = x.AddMinutes(i); break; case "second": x = x.AddSeconds(i); break;
                 default: x = x.AddMilliseconds(k); break;
             }
-            return Values.DtText(x);
+            return Values.DtText(Values.RoundDt(x, "datetime"));
         }
 
         static object DateDiff(string p, object a, object b)
@@ -1575,12 +1621,8 @@ CREATE TEMP VIEW IF NOT EXISTS [__is_routines] AS
                         else if (b == "decimal" || b == "numeric") x = Math.Round(x, MidpointRounding.AwayFromZero);
                         return x;
                     }
-                case "datetime": case "smalldatetime": case "datetime2":
-                    if (v is string ds && style != null) return Values.DtText(ParseStyled(ds, (int)Values.ToLong(style)));
-                    return Values.DtText(Values.ParseDt(v).Value);
-                case "date":
-                    if (v is string ds2 && style != null) return Values.DtText(ParseStyled(ds2, (int)Values.ToLong(style)).Date);
-                    return Values.DtText(Values.ParseDt(v).Value.Date);
+                case "datetime": case "smalldatetime": case "datetime2": case "date":
+                    return Values.DtText(Values.RoundDt(v is string ds && style != null ? ParseStyled(ds, (int)Values.ToLong(style)) : Values.ParseDt(v).Value, b));
                 case "uniqueidentifier": return Values.ToText(v).ToUpperInvariant();
                 case "varbinary": case "binary": case "image": return v is byte[] ? v : Encoding.UTF8.GetBytes(Values.ToText(v));
             }

@@ -40,6 +40,12 @@
 //   REPLICATE, SPACE, NEWID, SCOPE_IDENTITY/@@IDENTITY, @@ROWCOUNT, ROUND/FLOOR/CEILING, ISNUMERIC, ABS, NULLIF,
 //   IIF, CONCAT; "+" of text is concatenation; text compares case-insensitively (LIKE with [] sets, REPLACE too).
 //   Not there: STUFF, PATINDEX, FORMAT, EOMONTH, DATEFROMPARTS, MERGE; DATENAME gives DATEPART's number.
+// - dates: datetime / smalldatetime / date columns, variables and parameters hold their values as SQL Server does
+//   (datetime in 1/300 s, smalldatetime to the minute, date without time; GETDATE(), DATEADD and CONVERT too), kept
+//   as text 'yyyy-MM-dd HH:mm:ss.fff' (triggers convert what is written into a column). A string written into or
+//   compared with (=, <, BETWEEN ...) one is converted: yyyyMMdd, yyyy-MM-dd[ hh:mm[:ss[.fff]]], ISO 8601 with T,
+//   m/d/yyyy (us_english; d/m/yyyy where that is no date), 'Mar  1 2024  8:30AM', '' (1900-01-01); else error 241.
+//   SET DATEFORMAT is not kept.
 //
 // Usage: dotnet SqlServerStandIn.dll <port> [<data folder>] [<Database folder>] [--parent <pid>]
 //   data folder defaults to ./sqlserver-data; Database folder to the first "Database" folder found upwards
@@ -342,21 +348,64 @@ namespace SqlServerStandIn
 
         public static string DtText(DateTime d) => d.ToString("yyyy-MM-dd HH:mm:ss.fff", System.Globalization.CultureInfo.InvariantCulture);
 
+        /// <summary>"datetime", "smalldatetime", "date" or "datetime2" for a T-SQL type name of that family, else null.</summary>
+        public static string DateKind(string typeName)
+        {
+            string b = typeName?.ToLowerInvariant().Replace("[", "").Replace("]", "").Trim();
+            if (b != null && b.Contains('(')) b = b.Substring(0, b.IndexOf('(')).Trim();
+            return b == "datetime" || b == "smalldatetime" || b == "date" || b == "datetime2" ? b : b == "datetimeoffset" ? "datetime2" : null;
+        }
+
+        /// <summary>A value as SQL Server keeps it in that date type: datetime in 1/300 s (.000/.003/.007, half up),
+        /// smalldatetime to the minute (30 s up), date without its time.</summary>
+        public static DateTime RoundDt(DateTime d, string kind)
+        {
+            switch (kind)
+            {
+                case "date": return d.Date;
+                case "datetime2": return d;
+                case "smalldatetime": d = RoundDt(d, "datetime"); return d.Date.AddMinutes((d.TimeOfDay.Ticks + 30 * TimeSpan.TicksPerSecond) / TimeSpan.TicksPerMinute);
+            }
+            long n = (d.TimeOfDay.Ticks * 3 + 50000) / 100000; // 1/300 s
+            return d.Date.AddTicks((n * 10 + 1) / 3 * TimeSpan.TicksPerMillisecond);
+        }
+
+        /// <summary>The stored text of a value written into a column or variable of that date type.</summary>
+        public static object DtStore(object v, string kind) => v == null || v is DBNull ? null : DtText(RoundDt(ParseDt(v).Value, kind));
+
+        static readonly string[] DtFormats =
+        {
+            "yyyyMMdd", "yyyyMMdd HH:mm", "yyyyMMdd HH:mm:ss", "yyyyMMdd HH:mm:ss.FFFFFFF", "yyyyMMdd h:mm tt", "yyyyMMdd h:mm:ss tt",
+            "yyyy-MM-dd", "yyyy-MM-dd HH:mm", "yyyy-MM-dd HH:mm:ss", "yyyy-MM-dd HH:mm:ss.FFFFFFF", "yyyy-MM-ddTHH:mm:ss", "yyyy-MM-ddTHH:mm:ss.FFFFFFF",
+            "yyyy-MM-dd h:mm tt", "yyyy-MM-dd h:mm:ss tt", "yyyy/M/d", "yyyy/M/d HH:mm", "yyyy/M/d HH:mm:ss", "yyyy/M/d HH:mm:ss.FFFFFFF", "yyyy.M.d",
+            // the session's DATEFORMAT (us_english: mdy), with / - . between the parts
+            "M/d/yyyy", "M/d/yyyy HH:mm", "M/d/yyyy HH:mm:ss", "M/d/yyyy HH:mm:ss.FFFFFFF", "M/d/yyyy h:mm tt", "M/d/yyyy h:mm:ss tt",
+            "M-d-yyyy", "M-d-yyyy HH:mm:ss", "M.d.yyyy", "M/d/yy",
+            // alphabetic months, as CONVERT's default style writes them (Mar  1 2024  8:30AM)
+            "MMM d yyyy", "MMM d yyyy h:mmtt", "MMM d yyyy h:mm tt", "MMM d yyyy HH:mm:ss", "MMM d, yyyy", "d MMM yyyy", "d MMM yyyy HH:mm:ss", "MMMM d yyyy", "d MMMM yyyy",
+            "HH:mm", "HH:mm:ss", "HH:mm:ss.FFFFFFF", "h:mm tt",
+        };
+        static readonly string[] DtFormatsDmy = { "d/M/yyyy", "d/M/yyyy HH:mm", "d/M/yyyy HH:mm:ss", "d/M/yyyy HH:mm:ss.FFFFFFF", "d-M-yyyy", "d.M.yyyy" };
+
         public static DateTime? ParseDt(object v)
         {
             switch (v)
             {
                 case null: case DBNull _: return null;
                 case DateTime d: return d;
+                // '20240301' written into a datetime column reaches it as a number (the column's numeric affinity)
+                case long l when l >= 10000101 && l <= 99991231 && DateTime.TryParseExact(l.ToString(System.Globalization.CultureInfo.InvariantCulture), "yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out var ld): return ld;
                 case long l: return Base1900.AddDays(l);
                 case double f: return Base1900.AddDays(f);
                 case string s:
                     {
-                        s = s.Trim();
-                        string[] fmts = { "yyyy-MM-dd HH:mm:ss.FFFFFFF", "yyyy-MM-dd HH:mm:ss", "yyyy-MM-dd HH:mm", "yyyy-MM-dd", "yyyy-MM-ddTHH:mm:ss.FFFFFFF",
-                            "yyyyMMdd", "yyyyMMdd HH:mm:ss", "dd/MM/yyyy", "dd/MM/yyyy HH:mm:ss", "MM/dd/yyyy HH:mm:ss", "yyyy/MM/dd" };
-                        if (DateTime.TryParseExact(s, fmts, System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out var d)) return d;
-                        if (DateTime.TryParse(s, System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out d)) return d;
+                        s = System.Text.RegularExpressions.Regex.Replace(s.Trim(), @"\s+", " ");
+                        if (s.Length == 0) return Base1900; // '' is 1900-01-01 on SQL Server
+                        var inv = System.Globalization.CultureInfo.InvariantCulture;
+                        var st = System.Globalization.DateTimeStyles.NoCurrentDateDefault | System.Globalization.DateTimeStyles.AllowWhiteSpaces;
+                        if (DateTime.TryParseExact(s, DtFormats, inv, st, out var d) || DateTime.TryParseExact(s, DtFormatsDmy, inv, st, out d)
+                            || DateTime.TryParse(s, inv, st, out d))
+                            return d.Year == 1 ? Base1900.Add(d.TimeOfDay) : d;
                         throw new SqlError(241, "Conversion failed when converting date and/or time from character string.");
                     }
             }
@@ -394,7 +443,7 @@ namespace SqlServerStandIn
                     {
                         var d = ParseDt(v).Value;
                         if (t.MaxLen == 4) { w.B(4); w.U16((d.Date - Base1900).Days); w.U16((int)d.TimeOfDay.TotalMinutes); return; }
-                        w.B(8); w.I32((d.Date - Base1900).Days); w.I32((int)Math.Round(d.TimeOfDay.TotalMilliseconds * 0.3));
+                        d = RoundDt(d, "datetime"); w.B(8); w.I32((d.Date - Base1900).Days); w.I32((int)((d.TimeOfDay.Ticks * 3 + 50000) / 100000));
                     }
                     return;
                 case 0x28:

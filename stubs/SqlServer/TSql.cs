@@ -139,6 +139,8 @@ namespace SqlServerStandIn
             string TableName(string key);
             /// <summary>The schema name for a table of database `name` (db.dbo.table), or null to drop the prefix.</summary>
             string DatabaseSchema(string name);
+            /// <summary>The date kind (Values.DateKind) of a column name or a variable key, or null.</summary>
+            string DateKind(string name, bool variable);
         }
 
         /// <summary>Translates T-SQL tokens (one statement or expression) to SQLite text.</summary>
@@ -254,6 +256,25 @@ namespace SqlServerStandIn
             for (int i = 0; i < t.Count; i++)
                 if (t[i].IsOp("+") && i > 0 && i + 1 < t.Count && (IsTextLeft(t, i - 1, scope) || IsTextRight(t, i + 1, scope)))
                     t[i] = new Tok(TK.Op, "||");
+            // a string compared with a date column or variable is converted to that date type, as SQL Server does:
+            // date = 'text' / @text, 'text' < date, date BETWEEN 'a' AND 'b' -> tsql_dt('kind', 'text')
+            for (int i = 1; i + 1 < t.Count; i++)
+            {
+                bool between = t[i].Is("BETWEEN");
+                if (!between && !(t[i].K == TK.Op && (t[i].V == "=" || t[i].V == "<>" || t[i].V == "!=" || t[i].V == "<" || t[i].V == ">" || t[i].V == "<=" || t[i].V == ">=" || t[i].V == "!<" || t[i].V == "!>"))) continue;
+                int ls = OperandStart(t, i - 1), re = OperandEnd(t, i + 1);
+                if (ls < 0 || re < 0) continue;
+                string lk = DateKindOf(t, ls, i - 1, scope), rk = DateKindOf(t, i + 1, re, scope);
+                if (between)
+                {
+                    int and = re + 1, re2 = and < t.Count && t[and].Is("AND") ? OperandEnd(t, and + 1) : -1;
+                    if (lk == null || re2 < 0) continue;
+                    if (IsString(t, and + 1, re2, scope)) Wrap(t, and + 1, re2, lk);
+                    if (IsString(t, i + 1, re, scope)) Wrap(t, i + 1, re, lk);
+                }
+                else if (lk != null && rk == null && IsString(t, i + 1, re, scope)) Wrap(t, i + 1, re, lk);
+                else if (rk != null && lk == null && IsString(t, ls, i - 1, scope)) { Wrap(t, ls, i - 1, rk); i += 5; }
+            }
             // TOP n -> LIMIT n at the end of the SELECT
             for (int i = 0; i < t.Count; i++)
             {
@@ -278,6 +299,55 @@ namespace SqlServerStandIn
                 t.InsertRange(end, ins);
             }
             return t;
+        }
+
+        static bool Arith(Tok x) => x.K == TK.Op && (x.V == "+" || x.V == "-" || x.V == "*" || x.V == "/" || x.V == "%" || x.V == "||" || x.V == ".");
+
+        /// <summary>First token of the whole operand that ends at e (a name, literal, variable, call or parenthesis), or -1.</summary>
+        static int OperandStart(List<Tok> t, int e)
+        {
+            int s = e;
+            if (t[e].IsOp(")"))
+            {
+                for (int d = 0; s >= 0; s--) { if (t[s].IsOp(")")) d++; else if (t[s].IsOp("(") && --d == 0) break; }
+                if (s > 0 && t[s - 1].K == TK.Word) s--;
+            }
+            else if (t[e].IsName) while (s >= 2 && t[s - 1].IsOp(".") && t[s - 2].IsName) s -= 2;
+            else if (!(t[e].K == TK.Str || t[e].K == TK.Var)) return -1;
+            return s < 0 || (s > 0 && Arith(t[s - 1])) ? -1 : s;
+        }
+
+        /// <summary>Last token of the whole operand that starts at s, or -1.</summary>
+        static int OperandEnd(List<Tok> t, int s)
+        {
+            if (s >= t.Count) return -1;
+            int e = s;
+            if (t[s].K == TK.Word && s + 1 < t.Count && t[s + 1].IsOp("(") && !t[s].Is("SELECT")) e = Match(t, s + 1);
+            else if (t[s].IsOp("(")) { if (s + 1 < t.Count && t[s + 1].Is("SELECT")) return -1; e = Match(t, s); }
+            else if (t[s].IsName) while (e + 2 < t.Count && t[e + 1].IsOp(".") && t[e + 2].IsName) e += 2;
+            else if (!(t[s].K == TK.Str || t[s].K == TK.Var)) return -1;
+            return e + 1 < t.Count && Arith(t[e + 1]) ? -1 : e;
+        }
+
+        /// <summary>The date kind of the operand s..e: a date column or variable, GETDATE(), DATEADD, CONVERT to a date type.</summary>
+        static string DateKindOf(List<Tok> t, int s, int e, IScope sc)
+        {
+            var x = t[s];
+            if (s == e && x.K == TK.Var) return x.V.StartsWith("@@") ? null : sc.DateKind(VarName(x.V), true);
+            if (t[e].IsName && x.IsName && !(e + 1 < t.Count && t[e + 1].IsOp("("))) return sc.DateKind(t[e].V, false);
+            if (x.K != TK.Word || s + 1 > e) return null;
+            if (x.Is("tsql_getdate") || x.Is("tsql_getutcdate") || x.Is("tsql_dateadd")) return "datetime";
+            if ((x.Is("tsql_convert") || x.Is("tsql_dt")) && s + 2 <= e && t[s + 2].K == TK.Str) return Values.DateKind(t[s + 2].V);
+            return null;
+        }
+
+        static bool IsString(List<Tok> t, int s, int e, IScope sc) =>
+            s == e && (t[s].K == TK.Str || (t[s].K == TK.Var && !t[s].V.StartsWith("@@") && sc.DateKind(VarName(t[s].V), true) == null && sc.IsTextVar(VarName(t[s].V))));
+
+        static void Wrap(List<Tok> t, int s, int e, string kind)
+        {
+            t.Insert(e + 1, new Tok(TK.Op, ")"));
+            t.InsertRange(s, new[] { new Tok(TK.Word, "tsql_dt"), new Tok(TK.Op, "("), new Tok(TK.Str, kind), new Tok(TK.Op, ",") });
         }
 
         /// <summary>The temp view standing for INFORMATION_SCHEMA.TABLES / ROUTINES, sys.objects / tables / procedures, or null.</summary>

@@ -177,7 +177,8 @@ namespace GPLX.Tests.JaltavoHoSo
             return MaSo + Guid.NewGuid().ToString("N").Substring(0, 16).ToUpperInvariant();
         }
 
-        /// <summary>An issue/renewal application received today by the unit, at the given step.</summary>
+        /// <summary>An issue/renewal application received today by the unit (the date written as a literal), put
+        /// at the given step by the program's procedure, which stamps NgaySua with GETDATE().</summary>
         private string HoSo(string hoVaTen, string ttXuLy = "32")
         {
             string maDK = Ma();
@@ -186,8 +187,9 @@ namespace GPLX.Tests.JaltavoHoSo
                 "VALUES (@p0, @p1, @p2, @p3, @p4, @p4, 'VNM', '19900101', N'Hà Nội', '001', '01', N'Hà Nội', '001', '01', '012345678901', 'M', 1, GETDATE(), GETDATE()); SELECT 1",
                 maDK, MaVp, string.Join(" ", ten.Take(ten.Length - 1)), ten.Last(), hoVaTen);
             Row("INSERT INTO dbo.NguoiLX_HoSo (MaDK, SoHoSo, MaCSDT, MaJaltaVo, MaDVNhanHSo, NgayNhanHSo, NguoiNhanHSo, MaLoaiHs, TT_XuLy, HangGPLX, SoGPLXDaCo, HangGPLXDaCo, NgayTTGPLXDaCo, NgayCapGPLXDaCo, NgayHHGPLXDaCo) " +
-                "VALUES (@p0, @p1, '', @p2, @p3, @p4, N'nv_tiepnhan', 12, @p5, 'B2', '680123456789', 'B2', '20150101', '20150101', '20250101'); SELECT 1",
-                maDK, maDK.Substring(0, 10), MaSo, MaVp, DateTime.Now, ttXuLy);
+                "VALUES (@p0, @p1, '', @p2, @p3, '" + DateTime.Today.ToString("yyyyMMdd") + "', N'nv_tiepnhan', 12, '', 'B2', '680123456789', 'B2', '20150101', '20150101', '20250101'); SELECT 1",
+                maDK, maDK.Substring(0, 10), MaSo, MaVp);
+            Row("EXEC dbo.usp_NguoiLX_HoSo_GuiLoiHSGPLX @p0, @p1, @p2, NULL; SELECT 1", maDK, maDK.Substring(0, 10), ttXuLy);
             return maDK;
         }
 

@@ -117,6 +117,46 @@ namespace GPLX.Tests.SqlServer
         }
 
         [Theory]
+        [InlineData("datetime", "2024-03-01 08:30:00.445", "2024-03-01 08:30:00.447")]
+        [InlineData("datetime", "20240301 23:59:59.999", "2024-03-02 00:00:00.000")]
+        [InlineData("datetime", "20240301", "2024-03-01 00:00:00.000")]
+        [InlineData("datetime", "2024-03-01T08:30:00.123", "2024-03-01 08:30:00.123")]
+        [InlineData("datetime", "03/01/2024 08:30", "2024-03-01 08:30:00.000")]
+        [InlineData("datetime", "Mar  1 2024  8:30PM", "2024-03-01 20:30:00.000")]
+        [InlineData("datetime", "", "1900-01-01 00:00:00.000")]
+        [InlineData("smalldatetime", "2024-03-01 08:30:29.998", "2024-03-01 08:30:00.000")]
+        [InlineData("smalldatetime", "2024-03-01 08:30:29.999", "2024-03-01 08:31:00.000")]
+        [InlineData("date", "2024-03-01 08:30", "2024-03-01 00:00:00.000")]
+        public void DateText_WrittenIntoColumnsAndVariables_ReadsBackAsSqlServerKeepsIt(string type, string text, string expected)
+        {
+            // a literal, a string parameter and a variable of that type, as SQL Server converts and rounds them
+            using (SqlConnection cn = new SqlConnection(db.ConnectionString("GPLX_CSDT")))
+            using (SqlCommand cmd = new SqlCommand("DECLARE @d TABLE (v " + type + " NULL); INSERT INTO @d VALUES ('" + text + "'); INSERT INTO @d VALUES (NULL); " +
+                "UPDATE @d SET v = @p0 WHERE v IS NULL; DECLARE @v " + type + " = @p0; SELECT v FROM @d UNION ALL SELECT @v", cn))
+            {
+                cmd.Parameters.AddWithValue("@p0", text);
+                cn.Open();
+                using (SqlDataReader r = cmd.ExecuteReader())
+                    for (int i = 0; i < 3; i++)
+                    {
+                        Assert.True(r.Read());
+                        Assert.Equal(expected, r.GetDateTime(0).ToString("yyyy-MM-dd HH:mm:ss.fff"));
+                    }
+            }
+        }
+
+        [Fact]
+        public void DateColumn_ComparedWithText_ComparesAsDates()
+        {
+            string maDK = "DTCMP" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            Scalar("GPLX_CSDT", "INSERT INTO dbo.NguoiLX_HoSo (MaDK, SoHoSo, MaLoaiHs, NgayNhanHSo, NgayTao, NgaySua) VALUES (@p0, '1', 1, '2024-03-01 08:30', GETDATE(), GETDATE())", maDK);
+            Assert.Equal(1, Scalar("GPLX_CSDT", "SELECT COUNT(*) FROM dbo.NguoiLX_HoSo WHERE MaDK = @p0 AND NgayNhanHSo = '20240301 08:30:00' " +
+                "AND NgayNhanHSo BETWEEN '2024-03-01' AND '03/02/2024' AND @p1 = NgayNhanHSo AND NgaySua <= GETDATE()", maDK, "2024-03-01 08:29:59.999"));
+            SqlException e = Assert.Throws<SqlException>(() => Scalar("GPLX_CSDT", "UPDATE dbo.NguoiLX_HoSo SET NgaySua = 'hôm nay' WHERE MaDK = @p0", maDK));
+            Assert.Equal(241, e.Number);
+        }
+
+        [Theory]
         [InlineData("REPLACE('aXbx', 'x', '-')", "a-b-")]
         [InlineData("CONVERT(varchar(10), CONVERT(datetime, '05/03/2024', 103), 112)", "20240305")]
         [InlineData("CONVERT(varchar(10), CONVERT(datetime, '20240305', 112), 103)", "05/03/2024")]
