@@ -40,23 +40,25 @@ namespace GPLX.Tests.CsdtPm1
             Sql("DELETE FROM QTHT_ThamSoHT WHERE TenTS = 'URL_TRACUU_JALTAVO'");
             Sql("IF NOT EXISTS (SELECT 1 FROM QTHT_NguoiDung WHERE UserName = 'nv_pm1') INSERT INTO QTHT_NguoiDung (UserName, Password, HoTen) VALUES ('nv_pm1', 'x', N'Nhân viên PM1')");
             Sql("IF NOT EXISTS (SELECT 1 FROM DM_LoaiHSo WHERE MaLoaiHs = 1) INSERT INTO DM_LoaiHSo (MaLoaiHs, TenLoaiHs, TrangThai, Nhom, NguoiTao, NguoiSua, NgayTao, NgaySua) VALUES (1, N'Cấp mới GPLX', 1, '1', 'ADMIN', 'ADMIN', GETDATE(), GETDATE())");
-            Sql("IF NOT EXISTS (SELECT 1 FROM DM_LoaiHSo_GiayTo WHERE MaLoaiHS = 1) INSERT INTO DM_LoaiHSo_GiayTo (MaGT, MaLoaiHS, MaHangGPLX, TenGT, TrangThai) VALUES (1, 1, 'B2', N'Đơn đề nghị', 1)");
             Sql("IF NOT EXISTS (SELECT 1 FROM DM_HangGPLX WHERE MaHang = 'B2') INSERT INTO DM_HangGPLX (MaHang, TenHang, HanSuDung, TrangThai, NgayTao, NgaySua) VALUES ('B2', 'B2', 10, 1, GETDATE(), GETDATE())");
             Sql("IF NOT EXISTS (SELECT 1 FROM DM_TrangThai WHERE MaTT = '01') INSERT INTO DM_TrangThai (MaTT, TenTT, TrangThai, NgayTao, NgaySua) VALUES ('01', N'Tiếp nhận hồ sơ', 1, GETDATE(), GETDATE())");
             Sql("IF NOT EXISTS (SELECT 1 FROM DM_QuocTich WHERE Ma = 'VN') INSERT INTO DM_QuocTich (Ma, TenEN, TenVN, TrangThai, NgayTao, NgaySua) VALUES ('VN', 'Viet Nam', N'Việt Nam', 1, GETDATE(), GETDATE())");
-            Sql("IF NOT EXISTS (SELECT 1 FROM DM_DVHC WHERE MaDvhc = '79') INSERT INTO DM_DVHC (MaDvhc, MaDVQL, TenDvhc, TenNganGon, LoaiDvhc, TrangThai, NgayTao, NgaySua) VALUES ('79', '00', N'TP Hồ Chí Minh', N'Hồ Chí Minh', 'TI', 1, GETDATE(), GETDATE())");
-            Sql("IF NOT EXISTS (SELECT 1 FROM DM_DVHC WHERE MaDvhc = '760') INSERT INTO DM_DVHC (MaDvhc, MaDVQL, TenDvhc, TenNganGon, LoaiDvhc, TrangThai, NgayTao, NgaySua) VALUES ('760', '79', N'Quận 1', N'Quận 1', 'QU', 1, GETDATE(), GETDATE())");
+            Sql("IF NOT EXISTS (SELECT 1 FROM DM_DVHC WHERE MaDvhc = '79') INSERT INTO DM_DVHC (MaDvhc, MaDVQL, TenDvhc, TenNganGon, TenDayDu, LoaiDvhc, TrangThai, NgayTao, NgaySua) VALUES ('79', '00', N'TP Hồ Chí Minh', N'Hồ Chí Minh', N'TP Hồ Chí Minh', 'TI', 1, GETDATE(), GETDATE())");
+            Sql("IF NOT EXISTS (SELECT 1 FROM DM_DVHC WHERE MaDvhc = '760') INSERT INTO DM_DVHC (MaDvhc, MaDVQL, TenDvhc, TenNganGon, TenDayDu, LoaiDvhc, TrangThai, NgayTao, NgaySua) VALUES ('760', '79', N'Quận 1', N'Quận 1', N'Quận 1, TP Hồ Chí Minh', 'QU', 1, GETDATE(), GETDATE())");
         }
 
         /// <summary>
         /// A course added through KhoaHocBO (as the centre's training screen adds it) is listed by its
-        /// search and offered by the intake screen that PM1 opens ("Thu nhận Hồ sơ", "Thêm mới hồ sơ");
-        /// a learner saved there in that course is found by the search screen and in the course's
-        /// learner list, and his dossier's certificates written through ChungChiNgheBO read back.
+        /// search and offered by the course intake that PM1 opens ("Thu nhận Hồ sơ", "Thêm mới Hồ sơ":
+        /// frmThuNhanHS); a learner saved there in that course is listed with the course, found by the
+        /// search screen and in the course's learner list of the CSDT context, and his dossier's
+        /// certificates written through ChungChiNgheBO read back.
         /// </summary>
         [Fact]
         public void KhoaHocVaHocVien_ThemQuaManHinh_DuocLietKe()
         {
+            Sql("IF NOT EXISTS (SELECT 1 FROM DM_HangDT WHERE MaHangDT = 'B2') INSERT INTO DM_HangDT (MaHangDT, TenHangDT, HangGPLX, TuoiHV, ThamNien, KmLXAT, TrangThai, NgayTao, NgaySua) VALUES ('B2', N'Hạng B2', 'B2', 18, 0, 0, 1, GETDATE(), GETDATE())");
+            Sql("IF NOT EXISTS (SELECT 1 FROM DM_GiayTo WHERE MaGT = 1) INSERT INTO DM_GiayTo (MaGT, TenGT, TrangThai) VALUES (1, N'Giấy khám sức khỏe', 1)");
             string tenKH = "Khóa B2 " + Guid.NewGuid().ToString("N").Substring(0, 6);
             DateTime now = DateTime.Now;
             string maKH = KhoaHocBO.InsertExRecord(new KhoaHocEntity
@@ -68,18 +70,59 @@ namespace GPLX.Tests.CsdtPm1
             Assert.Equal(maKH, Assert.Single(KhoaHocBO.Search(new KhoaHocEntity { TenKH = tenKH }, 10, 1, -1, 1)).MaKH);
 
             string cmt = "1" + DateTime.Now.ToString("HHmmssfff");
-            string maDK = null, soHS = null;
-            List<string> khoaHocs = null, thay = null;
+            List<string> khoaHocs = null, hocViens = null, thay = null;
             var captions = new List<string>();
+            Exception loi = null;
+            bool daLam = false;
             using (var main = new GPLX.Start.frmMain(new LORMETEC.GPLX.DAL.QTHT.DTO.UserDto { UserName = "nv_pm1" }))
             using (var closer = new Timer { Interval = 100 })
             {
                 closer.Tick += (s, e) =>
                 {
-                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name.Contains("MessageBox")).ToList())
+                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
                     {
-                        captions.Add(f.Text + ": " + string.Join(" ", f.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic).Where(x => x.FieldType == typeof(string)).Select(x => x.GetValue(f))));
-                        f.Close();
+                        if (f.GetType().Name.Contains("MessageBox"))
+                        {
+                            captions.Add(f.Text + ": " + string.Join(" ", f.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic).Where(x => x.FieldType == typeof(string)).Select(x => x.GetValue(f))));
+                            f.Close();
+                        }
+                        else if (f is NORLELIO.GPLX.CSDT.PM4.QLThuNhanHS.frmThuNhanHS && !daLam)
+                        {
+                            // the dialog the menu opened: one learner into the course, then closed
+                            daLam = true;
+                            // run from the dialog's message loop, not inside this tick, so that the
+                            // timer keeps closing the message boxes the save shows
+                            f.BeginInvoke((Action)(() =>
+                            {
+                            try
+                            {
+                                var cboKH = Get<ComboBox>(f, "cboKhoaHoc");
+                                khoaHocs = ((System.Data.DataTable)cboKH.DataSource).Rows.Cast<System.Data.DataRow>().Select(r => (string)r["MaKH"]).ToList();
+                                cboKH.SelectedValue = maKH;
+                                Get<NumericUpDown>(f, "ntxtSoHoSo").Value = 3;
+                                Get<TextBox>(f, "txtHoVaTen").Text = "Lê Văn Cường";
+                                Call(f, "txtHoVaTen_KeyUp", new KeyEventArgs(Keys.G));
+                                Get<NORLELIO.GPLX.Controls.DateTimePickerEx>(f, "dtpNgaySinh").Value = new DateTime(1998, 7, 20);
+                                Get<ComboBox>(f, "cboQuocTich").SelectedValue = "VN";
+                                Get<TextBox>(f, "txtCMT").Text = cmt;
+                                foreach (string o in new[] { "atxtTT_HC", "atxtCT_HC" })
+                                {
+                                    var a = Get<NORLELIO.GPLX.Controls.AutoCompleteTextBox>(f, o);
+                                    var quan = ((IEnumerable<NORLELIO.GPLX.DAL.CSDT.LINQDATA.DM_DVHC>)a.DataSource).Single(x => x.MaDvhc == "760");
+                                    a.Value = quan;
+                                    a.Text = quan.TenDayDu;
+                                }
+                                Get<TextBox>(f, "txtTT_ChiTiet").Text = "5 Lê Lợi";
+                                Get<TextBox>(f, "txtCT_ChiTiet").Text = "5 Lê Lợi";
+                                Get<ComboBox>(f, "cboInGplx").SelectedIndex = 1;
+                                Get<NORLELIO.GPLX.Controls.DataGridViewStyle>(f, "dgvsGiayTo").Rows[0].Cells[0].Value = true;
+                                Call(f, "btnLuu_Click", EventArgs.Empty);
+                                hocViens = Get<DataGridView>(f, "dgvsDSHocVien").Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["HoVaTen"].Value)).ToList();
+                            }
+                            catch (Exception ex) { loi = ex; }
+                            f.Close();
+                            }));
+                        }
                     }
                 };
                 closer.Start();
@@ -89,58 +132,25 @@ namespace GPLX.Tests.CsdtPm1
                 pnFunction.Controls.Add(pm1);
                 Click(pm1, "btnThuNhanHS_Click");
                 var menu = Assert.IsType<NORLELIO.GPLX.CSDT.ucMenuThuNhanHS>(Assert.Single(pnFunction.Controls.Cast<Control>()));
-
-                Click(menu, "btnCapDoiCapLai_Click");
-                var uc = Screen<ucThuNhanHSSo>(main);
-                Get<TextBox>(uc, "txtHo").Text = "Lê Văn";
-                Get<TextBox>(uc, "txtTen").Text = "Cường";
-                Get<TextBox>(uc, "txtNgay").Text = "20";
-                Get<TextBox>(uc, "txtThang").Text = "07";
-                Get<TextBox>(uc, "txtNam").Text = "1998";
-                Get<ComboBox>(uc, "cboQuocTich").SelectedValue = "VN";
-                Get<ComboBox>(uc, "cboGioiTinh").SelectedValue = "M";
-                Get<TextBox>(uc, "txtSoCM_HC").Text = cmt;
-                Get<NORLELIO.GPLX.Controls.DateTimePickerEx>(uc, "dtpexNgayCap").SetDateTimeNullableValue(new DateTime(2016, 3, 1));
-                foreach (string d in new[] { "TT", "CT" })
-                {
-                    Get<NORLELIO.GPLX.Controls.AutoCompleteTextBox>(uc, "atxtTinh_TP" + d).Value = new NORLELIO.GPLX.DAL.VPDK.Entities.DM_DVHCEntity { MaDvhc = "79", MaDVQL = "00", TenDvhc = "TP Hồ Chí Minh" };
-                    Get<NORLELIO.GPLX.Controls.AutoCompleteTextBox>(uc, "atxtQuan_Huyen" + d).Value = new NORLELIO.GPLX.DAL.VPDK.Entities.DM_DVHCEntity { MaDvhc = "760", MaDVQL = "79", TenDvhc = "Quận 1" };
-                    Get<TextBox>(uc, "txtDiaChi" + d).Text = "5 Lê Lợi";
-                }
-                Get<NORLELIO.GPLX.Controls.DateTimePickerEx>(uc, "dtpNgayNhanHS").SetDateTimeNullableValue(DateTime.Today);
-                Get<ComboBox>(uc, "cboLoaiHS").SelectedValue = 1;
-                Call(uc, "cboLoaiHS_DropDownClosed");
-                Get<ComboBox>(uc, "cboHangGPLX").SelectedValue = "B2";
-                Call(uc, "cboHangGPLX_DropDownClosed");
-                var cboKH = Get<ComboBox>(uc, "cboMaKhoaHoc");
-                string dbg = "loai=" + Get<ComboBox>(uc, "cboLoaiHS").SelectedValue + " hang=" + Get<ComboBox>(uc, "cboHangGPLX").SelectedValue + " ngay=" + Get<NORLELIO.GPLX.Controls.DateTimePickerEx>(uc, "dtpNgayNhanHS").GetDateTimeNullableValue();
-                try { dbg += " n=" + NORLELIO.GPLX.BO.VPDK.KhoaHocBO.SearchMaKH(new NORLELIO.GPLX.DAL.VPDK.Entities.KhoaHocEntity { HangGPLX = "B2", NgayKG = DateTime.Today }).Count; } catch (Exception ex) { dbg += ex.ToString(); }
-                captions.Add(dbg);
-                khoaHocs = cboKH.Items.Cast<object>().Select(i => Convert.ToString(cboKH.GetType().GetMethod("GetItemText").Invoke(cboKH, new[] { i }))).ToList();
-                cboKH.SelectedValue = maKH;
-                Call(uc, "cmdLuuHS_Click");
-                maDK = Get<TextBox>(uc, "txtMaDK").Text;
-                foreach (string ep in new[] { "errNull_HV", "errNull_HS" })
-                    foreach (string c in new[] { "txtHo", "txtTen", "txtNam", "txtSoCM_HC", "cboLoaiHS", "cboHangGPLX", "dtpNgayNhanHS", "txtDiaChiTT", "txtDiaChiCT", "atxtTinh_TPTT", "atxtQuan_HuyenTT", "cboMaKhoaHoc", "dtpexNgayCap" })
-                        captions.Add(ep + " " + c + ": " + ((ErrorProvider)uc.GetType().GetField(ep, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(uc)).GetError(Get<Control>(uc, c)));
-                soHS = Get<TextBox>(uc, "txtSoHS").Text;
+                Click(menu, "button2_Click");
 
                 Click(menu, "btnTimKiemSo_Click");
                 var tk = Screen<ucTimKiemHS>(main);
                 Get<TextBox>(tk, "txtSoCM_HC").Text = cmt;
                 Get<ComboBox>(tk, "cboNguoinhanHoso").SelectedValue = "";
                 Get<ComboBox>(tk, "cboTTThuNhan").SelectedValue = "01";
-                Call(tk, "TimKiemHS_Click");
+                Call(tk, "TimKiemHS_Click", EventArgs.Empty);
                 thay = Get<DataGridView>(tk, "dgvsHoSo").Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["MaDK"].Value)).ToList();
             }
 
-            Assert.True(khoaHocs.Contains(maKH), maKH + " in [" + string.Join(";", khoaHocs) + "] " + string.Join(";", captions));
-            Assert.DoesNotContain(captions, c => c.Contains("Exception"));
-            Assert.False(string.IsNullOrEmpty(maDK), string.Join(" | ", captions));
-            Assert.Equal(new[] { maDK }, thay);
+            Assert.Null(loi);
+            Assert.Contains(maKH, khoaHocs);
+            Assert.DoesNotContain(captions, c => c.Contains("Exception") || c.StartsWith("Lỗi:"));
+            Assert.Equal(new[] { "Lê Văn Cường" }, hocViens);
             var lop = NguoiLX_HoSoBO.Search(new NguoiLX_HoSoEntity(), new NguoiLXEntity(), new KhoaHocEntity { MaKH = maKH }, 10, 1);
-            Assert.Equal(maDK, Assert.Single(lop).MaDK);
+            string maDK = Assert.Single(lop).MaDK, soHS = lop[0].SoHoSo;
             Assert.Equal(tenKH, lop[0].TenKH);
+            Assert.Equal(new[] { maDK }, thay);
 
             // Graduation and vocational certificates of the learner (the CCN dialog's two saves).
             Assert.True(ChungChiNgheBO.UpdateCNTN(new ChungChiNgheEntity { MaDK = maDK, SoHoSo = soHS, SoCNTN = "TN-0007", SoQuyetDinhTN = "12/QĐ", NgayQuyetDinh = DateTime.Today }));
@@ -205,9 +215,9 @@ namespace GPLX.Tests.CsdtPm1
             Application.DoEvents();
         }
 
-        private static void Call(Control uc, string handler)
+        private static void Call(Control uc, string handler, EventArgs e)
         {
-            uc.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(uc, new object[] { uc, EventArgs.Empty });
+            uc.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(uc, new object[] { uc, e });
         }
 
         private static T Screen<T>(Form main) where T : Control
@@ -218,7 +228,9 @@ namespace GPLX.Tests.CsdtPm1
 
         private static TC Get<TC>(Control uc, string name) where TC : Control
         {
-            return (TC)uc.Controls.Find(name, true)[0];
+            // the form's own field of that name (frmThuNhanHS's designer names none of its controls)
+            FieldInfo f = uc.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+            return f != null ? (TC)f.GetValue(uc) : (TC)uc.Controls.Find(name, true)[0];
         }
 
         private void Sql(string sql, params object[] args)
