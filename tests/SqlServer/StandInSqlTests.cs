@@ -39,7 +39,7 @@ namespace GPLX.Tests.SqlServer
             // NguoiLX_HoSo.IDs is BigInt IDENTITY (not the key): LINQ reads it with GetInt64, also under MAX, + and CASE
             string maDK = "BIGID" + Guid.NewGuid().ToString("N").Substring(0, 8);
             DateTime now = DateTime.Now;
-            NguoiLX_HoSo hs = new NguoiLX_HoSo { MaDK = maDK, SoHoSo = "1", NgayNhanHSo = now, NgayTao = now, NgaySua = now, MaLoaiHs = 1 };
+            NguoiLX_HoSo hs = new NguoiLX_HoSo { MaDK = maDK, SoHoSo = "1", NgayNhanHSo = now, NgayTao = now, NgaySua = now, MaLoaiHs = 1, MaJaltaVo = "79", MaDVNhanHSo = "79001", TT_XuLy = "01", HangGPLX = "B2" };
             using (GPLX_CSDTDataContext ctx = new GPLX_CSDTDataContext(db.ConnectionString("GPLX_CSDT")))
             {
                 ctx.NguoiLX_HoSos.InsertOnSubmit(hs);
@@ -109,7 +109,8 @@ namespace GPLX.Tests.SqlServer
             // NguoiLX is in both GPLX_JALTAVO and GPLX_CSDT: a qualified name reads the database it names
             string ma = "XDB" + Guid.NewGuid().ToString("N").Substring(0, 8);
             Scalar("GPLX_JALTAVO", "INSERT INTO dbo.NguoiLX (MaDK, HoVaTen) VALUES (@p0, N'Sở')", ma);
-            Scalar("GPLX_CSDT", "INSERT INTO dbo.NguoiLX (MaDK, HoVaTen) VALUES (@p0, N'Trung tâm')", ma);
+            Scalar("GPLX_CSDT", "INSERT INTO dbo.NguoiLX (MaDK, DonViNhanHSo, HoDemNLX, TenNLX, HoVaTen, MaQuocTich, NgaySinh, NoiTT, NoiTT_MaDVHC, NoiTT_MaDVQL, NoiCT, " +
+                "NoiCT_MaDVHC, NoiCT_MaDVQL, SoCMT, TrangThai, GioiTinh, HoVaTenIn) VALUES (@p0, '79001', N'', N'', N'Trung tâm', 'VNM', '19900101', N'', '', '', N'', '', '', '', 1, 'M', N'')", ma);
             Assert.Equal("Sở", Scalar("GPLX_CSDT", "SELECT HoVaTen FROM GPLX_JALTAVO.dbo.NguoiLX WHERE MaDK = @p0", ma));
             Assert.Equal("Sở|Trung tâm", Scalar("GPLX_CSDT",
                 "SELECT j.HoVaTen + '|' + c.HoVaTen FROM [GPLX_JALTAVO].[dbo].[NguoiLX] j JOIN [GPLX_CSDT].[dbo].[NguoiLX] c ON c.MaDK = j.MaDK WHERE j.MaDK = @p0", ma));
@@ -149,7 +150,7 @@ namespace GPLX.Tests.SqlServer
         public void DateColumn_ComparedWithText_ComparesAsDates()
         {
             string maDK = "DTCMP" + Guid.NewGuid().ToString("N").Substring(0, 8);
-            Scalar("GPLX_CSDT", "INSERT INTO dbo.NguoiLX_HoSo (MaDK, SoHoSo, MaLoaiHs, NgayNhanHSo, NgayTao, NgaySua) VALUES (@p0, '1', 1, '2024-03-01 08:30', GETDATE(), GETDATE())", maDK);
+            Scalar("GPLX_CSDT", "INSERT INTO dbo.NguoiLX_HoSo (MaDK, SoHoSo, MaLoaiHs, NgayNhanHSo, NgayTao, NgaySua, MaJaltaVo, MaDVNhanHSo, TT_XuLy, HangGPLX) VALUES (@p0, '1', 1, '2024-03-01 08:30', GETDATE(), GETDATE(), '79', '79001', '01', 'B2')", maDK);
             Assert.Equal(1, Scalar("GPLX_CSDT", "SELECT COUNT(*) FROM dbo.NguoiLX_HoSo WHERE MaDK = @p0 AND NgayNhanHSo = '20240301 08:30:00' " +
                 "AND NgayNhanHSo BETWEEN '2024-03-01' AND '03/02/2024' AND @p1 = NgayNhanHSo AND NgaySua <= GETDATE()", maDK, "2024-03-01 08:29:59.999"));
             SqlException e = Assert.Throws<SqlException>(() => Scalar("GPLX_CSDT", "UPDATE dbo.NguoiLX_HoSo SET NgaySua = 'hôm nay' WHERE MaDK = @p0", maDK));
