@@ -608,8 +608,9 @@ END
 GO
 
 -- A course read from an exchange file (XMLBO.ImportKhoaHocFromXML): updates the course of that code, or
--- adds it; the centre and department codes of a new course are the first six characters of its code as
--- far as the file does not carry them (the code starts with the centre's code).
+-- adds it. The file does not carry the centre and department of a new course: they come from its code,
+-- which starts with the centre's code (the part before 'K', as usp_KhoaHoc_InsertEx makes it), whose first
+-- two characters are the department's (province) code.
 CREATE PROCEDURE [dbo].[usp_KhoaHoc_InsertOrUpdateXML]
     @MaKH VarChar(13),
     @TenKH NVarChar(50),
