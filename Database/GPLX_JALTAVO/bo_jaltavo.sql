@@ -27,7 +27,7 @@ AS
 BEGIN
     SET NOCOUNT ON;
     UPDATE [dbo].[KySH]
-    SET [MaTTSH] = @MaTTSH, [NgaySH] = @NgaySH, [GioSH] = @GioSH, [SoQD] = @SoQD, [TenKySH] = @TenKySH,
+    SET [MaTTSH] = ISNULL(@MaTTSH, [MaTTSH]), [NgaySH] = ISNULL(@NgaySH, [NgaySH]), [GioSH] = @GioSH, [SoQD] = @SoQD, [TenKySH] = @TenKySH,
         [NgaySua] = GETDATE()
     WHERE [MaKySH] = @MaKySH;
 END

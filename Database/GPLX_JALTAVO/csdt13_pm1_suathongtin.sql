@@ -45,8 +45,8 @@ AS
 BEGIN
     SET NOCOUNT ON;
     UPDATE [dbo].[NguoiLX]
-    SET [HoVaTen] = @p_HoVaTen, [HoVaTenIn] = @p_HoVaTenIn, [NgaySinh] = @p_NgaySinh, [GioiTinh] = @p_GioiTinh,
-        [MaQuocTich] = @p_MaQuocTich, [SoCMT] = @p_SoCMT, [NoiCT_MaDVHC] = @p_MaDVHC_CT,
+    SET [HoVaTen] = ISNULL(@p_HoVaTen, [HoVaTen]), [HoVaTenIn] = ISNULL(@p_HoVaTenIn, [HoVaTenIn]), [NgaySinh] = ISNULL(@p_NgaySinh, [NgaySinh]), [GioiTinh] = ISNULL(@p_GioiTinh, [GioiTinh]),
+        [MaQuocTich] = ISNULL(@p_MaQuocTich, [MaQuocTich]), [SoCMT] = ISNULL(@p_SoCMT, [SoCMT]), [NoiCT_MaDVHC] = ISNULL(@p_MaDVHC_CT, [NoiCT_MaDVHC]),
         [NoiCT_MaDVQL] = (SELECT TOP 1 d.[MaDVQL] FROM [dbo].[DM_DVHC] d WHERE d.[MaDvhc] = @p_MaDVHC_CT),
         [NoiCT] = @p_ChiTiet_CT, [GhiChu] = @p_GhiChu, [NgaySua] = GETDATE()
     WHERE [MaDK] = @p_MaDK;

@@ -52,11 +52,11 @@ BEGIN
         [NoiHocGPLX], [NamHocGPLX], [DuongDanAnh], [HoTenDem], [TenNLX], [HoVaTen], [NgaySinh], [MaQuocTich],
         [NoiCT], [NoiCT_MaDVHC], [NoiCT_MaDVQL], [SoCMT], [SoSeri], [NoiIn], [NgayIn], [NgayTra], [NguoiTra],
         [NoiTra], [GhiChu], [NguoiTao], [NguoiSua], [NgayTao], [NgaySua], [TrangThai], [GioiTinh])
-    VALUES (@SoGPLX, @HangGPLX, @MaDK, @SoHoSo, @SoGPLXCu, @NoiCapGPLX,
-        @NgayCapGPLX, @CoQuanQLGPLX, @NgayHHGPLX, @NgayTTGPLX, @MoTaVN, @MoTaEN, @NguoiKy, @MaHTCap,
-        @NoiHocGPLX, @NamHocGPLX, @DuongDanAnh, @HoTenDem, @TenNLX, @HoVaTen, @NgaySinh, @MaQuocTich,
-        @NoiCT, @NoiCT_MaDVHC, @NoiCT_MaDVQL, @SoCMT, @SoSeri, @NoiIn, @NgayIn, @NgayTra, @NguoiTra,
-        @NoiTra, @GhiChu, @NguoiTao, @NguoiSua, @NgayTao, @NgaySua, @TrangThai, @GioiTinh);
+    VALUES (@SoGPLX, @HangGPLX, @MaDK, @SoHoSo, @SoGPLXCu, ISNULL(@NoiCapGPLX, ''),
+        @NgayCapGPLX, ISNULL(@CoQuanQLGPLX, ''), @NgayHHGPLX, @NgayTTGPLX, ISNULL(@MoTaVN, N''), ISNULL(@MoTaEN, N''), @NguoiKy, ISNULL(@MaHTCap, ''),
+        ISNULL(@NoiHocGPLX, ''), @NamHocGPLX, @DuongDanAnh, ISNULL(@HoTenDem, N''), ISNULL(@TenNLX, N''), ISNULL(@HoVaTen, N''), ISNULL(@NgaySinh, ''), ISNULL(@MaQuocTich, ''),
+        @NoiCT, @NoiCT_MaDVHC, @NoiCT_MaDVQL, ISNULL(@SoCMT, ''), @SoSeri, @NoiIn, @NgayIn, @NgayTra, @NguoiTra,
+        @NoiTra, @GhiChu, @NguoiTao, @NguoiSua, ISNULL(@NgayTao, GETDATE()), ISNULL(@NgaySua, GETDATE()), @TrangThai, @GioiTinh);
 END
 GO
 

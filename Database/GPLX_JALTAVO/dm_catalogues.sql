@@ -9,11 +9,11 @@ CREATE TABLE [dbo].[DM_ViPham] (
 	[TenViPham] [nvarchar](50) NULL,
 	[VPPL] [nvarchar](70) NULL,
 	[GhiChu] [nvarchar](255) NULL,
-	[TrangThai] [bit] NULL,
+	[TrangThai] [bit] NOT NULL DEFAULT (1),
 	[NguoiTao] [nvarchar](30) NULL,
 	[NguoiSua] [nvarchar](30) NULL,
-	[NgayTao] [datetime] NULL,
-	[NgaySua] [datetime] NULL,
+	[NgayTao] [datetime] NOT NULL DEFAULT (GETDATE()),
+	[NgaySua] [datetime] NOT NULL DEFAULT (GETDATE()),
 	CONSTRAINT [PK_DM_ViPham] PRIMARY KEY ([MaViPham])
 );
 GO
@@ -32,7 +32,7 @@ AS
 BEGIN
 	SET NOCOUNT ON;
 	INSERT INTO [dbo].[DM_ViPham] ([TenViPham], [VPPL], [GhiChu], [TrangThai], [NguoiTao], [NguoiSua], [NgayTao], [NgaySua])
-	VALUES (@TenViPham, @VPPL, @GhiChu, @TrangThai, @NguoiTao, @NguoiSua, @NgayTao, @NgaySua);
+	VALUES (@TenViPham, @VPPL, @GhiChu, ISNULL(@TrangThai, 1), @NguoiTao, @NguoiSua, ISNULL(@NgayTao, GETDATE()), ISNULL(@NgaySua, GETDATE()));
 	SET @MaViPham = SCOPE_IDENTITY();
 END
 GO
@@ -51,7 +51,7 @@ AS
 BEGIN
 	SET NOCOUNT ON;
 	UPDATE [dbo].[DM_ViPham]
-	SET [TenViPham] = @TenViPham, [VPPL] = @VPPL, [GhiChu] = @GhiChu, [TrangThai] = @TrangThai, [NguoiSua] = @NguoiSua, [NgaySua] = @NgaySua
+	SET [TenViPham] = @TenViPham, [VPPL] = @VPPL, [GhiChu] = @GhiChu, [TrangThai] = ISNULL(@TrangThai, [TrangThai]), [NguoiSua] = @NguoiSua, [NgaySua] = ISNULL(@NgaySua, [NgaySua])
 	WHERE [MaViPham] = @MaViPham;
 END
 GO
@@ -92,11 +92,11 @@ CREATE TABLE [dbo].[DM_GiayTo] (
 	[TenGT] [nvarchar](150) NULL,
 	[SoVBPL] [nvarchar](50) NULL,
 	[GhiChu] [nvarchar](255) NULL,
-	[TrangThai] [bit] NULL,
+	[TrangThai] [bit] NOT NULL DEFAULT (1),
 	[NguoiTao] [nvarchar](30) NULL,
 	[NguoiSua] [nvarchar](30) NULL,
-	[NgayTao] [datetime] NULL,
-	[NgaySua] [datetime] NULL,
+	[NgayTao] [datetime] NOT NULL DEFAULT (GETDATE()),
+	[NgaySua] [datetime] NOT NULL DEFAULT (GETDATE()),
 	CONSTRAINT [PK_DM_GiayTo] PRIMARY KEY ([MaGT])
 );
 GO
@@ -115,7 +115,7 @@ AS
 BEGIN
 	SET NOCOUNT ON;
 	INSERT INTO [dbo].[DM_GiayTo] ([TenGT], [SoVBPL], [GhiChu], [TrangThai], [NguoiTao], [NguoiSua], [NgayTao], [NgaySua])
-	VALUES (@TenGT, @SoVBPL, @GhiChu, @TrangThai, @NguoiTao, @NguoiSua, @NgayTao, @NgaySua);
+	VALUES (@TenGT, @SoVBPL, @GhiChu, ISNULL(@TrangThai, 1), @NguoiTao, @NguoiSua, ISNULL(@NgayTao, GETDATE()), ISNULL(@NgaySua, GETDATE()));
 	SET @MaGT = SCOPE_IDENTITY();
 END
 GO
@@ -134,7 +134,7 @@ AS
 BEGIN
 	SET NOCOUNT ON;
 	UPDATE [dbo].[DM_GiayTo]
-	SET [TenGT] = @TenGT, [SoVBPL] = @SoVBPL, [GhiChu] = @GhiChu, [TrangThai] = @TrangThai, [NguoiSua] = @NguoiSua, [NgaySua] = @NgaySua
+	SET [TenGT] = @TenGT, [SoVBPL] = @SoVBPL, [GhiChu] = @GhiChu, [TrangThai] = ISNULL(@TrangThai, [TrangThai]), [NguoiSua] = @NguoiSua, [NgaySua] = ISNULL(@NgaySua, [NgaySua])
 	WHERE [MaGT] = @MaGT;
 END
 GO
@@ -172,8 +172,8 @@ GO
 -- DM_HangDT
 CREATE TABLE [dbo].[DM_HangDT] (
 	[MaHangDT] [varchar](20) NOT NULL,
-	[TenHangDT] [nvarchar](50) NULL,
-	[HangGPLX] [varchar](3) NULL,
+	[TenHangDT] [nvarchar](50) NOT NULL,
+	[HangGPLX] [varchar](3) NOT NULL DEFAULT (''),
 	[SoVBPL] [nvarchar](30) NULL,
 	[TuoiHV] [int] NULL,
 	[ThamNien] [int] NULL,
@@ -181,11 +181,11 @@ CREATE TABLE [dbo].[DM_HangDT] (
 	[DKSH] [nvarchar](255) NULL,
 	[MucTieuDT] [nvarchar](500) NULL,
 	[GhiChu] [nvarchar](255) NULL,
-	[TrangThai] [bit] NULL,
+	[TrangThai] [bit] NOT NULL DEFAULT (1),
 	[NguoiTao] [nvarchar](30) NULL,
 	[NguoiSua] [nvarchar](30) NULL,
-	[NgayTao] [datetime] NULL,
-	[NgaySua] [datetime] NULL,
+	[NgayTao] [datetime] NOT NULL DEFAULT (GETDATE()),
+	[NgaySua] [datetime] NOT NULL DEFAULT (GETDATE()),
 	CONSTRAINT [PK_DM_HangDT] PRIMARY KEY ([MaHangDT])
 );
 GO
@@ -210,7 +210,7 @@ AS
 BEGIN
 	SET NOCOUNT ON;
 	INSERT INTO [dbo].[DM_HangDT] ([MaHangDT], [TenHangDT], [HangGPLX], [SoVBPL], [TuoiHV], [ThamNien], [KmLXAT], [DKSH], [MucTieuDT], [GhiChu], [TrangThai], [NguoiTao], [NguoiSua], [NgayTao], [NgaySua])
-	VALUES (@MaHangDT, @TenHangDT, @HangGPLX, @SoVBPL, @TuoiHV, @ThamNien, @KmLXAT, @DKSH, @MucTieuDT, @GhiChu, @TrangThai, @NguoiTao, @NguoiSua, @NgayTao, @NgaySua);
+	VALUES (@MaHangDT, @TenHangDT, ISNULL(@HangGPLX, ''), @SoVBPL, @TuoiHV, @ThamNien, @KmLXAT, @DKSH, @MucTieuDT, @GhiChu, ISNULL(@TrangThai, 1), @NguoiTao, @NguoiSua, ISNULL(@NgayTao, GETDATE()), ISNULL(@NgaySua, GETDATE()));
 END
 GO
 
@@ -234,7 +234,7 @@ AS
 BEGIN
 	SET NOCOUNT ON;
 	UPDATE [dbo].[DM_HangDT]
-	SET [TenHangDT] = @TenHangDT, [HangGPLX] = @HangGPLX, [SoVBPL] = @SoVBPL, [TuoiHV] = @TuoiHV, [ThamNien] = @ThamNien, [KmLXAT] = @KmLXAT, [DKSH] = @DKSH, [MucTieuDT] = @MucTieuDT, [GhiChu] = @GhiChu, [TrangThai] = @TrangThai, [NguoiSua] = @NguoiSua, [NgaySua] = @NgaySua
+	SET [TenHangDT] = ISNULL(@TenHangDT, [TenHangDT]), [HangGPLX] = ISNULL(@HangGPLX, [HangGPLX]), [SoVBPL] = @SoVBPL, [TuoiHV] = @TuoiHV, [ThamNien] = @ThamNien, [KmLXAT] = @KmLXAT, [DKSH] = @DKSH, [MucTieuDT] = @MucTieuDT, [GhiChu] = @GhiChu, [TrangThai] = ISNULL(@TrangThai, [TrangThai]), [NguoiSua] = @NguoiSua, [NgaySua] = ISNULL(@NgaySua, [NgaySua])
 	WHERE [MaHangDT] = @MaHangDT;
 END
 GO
@@ -280,11 +280,11 @@ CREATE TABLE [dbo].[DM_HangDT_MonHoc] (
 	[ThucHanhDuong] [int] NULL,
 	[KiemTra] [int] NULL,
 	[GhiChu] [nvarchar](255) NULL,
-	[TrangThai] [bit] NULL,
+	[TrangThai] [bit] NOT NULL DEFAULT (1),
 	[NguoiTao] [nvarchar](30) NULL,
 	[NguoiSua] [nvarchar](30) NULL,
-	[NgayTao] [datetime] NULL,
-	[NgaySua] [datetime] NULL,
+	[NgayTao] [datetime] NOT NULL DEFAULT (GETDATE()),
+	[NgaySua] [datetime] NOT NULL DEFAULT (GETDATE()),
 	CONSTRAINT [PK_DM_HangDT_MonHoc] PRIMARY KEY ([MaMH], [MaHangDT])
 );
 GO
@@ -308,7 +308,7 @@ AS
 BEGIN
 	SET NOCOUNT ON;
 	INSERT INTO [dbo].[DM_HangDT_MonHoc] ([MaMH], [MaHangDT], [TenMH], [TongSoGio], [LyThuyet], [ThucHanhHinh], [ThucHanhDuong], [KiemTra], [GhiChu], [TrangThai], [NguoiTao], [NguoiSua], [NgayTao], [NgaySua])
-	VALUES (@MaMH, @MaHangDT, @TenMH, @TongSoGio, @LyThuyet, @ThucHanhHinh, @ThucHanhDuong, @KiemTra, @GhiChu, @TrangThai, @NguoiTao, @NguoiSua, @NgayTao, @NgaySua);
+	VALUES (@MaMH, @MaHangDT, @TenMH, @TongSoGio, @LyThuyet, @ThucHanhHinh, @ThucHanhDuong, @KiemTra, @GhiChu, ISNULL(@TrangThai, 1), @NguoiTao, @NguoiSua, ISNULL(@NgayTao, GETDATE()), ISNULL(@NgaySua, GETDATE()));
 END
 GO
 
@@ -331,7 +331,7 @@ AS
 BEGIN
 	SET NOCOUNT ON;
 	UPDATE [dbo].[DM_HangDT_MonHoc]
-	SET [TenMH] = @TenMH, [TongSoGio] = @TongSoGio, [LyThuyet] = @LyThuyet, [ThucHanhHinh] = @ThucHanhHinh, [ThucHanhDuong] = @ThucHanhDuong, [KiemTra] = @KiemTra, [GhiChu] = @GhiChu, [TrangThai] = @TrangThai, [NguoiSua] = @NguoiSua, [NgaySua] = @NgaySua
+	SET [TenMH] = @TenMH, [TongSoGio] = @TongSoGio, [LyThuyet] = @LyThuyet, [ThucHanhHinh] = @ThucHanhHinh, [ThucHanhDuong] = @ThucHanhDuong, [KiemTra] = @KiemTra, [GhiChu] = @GhiChu, [TrangThai] = ISNULL(@TrangThai, [TrangThai]), [NguoiSua] = @NguoiSua, [NgaySua] = ISNULL(@NgaySua, [NgaySua])
 	WHERE [MaMH] = @MaMH AND [MaHangDT] = @MaHangDT;
 END
 GO
@@ -371,16 +371,16 @@ GO
 -- DM_HangGPLX
 CREATE TABLE [dbo].[DM_HangGPLX] (
 	[MaHang] [varchar](3) NOT NULL,
-	[TenHang] [nvarchar](50) NULL,
-	[HanSuDung] [int] NULL,
-	[MoTaVN] [nvarchar](300) NULL,
+	[TenHang] [nvarchar](50) NOT NULL,
+	[HanSuDung] [int] NOT NULL DEFAULT (0),
+	[MoTaVN] [nvarchar](300) NOT NULL DEFAULT (N''),
 	[MoTaEN] [nvarchar](300) NULL,
 	[GhiChu] [nvarchar](255) NULL,
-	[TrangThai] [bit] NULL,
+	[TrangThai] [bit] NOT NULL DEFAULT (1),
 	[NguoiTao] [nvarchar](30) NULL,
 	[NguoiSua] [nvarchar](30) NULL,
-	[NgayTao] [datetime] NULL,
-	[NgaySua] [datetime] NULL,
+	[NgayTao] [datetime] NOT NULL DEFAULT (GETDATE()),
+	[NgaySua] [datetime] NOT NULL DEFAULT (GETDATE()),
 	CONSTRAINT [PK_DM_HangGPLX] PRIMARY KEY ([MaHang])
 );
 GO
@@ -401,7 +401,7 @@ AS
 BEGIN
 	SET NOCOUNT ON;
 	INSERT INTO [dbo].[DM_HangGPLX] ([MaHang], [TenHang], [HanSuDung], [MoTaVN], [MoTaEN], [GhiChu], [TrangThai], [NguoiTao], [NguoiSua], [NgayTao], [NgaySua])
-	VALUES (@MaHang, @TenHang, @HanSuDung, @MoTaVN, @MoTaEN, @GhiChu, @TrangThai, @NguoiTao, @NguoiSua, @NgayTao, @NgaySua);
+	VALUES (@MaHang, @TenHang, ISNULL(@HanSuDung, 0), ISNULL(@MoTaVN, N''), @MoTaEN, @GhiChu, ISNULL(@TrangThai, 1), @NguoiTao, @NguoiSua, ISNULL(@NgayTao, GETDATE()), ISNULL(@NgaySua, GETDATE()));
 END
 GO
 
@@ -421,7 +421,7 @@ AS
 BEGIN
 	SET NOCOUNT ON;
 	UPDATE [dbo].[DM_HangGPLX]
-	SET [TenHang] = @TenHang, [HanSuDung] = @HanSuDung, [MoTaVN] = @MoTaVN, [MoTaEN] = @MoTaEN, [GhiChu] = @GhiChu, [TrangThai] = @TrangThai, [NguoiSua] = @NguoiSua, [NgaySua] = @NgaySua
+	SET [TenHang] = ISNULL(@TenHang, [TenHang]), [HanSuDung] = ISNULL(@HanSuDung, [HanSuDung]), [MoTaVN] = ISNULL(@MoTaVN, [MoTaVN]), [MoTaEN] = @MoTaEN, [GhiChu] = @GhiChu, [TrangThai] = ISNULL(@TrangThai, [TrangThai]), [NguoiSua] = @NguoiSua, [NgaySua] = ISNULL(@NgaySua, [NgaySua])
 	WHERE [MaHang] = @MaHang;
 END
 GO
@@ -461,11 +461,11 @@ CREATE TABLE [dbo].[DM_HTCapGPLX] (
 	[MaHTCap] [varchar](5) NOT NULL,
 	[TenHTCap] [nvarchar](70) NULL,
 	[GhiChu] [nvarchar](255) NULL,
-	[TrangThai] [bit] NULL,
+	[TrangThai] [bit] NOT NULL DEFAULT (1),
 	[NguoiTao] [nvarchar](30) NULL,
 	[NguoiSua] [nvarchar](30) NULL,
-	[NgayTao] [datetime] NULL,
-	[NgaySua] [datetime] NULL,
+	[NgayTao] [datetime] NOT NULL DEFAULT (GETDATE()),
+	[NgaySua] [datetime] NOT NULL DEFAULT (GETDATE()),
 	CONSTRAINT [PK_DM_HTCapGPLX] PRIMARY KEY ([MaHTCap])
 );
 GO
@@ -483,7 +483,7 @@ AS
 BEGIN
 	SET NOCOUNT ON;
 	INSERT INTO [dbo].[DM_HTCapGPLX] ([MaHTCap], [TenHTCap], [GhiChu], [TrangThai], [NguoiTao], [NguoiSua], [NgayTao], [NgaySua])
-	VALUES (@MaHTCap, @TenHTCap, @GhiChu, @TrangThai, @NguoiTao, @NguoiSua, @NgayTao, @NgaySua);
+	VALUES (@MaHTCap, @TenHTCap, @GhiChu, ISNULL(@TrangThai, 1), @NguoiTao, @NguoiSua, ISNULL(@NgayTao, GETDATE()), ISNULL(@NgaySua, GETDATE()));
 END
 GO
 
@@ -500,7 +500,7 @@ AS
 BEGIN
 	SET NOCOUNT ON;
 	UPDATE [dbo].[DM_HTCapGPLX]
-	SET [TenHTCap] = @TenHTCap, [GhiChu] = @GhiChu, [TrangThai] = @TrangThai, [NguoiSua] = @NguoiSua, [NgaySua] = @NgaySua
+	SET [TenHTCap] = @TenHTCap, [GhiChu] = @GhiChu, [TrangThai] = ISNULL(@TrangThai, [TrangThai]), [NguoiSua] = @NguoiSua, [NgaySua] = ISNULL(@NgaySua, [NgaySua])
 	WHERE [MaHTCap] = @MaHTCap;
 END
 GO
@@ -541,11 +541,11 @@ CREATE TABLE [dbo].[DM_LoaiDV] (
 	[TenLoaiDV] [nvarchar](50) NULL,
 	[LoaiDV] [varchar](10) NULL,
 	[GhiChu] [nvarchar](255) NULL,
-	[TrangThai] [bit] NULL,
+	[TrangThai] [bit] NOT NULL DEFAULT (1),
 	[NguoiTao] [nvarchar](30) NULL,
 	[NguoiSua] [nvarchar](30) NULL,
-	[NgayTao] [datetime] NULL,
-	[NgaySua] [datetime] NULL,
+	[NgayTao] [datetime] NOT NULL DEFAULT (GETDATE()),
+	[NgaySua] [datetime] NOT NULL DEFAULT (GETDATE()),
 	CONSTRAINT [PK_DM_LoaiDV] PRIMARY KEY ([MaLoaiDV])
 );
 GO
@@ -564,7 +564,7 @@ AS
 BEGIN
 	SET NOCOUNT ON;
 	INSERT INTO [dbo].[DM_LoaiDV] ([MaLoaiDV], [TenLoaiDV], [LoaiDV], [GhiChu], [TrangThai], [NguoiTao], [NguoiSua], [NgayTao], [NgaySua])
-	VALUES (@MaLoaiDV, @TenLoaiDV, @LoaiDV, @GhiChu, @TrangThai, @NguoiTao, @NguoiSua, @NgayTao, @NgaySua);
+	VALUES (@MaLoaiDV, @TenLoaiDV, @LoaiDV, @GhiChu, ISNULL(@TrangThai, 1), @NguoiTao, @NguoiSua, ISNULL(@NgayTao, GETDATE()), ISNULL(@NgaySua, GETDATE()));
 END
 GO
 
@@ -582,7 +582,7 @@ AS
 BEGIN
 	SET NOCOUNT ON;
 	UPDATE [dbo].[DM_LoaiDV]
-	SET [TenLoaiDV] = @TenLoaiDV, [LoaiDV] = @LoaiDV, [GhiChu] = @GhiChu, [TrangThai] = @TrangThai, [NguoiSua] = @NguoiSua, [NgaySua] = @NgaySua
+	SET [TenLoaiDV] = @TenLoaiDV, [LoaiDV] = @LoaiDV, [GhiChu] = @GhiChu, [TrangThai] = ISNULL(@TrangThai, [TrangThai]), [NguoiSua] = @NguoiSua, [NgaySua] = ISNULL(@NgaySua, [NgaySua])
 	WHERE [MaLoaiDV] = @MaLoaiDV;
 END
 GO
@@ -622,11 +622,11 @@ CREATE TABLE [dbo].[DM_LyDoSH] (
 	[MaLyDo] [int] NOT NULL,
 	[TenLyDo] [nvarchar](100) NULL,
 	[GhiChu] [nvarchar](255) NULL,
-	[TrangThai] [bit] NULL,
+	[TrangThai] [bit] NOT NULL DEFAULT (1),
 	[NguoiTao] [nvarchar](30) NULL,
 	[NguoiSua] [nvarchar](30) NULL,
-	[NgayTao] [datetime] NULL,
-	[NgaySua] [datetime] NULL,
+	[NgayTao] [datetime] NOT NULL DEFAULT (GETDATE()),
+	[NgaySua] [datetime] NOT NULL DEFAULT (GETDATE()),
 	CONSTRAINT [PK_DM_LyDoSH] PRIMARY KEY ([MaLyDo])
 );
 GO
@@ -644,7 +644,7 @@ AS
 BEGIN
 	SET NOCOUNT ON;
 	INSERT INTO [dbo].[DM_LyDoSH] ([MaLyDo], [TenLyDo], [GhiChu], [TrangThai], [NguoiTao], [NguoiSua], [NgayTao], [NgaySua])
-	VALUES (@MaLyDo, @TenLyDo, @GhiChu, @TrangThai, @NguoiTao, @NguoiSua, @NgayTao, @NgaySua);
+	VALUES (@MaLyDo, @TenLyDo, @GhiChu, ISNULL(@TrangThai, 1), @NguoiTao, @NguoiSua, ISNULL(@NgayTao, GETDATE()), ISNULL(@NgaySua, GETDATE()));
 END
 GO
 
@@ -661,7 +661,7 @@ AS
 BEGIN
 	SET NOCOUNT ON;
 	UPDATE [dbo].[DM_LyDoSH]
-	SET [TenLyDo] = @TenLyDo, [GhiChu] = @GhiChu, [TrangThai] = @TrangThai, [NguoiSua] = @NguoiSua, [NgaySua] = @NgaySua
+	SET [TenLyDo] = @TenLyDo, [GhiChu] = @GhiChu, [TrangThai] = ISNULL(@TrangThai, [TrangThai]), [NguoiSua] = @NguoiSua, [NgaySua] = ISNULL(@NgaySua, [NgaySua])
 	WHERE [MaLyDo] = @MaLyDo;
 END
 GO
@@ -699,14 +699,14 @@ GO
 -- DM_LyDoTCBC2
 CREATE TABLE [dbo].[DM_LyDoTCBC2] (
 	[MaLD] [int] IDENTITY(1,1) NOT NULL,
-	[TenLD] [nvarchar](50) NULL,
+	[TenLD] [nvarchar](50) NOT NULL,
 	[SoVBPL] [nvarchar](50) NULL,
 	[GhiChu] [nvarchar](255) NULL,
-	[TrangThai] [bit] NULL,
+	[TrangThai] [bit] NOT NULL DEFAULT (1),
 	[NguoiTao] [nvarchar](30) NULL,
 	[NguoiSua] [nvarchar](30) NULL,
-	[NgayTao] [datetime] NULL,
-	[NgaySua] [datetime] NULL,
+	[NgayTao] [datetime] NOT NULL DEFAULT (GETDATE()),
+	[NgaySua] [datetime] NOT NULL DEFAULT (GETDATE()),
 	CONSTRAINT [PK_DM_LyDoTCBC2] PRIMARY KEY ([MaLD])
 );
 GO
@@ -725,7 +725,7 @@ AS
 BEGIN
 	SET NOCOUNT ON;
 	INSERT INTO [dbo].[DM_LyDoTCBC2] ([TenLD], [SoVBPL], [GhiChu], [TrangThai], [NguoiTao], [NguoiSua], [NgayTao], [NgaySua])
-	VALUES (@TenLD, @SoVBPL, @GhiChu, @TrangThai, @NguoiTao, @NguoiSua, @NgayTao, @NgaySua);
+	VALUES (@TenLD, @SoVBPL, @GhiChu, ISNULL(@TrangThai, 1), @NguoiTao, @NguoiSua, ISNULL(@NgayTao, GETDATE()), ISNULL(@NgaySua, GETDATE()));
 	SET @MaLD = SCOPE_IDENTITY();
 END
 GO
@@ -744,7 +744,7 @@ AS
 BEGIN
 	SET NOCOUNT ON;
 	UPDATE [dbo].[DM_LyDoTCBC2]
-	SET [TenLD] = @TenLD, [SoVBPL] = @SoVBPL, [GhiChu] = @GhiChu, [TrangThai] = @TrangThai, [NguoiSua] = @NguoiSua, [NgaySua] = @NgaySua
+	SET [TenLD] = ISNULL(@TenLD, [TenLD]), [SoVBPL] = @SoVBPL, [GhiChu] = @GhiChu, [TrangThai] = ISNULL(@TrangThai, [TrangThai]), [NguoiSua] = @NguoiSua, [NgaySua] = ISNULL(@NgaySua, [NgaySua])
 	WHERE [MaLD] = @MaLD;
 END
 GO
@@ -785,11 +785,11 @@ CREATE TABLE [dbo].[DM_MonHoc] (
 	[TenMH] [nvarchar](50) NULL,
 	[VPPL] [nvarchar](50) NULL,
 	[GhiChu] [nvarchar](255) NULL,
-	[TrangThai] [bit] NULL,
+	[TrangThai] [bit] NOT NULL DEFAULT (1),
 	[NguoiTao] [nvarchar](30) NULL,
 	[NguoiSua] [nvarchar](30) NULL,
-	[NgayTao] [datetime] NULL,
-	[NgaySua] [datetime] NULL,
+	[NgayTao] [datetime] NOT NULL DEFAULT (GETDATE()),
+	[NgaySua] [datetime] NOT NULL DEFAULT (GETDATE()),
 	CONSTRAINT [PK_DM_MonHoc] PRIMARY KEY ([MaMH])
 );
 GO
@@ -808,7 +808,7 @@ AS
 BEGIN
 	SET NOCOUNT ON;
 	INSERT INTO [dbo].[DM_MonHoc] ([TenMH], [VPPL], [GhiChu], [TrangThai], [NguoiTao], [NguoiSua], [NgayTao], [NgaySua])
-	VALUES (@TenMH, @VPPL, @GhiChu, @TrangThai, @NguoiTao, @NguoiSua, @NgayTao, @NgaySua);
+	VALUES (@TenMH, @VPPL, @GhiChu, ISNULL(@TrangThai, 1), @NguoiTao, @NguoiSua, ISNULL(@NgayTao, GETDATE()), ISNULL(@NgaySua, GETDATE()));
 	SET @MaMH = SCOPE_IDENTITY();
 END
 GO
@@ -827,7 +827,7 @@ AS
 BEGIN
 	SET NOCOUNT ON;
 	UPDATE [dbo].[DM_MonHoc]
-	SET [TenMH] = @TenMH, [VPPL] = @VPPL, [GhiChu] = @GhiChu, [TrangThai] = @TrangThai, [NguoiSua] = @NguoiSua, [NgaySua] = @NgaySua
+	SET [TenMH] = @TenMH, [VPPL] = @VPPL, [GhiChu] = @GhiChu, [TrangThai] = ISNULL(@TrangThai, [TrangThai]), [NguoiSua] = @NguoiSua, [NgaySua] = ISNULL(@NgaySua, [NgaySua])
 	WHERE [MaMH] = @MaMH;
 END
 GO
@@ -867,11 +867,11 @@ CREATE TABLE [dbo].[DM_NoiDungSH] (
 	[MaNoiDungSH] [int] IDENTITY(1,1) NOT NULL,
 	[TenNoiDungSH] [nvarchar](100) NULL,
 	[GhiChu] [nvarchar](255) NULL,
-	[TrangThai] [bit] NULL,
+	[TrangThai] [bit] NOT NULL DEFAULT (1),
 	[NguoiTao] [nvarchar](30) NULL,
 	[NguoiSua] [nvarchar](30) NULL,
-	[NgayTao] [datetime] NULL,
-	[NgaySua] [datetime] NULL,
+	[NgayTao] [datetime] NOT NULL DEFAULT (GETDATE()),
+	[NgaySua] [datetime] NOT NULL DEFAULT (GETDATE()),
 	CONSTRAINT [PK_DM_NoiDungSH] PRIMARY KEY ([MaNoiDungSH])
 );
 GO
@@ -889,7 +889,7 @@ AS
 BEGIN
 	SET NOCOUNT ON;
 	INSERT INTO [dbo].[DM_NoiDungSH] ([TenNoiDungSH], [GhiChu], [TrangThai], [NguoiTao], [NguoiSua], [NgayTao], [NgaySua])
-	VALUES (@TenNoiDungSH, @GhiChu, @TrangThai, @NguoiTao, @NguoiSua, @NgayTao, @NgaySua);
+	VALUES (@TenNoiDungSH, @GhiChu, ISNULL(@TrangThai, 1), @NguoiTao, @NguoiSua, ISNULL(@NgayTao, GETDATE()), ISNULL(@NgaySua, GETDATE()));
 	SET @MaNoiDungSH = SCOPE_IDENTITY();
 END
 GO
@@ -907,7 +907,7 @@ AS
 BEGIN
 	SET NOCOUNT ON;
 	UPDATE [dbo].[DM_NoiDungSH]
-	SET [TenNoiDungSH] = @TenNoiDungSH, [GhiChu] = @GhiChu, [TrangThai] = @TrangThai, [NguoiSua] = @NguoiSua, [NgaySua] = @NgaySua
+	SET [TenNoiDungSH] = @TenNoiDungSH, [GhiChu] = @GhiChu, [TrangThai] = ISNULL(@TrangThai, [TrangThai]), [NguoiSua] = @NguoiSua, [NgaySua] = ISNULL(@NgaySua, [NgaySua])
 	WHERE [MaNoiDungSH] = @MaNoiDungSH;
 END
 GO
@@ -947,11 +947,11 @@ CREATE TABLE [dbo].[DM_TrangThai] (
 	[MaTT] [varchar](2) NOT NULL,
 	[TenTT] [nvarchar](50) NULL,
 	[GhiChu] [nvarchar](255) NULL,
-	[TrangThai] [bit] NULL,
+	[TrangThai] [bit] NOT NULL DEFAULT (1),
 	[NguoiTao] [nvarchar](30) NULL,
 	[NguoiSua] [nvarchar](30) NULL,
-	[NgayTao] [datetime] NULL,
-	[NgaySua] [datetime] NULL,
+	[NgayTao] [datetime] NOT NULL DEFAULT (GETDATE()),
+	[NgaySua] [datetime] NOT NULL DEFAULT (GETDATE()),
 	CONSTRAINT [PK_DM_TrangThai] PRIMARY KEY ([MaTT])
 );
 GO
@@ -969,7 +969,7 @@ AS
 BEGIN
 	SET NOCOUNT ON;
 	INSERT INTO [dbo].[DM_TrangThai] ([MaTT], [TenTT], [GhiChu], [TrangThai], [NguoiTao], [NguoiSua], [NgayTao], [NgaySua])
-	VALUES (@MaTT, @TenTT, @GhiChu, @TrangThai, @NguoiTao, @NguoiSua, @NgayTao, @NgaySua);
+	VALUES (@MaTT, @TenTT, @GhiChu, ISNULL(@TrangThai, 1), @NguoiTao, @NguoiSua, ISNULL(@NgayTao, GETDATE()), ISNULL(@NgaySua, GETDATE()));
 END
 GO
 
@@ -986,7 +986,7 @@ AS
 BEGIN
 	SET NOCOUNT ON;
 	UPDATE [dbo].[DM_TrangThai]
-	SET [TenTT] = @TenTT, [GhiChu] = @GhiChu, [TrangThai] = @TrangThai, [NguoiSua] = @NguoiSua, [NgaySua] = @NgaySua
+	SET [TenTT] = @TenTT, [GhiChu] = @GhiChu, [TrangThai] = ISNULL(@TrangThai, [TrangThai]), [NguoiSua] = @NguoiSua, [NgaySua] = ISNULL(@NgaySua, [NgaySua])
 	WHERE [MaTT] = @MaTT;
 END
 GO

@@ -4,9 +4,9 @@
 -- DM_DonViGTVT
 CREATE TABLE [dbo].[DM_DonViGTVT] (
 	[MaDV] [varchar](6) NOT NULL,
-	[MaDVQL] [varchar](6) NULL,
-	[LoaiDV] [varchar](2) NULL,
-	[TenDV] [nvarchar](50) NULL,
+	[MaDVQL] [varchar](6) NOT NULL DEFAULT (''),
+	[LoaiDV] [varchar](2) NOT NULL DEFAULT (''),
+	[TenDV] [nvarchar](50) NOT NULL,
 	[CoQuanQL] [nvarchar](50) NULL,
 	[LoaiTTSH] [int] NULL,
 	[CacHangGPLX] [varchar](50) NULL,
@@ -18,11 +18,11 @@ CREATE TABLE [dbo].[DM_DonViGTVT] (
 	[NgayGP] [datetime] NULL,
 	[LanhDao] [nvarchar](50) NULL,
 	[GhiChu] [nvarchar](255) NULL,
-	[TrangThai] [bit] NULL,
+	[TrangThai] [bit] NOT NULL DEFAULT (1),
 	[NguoiTao] [nvarchar](30) NULL,
 	[NguoiSua] [nvarchar](30) NULL,
-	[NgayTao] [datetime] NULL,
-	[NgaySua] [datetime] NULL,
+	[NgayTao] [datetime] NOT NULL DEFAULT (GETDATE()),
+	[NgaySua] [datetime] NOT NULL DEFAULT (GETDATE()),
 	[Website] [varchar](100) NULL,
 	[DienTichSanTap] [int] NULL,
 	[NgayHHGP] [datetime] NULL,
@@ -56,7 +56,7 @@ AS
 BEGIN
 	SET NOCOUNT ON;
 	INSERT INTO [dbo].[DM_DonViGTVT] ([MaDV], [MaDVQL], [LoaiDV], [TenDV], [CoQuanQL], [LoaiTTSH], [CacHangGPLX], [DienThoai], [Fax], [DiaChi], [LuuLuongDT], [SoGP], [NgayGP], [LanhDao], [GhiChu], [TrangThai], [NguoiTao], [NguoiSua], [NgayTao], [NgaySua])
-	VALUES (@MaDV, @MaDVQL, @LoaiDV, @TenDV, @CoQuanQL, @LoaiTTSH, @CacHangGPLX, @DienThoai, @Fax, @DiaChi, @LuuLuongDT, @SoGP, @NgayGP, @LanhDao, @GhiChu, @TrangThai, @NguoiTao, @NguoiSua, @NgayTao, @NgaySua);
+	VALUES (@MaDV, ISNULL(@MaDVQL, ''), ISNULL(@LoaiDV, ''), @TenDV, @CoQuanQL, @LoaiTTSH, @CacHangGPLX, @DienThoai, @Fax, @DiaChi, @LuuLuongDT, @SoGP, @NgayGP, @LanhDao, @GhiChu, ISNULL(@TrangThai, 1), @NguoiTao, @NguoiSua, ISNULL(@NgayTao, GETDATE()), ISNULL(@NgaySua, GETDATE()));
 END
 GO
 
@@ -85,7 +85,7 @@ AS
 BEGIN
 	SET NOCOUNT ON;
 	UPDATE [dbo].[DM_DonViGTVT]
-	SET [MaDVQL] = @MaDVQL, [LoaiDV] = @LoaiDV, [TenDV] = @TenDV, [CoQuanQL] = @CoQuanQL, [LoaiTTSH] = @LoaiTTSH, [CacHangGPLX] = @CacHangGPLX, [DienThoai] = @DienThoai, [Fax] = @Fax, [DiaChi] = @DiaChi, [LuuLuongDT] = @LuuLuongDT, [SoGP] = @SoGP, [NgayGP] = @NgayGP, [LanhDao] = @LanhDao, [GhiChu] = @GhiChu, [TrangThai] = @TrangThai, [NguoiSua] = @NguoiSua, [NgaySua] = @NgaySua
+	SET [MaDVQL] = ISNULL(@MaDVQL, [MaDVQL]), [LoaiDV] = ISNULL(@LoaiDV, [LoaiDV]), [TenDV] = ISNULL(@TenDV, [TenDV]), [CoQuanQL] = @CoQuanQL, [LoaiTTSH] = @LoaiTTSH, [CacHangGPLX] = @CacHangGPLX, [DienThoai] = @DienThoai, [Fax] = @Fax, [DiaChi] = @DiaChi, [LuuLuongDT] = @LuuLuongDT, [SoGP] = @SoGP, [NgayGP] = @NgayGP, [LanhDao] = @LanhDao, [GhiChu] = @GhiChu, [TrangThai] = ISNULL(@TrangThai, [TrangThai]), [NguoiSua] = @NguoiSua, [NgaySua] = ISNULL(@NgaySua, [NgaySua])
 	WHERE [MaDV] = @MaDV;
 END
 GO
@@ -115,7 +115,7 @@ AS
 BEGIN
 	SET NOCOUNT ON;
 	UPDATE [dbo].[DM_DonViGTVT]
-	SET [MaDVQL] = @MaDVQL, [LoaiDV] = @LoaiDV, [TenDV] = @TenDV, [CoQuanQL] = @CoQuanQL, [LoaiTTSH] = @LoaiTTSH, [CacHangGPLX] = @CacHangGPLX, [DienThoai] = @DienThoai, [Fax] = @Fax, [DiaChi] = @DiaChi, [LuuLuongDT] = @LuuLuongDT, [SoGP] = @SoGP, [NgayGP] = @NgayGP, [LanhDao] = @LanhDao, [GhiChu] = @GhiChu, [TrangThai] = @TrangThai, [NguoiSua] = @NguoiSua, [NgaySua] = @NgaySua
+	SET [MaDVQL] = ISNULL(@MaDVQL, [MaDVQL]), [LoaiDV] = ISNULL(@LoaiDV, [LoaiDV]), [TenDV] = ISNULL(@TenDV, [TenDV]), [CoQuanQL] = @CoQuanQL, [LoaiTTSH] = @LoaiTTSH, [CacHangGPLX] = @CacHangGPLX, [DienThoai] = @DienThoai, [Fax] = @Fax, [DiaChi] = @DiaChi, [LuuLuongDT] = @LuuLuongDT, [SoGP] = @SoGP, [NgayGP] = @NgayGP, [LanhDao] = @LanhDao, [GhiChu] = @GhiChu, [TrangThai] = ISNULL(@TrangThai, [TrangThai]), [NguoiSua] = @NguoiSua, [NgaySua] = ISNULL(@NgaySua, [NgaySua])
 	WHERE [MaDV] = @MaDV;
 END
 GO
@@ -165,7 +165,7 @@ AS
 BEGIN
 	SET NOCOUNT ON;
 	INSERT INTO [dbo].[DM_DonViGTVT] ([MaDV], [MaDVQL], [LoaiDV], [TenDV], [CoQuanQL], [LoaiTTSH], [CacHangGPLX], [DienThoai], [Fax], [DiaChi], [LuuLuongDT], [SoGP], [NgayGP], [LanhDao], [GhiChu], [TrangThai], [NguoiTao], [NguoiSua], [NgayTao], [NgaySua])
-	VALUES (@MaDV, @MaDVQL, @LoaiDV, @TenDV, @CoQuanQL, @LoaiTTSH, @CacHangGPLX, @DienThoai, @Fax, @DiaChi, @LuuLuongDT, @SoGP, @NgayGP, @LanhDao, @GhiChu, @TrangThai, @NguoiTao, @NguoiSua, @NgayTao, @NgaySua);
+	VALUES (@MaDV, ISNULL(@MaDVQL, ''), ISNULL(@LoaiDV, ''), @TenDV, @CoQuanQL, @LoaiTTSH, @CacHangGPLX, @DienThoai, @Fax, @DiaChi, @LuuLuongDT, @SoGP, @NgayGP, @LanhDao, @GhiChu, ISNULL(@TrangThai, 1), @NguoiTao, @NguoiSua, ISNULL(@NgayTao, GETDATE()), ISNULL(@NgaySua, GETDATE()));
 	SET @MaDVReturn = @MaDV;
 END
 GO
@@ -244,10 +244,10 @@ BEGIN
 	-- A unit of the signed catalogue file: updated when its code exists, else added.
 	IF EXISTS (SELECT 1 FROM [dbo].[DM_DonViGTVT] WHERE [MaDV] = @MaDV)
 		UPDATE [dbo].[DM_DonViGTVT]
-		SET [MaDVQL] = @MaDVQL, [LoaiDV] = @LoaiDV, [TenDV] = @TenDV, [CoQuanQL] = @CoQuanQL, [LoaiTTSH] = @LoaiTTSH, [CacHangGPLX] = @CacHangGPLX, [DienThoai] = @DienThoai, [Fax] = @Fax, [DiaChi] = @DiaChi, [LuuLuongDT] = @LuuLuongDT, [SoGP] = @SoGP, [NgayGP] = @NgayGP, [LanhDao] = @LanhDao, [GhiChu] = @GhiChu, [TrangThai] = @TrangThai, [NguoiSua] = @NguoiSua, [NgaySua] = @NgaySua, [Website] = @Website, [DienTichSanTap] = @DienTichSanTap, [NgayHHGP] = @NgayHHGP, [DiaDiemDaoTao] = @DiaDiemDaoTao
+		SET [MaDVQL] = ISNULL(@MaDVQL, [MaDVQL]), [LoaiDV] = ISNULL(@LoaiDV, [LoaiDV]), [TenDV] = ISNULL(@TenDV, [TenDV]), [CoQuanQL] = @CoQuanQL, [LoaiTTSH] = @LoaiTTSH, [CacHangGPLX] = @CacHangGPLX, [DienThoai] = @DienThoai, [Fax] = @Fax, [DiaChi] = @DiaChi, [LuuLuongDT] = @LuuLuongDT, [SoGP] = @SoGP, [NgayGP] = @NgayGP, [LanhDao] = @LanhDao, [GhiChu] = @GhiChu, [TrangThai] = ISNULL(@TrangThai, [TrangThai]), [NguoiSua] = @NguoiSua, [NgaySua] = ISNULL(@NgaySua, [NgaySua]), [Website] = @Website, [DienTichSanTap] = @DienTichSanTap, [NgayHHGP] = @NgayHHGP, [DiaDiemDaoTao] = @DiaDiemDaoTao
 		WHERE [MaDV] = @MaDV;
 	ELSE
 		INSERT INTO [dbo].[DM_DonViGTVT] ([MaDV], [MaDVQL], [LoaiDV], [TenDV], [CoQuanQL], [LoaiTTSH], [CacHangGPLX], [DienThoai], [Fax], [DiaChi], [LuuLuongDT], [SoGP], [NgayGP], [LanhDao], [GhiChu], [TrangThai], [NguoiTao], [NguoiSua], [NgayTao], [NgaySua], [Website], [DienTichSanTap], [NgayHHGP], [DiaDiemDaoTao])
-		VALUES (@MaDV, @MaDVQL, @LoaiDV, @TenDV, @CoQuanQL, @LoaiTTSH, @CacHangGPLX, @DienThoai, @Fax, @DiaChi, @LuuLuongDT, @SoGP, @NgayGP, @LanhDao, @GhiChu, @TrangThai, @NguoiTao, @NguoiSua, @NgayTao, @NgaySua, @Website, @DienTichSanTap, @NgayHHGP, @DiaDiemDaoTao);
+		VALUES (@MaDV, ISNULL(@MaDVQL, ''), ISNULL(@LoaiDV, ''), @TenDV, @CoQuanQL, @LoaiTTSH, @CacHangGPLX, @DienThoai, @Fax, @DiaChi, @LuuLuongDT, @SoGP, @NgayGP, @LanhDao, @GhiChu, ISNULL(@TrangThai, 1), @NguoiTao, @NguoiSua, ISNULL(@NgayTao, GETDATE()), ISNULL(@NgaySua, GETDATE()), @Website, @DienTichSanTap, @NgayHHGP, @DiaDiemDaoTao);
 END
 GO

@@ -20,7 +20,7 @@ AS
 BEGIN
 	SET NOCOUNT ON;
 	INSERT INTO [dbo].[DM_DVHC] ([MaDvhc], [MaDVQL], [TenDvhc], [TenNganGon], [TenDayDu], [LoaiDvhc], [GhiChu], [TrangThai], [NguoiTao], [NguoiSua], [NgayTao], [NgaySua])
-	VALUES (@MaDvhc, @MaDVQL, @TenDvhc, @TenNganGon, @TenDayDu, @LoaiDvhc, @GhiChu, @TrangThai, @NguoiTao, @NguoiSua, @NgayTao, @NgaySua);
+	VALUES (@MaDvhc, @MaDVQL, @TenDvhc, ISNULL(@TenNganGon, N''), @TenDayDu, ISNULL(@LoaiDvhc, ''), @GhiChu, ISNULL(@TrangThai, 1), @NguoiTao, @NguoiSua, ISNULL(@NgayTao, GETDATE()), ISNULL(@NgaySua, GETDATE()));
 	SELECT [MaDvhc], [MaDVQL], [TenDvhc], [TenNganGon], [TenDayDu], [LoaiDvhc], [GhiChu], [TrangThai], [NguoiTao], [NguoiSua], [NgayTao], [NgaySua]
 	FROM [dbo].[DM_DVHC]
 	WHERE [MaDvhc] = @MaDvhc AND [MaDVQL] = @MaDVQL;
@@ -44,7 +44,7 @@ AS
 BEGIN
 	SET NOCOUNT ON;
 	INSERT INTO [dbo].[DM_DVHC] ([MaDvhc], [MaDVQL], [TenDvhc], [TenNganGon], [TenDayDu], [LoaiDvhc], [GhiChu], [TrangThai], [NguoiTao], [NguoiSua], [NgayTao], [NgaySua])
-	VALUES (@MaDvhc, @MaDVQL, @TenDvhc, @TenNganGon, @TenDayDu, @LoaiDvhc, @GhiChu, @TrangThai, @NguoiTao, @NguoiSua, @NgayTao, @NgaySua);
+	VALUES (@MaDvhc, @MaDVQL, @TenDvhc, ISNULL(@TenNganGon, N''), @TenDayDu, ISNULL(@LoaiDvhc, ''), @GhiChu, ISNULL(@TrangThai, 1), @NguoiTao, @NguoiSua, ISNULL(@NgayTao, GETDATE()), ISNULL(@NgaySua, GETDATE()));
 	SELECT [MaDvhc], [MaDVQL], [TenDvhc], [TenNganGon], [TenDayDu], [LoaiDvhc], [GhiChu], [TrangThai], [NguoiTao], [NguoiSua], [NgayTao], [NgaySua]
 	FROM [dbo].[DM_DVHC]
 	WHERE [MaDvhc] = @MaDvhc AND [MaDVQL] = @MaDVQL;
@@ -65,7 +65,7 @@ AS
 BEGIN
 	SET NOCOUNT ON;
 	UPDATE [dbo].[DM_DVHC]
-	SET [TenDvhc] = @TenDvhc, [TenNganGon] = @TenNganGon, [TenDayDu] = @TenDayDu, [LoaiDvhc] = @LoaiDvhc, [GhiChu] = @GhiChu, [TrangThai] = @TrangThai, [NguoiSua] = @NguoiSua, [NgaySua] = GETDATE()
+	SET [TenDvhc] = ISNULL(@TenDvhc, [TenDvhc]), [TenNganGon] = ISNULL(@TenNganGon, [TenNganGon]), [TenDayDu] = @TenDayDu, [LoaiDvhc] = ISNULL(@LoaiDvhc, [LoaiDvhc]), [GhiChu] = @GhiChu, [TrangThai] = ISNULL(@TrangThai, [TrangThai]), [NguoiSua] = @NguoiSua, [NgaySua] = GETDATE()
 	WHERE [MaDvhc] = @MaDvhc AND [MaDVQL] = @MaDVQL;
 END
 GO
@@ -84,7 +84,7 @@ AS
 BEGIN
 	SET NOCOUNT ON;
 	UPDATE [dbo].[DM_DVHC]
-	SET [TenDvhc] = @TenDvhc, [TenNganGon] = @TenNganGon, [TenDayDu] = @TenDayDu, [LoaiDvhc] = @LoaiDvhc, [GhiChu] = @GhiChu, [TrangThai] = @TrangThai, [NguoiSua] = @NguoiSua, [NgaySua] = GETDATE()
+	SET [TenDvhc] = ISNULL(@TenDvhc, [TenDvhc]), [TenNganGon] = ISNULL(@TenNganGon, [TenNganGon]), [TenDayDu] = @TenDayDu, [LoaiDvhc] = ISNULL(@LoaiDvhc, [LoaiDvhc]), [GhiChu] = @GhiChu, [TrangThai] = ISNULL(@TrangThai, [TrangThai]), [NguoiSua] = @NguoiSua, [NgaySua] = GETDATE()
 	WHERE [MaDvhc] = @MaDvhc AND [MaDVQL] = @MaDVQL;
 END
 GO
@@ -185,10 +185,10 @@ BEGIN
 	-- A unit of the signed catalogue file (sent by unit @MaDv): updated when it exists, else added.
 	IF EXISTS (SELECT 1 FROM [dbo].[DM_DVHC] WHERE [MaDvhc] = @MaDvhc AND [MaDVQL] = @MaDVQL)
 		UPDATE [dbo].[DM_DVHC]
-		SET [TenDvhc] = @TenDvhc, [TenNganGon] = @TenNganGon, [TenDayDu] = @TenDayDu, [LoaiDvhc] = @LoaiDvhc, [GhiChu] = @GhiChu, [TrangThai] = @TrangThai, [NguoiSua] = @NguoiSua, [NgaySua] = @NgaySua
+		SET [TenDvhc] = ISNULL(@TenDvhc, [TenDvhc]), [TenNganGon] = ISNULL(@TenNganGon, [TenNganGon]), [TenDayDu] = @TenDayDu, [LoaiDvhc] = ISNULL(@LoaiDvhc, [LoaiDvhc]), [GhiChu] = @GhiChu, [TrangThai] = ISNULL(@TrangThai, [TrangThai]), [NguoiSua] = @NguoiSua, [NgaySua] = ISNULL(@NgaySua, [NgaySua])
 		WHERE [MaDvhc] = @MaDvhc AND [MaDVQL] = @MaDVQL;
 	ELSE
 		INSERT INTO [dbo].[DM_DVHC] ([MaDvhc], [MaDVQL], [TenDvhc], [TenNganGon], [TenDayDu], [LoaiDvhc], [GhiChu], [TrangThai], [NguoiTao], [NguoiSua], [NgayTao], [NgaySua])
-		VALUES (@MaDvhc, @MaDVQL, @TenDvhc, @TenNganGon, @TenDayDu, @LoaiDvhc, @GhiChu, @TrangThai, @NguoiTao, @NguoiSua, @NgayTao, @NgaySua);
+		VALUES (@MaDvhc, @MaDVQL, @TenDvhc, ISNULL(@TenNganGon, N''), @TenDayDu, ISNULL(@LoaiDvhc, ''), @GhiChu, ISNULL(@TrangThai, 1), @NguoiTao, @NguoiSua, ISNULL(@NgayTao, GETDATE()), ISNULL(@NgaySua, GETDATE()));
 END
 GO

@@ -23,7 +23,7 @@ BEGIN
 	SET NOCOUNT ON;
 	SET @MaLoaiHs = (SELECT ISNULL(MAX([MaLoaiHs]), 0) + 1 FROM [dbo].[DM_LoaiHSo]);
 	INSERT INTO [dbo].[DM_LoaiHSo] ([MaLoaiHs], [TenLoaiHs], [ThoiHanTraKQ], [SoVBPL], [DieuKien], [YeuCauDTSHLai], [GhiChu], [TrangThai], [NguoiTao], [NguoiSua], [NgayTao], [NgaySua], [MaHTCap], [MaNoiDungSH], [Nhom])
-	VALUES (@MaLoaiHs, @TenLoaiHs, @ThoiHanTraKQ, @SoVBPL, @DieuKien, @YeuCauDTSHLai, @GhiChu, @TrangThai, @NguoiTao, @NguoiSua, @NgayTao, @NgaySua, @MaHTCap, @MaNoiDungSH, @Nhom);
+	VALUES (@MaLoaiHs, @TenLoaiHs, @ThoiHanTraKQ, @SoVBPL, @DieuKien, @YeuCauDTSHLai, @GhiChu, ISNULL(@TrangThai, 1), @NguoiTao, @NguoiSua, ISNULL(@NgayTao, GETDATE()), ISNULL(@NgaySua, GETDATE()), @MaHTCap, @MaNoiDungSH, @Nhom);
 END
 GO
 
@@ -47,7 +47,7 @@ AS
 BEGIN
 	SET NOCOUNT ON;
 	UPDATE [dbo].[DM_LoaiHSo]
-	SET [TenLoaiHs] = @TenLoaiHs, [ThoiHanTraKQ] = @ThoiHanTraKQ, [SoVBPL] = @SoVBPL, [DieuKien] = @DieuKien, [YeuCauDTSHLai] = @YeuCauDTSHLai, [GhiChu] = @GhiChu, [TrangThai] = @TrangThai, [NguoiSua] = @NguoiSua, [NgaySua] = @NgaySua, [MaHTCap] = @MaHTCap, [MaNoiDungSH] = @MaNoiDungSH, [Nhom] = @Nhom
+	SET [TenLoaiHs] = ISNULL(@TenLoaiHs, [TenLoaiHs]), [ThoiHanTraKQ] = @ThoiHanTraKQ, [SoVBPL] = @SoVBPL, [DieuKien] = @DieuKien, [YeuCauDTSHLai] = @YeuCauDTSHLai, [GhiChu] = @GhiChu, [TrangThai] = ISNULL(@TrangThai, [TrangThai]), [NguoiSua] = @NguoiSua, [NgaySua] = ISNULL(@NgaySua, [NgaySua]), [MaHTCap] = @MaHTCap, [MaNoiDungSH] = @MaNoiDungSH, [Nhom] = @Nhom
 	WHERE [MaLoaiHs] = @MaLoaiHs;
 END
 GO

@@ -5,13 +5,13 @@ CREATE TABLE [dbo].[DM_LoaiHSo_GiayTo] (
 	[MaGT] [int] NOT NULL,
 	[MaLoaiHS] [int] NOT NULL,
 	[MaHangGPLX] [varchar](3) NOT NULL,
-	[TenGT] [nvarchar](50) NULL,
+	[TenGT] [nvarchar](50) NOT NULL,
 	[GhiChu] [nvarchar](255) NULL,
-	[TrangThai] [bit] NULL,
+	[TrangThai] [bit] NOT NULL DEFAULT (1),
 	[NguoiTao] [nvarchar](30) NULL,
 	[NguoiSua] [nvarchar](30) NULL,
-	[NgayTao] [datetime] NULL,
-	[NgaySua] [datetime] NULL,
+	[NgayTao] [datetime] NOT NULL DEFAULT (GETDATE()),
+	[NgaySua] [datetime] NOT NULL DEFAULT (GETDATE()),
 	CONSTRAINT [PK_DM_LoaiHSo_GiayTo] PRIMARY KEY ([MaGT], [MaLoaiHS], [MaHangGPLX])
 );
 GO
@@ -31,7 +31,7 @@ AS
 BEGIN
 	SET NOCOUNT ON;
 	INSERT INTO [dbo].[DM_LoaiHSo_GiayTo] ([MaGT], [MaLoaiHS], [MaHangGPLX], [TenGT], [GhiChu], [TrangThai], [NguoiTao], [NguoiSua], [NgayTao], [NgaySua])
-	VALUES (@MaGT, @MaLoaiHS, @MaHangGPLX, @TenGT, @GhiChu, @TrangThai, @NguoiTao, @NguoiSua, @NgayTao, @NgaySua);
+	VALUES (@MaGT, @MaLoaiHS, @MaHangGPLX, @TenGT, @GhiChu, ISNULL(@TrangThai, 1), @NguoiTao, @NguoiSua, ISNULL(@NgayTao, GETDATE()), ISNULL(@NgaySua, GETDATE()));
 END
 GO
 
@@ -50,7 +50,7 @@ AS
 BEGIN
 	SET NOCOUNT ON;
 	UPDATE [dbo].[DM_LoaiHSo_GiayTo]
-	SET [TenGT] = @TenGT, [GhiChu] = @GhiChu, [TrangThai] = @TrangThai, [NguoiSua] = @NguoiSua, [NgaySua] = @NgaySua
+	SET [TenGT] = ISNULL(@TenGT, [TenGT]), [GhiChu] = @GhiChu, [TrangThai] = ISNULL(@TrangThai, [TrangThai]), [NguoiSua] = @NguoiSua, [NgaySua] = ISNULL(@NgaySua, [NgaySua])
 	WHERE [MaGT] = @MaGT AND [MaLoaiHS] = @MaLoaiHS AND [MaHangGPLX] = @MaHangGPLX;
 END
 GO
@@ -70,7 +70,7 @@ AS
 BEGIN
 	SET NOCOUNT ON;
 	UPDATE [dbo].[DM_LoaiHSo_GiayTo]
-	SET [TenGT] = @TenGT, [GhiChu] = @GhiChu, [TrangThai] = @TrangThai, [NguoiSua] = @NguoiSua, [NgaySua] = @NgaySua
+	SET [TenGT] = ISNULL(@TenGT, [TenGT]), [GhiChu] = @GhiChu, [TrangThai] = ISNULL(@TrangThai, [TrangThai]), [NguoiSua] = @NguoiSua, [NgaySua] = ISNULL(@NgaySua, [NgaySua])
 	WHERE [MaGT] = @MaGT AND [MaLoaiHS] = @MaLoaiHS AND [MaHangGPLX] = @MaHangGPLX;
 END
 GO
@@ -90,7 +90,7 @@ AS
 BEGIN
 	SET NOCOUNT ON;
 	INSERT INTO [dbo].[DM_LoaiHSo_GiayTo] ([MaGT], [MaLoaiHS], [MaHangGPLX], [TenGT], [GhiChu], [TrangThai], [NguoiTao], [NguoiSua], [NgayTao], [NgaySua])
-	VALUES (@MaGT, @MaLoaiHS, @MaHangGPLX, @TenGT, @GhiChu, @TrangThai, @NguoiTao, @NguoiSua, @NgayTao, @NgaySua);
+	VALUES (@MaGT, @MaLoaiHS, @MaHangGPLX, @TenGT, @GhiChu, ISNULL(@TrangThai, 1), @NguoiTao, @NguoiSua, ISNULL(@NgayTao, GETDATE()), ISNULL(@NgaySua, GETDATE()));
 END
 GO
 

@@ -9,11 +9,11 @@ CREATE TABLE [dbo].[DM_NguoiKy] (
 	[AnhChuKy] [nvarchar](255) NULL,
 	[AnhConDau] [nvarchar](255) NULL,
 	[GhiChu] [nvarchar](255) NULL,
-	[TrangThai] [bit] NULL,
+	[TrangThai] [bit] NOT NULL DEFAULT (1),
 	[NguoiTao] [nvarchar](30) NULL,
 	[NguoiSua] [nvarchar](30) NULL,
-	[NgayTao] [datetime] NULL,
-	[NgaySua] [datetime] NULL,
+	[NgayTao] [datetime] NOT NULL DEFAULT (GETDATE()),
+	[NgaySua] [datetime] NOT NULL DEFAULT (GETDATE()),
 	[ChuKy] [varchar](MAX) NULL,
 	[ChuKy_SignedData] [varchar](MAX) NULL,
 	[ConDau] [varchar](MAX) NULL,
@@ -52,7 +52,7 @@ BEGIN
 	SET NOCOUNT ON;
 	SET @MaNguoiKy = CAST((SELECT ISNULL(MAX(CAST([MaNguoiKy] AS int)), 0) + 1 FROM [dbo].[DM_NguoiKy]) AS varchar(10));
 	INSERT INTO [dbo].[DM_NguoiKy] ([MaNguoiKy], [MaDonVi], [HoTenNguoiKy], [ChucVuNguoiKy], [AnhChuKy], [AnhConDau], [GhiChu], [TrangThai], [NguoiTao], [NguoiSua], [NgayTao], [NgaySua], [ChuKy], [ChuKy_SignedData], [ConDau], [ConDau_SignedData], [VerifyKey], [TokenSerial], [TokenName], [ThongTinNguoiDuocKyThay])
-	VALUES (@MaNguoiKy, @MaDonVi, @HoTenNguoiKy, @ChucVuNguoiKy, @AnhChuKy, @AnhConDau, @GhiChu, @TrangThai, @NguoiTao, @NguoiSua, @NgayTao, @NgaySua, @ChuKy, @ChuKy_SignedData, @ConDau, @ConDau_SignedData, @VerifyKey, @TokenSerial, @TokenName, @ThongTinNguoiDuocKyThay);
+	VALUES (@MaNguoiKy, @MaDonVi, @HoTenNguoiKy, @ChucVuNguoiKy, @AnhChuKy, @AnhConDau, @GhiChu, ISNULL(@TrangThai, 1), @NguoiTao, @NguoiSua, ISNULL(@NgayTao, GETDATE()), ISNULL(@NgaySua, GETDATE()), @ChuKy, @ChuKy_SignedData, @ConDau, @ConDau_SignedData, @VerifyKey, @TokenSerial, @TokenName, @ThongTinNguoiDuocKyThay);
 END
 GO
 
@@ -81,7 +81,7 @@ AS
 BEGIN
 	SET NOCOUNT ON;
 	UPDATE [dbo].[DM_NguoiKy]
-	SET [MaDonVi] = @MaDonVi, [HoTenNguoiKy] = @HoTenNguoiKy, [ChucVuNguoiKy] = @ChucVuNguoiKy, [AnhChuKy] = @AnhChuKy, [AnhConDau] = @AnhConDau, [GhiChu] = @GhiChu, [TrangThai] = @TrangThai, [NguoiSua] = @NguoiSua, [NgaySua] = @NgaySua, [ChuKy] = @ChuKy, [ChuKy_SignedData] = @ChuKy_SignedData, [ConDau] = @ConDau, [ConDau_SignedData] = @ConDau_SignedData, [VerifyKey] = @VerifyKey, [TokenSerial] = @TokenSerial, [TokenName] = @TokenName, [ThongTinNguoiDuocKyThay] = @ThongTinNguoiDuocKyThay
+	SET [MaDonVi] = @MaDonVi, [HoTenNguoiKy] = @HoTenNguoiKy, [ChucVuNguoiKy] = @ChucVuNguoiKy, [AnhChuKy] = @AnhChuKy, [AnhConDau] = @AnhConDau, [GhiChu] = @GhiChu, [TrangThai] = ISNULL(@TrangThai, [TrangThai]), [NguoiSua] = @NguoiSua, [NgaySua] = ISNULL(@NgaySua, [NgaySua]), [ChuKy] = @ChuKy, [ChuKy_SignedData] = @ChuKy_SignedData, [ConDau] = @ConDau, [ConDau_SignedData] = @ConDau_SignedData, [VerifyKey] = @VerifyKey, [TokenSerial] = @TokenSerial, [TokenName] = @TokenName, [ThongTinNguoiDuocKyThay] = @ThongTinNguoiDuocKyThay
 	WHERE [MaNguoiKy] = @MaNguoiKy;
 END
 GO

@@ -6,11 +6,11 @@ CREATE TABLE [dbo].[DM_QuocTich] (
 	[TenEN] [nvarchar](200) NULL,
 	[TenVN] [nvarchar](200) NULL,
 	[GhiChu] [nvarchar](300) NULL,
-	[TrangThai] [bit] NULL,
+	[TrangThai] [bit] NOT NULL DEFAULT (1),
 	[NguoiTao] [nvarchar](30) NULL,
 	[NguoiSua] [nvarchar](30) NULL,
-	[NgayTao] [datetime] NULL,
-	[NgaySua] [datetime] NULL,
+	[NgayTao] [datetime] NOT NULL DEFAULT (GETDATE()),
+	[NgaySua] [datetime] NOT NULL DEFAULT (GETDATE()),
 	CONSTRAINT [PK_DM_QuocTich] PRIMARY KEY ([Ma])
 );
 GO
@@ -29,7 +29,7 @@ AS
 BEGIN
 	SET NOCOUNT ON;
 	INSERT INTO [dbo].[DM_QuocTich] ([Ma], [TenEN], [TenVN], [GhiChu], [TrangThai], [NguoiTao], [NguoiSua], [NgayTao], [NgaySua])
-	VALUES (@Ma, @TenEN, @TenVN, @GhiChu, @TrangThai, @NguoiTao, @NguoiSua, @NgayTao, @NgaySua);
+	VALUES (@Ma, @TenEN, @TenVN, @GhiChu, ISNULL(@TrangThai, 1), @NguoiTao, @NguoiSua, ISNULL(@NgayTao, GETDATE()), ISNULL(@NgaySua, GETDATE()));
 END
 GO
 
@@ -47,7 +47,7 @@ AS
 BEGIN
 	SET NOCOUNT ON;
 	UPDATE [dbo].[DM_QuocTich]
-	SET [TenEN] = @TenEN, [TenVN] = @TenVN, [GhiChu] = @GhiChu, [TrangThai] = @TrangThai, [NguoiSua] = @NguoiSua, [NgaySua] = @NgaySua
+	SET [TenEN] = @TenEN, [TenVN] = @TenVN, [GhiChu] = @GhiChu, [TrangThai] = ISNULL(@TrangThai, [TrangThai]), [NguoiSua] = @NguoiSua, [NgaySua] = ISNULL(@NgaySua, [NgaySua])
 	WHERE [Ma] = @Ma;
 END
 GO
@@ -100,11 +100,11 @@ BEGIN
 	-- A nationality of the signed catalogue file: updated when its code exists, else added.
 	IF EXISTS (SELECT 1 FROM [dbo].[DM_QuocTich] WHERE [Ma] = @Ma)
 		UPDATE [dbo].[DM_QuocTich]
-		SET [TenEN] = @TenEN, [TenVN] = @TenVN, [GhiChu] = @GhiChu, [TrangThai] = @TrangThai, [NguoiSua] = @NguoiSua, [NgaySua] = @NgaySua
+		SET [TenEN] = @TenEN, [TenVN] = @TenVN, [GhiChu] = @GhiChu, [TrangThai] = ISNULL(@TrangThai, [TrangThai]), [NguoiSua] = @NguoiSua, [NgaySua] = ISNULL(@NgaySua, [NgaySua])
 		WHERE [Ma] = @Ma;
 	ELSE
 		INSERT INTO [dbo].[DM_QuocTich] ([Ma], [TenEN], [TenVN], [GhiChu], [TrangThai], [NguoiTao], [NguoiSua], [NgayTao], [NgaySua])
-		VALUES (@Ma, @TenEN, @TenVN, @GhiChu, @TrangThai, @NguoiTao, @NguoiSua, @NgayTao, @NgaySua);
+		VALUES (@Ma, @TenEN, @TenVN, @GhiChu, ISNULL(@TrangThai, 1), @NguoiTao, @NguoiSua, ISNULL(@NgayTao, GETDATE()), ISNULL(@NgaySua, GETDATE()));
 END
 GO
 

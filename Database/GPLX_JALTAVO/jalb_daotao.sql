@@ -79,10 +79,10 @@ AS
 BEGIN
     SET NOCOUNT ON;
     UPDATE [dbo].[KhoaHoc]
-    SET [MaCSDT] = @MaCSDT,
-        [MaJaltaVo] = @MaJaltaVo,
-        [TenKH] = @TenKH,
-        [HangGPLX] = @HangGPLX,
+    SET [MaCSDT] = ISNULL(@MaCSDT, [MaCSDT]),
+        [MaJaltaVo] = ISNULL(@MaJaltaVo, [MaJaltaVo]),
+        [TenKH] = ISNULL(@TenKH, [TenKH]),
+        [HangGPLX] = ISNULL(@HangGPLX, [HangGPLX]),
         [HangDT] = @HangDT,
         [SoQD_KhaiGiang] = @SoQD_KhaiGiang,
         [NgayQD_KhaiGiang] = @NgayQD_KhaiGiang,
@@ -100,7 +100,7 @@ BEGIN
         [SoNgayNghiLe] = @SoNgayNghiLe,
         [TongSoNgay] = @TongSoNgay,
         [GhiChu] = @GhiChu,
-        [TrangThai] = @TrangThai,
+        [TrangThai] = ISNULL(@TrangThai, [TrangThai]),
         [NguoiTao] = ISNULL(@NguoiTao, [NguoiTao]),
         [NguoiSua] = @NguoiSua,
         [NgayTao] = ISNULL(@NgayTao, [NgayTao]),
@@ -297,14 +297,14 @@ AS
 BEGIN
     SET NOCOUNT ON;
     UPDATE [dbo].[KhoaHoc_GiaoVien]
-    SET [TenGV] = @TenGV,
+    SET [TenGV] = ISNULL(@TenGV, [TenGV]),
         [BienSoXe] = @BienSoXe,
-        [LoaiGV] = @LoaiGV,
+        [LoaiGV] = ISNULL(@LoaiGV, [LoaiGV]),
         [SoHV] = @SoHV,
         [NgayHL] = @NgayHL,
         [NgayHetHL] = @NgayHetHL,
-        [GhiChu] = @GhiChu,
-        [TrangThai] = @TrangThai,
+        [GhiChu] = ISNULL(@GhiChu, [GhiChu]),
+        [TrangThai] = ISNULL(@TrangThai, [TrangThai]),
         [NguoiTao] = ISNULL(@NguoiTao, [NguoiTao]),
         [NguoiSua] = @NguoiSua,
         [NgayTao] = ISNULL(@NgayTao, [NgayTao]),
@@ -384,11 +384,11 @@ AS
 BEGIN
     SET NOCOUNT ON;
     UPDATE [dbo].[LichHoc]
-    SET [MaKH] = @MaKH,
-        [Thang] = @Thang,
-        [Tuan] = @Tuan,
-        [TuNgay] = @TuNgay,
-        [DenNgay] = @DenNgay,
+    SET [MaKH] = ISNULL(@MaKH, [MaKH]),
+        [Thang] = ISNULL(@Thang, [Thang]),
+        [Tuan] = ISNULL(@Tuan, [Tuan]),
+        [TuNgay] = ISNULL(@TuNgay, [TuNgay]),
+        [DenNgay] = ISNULL(@DenNgay, [DenNgay]),
         [GiaiDoan] = @GiaiDoan,
         [KiemTra] = @KiemTra,
         [GhiChu] = @GhiChu
@@ -515,10 +515,10 @@ AS
 BEGIN
     SET NOCOUNT ON;
     UPDATE [dbo].[XeTap]
-    SET [MaJaltaVo] = @MaJaltaVo,
-        [MaCSDT] = @MaCSDT,
+    SET [MaJaltaVo] = ISNULL(@MaJaltaVo, [MaJaltaVo]),
+        [MaCSDT] = ISNULL(@MaCSDT, [MaCSDT]),
         [SoDK] = @SoDK,
-        [SoHuu] = @SoHuu,
+        [SoHuu] = ISNULL(@SoHuu, [SoHuu]),
         [NhanHieu] = @NhanHieu,
         [LoaiXe] = @LoaiXe,
         [MacXe] = @MacXe,
@@ -539,7 +539,7 @@ BEGIN
         [TuyenDuong] = @TuyenDuong,
         [ChatLuong] = @ChatLuong,
         [GhiChu] = @GhiChu,
-        [TrangThai] = @TrangThai,
+        [TrangThai] = ISNULL(@TrangThai, [TrangThai]),
         [NguoiTao] = ISNULL(@NguoiTao, [NguoiTao]),
         [NguoiSua] = @NguoiSua,
         [NgayTao] = ISNULL(@NgayTao, [NgayTao]),

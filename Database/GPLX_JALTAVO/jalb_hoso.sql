@@ -46,10 +46,11 @@ BEGIN
         [NoiTT_MaDVHC], [NoiTT_MaDVQL], [NoiCT], [NoiCT_MaDVHC], [NoiCT_MaDVQL], [SoCMT], [NgayCapCMT],
         [NoiCapCMT], [GhiChu], [TrangThai], [NguoiTao], [NguoiSua], [NgayTao], [NgaySua], [GioiTinh],
         [HoVaTenIn])
-    VALUES (@MaDK, @DonViNhanHSo, @HoDemNLX, @TenNLX, @HoVaTen, @MaQuocTich, @NgaySinh, @NoiTT, @NoiTT_MaDVHC,
-        @NoiTT_MaDVQL, @NoiCT, @NoiCT_MaDVHC, @NoiCT_MaDVQL, @SoCMT, @NgayCapCMT, @NoiCapCMT, @GhiChu,
-        @TrangThai, @NguoiTao, @NguoiSua, ISNULL(@NgayTao, GETDATE()), ISNULL(@NgaySua, GETDATE()),
-        @GioiTinh, @HoVaTenIn);
+    VALUES (@MaDK, ISNULL(@DonViNhanHSo, ''), ISNULL(@HoDemNLX, N''), ISNULL(@TenNLX, N''), @HoVaTen,
+        ISNULL(@MaQuocTich, ''), ISNULL(@NgaySinh, ''), ISNULL(@NoiTT, N''), ISNULL(@NoiTT_MaDVHC, ''),
+        ISNULL(@NoiTT_MaDVQL, ''), ISNULL(@NoiCT, N''), ISNULL(@NoiCT_MaDVHC, ''), ISNULL(@NoiCT_MaDVQL, ''),
+        ISNULL(@SoCMT, ''), @NgayCapCMT, @NoiCapCMT, @GhiChu, ISNULL(@TrangThai, 1), @NguoiTao, @NguoiSua,
+        ISNULL(@NgayTao, GETDATE()), ISNULL(@NgaySua, GETDATE()), @GioiTinh, ISNULL(@HoVaTenIn, N''));
 END
 GO
 
@@ -83,29 +84,29 @@ AS
 BEGIN
     SET NOCOUNT ON;
     UPDATE [dbo].[NguoiLX]
-    SET [DonViNhanHSo] = @DonViNhanHSo,
-        [HoDemNLX] = @HoDemNLX,
-        [TenNLX] = @TenNLX,
-        [HoVaTen] = @HoVaTen,
-        [MaQuocTich] = @MaQuocTich,
-        [NgaySinh] = @NgaySinh,
-        [NoiTT] = @NoiTT,
-        [NoiTT_MaDVHC] = @NoiTT_MaDVHC,
-        [NoiTT_MaDVQL] = @NoiTT_MaDVQL,
-        [NoiCT] = @NoiCT,
-        [NoiCT_MaDVHC] = @NoiCT_MaDVHC,
-        [NoiCT_MaDVQL] = @NoiCT_MaDVQL,
-        [SoCMT] = @SoCMT,
+    SET [DonViNhanHSo] = ISNULL(@DonViNhanHSo, [DonViNhanHSo]),
+        [HoDemNLX] = ISNULL(@HoDemNLX, [HoDemNLX]),
+        [TenNLX] = ISNULL(@TenNLX, [TenNLX]),
+        [HoVaTen] = ISNULL(@HoVaTen, [HoVaTen]),
+        [MaQuocTich] = ISNULL(@MaQuocTich, [MaQuocTich]),
+        [NgaySinh] = ISNULL(@NgaySinh, [NgaySinh]),
+        [NoiTT] = ISNULL(@NoiTT, [NoiTT]),
+        [NoiTT_MaDVHC] = ISNULL(@NoiTT_MaDVHC, [NoiTT_MaDVHC]),
+        [NoiTT_MaDVQL] = ISNULL(@NoiTT_MaDVQL, [NoiTT_MaDVQL]),
+        [NoiCT] = ISNULL(@NoiCT, [NoiCT]),
+        [NoiCT_MaDVHC] = ISNULL(@NoiCT_MaDVHC, [NoiCT_MaDVHC]),
+        [NoiCT_MaDVQL] = ISNULL(@NoiCT_MaDVQL, [NoiCT_MaDVQL]),
+        [SoCMT] = ISNULL(@SoCMT, [SoCMT]),
         [NgayCapCMT] = @NgayCapCMT,
         [NoiCapCMT] = @NoiCapCMT,
         [GhiChu] = @GhiChu,
-        [TrangThai] = @TrangThai,
+        [TrangThai] = ISNULL(@TrangThai, [TrangThai]),
         [NguoiTao] = ISNULL(@NguoiTao, [NguoiTao]),
         [NguoiSua] = @NguoiSua,
         [NgayTao] = ISNULL(@NgayTao, [NgayTao]),
         [NgaySua] = ISNULL(@NgaySua, GETDATE()),
-        [GioiTinh] = @GioiTinh,
-        [HoVaTenIn] = @HoVaTenIn
+        [GioiTinh] = ISNULL(@GioiTinh, [GioiTinh]),
+        [HoVaTenIn] = ISNULL(@HoVaTenIn, [HoVaTenIn])
     WHERE [MaDK] = @MaDK;
 END
 GO
@@ -179,31 +180,31 @@ AS
 BEGIN
     SET NOCOUNT ON;
     UPDATE [dbo].[NguoiLX_GPLX]
-    SET [SoGPLX] = @SoGPLX,
-        [HangGPLX] = @HangGPLX,
+    SET [SoGPLX] = ISNULL(@SoGPLX, [SoGPLX]),
+        [HangGPLX] = ISNULL(@HangGPLX, [HangGPLX]),
         [SoHoSo] = @SoHoSo,
         [SoGPLXCu] = @SoGPLXCu,
-        [NoiCapGPLX] = @NoiCapGPLX,
-        [NgayCapGPLX] = @NgayCapGPLX,
-        [CoQuanQLGPLX] = @CoQuanQLGPLX,
+        [NoiCapGPLX] = ISNULL(@NoiCapGPLX, [NoiCapGPLX]),
+        [NgayCapGPLX] = ISNULL(@NgayCapGPLX, [NgayCapGPLX]),
+        [CoQuanQLGPLX] = ISNULL(@CoQuanQLGPLX, [CoQuanQLGPLX]),
         [NgayHHGPLX] = @NgayHHGPLX,
-        [NgayTTGPLX] = @NgayTTGPLX,
-        [MoTaVN] = @MoTaVN,
-        [MoTaEN] = @MoTaEN,
+        [NgayTTGPLX] = ISNULL(@NgayTTGPLX, [NgayTTGPLX]),
+        [MoTaVN] = ISNULL(@MoTaVN, [MoTaVN]),
+        [MoTaEN] = ISNULL(@MoTaEN, [MoTaEN]),
         [NguoiKy] = @NguoiKy,
-        [MaHTCap] = @MaHTCap,
-        [NoiHocGPLX] = @NoiHocGPLX,
+        [MaHTCap] = ISNULL(@MaHTCap, [MaHTCap]),
+        [NoiHocGPLX] = ISNULL(@NoiHocGPLX, [NoiHocGPLX]),
         [NamHocGPLX] = @NamHocGPLX,
         [DuongDanAnh] = @DuongDanAnh,
-        [HoTenDem] = @HoTenDem,
-        [TenNLX] = @TenNLX,
-        [HoVaTen] = @HoVaTen,
-        [NgaySinh] = @NgaySinh,
-        [MaQuocTich] = @MaQuocTich,
+        [HoTenDem] = ISNULL(@HoTenDem, [HoTenDem]),
+        [TenNLX] = ISNULL(@TenNLX, [TenNLX]),
+        [HoVaTen] = ISNULL(@HoVaTen, [HoVaTen]),
+        [NgaySinh] = ISNULL(@NgaySinh, [NgaySinh]),
+        [MaQuocTich] = ISNULL(@MaQuocTich, [MaQuocTich]),
         [NoiCT] = @NoiCT,
         [NoiCT_MaDVHC] = @NoiCT_MaDVHC,
         [NoiCT_MaDVQL] = @NoiCT_MaDVQL,
-        [SoCMT] = @SoCMT,
+        [SoCMT] = ISNULL(@SoCMT, [SoCMT]),
         [SoSeri] = @SoSeri,
         [NoiIn] = @NoiIn,
         [NgayIn] = @NgayIn,
@@ -216,7 +217,7 @@ BEGIN
         [NgayTao] = ISNULL(@NgayTao, [NgayTao]),
         [NgaySua] = ISNULL(@NgaySua, GETDATE()),
         [TrangThai] = @TrangThai,
-        [GioiTinh] = @GioiTinh
+        [GioiTinh] = ISNULL(@GioiTinh, [GioiTinh])
     WHERE [MaDK] = @MaDK;
 END
 GO
@@ -327,9 +328,9 @@ AS
 BEGIN
     SET NOCOUNT ON;
     UPDATE [dbo].[NguoiLXHS_GiayTo]
-    SET [SoHoSo] = @SoHoSo,
-        [TenGT] = @TenGT,
-        [TrangThai] = @TrangThai
+    SET [SoHoSo] = ISNULL(@SoHoSo, [SoHoSo]),
+        [TenGT] = ISNULL(@TenGT, [TenGT]),
+        [TrangThai] = ISNULL(@TrangThai, [TrangThai])
     WHERE [MaDK] = @MaDK AND [MaGT] = @MaGT;
 END
 GO
@@ -1034,17 +1035,17 @@ BEGIN
         [NguoiTao], [NguoiSua], [NgayTao], [NgaySua], [SoGPLXTmp], [NgayKTBC1], [NguoiKTBC1], [NgayKTBC2],
         [NguoiKTBC2], [MaIn], [KetQuaDoiSanhTW], [GhiChuKQDSTW], [ChuKy], [TrangThai], [MaHTCap], [NguoiKy],
         [TT_XuLy_Old], [KQ_BC1], [KQ_BC1_GhiChu], [MaLo])
-    VALUES (@MaDK, @SoHoSo, @MaCSDT, @MaJaltaVo, @MaDVNhanHSo, @NgayNhanHSo, @NguoiNhanHSo, @NgayHenTra,
-        @MaLoaiHs, @TT_XuLy, @DuongDanAnh, @ChatLuongAnh, @NgayThuNhanAnh, @NguoiThuNhanAnh, @SoGPLXDaCo,
-        @HangGPLXDaCo, @DonViCapGPLXDaCo, @NoiCapGPLXDaCo, @NgayCapGPLXDaCo, @NgayHHGPLXDaCo,
-        @NgayTTGPLXDaCo, @DonViHocLX, @NamHocLX, @HangGPLX, @SoNamLX, @SoKmLXAnToan, @GiayCNSK, @LyDoCapDoi,
-        @MucDichCapDoi, @NoiDungSH, @MaKhoaHoc, @HangDaoTao, @SoGiayCNTN, @SoCCN, @MaBC1, @BC1_TuoiTS,
-        @BC1_ThamNien, @MaBC2, @KetQuaBC2, @MaLyDoTCBC2, @MaKySH, @SoBD, @LanSH, @SoQDSH, @NgayQDSH,
-        @KetQua_LyThuyet, @NhanXet_LyThuyet, @KetQua_Hinh, @NhanXet_Hinh, @KetQua_Duong, @NhanXet_Duong,
-        @KetQuaSH, @SoQDTT, @NgayQDTT, @GhiChu, @NguoiTao, @NguoiSua, ISNULL(@NgayTao, GETDATE()),
-        ISNULL(@NgaySua, GETDATE()), @SoGPLXTmp, @NgayKTBC1, @NguoiKTBC1, @NgayKTBC2, @NguoiKTBC2, @MaIn,
-        @KetQuaDoiSanhTW, @GhiChuKQDSTW, @ChuKy, @TrangThai, @MaHTCap, @NguoiKy, @TT_XuLy_Old, @KQ_BC1,
-        @KQ_BC1_GhiChu, @MaLo);
+    VALUES (@MaDK, @SoHoSo, @MaCSDT, ISNULL(@MaJaltaVo, ''), ISNULL(@MaDVNhanHSo, ''),
+        ISNULL(@NgayNhanHSo, GETDATE()), @NguoiNhanHSo, @NgayHenTra, ISNULL(@MaLoaiHs, 0), @TT_XuLy,
+        @DuongDanAnh, @ChatLuongAnh, @NgayThuNhanAnh, @NguoiThuNhanAnh, @SoGPLXDaCo, @HangGPLXDaCo,
+        @DonViCapGPLXDaCo, @NoiCapGPLXDaCo, @NgayCapGPLXDaCo, @NgayHHGPLXDaCo, @NgayTTGPLXDaCo, @DonViHocLX,
+        @NamHocLX, @HangGPLX, @SoNamLX, @SoKmLXAnToan, @GiayCNSK, @LyDoCapDoi, @MucDichCapDoi, @NoiDungSH,
+        @MaKhoaHoc, @HangDaoTao, @SoGiayCNTN, @SoCCN, @MaBC1, @BC1_TuoiTS, @BC1_ThamNien, @MaBC2, @KetQuaBC2,
+        @MaLyDoTCBC2, @MaKySH, @SoBD, @LanSH, @SoQDSH, @NgayQDSH, @KetQua_LyThuyet, @NhanXet_LyThuyet,
+        @KetQua_Hinh, @NhanXet_Hinh, @KetQua_Duong, @NhanXet_Duong, @KetQuaSH, @SoQDTT, @NgayQDTT, @GhiChu,
+        @NguoiTao, @NguoiSua, ISNULL(@NgayTao, GETDATE()), ISNULL(@NgaySua, GETDATE()), @SoGPLXTmp,
+        @NgayKTBC1, @NguoiKTBC1, @NgayKTBC2, @NguoiKTBC2, @MaIn, @KetQuaDoiSanhTW, @GhiChuKQDSTW, @ChuKy,
+        @TrangThai, @MaHTCap, @NguoiKy, @TT_XuLy_Old, @KQ_BC1, @KQ_BC1_GhiChu, @MaLo);
 END
 GO
 
@@ -1133,13 +1134,13 @@ BEGIN
     SET NOCOUNT ON;
     UPDATE [dbo].[NguoiLX_HoSo]
     SET [MaCSDT] = @MaCSDT,
-        [MaJaltaVo] = @MaJaltaVo,
-        [MaDVNhanHSo] = @MaDVNhanHSo,
-        [NgayNhanHSo] = @NgayNhanHSo,
+        [MaJaltaVo] = ISNULL(@MaJaltaVo, [MaJaltaVo]),
+        [MaDVNhanHSo] = ISNULL(@MaDVNhanHSo, [MaDVNhanHSo]),
+        [NgayNhanHSo] = ISNULL(@NgayNhanHSo, [NgayNhanHSo]),
         [NguoiNhanHSo] = @NguoiNhanHSo,
         [NgayHenTra] = @NgayHenTra,
-        [MaLoaiHs] = @MaLoaiHs,
-        [TT_XuLy] = @TT_XuLy,
+        [MaLoaiHs] = ISNULL(@MaLoaiHs, [MaLoaiHs]),
+        [TT_XuLy] = ISNULL(@TT_XuLy, [TT_XuLy]),
         [DuongDanAnh] = @DuongDanAnh,
         [ChatLuongAnh] = @ChatLuongAnh,
         [NgayThuNhanAnh] = @NgayThuNhanAnh,
@@ -1153,7 +1154,7 @@ BEGIN
         [NgayTTGPLXDaCo] = @NgayTTGPLXDaCo,
         [DonViHocLX] = @DonViHocLX,
         [NamHocLX] = @NamHocLX,
-        [HangGPLX] = @HangGPLX,
+        [HangGPLX] = ISNULL(@HangGPLX, [HangGPLX]),
         [SoNamLX] = @SoNamLX,
         [SoKmLXAnToan] = @SoKmLXAnToan,
         [GiayCNSK] = @GiayCNSK,
@@ -1295,26 +1296,27 @@ BEGIN
             [SoQDTT], [NgayQDTT], [GhiChu], [NguoiTao], [NguoiSua], [NgayTao], [NgaySua], [SoGPLXTmp],
             [NgayKTBC1], [NguoiKTBC1], [MaIn], [KetQuaDoiSanhTW], [GhiChuKQDSTW], [ChuKy], [TrangThai],
             [MaHTCap], [NguoiKy])
-        VALUES (@MaDK, @SoHoSo, @MaCSDT, @MaJaltaVo, @MaDVNhanHSo, @NgayNhanHSo, @NguoiNhanHSo, @NgayHenTra,
-            @MaLoaiHs, @TT_XuLy, @DuongDanAnh, @ChatLuongAnh, @NgayThuNhanAnh, @NguoiThuNhanAnh, @SoGPLXDaCo,
-            @HangGPLXDaCo, @DonViCapGPLXDaCo, @NoiCapGPLXDaCo, @DonViHocLX, @NamHocLX, @HangGPLX, @SoNamLX,
-            @SoKmLXAnToan, @GiayCNSK, @LyDoCapDoi, @MucDichCapDoi, @NoiDungSH, @MaKhoaHoc, @HangDaoTao,
-            @SoGiayCNTN, @SoCCN, @MaBC1, @BC1_TuoiTS, @BC1_ThamNien, @MaBC2, @KetQuaBC2, @MaLyDoTCBC2, @MaKySH,
-            @SoBD, @LanSH, @SoQDSH, @NgayQDSH, @KetQua_LyThuyet, @NhanXet_LyThuyet, @KetQua_Hinh, @NhanXet_Hinh,
-            @KetQua_Duong, @NhanXet_Duong, @KetQuaSH, @SoQDTT, @NgayQDTT, @GhiChu, @NguoiTao, @NguoiSua,
+        VALUES (@MaDK, @SoHoSo, @MaCSDT, ISNULL(@MaJaltaVo, ''), ISNULL(@MaDVNhanHSo, ''),
+            ISNULL(@NgayNhanHSo, GETDATE()), @NguoiNhanHSo, @NgayHenTra, ISNULL(@MaLoaiHs, 0), @TT_XuLy,
+            @DuongDanAnh, @ChatLuongAnh, @NgayThuNhanAnh, @NguoiThuNhanAnh, @SoGPLXDaCo, @HangGPLXDaCo,
+            @DonViCapGPLXDaCo, @NoiCapGPLXDaCo, @DonViHocLX, @NamHocLX, @HangGPLX, @SoNamLX, @SoKmLXAnToan,
+            @GiayCNSK, @LyDoCapDoi, @MucDichCapDoi, @NoiDungSH, @MaKhoaHoc, @HangDaoTao, @SoGiayCNTN, @SoCCN,
+            @MaBC1, @BC1_TuoiTS, @BC1_ThamNien, @MaBC2, @KetQuaBC2, @MaLyDoTCBC2, @MaKySH, @SoBD, @LanSH,
+            @SoQDSH, @NgayQDSH, @KetQua_LyThuyet, @NhanXet_LyThuyet, @KetQua_Hinh, @NhanXet_Hinh, @KetQua_Duong,
+            @NhanXet_Duong, @KetQuaSH, @SoQDTT, @NgayQDTT, @GhiChu, @NguoiTao, @NguoiSua,
             ISNULL(@NgayTao, GETDATE()), ISNULL(@NgaySua, GETDATE()), @SoGPLXTmp, @NgayKTBC1, @NguoiKTBC1, @MaIn,
             @KetQuaDoiSanhTW, @GhiChuKQDSTW, @ChuKy, @TrangThai, @MaHTCap, @NguoiKy);
     END
     ELSE
         UPDATE [dbo].[NguoiLX_HoSo]
         SET [MaCSDT] = @MaCSDT,
-            [MaJaltaVo] = @MaJaltaVo,
-            [MaDVNhanHSo] = @MaDVNhanHSo,
-            [NgayNhanHSo] = @NgayNhanHSo,
+            [MaJaltaVo] = ISNULL(@MaJaltaVo, [MaJaltaVo]),
+            [MaDVNhanHSo] = ISNULL(@MaDVNhanHSo, [MaDVNhanHSo]),
+            [NgayNhanHSo] = ISNULL(@NgayNhanHSo, [NgayNhanHSo]),
             [NguoiNhanHSo] = @NguoiNhanHSo,
             [NgayHenTra] = @NgayHenTra,
-            [MaLoaiHs] = @MaLoaiHs,
-            [TT_XuLy] = @TT_XuLy,
+            [MaLoaiHs] = ISNULL(@MaLoaiHs, [MaLoaiHs]),
+            [TT_XuLy] = ISNULL(@TT_XuLy, [TT_XuLy]),
             [DuongDanAnh] = @DuongDanAnh,
             [ChatLuongAnh] = @ChatLuongAnh,
             [NgayThuNhanAnh] = @NgayThuNhanAnh,
@@ -1325,7 +1327,7 @@ BEGIN
             [NoiCapGPLXDaCo] = @NoiCapGPLXDaCo,
             [DonViHocLX] = @DonViHocLX,
             [NamHocLX] = @NamHocLX,
-            [HangGPLX] = @HangGPLX,
+            [HangGPLX] = ISNULL(@HangGPLX, [HangGPLX]),
             [SoNamLX] = @SoNamLX,
             [SoKmLXAnToan] = @SoKmLXAnToan,
             [GiayCNSK] = @GiayCNSK,

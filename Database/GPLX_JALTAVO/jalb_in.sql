@@ -391,7 +391,7 @@ AS
 BEGIN
     SET NOCOUNT ON;
     UPDATE [dbo].[QuyenInGPLX]
-    SET [UserName] = @UserName
+    SET [UserName] = ISNULL(@UserName, [UserName])
     WHERE [MaDonViGTVT] = @MaDonViGTVT AND [HangGPLX] = @HangGPLX;
 END
 GO

@@ -54,15 +54,15 @@ AS
 BEGIN
     SET NOCOUNT ON;
     UPDATE [dbo].[KeHoachSH]
-    SET [MaKySH] = @MaKySH,
-        [MaTTSH] = @MaTTSH,
-        [ThangNam] = @ThangNam,
-        [NgayLap] = @NgayLap,
-        [NguoiKy] = @NguoiKy,
-        [ChucVuNguoiKy] = @ChucVuNguoiKy,
-        [NgayTrongThang] = @NgayTrongThang,
-        [ThuTrongTuan] = @ThuTrongTuan,
-        [SoLuongThiSinh] = @SoLuongThiSinh,
+    SET [MaKySH] = ISNULL(@MaKySH, [MaKySH]),
+        [MaTTSH] = ISNULL(@MaTTSH, [MaTTSH]),
+        [ThangNam] = ISNULL(@ThangNam, [ThangNam]),
+        [NgayLap] = ISNULL(@NgayLap, [NgayLap]),
+        [NguoiKy] = ISNULL(@NguoiKy, [NguoiKy]),
+        [ChucVuNguoiKy] = ISNULL(@ChucVuNguoiKy, [ChucVuNguoiKy]),
+        [NgayTrongThang] = ISNULL(@NgayTrongThang, [NgayTrongThang]),
+        [ThuTrongTuan] = ISNULL(@ThuTrongTuan, [ThuTrongTuan]),
+        [SoLuongThiSinh] = ISNULL(@SoLuongThiSinh, [SoLuongThiSinh]),
         [NgaySH] = @NgaySH,
         [PhuTrachHSoCD] = @PhuTrachHSoCD,
         [PhuTrachHSoSH] = @PhuTrachHSoSH,
@@ -165,8 +165,8 @@ AS
 BEGIN
     SET NOCOUNT ON;
     UPDATE [dbo].[KeHoachSH_CSDT]
-    SET [MaHangBang] = @MaHangBang,
-        [SoLuongThiSinh] = @SoLuongThiSinh
+    SET [MaHangBang] = ISNULL(@MaHangBang, [MaHangBang]),
+        [SoLuongThiSinh] = ISNULL(@SoLuongThiSinh, [SoLuongThiSinh])
     WHERE [MaKHSH] = @MaKHSH AND [MaCSDT] = @MaCSDT AND [MaKhoaHoc] = @MaKhoaHoc;
 END
 GO
@@ -412,7 +412,7 @@ AS
 BEGIN
     SET NOCOUNT ON;
     UPDATE [dbo].[KySH_BBTH]
-    SET [TongSoDK] = @TongSoDK,
+    SET [TongSoDK] = ISNULL(@TongSoDK, [TongSoDK]),
         [TongSoDuSH] = @TongSoDuSH,
         [TongSoVang] = @TongSoVang,
         [SHLT_TongSo] = @SHLT_TongSo,
@@ -702,10 +702,10 @@ AS
 BEGIN
     SET NOCOUNT ON;
     UPDATE [dbo].[NguoiLXHS_KQSH]
-    SET [NgaySH] = @NgaySH,
-        [DiemSH] = @DiemSH,
-        [DiemToiDa] = @DiemToiDa,
-        [SatHachVien] = @SatHachVien,
+    SET [NgaySH] = ISNULL(@NgaySH, [NgaySH]),
+        [DiemSH] = ISNULL(@DiemSH, [DiemSH]),
+        [DiemToiDa] = ISNULL(@DiemToiDa, [DiemToiDa]),
+        [SatHachVien] = ISNULL(@SatHachVien, [SatHachVien]),
         [NhanXetSHV] = @NhanXetSHV,
         [GhiChu] = @GhiChu,
         [NguoiTao] = ISNULL(@NguoiTao, [NguoiTao]),
@@ -831,11 +831,11 @@ AS
 BEGIN
     SET NOCOUNT ON;
     UPDATE [dbo].[SatHachVien]
-    SET [HoTen] = @HoTen,
+    SET [HoTen] = ISNULL(@HoTen, [HoTen]),
         [NgaySinh] = @NgaySinh,
         [SoCMT] = @SoCMT,
         [GhiChu] = @GhiChu,
-        [TrangThai] = @TrangThai,
+        [TrangThai] = ISNULL(@TrangThai, [TrangThai]),
         [NguoiTao] = ISNULL(@NguoiTao, [NguoiTao]),
         [NguoiSua] = @NguoiSua,
         [NgayTao] = ISNULL(@NgayTao, [NgayTao]),

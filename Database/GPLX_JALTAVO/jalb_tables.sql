@@ -504,7 +504,7 @@ CREATE TABLE [dbo].[NguoiLXHS_GiayTo] (
     [MaDK] VarChar(25) NOT NULL,
     [SoHoSo] VarChar(18) NOT NULL,
     [TenGT] NVarChar(150) NOT NULL,
-    [TrangThai] Bit NULL,
+    [TrangThai] Bit NOT NULL DEFAULT (1),
     [MaDK2] VarChar(25) NULL,
     CONSTRAINT [PK_NguoiLXHS_GiayTo] PRIMARY KEY ([MaDK], [MaGT])
 );

@@ -142,7 +142,7 @@ GO
 CREATE TABLE [dbo].[LoiDongBoGPLXLenTW] (
 	[MaDK] VarChar(25) NOT NULL,
 	[NoiDungLoi] NVarChar(MAX) NULL,
-	[ThoiGianDongBo] DateTime NULL,
+	[ThoiGianDongBo] DateTime NOT NULL DEFAULT (GETDATE()),
 	[LoaiHinhDB] VarChar(2) NOT NULL,
 	CONSTRAINT [PK_LoiDongBoGPLXLenTW] PRIMARY KEY ([MaDK], [LoaiHinhDB])
 );
@@ -354,7 +354,7 @@ CREATE PROCEDURE [dbo].[usp_LoiDongBoGPLXLenTW_Insert]
 	@LoaiHinhDB [varchar](2)
 AS
 BEGIN
-	INSERT INTO [dbo].[LoiDongBoGPLXLenTW] ([MaDK], [NoiDungLoi], [ThoiGianDongBo], [LoaiHinhDB]) VALUES (@MaDK, @NoiDungLoi, @ThoiGianDongBo, @LoaiHinhDB);
+	INSERT INTO [dbo].[LoiDongBoGPLXLenTW] ([MaDK], [NoiDungLoi], [ThoiGianDongBo], [LoaiHinhDB]) VALUES (@MaDK, @NoiDungLoi, ISNULL(@ThoiGianDongBo, GETDATE()), @LoaiHinhDB);
 END
 GO
 
@@ -365,7 +365,7 @@ CREATE PROCEDURE [dbo].[usp_LoiDongBoGPLXLenTW_Update]
 	@LoaiHinhDB [varchar](2)
 AS
 BEGIN
-	UPDATE [dbo].[LoiDongBoGPLXLenTW] SET [NoiDungLoi] = @NoiDungLoi, [ThoiGianDongBo] = @ThoiGianDongBo
+	UPDATE [dbo].[LoiDongBoGPLXLenTW] SET [NoiDungLoi] = @NoiDungLoi, [ThoiGianDongBo] = ISNULL(@ThoiGianDongBo, [ThoiGianDongBo])
 	WHERE [MaDK] = @MaDK AND [LoaiHinhDB] = @LoaiHinhDB;
 END
 GO

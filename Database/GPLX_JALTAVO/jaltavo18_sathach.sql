@@ -99,8 +99,8 @@ END
 GO
 
 -- Candidates a session can take. LoaiDS 0: first-time candidates of the chosen schools' courses
--- (MaKhoaHoc: one code or codes each followed by '|') in no session yet; LoaiDS 1: candidates of
--- another session who did not pass (re-test).
+-- (MaCSDT, MaKhoaHoc: one code, or codes each followed by '|' as the screen sends for "-- Tất cả --")
+-- in no session yet; LoaiDS 1: candidates of another session who did not pass (re-test).
 CREATE PROCEDURE [dbo].[usp_NguoiLX_HoSo_SelectDanhSachThiSinh_LapKySH]
     @LoaiDS Int,
     @MaCSDT VarChar(100),
@@ -118,7 +118,7 @@ BEGIN
     LEFT JOIN [dbo].[DM_LoaiHSo] lh ON lh.[MaLoaiHs] = h.[MaLoaiHs]
     WHERE ((@LoaiDS = 0 AND ISNULL(h.[MaKySH], '') = '')
            OR (@LoaiDS = 1 AND ISNULL(h.[MaKySH], '') <> '' AND h.[MaKySH] <> ISNULL(@MaKySH, '') AND ISNULL(h.[KetQuaSH], '') <> 'DA'))
-      AND (ISNULL(@MaCSDT, '') = '' OR h.[MaCSDT] = @MaCSDT)
+      AND (ISNULL(@MaCSDT, '') = '' OR '|' + @MaCSDT + '|' LIKE '%|' + h.[MaCSDT] + '|%')
       AND (ISNULL(@MaKhoaHoc, '') = '' OR '|' + @MaKhoaHoc + '|' LIKE '%|' + h.[MaKhoaHoc] + '|%')
       AND (ISNULL(@HoVaTen, '') = '' OR n.[HoVaTen] LIKE N'%' + @HoVaTen + N'%')
       AND (ISNULL(@HangGPLX, '') = '' OR h.[HangGPLX] = @HangGPLX)
@@ -323,8 +323,13 @@ CREATE PROCEDURE [dbo].[usp_KeHoachSH_CSDT_Insert]
 AS
 BEGIN
     SET NOCOUNT ON;
+    -- The planning screen's "Thêm CSĐT - khóa học" sends no class: it is the course's, else its candidates'.
+    IF ISNULL(@MaHangBang, '') = ''
+        SELECT @MaHangBang = [HangGPLX] FROM [dbo].[KhoaHoc] WHERE [MaKH] = @MaKhoaHoc;
+    IF ISNULL(@MaHangBang, '') = ''
+        SELECT @MaHangBang = MAX([HangGPLX]) FROM [dbo].[NguoiLX_HoSo] WHERE [MaKhoaHoc] = @MaKhoaHoc AND [MaCSDT] = @MaCSDT;
     INSERT INTO [dbo].[KeHoachSH_CSDT] ([MaKHSH], [MaCSDT], [MaKhoaHoc], [MaHangBang], [SoLuongThiSinh])
-    VALUES (@MaKHSH, @MaCSDT, @MaKhoaHoc, @MaHangBang, @SoLuongThiSinh);
+    VALUES (@MaKHSH, @MaCSDT, @MaKhoaHoc, ISNULL(@MaHangBang, ''), ISNULL(@SoLuongThiSinh, 0));
 END
 GO
 

@@ -10,31 +10,31 @@
 -- Licence issued for a registration; NgayIn/SoSeri are set when it is printed.
 CREATE TABLE [dbo].[NguoiLX_GPLX] (
     [MaDK] VarChar(25) NOT NULL,
-    [SoGPLX] VarChar(20) NULL,
-    [HangGPLX] VarChar(100) NULL,
+    [SoGPLX] VarChar(20) NOT NULL,
+    [HangGPLX] VarChar(100) NOT NULL,
     [SoHoSo] VarChar(18) NULL,
     [SoGPLXCu] VarChar(20) NULL,
-    [NoiCapGPLX] VarChar(6) NULL,
-    [NgayCapGPLX] DateTime NULL,
-    [CoQuanQLGPLX] VarChar(6) NULL,
+    [NoiCapGPLX] VarChar(6) NOT NULL DEFAULT (''),
+    [NgayCapGPLX] DateTime NOT NULL,
+    [CoQuanQLGPLX] VarChar(6) NOT NULL DEFAULT (''),
     [NgayHHGPLX] DateTime NULL,
-    [NgayTTGPLX] DateTime NULL,
-    [MoTaVN] NVarChar(255) NULL,
-    [MoTaEN] NVarChar(255) NULL,
+    [NgayTTGPLX] DateTime NOT NULL,
+    [MoTaVN] NVarChar(255) NOT NULL DEFAULT (N''),
+    [MoTaEN] NVarChar(255) NOT NULL DEFAULT (N''),
     [NguoiKy] NVarChar(255) NULL,
-    [MaHTCap] VarChar(5) NULL,
-    [NoiHocGPLX] VarChar(6) NULL,
+    [MaHTCap] VarChar(5) NOT NULL DEFAULT (''),
+    [NoiHocGPLX] VarChar(6) NOT NULL DEFAULT (''),
     [NamHocGPLX] Int NULL,
     [DuongDanAnh] NVarChar(255) NULL,
-    [HoTenDem] NVarChar(50) NULL,
-    [TenNLX] NVarChar(20) NULL,
-    [HoVaTen] NVarChar(70) NULL,
-    [NgaySinh] VarChar(8) NULL,
-    [MaQuocTich] VarChar(3) NULL,
+    [HoTenDem] NVarChar(50) NOT NULL DEFAULT (N''),
+    [TenNLX] NVarChar(20) NOT NULL DEFAULT (N''),
+    [HoVaTen] NVarChar(70) NOT NULL DEFAULT (N''),
+    [NgaySinh] VarChar(8) NOT NULL DEFAULT (''),
+    [MaQuocTich] VarChar(3) NOT NULL DEFAULT (''),
     [NoiCT] NVarChar(50) NULL,
     [NoiCT_MaDVHC] VarChar(5) NULL,
     [NoiCT_MaDVQL] VarChar(5) NULL,
-    [SoCMT] VarChar(20) NULL,
+    [SoCMT] VarChar(20) NOT NULL DEFAULT (''),
     [SoSeri] VarChar(20) NULL,
     [NoiIn] NVarChar(50) NULL,
     [NgayIn] DateTime NULL,
@@ -44,10 +44,10 @@ CREATE TABLE [dbo].[NguoiLX_GPLX] (
     [GhiChu] NVarChar(255) NULL,
     [NguoiTao] NVarChar(30) NULL,
     [NguoiSua] NVarChar(30) NULL,
-    [NgayTao] DateTime NULL,
-    [NgaySua] DateTime NULL,
+    [NgayTao] DateTime NOT NULL DEFAULT (GETDATE()),
+    [NgaySua] DateTime NOT NULL DEFAULT (GETDATE()),
     [TrangThai] Bit NULL,
-    [GioiTinh] Char(1) NULL,
+    [GioiTinh] Char(1) NOT NULL,
     [NgayTT_A1] DateTime NULL,
     [NgayTT_A2] DateTime NULL,
     [NgayTT_A3] DateTime NULL,
@@ -69,8 +69,8 @@ GO
 -- Exam session.
 CREATE TABLE [dbo].[KySH] (
     [MaKySH] VarChar(12) NOT NULL,
-    [MaTTSH] VarChar(6) NULL,
-    [NgaySH] DateTime NULL,
+    [MaTTSH] VarChar(6) NOT NULL,
+    [NgaySH] DateTime NOT NULL,
     [GioSH] Int NULL,
     [SoQD] NVarChar(20) NULL,
     [NgayQD] DateTime NULL,
@@ -106,8 +106,8 @@ CREATE TABLE [dbo].[KySH] (
     [TrangThai] Int NULL,
     [NguoiTao] NVarChar(30) NULL,
     [NguoiSua] NVarChar(30) NULL,
-    [NgayTao] DateTime NULL,
-    [NgaySua] DateTime NULL,
+    [NgayTao] DateTime NOT NULL DEFAULT (GETDATE()),
+    [NgaySua] DateTime NOT NULL DEFAULT (GETDATE()),
     [SoQDTT] NVarChar(50) NULL,
     [NgayQDTT] DateTime NULL,
     [TenKySH] NVarChar(50) NULL,
@@ -125,7 +125,7 @@ BEGIN
 	SET NOCOUNT ON;
 	SELECT ROW_NUMBER() OVER (ORDER BY g.[NgayCapGPLX] DESC) AS [PageNumber],
 		g.[SoGPLX], g.[HangGPLX], g.[MaDK], g.[SoHoSo], g.[NoiCapGPLX], g.[NoiCapGPLX] AS [NoiCapGPLXText],
-		g.[NgayCapGPLX], g.[CoQuanQLGPLX], g.[NgayHHGPLX], CONVERT(varchar(10), g.[NgayTTGPLX], 103) AS [NgayTTGPLX],
+		g.[NgayCapGPLX], g.[CoQuanQLGPLX], g.[NgayHHGPLX], CONVERT(varchar(8), g.[NgayTTGPLX], 112) AS [NgayTTGPLX],
 		g.[NguoiKy], g.[MaHTCap], g.[NoiHocGPLX], g.[NamHocGPLX], g.[DuongDanAnh],
 		n.[HoVaTen], n.[HoVaTenIn], n.[NgaySinh], n.[MaQuocTich], n.[NoiCT] AS [DiaChi], n.[NoiCT], n.[NoiCT_MaDVHC], n.[NoiCT_MaDVQL],
 		n.[SoCMT], g.[SoSeri], n.[GioiTinh], n.[MaQuocTich] AS [QuocTich]
@@ -147,7 +147,7 @@ BEGIN
 	SET NOCOUNT ON;
 	SELECT ROW_NUMBER() OVER (ORDER BY g.[NgayCapGPLX] DESC) AS [PageNumber],
 		g.[SoGPLX], g.[HangGPLX], g.[MaDK], g.[SoHoSo], g.[NoiCapGPLX], g.[NoiCapGPLX] AS [NoiCapGPLXText],
-		g.[NgayCapGPLX], g.[CoQuanQLGPLX], g.[NgayHHGPLX], CONVERT(varchar(10), g.[NgayTTGPLX], 103) AS [NgayTTGPLX],
+		g.[NgayCapGPLX], g.[CoQuanQLGPLX], g.[NgayHHGPLX], CONVERT(varchar(8), g.[NgayTTGPLX], 112) AS [NgayTTGPLX],
 		g.[NguoiKy], g.[MaHTCap], g.[NoiHocGPLX], g.[NamHocGPLX], g.[DuongDanAnh],
 		n.[HoVaTen], n.[HoVaTenIn], n.[NgaySinh], n.[MaQuocTich], n.[NoiCT] AS [DiaChi], n.[NoiCT], n.[NoiCT_MaDVHC], n.[NoiCT_MaDVQL],
 		n.[SoCMT], g.[SoSeri], n.[GioiTinh], n.[MaQuocTich] AS [QuocTich]
@@ -168,7 +168,7 @@ BEGIN
 	SET NOCOUNT ON;
 	SELECT ROW_NUMBER() OVER (ORDER BY g.[NgayCapGPLX] DESC) AS [PageNumber],
 		g.[SoGPLX], g.[HangGPLX], g.[MaDK], g.[SoHoSo], g.[NoiCapGPLX], g.[NoiCapGPLX] AS [NoiCapGPLXText],
-		g.[NgayCapGPLX], g.[CoQuanQLGPLX], g.[NgayHHGPLX], CONVERT(varchar(10), g.[NgayTTGPLX], 103) AS [NgayTTGPLX],
+		g.[NgayCapGPLX], g.[CoQuanQLGPLX], g.[NgayHHGPLX], CONVERT(varchar(8), g.[NgayTTGPLX], 112) AS [NgayTTGPLX],
 		g.[NguoiKy], g.[MaHTCap], g.[NoiHocGPLX], g.[NamHocGPLX], g.[DuongDanAnh],
 		n.[HoVaTen], n.[HoVaTenIn], n.[NgaySinh], n.[MaQuocTich], n.[NoiCT] AS [DiaChi], n.[NoiCT], n.[NoiCT_MaDVHC], n.[NoiCT_MaDVQL],
 		n.[SoCMT], g.[SoSeri], n.[GioiTinh], CONVERT(nvarchar(150), h.[MaLoaiHs]) AS [LoaiHoSo], n.[MaQuocTich] AS [QuocTich]
@@ -190,7 +190,7 @@ BEGIN
 	SET NOCOUNT ON;
 	SELECT ROW_NUMBER() OVER (ORDER BY g.[NgayCapGPLX] DESC) AS [PageNumber],
 		g.[SoGPLX], g.[HangGPLX], g.[MaDK], g.[SoHoSo], g.[NoiCapGPLX], g.[NoiCapGPLX] AS [NoiCapGPLXText],
-		g.[NgayCapGPLX], g.[CoQuanQLGPLX], g.[NgayHHGPLX], CONVERT(varchar(10), g.[NgayTTGPLX], 103) AS [NgayTTGPLX],
+		g.[NgayCapGPLX], g.[CoQuanQLGPLX], g.[NgayHHGPLX], CONVERT(varchar(8), g.[NgayTTGPLX], 112) AS [NgayTTGPLX],
 		g.[NguoiKy], g.[MaHTCap], g.[NoiHocGPLX], g.[NamHocGPLX], g.[DuongDanAnh],
 		n.[HoVaTen], n.[HoVaTenIn], n.[NgaySinh], n.[MaQuocTich], n.[NoiCT] AS [DiaChi], n.[NoiCT], n.[NoiCT_MaDVHC], n.[NoiCT_MaDVQL],
 		n.[SoCMT], g.[SoSeri], n.[GioiTinh], CONVERT(nvarchar(150), h.[MaLoaiHs]) AS [LoaiHoSo], n.[MaQuocTich] AS [QuocTich]
@@ -225,10 +225,10 @@ BEGIN
 END
 GO
 
--- Exam sessions by session code and exam centre; @sMaSo: the province is this database.
+-- Exam sessions by session code (as long as KySH.MaKySH) and exam centre; @sMaSo: the province is this database.
 CREATE PROCEDURE [dbo].[usp_GPLX_TraCuu_KySatHach]
 	@sMaSo [varchar](6),
-	@sMaKySH [varchar](10),
+	@sMaKySH [varchar](12),
 	@sMaTTSH [varchar](6)
 AS
 BEGIN
@@ -241,9 +241,9 @@ BEGIN
 END
 GO
 
--- One exam session.
+-- One exam session (the code as long as KySH.MaKySH, twelve characters for Hà Nội's sessions).
 CREATE PROCEDURE [dbo].[usp_KySH_Select]
-	@MaKySH [varchar](10)
+	@MaKySH [varchar](12)
 AS
 BEGIN
 	SET NOCOUNT ON;
@@ -299,8 +299,8 @@ AS
 BEGIN
 	SET NOCOUNT ON;
 	UPDATE [dbo].[KySH] SET
-		[MaTTSH] = @MaTTSH,
-		[NgaySH] = @NgaySH,
+		[MaTTSH] = ISNULL(@MaTTSH, [MaTTSH]),
+		[NgaySH] = ISNULL(@NgaySH, [NgaySH]),
 		[GioSH] = @GioSH,
 		[SoQD] = @SoQD,
 		[NgayQD] = @NgayQD,
@@ -336,8 +336,8 @@ BEGIN
 		[TrangThai] = @TrangThai,
 		[NguoiTao] = @NguoiTao,
 		[NguoiSua] = @NguoiSua,
-		[NgayTao] = @NgayTao,
-		[NgaySua] = @NgaySua
+		[NgayTao] = ISNULL(@NgayTao, [NgayTao]),
+		[NgaySua] = ISNULL(@NgaySua, [NgaySua])
 	WHERE [MaKySH] = @MaKySH
 END
 GO
@@ -422,9 +422,9 @@ AS
 BEGIN
 	SET NOCOUNT ON;
 	INSERT INTO [dbo].[NguoiLX] ([MaDK], [DonViNhanHSo], [HoDemNLX], [TenNLX], [HoVaTen], [MaQuocTich], [NgaySinh], [NoiTT], [NoiTT_MaDVHC], [NoiTT_MaDVQL], [NoiCT], [NoiCT_MaDVHC], [NoiCT_MaDVQL], [SoCMT], [NgayCapCMT], [NoiCapCMT], [GhiChu], [NguoiTao], [NguoiSua], [GioiTinh], [HoVaTenIn], [TrangThai], [NgayTao], [NgaySua])
-	VALUES (@MaDK, @DonViNhanHSo, @HoDemNLX, @TenNLX, @HoVaTen, @MaQuocTich, @NgaySinh, @NoiTT, @NoiTT_MaDVHC, @NoiTT_MaDVQL, @NoiCT, @NoiCT_MaDVHC, @NoiCT_MaDVQL, @SoCMT, @NgayCapCMT, @NoiCapCMT, @GhiChu, @NguoiTao, @NguoiSua, @GioiTinh, @HoVaTenIn, 1, GETDATE(), GETDATE());
+	VALUES (@MaDK, ISNULL(@DonViNhanHSo, ''), ISNULL(@HoDemNLX, N''), ISNULL(@TenNLX, N''), @HoVaTen, ISNULL(@MaQuocTich, ''), ISNULL(@NgaySinh, ''), ISNULL(@NoiTT, N''), ISNULL(@NoiTT_MaDVHC, ''), ISNULL(@NoiTT_MaDVQL, ''), ISNULL(@NoiCT, N''), ISNULL(@NoiCT_MaDVHC, ''), ISNULL(@NoiCT_MaDVQL, ''), ISNULL(@SoCMT, ''), @NgayCapCMT, @NoiCapCMT, @GhiChu, @NguoiTao, @NguoiSua, @GioiTinh, ISNULL(@HoVaTenIn, N''), 1, GETDATE(), GETDATE());
 	INSERT INTO [dbo].[NguoiLX_HoSo] ([MaDK], [MaDVNhanHSo], [SoHoSo], [MaCSDT], [MaJaltaVo], [NgayNhanHSo], [NguoiNhanHSo], [NgayHenTra], [MaLoaiHs], [TT_XuLy], [DuongDanAnh], [ChatLuongAnh], [NgayThuNhanAnh], [NguoiThuNhanAnh], [SoGPLXDaCo], [HangGPLXDaCo], [DonViCapGPLXDaCo], [NoiCapGPLXDaCo], [NgayCapGPLXDaCo], [NgayHHGPLXDaCo], [NgayTTGPLXDaCo], [DonViHocLX], [NamHocLX], [HangGPLX], [SoNamLX], [SoKmLXAnToan], [GiayCNSK], [LyDoCapDoi], [MucDichCapDoi], [NoiDungSH], [MaKhoaHoc], [HangDaoTao], [MaKySH], [LanSH], [SoQDSH], [NgayQDSH], [GhiChu], [NguoiTao], [NguoiSua], [MaHTCap], [NamcapLandau], [MaTrichNgang], [NgayTao], [NgaySua])
-	VALUES (@MaDK, @DonViNhanHSo, @SoHoSo, @MaCSDT, @MaJaltaVo, @NgayNhanHSo, @NguoiNhanHSo, @NgayHenTra, @MaLoaiHs, @TT_XuLy, @DuongDanAnh, @ChatLuongAnh, @NgayThuNhanAnh, @NguoiThuNhanAnh, @SoGPLXDaCo, @HangGPLXDaCo, @DonViCapGPLXDaCo, @NoiCapGPLXDaCo, @NgayCapGPLXDaCo, @NgayHHGPLXDaCo, @NgayTTGPLXDaCo, @DonViHocLX, @NamHocLX, @HangGPLX, @SoNamLX, @SoKmLXAnToan, @GiayCNSK, @LyDoCapDoi, @MucDichCapDoi, @NoiDungSH, @MaKhoaHoc, @HangDaoTao, @MaKySH, @LanSH, @SoQDSH, @NgayQDSH, @GhiChuHoso, @NguoiTaoHoso, @NguoiSuaHoso, @MaHTCap, @NamcapLandau, @MaTrichNgang, GETDATE(), GETDATE());
+	VALUES (@MaDK, ISNULL(@DonViNhanHSo, ''), @SoHoSo, @MaCSDT, ISNULL(@MaJaltaVo, ''), ISNULL(@NgayNhanHSo, GETDATE()), @NguoiNhanHSo, @NgayHenTra, ISNULL(@MaLoaiHs, 0), @TT_XuLy, @DuongDanAnh, @ChatLuongAnh, @NgayThuNhanAnh, @NguoiThuNhanAnh, @SoGPLXDaCo, @HangGPLXDaCo, @DonViCapGPLXDaCo, @NoiCapGPLXDaCo, @NgayCapGPLXDaCo, @NgayHHGPLXDaCo, @NgayTTGPLXDaCo, @DonViHocLX, @NamHocLX, @HangGPLX, @SoNamLX, @SoKmLXAnToan, @GiayCNSK, @LyDoCapDoi, @MucDichCapDoi, @NoiDungSH, @MaKhoaHoc, @HangDaoTao, @MaKySH, @LanSH, @SoQDSH, @NgayQDSH, @GhiChuHoso, @NguoiTaoHoso, @NguoiSuaHoso, @MaHTCap, @NamcapLandau, @MaTrichNgang, GETDATE(), GETDATE());
 END
 GO
 
@@ -505,9 +505,9 @@ AS
 BEGIN
 	SET NOCOUNT ON;
 	INSERT INTO [dbo].[NguoiLX] ([MaDK], [DonViNhanHSo], [HoDemNLX], [TenNLX], [HoVaTen], [MaQuocTich], [NgaySinh], [NoiTT], [NoiTT_MaDVHC], [NoiTT_MaDVQL], [NoiCT], [NoiCT_MaDVHC], [NoiCT_MaDVQL], [SoCMT], [NgayCapCMT], [NoiCapCMT], [GhiChu], [NguoiTao], [NguoiSua], [GioiTinh], [HoVaTenIn], [SO_CMND_CU], [TrangThai], [NgayTao], [NgaySua])
-	VALUES (@MaDK, @DonViNhanHSo, @HoDemNLX, @TenNLX, @HoVaTen, @MaQuocTich, @NgaySinh, @NoiTT, @NoiTT_MaDVHC, @NoiTT_MaDVQL, @NoiCT, @NoiCT_MaDVHC, @NoiCT_MaDVQL, @SoCMT, @NgayCapCMT, @NoiCapCMT, @GhiChu, @NguoiTao, @NguoiSua, @GioiTinh, @HoVaTenIn, @SO_CMND_CU, 1, GETDATE(), GETDATE());
+	VALUES (@MaDK, ISNULL(@DonViNhanHSo, ''), ISNULL(@HoDemNLX, N''), ISNULL(@TenNLX, N''), @HoVaTen, ISNULL(@MaQuocTich, ''), ISNULL(@NgaySinh, ''), ISNULL(@NoiTT, N''), ISNULL(@NoiTT_MaDVHC, ''), ISNULL(@NoiTT_MaDVQL, ''), ISNULL(@NoiCT, N''), ISNULL(@NoiCT_MaDVHC, ''), ISNULL(@NoiCT_MaDVQL, ''), ISNULL(@SoCMT, ''), @NgayCapCMT, @NoiCapCMT, @GhiChu, @NguoiTao, @NguoiSua, @GioiTinh, ISNULL(@HoVaTenIn, N''), @SO_CMND_CU, 1, GETDATE(), GETDATE());
 	INSERT INTO [dbo].[NguoiLX_HoSo] ([MaDK], [MaDVNhanHSo], [SoHoSo], [MaCSDT], [MaJaltaVo], [NgayNhanHSo], [NguoiNhanHSo], [NgayHenTra], [MaLoaiHs], [TT_XuLy], [DuongDanAnh], [ChatLuongAnh], [NgayThuNhanAnh], [NguoiThuNhanAnh], [SoGPLXDaCo], [HangGPLXDaCo], [DonViCapGPLXDaCo], [NoiCapGPLXDaCo], [NgayCapGPLXDaCo], [NgayHHGPLXDaCo], [NgayTTGPLXDaCo], [DonViHocLX], [NamHocLX], [HangGPLX], [SoNamLX], [SoKmLXAnToan], [GiayCNSK], [LyDoCapDoi], [MucDichCapDoi], [NoiDungSH], [MaKhoaHoc], [HangDaoTao], [MaKySH], [LanSH], [SoQDSH], [NgayQDSH], [GhiChu], [NguoiTao], [NguoiSua], [MaHTCap], [NamcapLandau], [IN_GPLX], [NgayTao], [NgaySua])
-	VALUES (@MaDK, @DonViNhanHSo, @SoHoSo, @MaCSDT, @MaJaltaVo, @NgayNhanHSo, @NguoiNhanHSo, @NgayHenTra, @MaLoaiHs, @TT_XuLy, @DuongDanAnh, @ChatLuongAnh, @NgayThuNhanAnh, @NguoiThuNhanAnh, @SoGPLXDaCo, @HangGPLXDaCo, @DonViCapGPLXDaCo, @NoiCapGPLXDaCo, @NgayCapGPLXDaCo, @NgayHHGPLXDaCo, @NgayTTGPLXDaCo, @DonViHocLX, @NamHocLX, @HangGPLX, @SoNamLX, @SoKmLXAnToan, @GiayCNSK, @LyDoCapDoi, @MucDichCapDoi, @NoiDungSH, @MaKhoaHoc, @HangDaoTao, @MaKySH, @LanSH, @SoQDSH, @NgayQDSH, @GhiChuHoso, @NguoiTaoHoso, @NguoiSuaHoso, @MaHTCap, @NamcapLandau, @IN_GPLX, GETDATE(), GETDATE());
+	VALUES (@MaDK, ISNULL(@DonViNhanHSo, ''), @SoHoSo, @MaCSDT, ISNULL(@MaJaltaVo, ''), ISNULL(@NgayNhanHSo, GETDATE()), @NguoiNhanHSo, @NgayHenTra, ISNULL(@MaLoaiHs, 0), @TT_XuLy, @DuongDanAnh, @ChatLuongAnh, @NgayThuNhanAnh, @NguoiThuNhanAnh, @SoGPLXDaCo, @HangGPLXDaCo, @DonViCapGPLXDaCo, @NoiCapGPLXDaCo, @NgayCapGPLXDaCo, @NgayHHGPLXDaCo, @NgayTTGPLXDaCo, @DonViHocLX, @NamHocLX, @HangGPLX, @SoNamLX, @SoKmLXAnToan, @GiayCNSK, @LyDoCapDoi, @MucDichCapDoi, @NoiDungSH, @MaKhoaHoc, @HangDaoTao, @MaKySH, @LanSH, @SoQDSH, @NgayQDSH, @GhiChuHoso, @NguoiTaoHoso, @NguoiSuaHoso, @MaHTCap, @NamcapLandau, @IN_GPLX, GETDATE(), GETDATE());
 END
 GO
 

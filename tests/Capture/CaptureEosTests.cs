@@ -56,7 +56,7 @@ namespace GPLX.Tests.Capture
             using (var conn = new SqlConnection(db.ConnectionString("GPLX_JALTAVO")))
             {
                 conn.Open();
-                using (var cmd = new SqlCommand("INSERT INTO dbo.NguoiLX_HoSo (MaDK, SoHoSo, TT_XuLy) VALUES (@MaDK, @SoHoSo, '32')", conn))
+                using (var cmd = new SqlCommand("INSERT INTO dbo.NguoiLX_HoSo (MaDK, SoHoSo, TT_XuLy, HangGPLX) VALUES (@MaDK, @SoHoSo, '32', 'B2')", conn))
                 {
                     cmd.Parameters.AddWithValue("@MaDK", maDK);
                     cmd.Parameters.AddWithValue("@SoHoSo", soHS);

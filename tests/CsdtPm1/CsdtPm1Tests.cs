@@ -83,9 +83,9 @@ namespace GPLX.Tests.CsdtPm1
             string maDK = "01" + Guid.NewGuid().ToString("N").Substring(0, 12);
             Sql(db, "GPLX_JALTAVO", "INSERT INTO NguoiLX (MaDK, DonViNhanHSo, HoVaTen, HoVaTenIn, NgaySinh, GioiTinh, SoCMT, MaQuocTich, NoiCT) " +
                 "VALUES (@p0, '01', @p1, @p2, '19800101', 'M', '001080000013', 'VNM', N'Hà Nội')", maDK, hoTen, hoTen.ToUpperInvariant());
-            Sql(db, "GPLX_JALTAVO", "INSERT INTO NguoiLX_HoSo (MaDK, SoHoSo, MaDVNhanHSo, TT_XuLy) VALUES (@p0, @p0, '01', '10')", maDK);
-            Sql(db, "GPLX_JALTAVO", "INSERT INTO NguoiLX_GPLX (MaDK, SoGPLX, HangGPLX, NoiCapGPLX, NgayCapGPLX, CoQuanQLGPLX, NgayHHGPLX, NgayTTGPLX, MaHTCap, SoSeri) " +
-                "VALUES (@p0, @p1, 'B2', '01', @p2, '01', @p3, @p4, 'CM', 'AB013013')", maDK, soGplx, new DateTime(2016, 3, 1), new DateTime(2026, 3, 1), new DateTime(2016, 2, 15));
+            Sql(db, "GPLX_JALTAVO", "INSERT INTO NguoiLX_HoSo (MaDK, SoHoSo, MaDVNhanHSo, TT_XuLy, HangGPLX) VALUES (@p0, @p0, '01', '10', 'B2')", maDK);
+            Sql(db, "GPLX_JALTAVO", "INSERT INTO NguoiLX_GPLX (MaDK, SoGPLX, HangGPLX, NoiCapGPLX, NgayCapGPLX, CoQuanQLGPLX, NgayHHGPLX, NgayTTGPLX, MaHTCap, SoSeri, GioiTinh) " +
+                "VALUES (@p0, @p1, 'B2', '01', @p2, '01', @p3, @p4, 'CM', 'AB013013', 'M')", maDK, soGplx, new DateTime(2016, 3, 1), new DateTime(2026, 3, 1), new DateTime(2016, 2, 15));
             ThamSo("GPLX_VPDK", "URL_TRACUU_JALTAVO", site.Url(db) + "TraCuuGPLXSo.asmx");
 
             var found = (List<GplxDacoViewModel>)typeof(GplxServiceBO).GetMethod("SearchGplxDacoInTelvirex", BindingFlags.Static | BindingFlags.NonPublic)

@@ -111,7 +111,7 @@ namespace GPLX.Tests.Dvcm4
         public void UploadKqsh_SendsEveryCandidateOfTheSessionInPagesOfMaxRow()
         {
             new SystemConfigParameterBO().CreateOrUpdate("Lormetec_Dvcm4_KQSH_MaxRow", "2");
-            Exec("INSERT INTO dbo.KySH (MaKySH, NgaySH, SoQDTT, NgayQDTT, TT_Xuly) VALUES (@p0, @p1, @p2, @p3, 4)", "K26KQ", new DateTime(2026, 12, 5), "QD-15", new DateTime(2026, 12, 10));
+            Exec("INSERT INTO dbo.KySH (MaKySH, MaTTSH, NgaySH, SoQDTT, NgayQDTT, TT_Xuly) VALUES (@p0, '79', @p1, @p2, @p3, 4)", "K26KQ", new DateTime(2026, 12, 5), "QD-15", new DateTime(2026, 12, 10));
             for (int i = 1; i <= 3; i++)
                 Candidate("291-KQ-0000" + i, "K26KQ", "00" + i, i == 2 ? "KD" : "DA");
             Candidate("291-KQ-00009", "K26XX", "001", "DA");

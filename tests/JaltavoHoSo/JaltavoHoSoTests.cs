@@ -185,8 +185,8 @@ namespace GPLX.Tests.JaltavoHoSo
             Row("INSERT INTO dbo.NguoiLX (MaDK, DonViNhanHSo, HoDemNLX, TenNLX, HoVaTen, HoVaTenIn, MaQuocTich, NgaySinh, NoiTT, NoiTT_MaDVHC, NoiTT_MaDVQL, NoiCT, NoiCT_MaDVHC, NoiCT_MaDVQL, SoCMT, GioiTinh, TrangThai, NgayTao, NgaySua) " +
                 "VALUES (@p0, @p1, @p2, @p3, @p4, @p4, 'VNM', '19900101', N'Hà Nội', '001', '01', N'Hà Nội', '001', '01', '012345678901', 'M', 1, GETDATE(), GETDATE()); SELECT 1",
                 maDK, MaVp, string.Join(" ", ten.Take(ten.Length - 1)), ten.Last(), hoVaTen);
-            Row("INSERT INTO dbo.NguoiLX_HoSo (MaDK, SoHoSo, MaCSDT, MaJaltaVo, MaDVNhanHSo, NgayNhanHSo, NguoiNhanHSo, MaLoaiHs, TT_XuLy, HangGPLX, SoGPLXDaCo, HangGPLXDaCo, NgayTTGPLXDaCo, NgayCapGPLXDaCo, NgayHHGPLXDaCo) " +
-                "VALUES (@p0, @p1, '', @p2, @p3, @p4, N'nv_tiepnhan', 12, @p5, 'B2', '680123456789', 'B2', '20150101', '20150101', '20250101'); SELECT 1",
+            Row("INSERT INTO dbo.NguoiLX_HoSo (MaDK, SoHoSo, MaCSDT, MaJaltaVo, MaDVNhanHSo, NgayNhanHSo, NguoiNhanHSo, MaLoaiHs, TT_XuLy, HangGPLX, SoGPLXDaCo, HangGPLXDaCo, NgayTTGPLXDaCo, NgayCapGPLXDaCo, NgayHHGPLXDaCo, NgayTao, NgaySua) " +
+                "VALUES (@p0, @p1, '', @p2, @p3, @p4, N'nv_tiepnhan', 12, @p5, 'B2', '680123456789', 'B2', '20150101', '20150101', '20250101', @p4, @p4); SELECT 1",
                 maDK, maDK.Substring(0, 10), MaSo, MaVp, DateTime.Now, ttXuLy);
             return maDK;
         }

@@ -216,8 +216,8 @@ namespace GPLX.Tests.JaltavoIn
             string hoTen = "Vũ Đồng Bộ " + Ma(4);
             Sql("INSERT INTO NguoiLX (MaDK, DonViNhanHSo, HoDemNLX, TenNLX, HoVaTen, NgaySinh, GioiTinh, SoCMT, MaQuocTich, NoiCT) " +
                 "VALUES (@p0, '79', N'Vũ Đồng', N'Bộ', @p1, '19900101', 'M', '079190000009', 'VNM', N'TP Hồ Chí Minh')", maDK, hoTen);
-            Sql("INSERT INTO NguoiLX_GPLX (MaDK, SoGPLX, HangGPLX, NoiCapGPLX, NgayCapGPLX, CoQuanQLGPLX, NgayHHGPLX, NgayTTGPLX, MaHTCap, NgayTao) " +
-                "VALUES (@p0, @p1, 'B2', '79', @p2, '79', @p3, @p4, 'CM', @p2)", maDK, soGplx, new DateTime(2024, 3, 1), new DateTime(2034, 3, 1), new DateTime(2024, 2, 15));
+            Sql("INSERT INTO NguoiLX_GPLX (MaDK, SoGPLX, HangGPLX, NoiCapGPLX, NgayCapGPLX, CoQuanQLGPLX, NgayHHGPLX, NgayTTGPLX, MaHTCap, NgayTao, GioiTinh) " +
+                "VALUES (@p0, @p1, 'B2', '79', @p2, '79', @p3, @p4, 'CM', @p2, 'M')", maDK, soGplx, new DateTime(2024, 3, 1), new DateTime(2034, 3, 1), new DateTime(2024, 2, 15));
             ThemTheDaIn(maDK, soGplx, "LO" + Ma(8), "79" + Ma(4), hoTen, soSeri);
 
             using (var host = new Form())

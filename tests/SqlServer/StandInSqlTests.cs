@@ -108,7 +108,7 @@ namespace GPLX.Tests.SqlServer
         {
             // NguoiLX is in both GPLX_JALTAVO and GPLX_CSDT: a qualified name reads the database it names
             string ma = "XDB" + Guid.NewGuid().ToString("N").Substring(0, 8);
-            Scalar("GPLX_JALTAVO", "INSERT INTO dbo.NguoiLX (MaDK, HoVaTen) VALUES (@p0, N'Sở')", ma);
+            Scalar("GPLX_JALTAVO", "INSERT INTO dbo.NguoiLX (MaDK, HoVaTen, GioiTinh) VALUES (@p0, N'Sở', 'M')", ma);
             Scalar("GPLX_CSDT", "INSERT INTO dbo.NguoiLX (MaDK, HoVaTen) VALUES (@p0, N'Trung tâm')", ma);
             Assert.Equal("Sở", Scalar("GPLX_CSDT", "SELECT HoVaTen FROM GPLX_JALTAVO.dbo.NguoiLX WHERE MaDK = @p0", ma));
             Assert.Equal("Sở|Trung tâm", Scalar("GPLX_CSDT",

@@ -29,9 +29,9 @@ namespace GPLX.Tests.TraCuu
             string maDK = donVi + Guid.NewGuid().ToString("N").Substring(0, 12);
             Sql(db, "GPLX_JALTAVO", "INSERT INTO NguoiLX (MaDK, DonViNhanHSo, HoVaTen, HoVaTenIn, NgaySinh, GioiTinh, SoCMT, MaQuocTich, NoiCT) " +
                 "VALUES (@p0, @p1, @p2, @p3, @p4, 'M', @p5, 'VNM', N'Hà Nội')", maDK, donVi, hoVaTen, hoVaTen.ToUpperInvariant(), ngaySinh, soGplx.Substring(0, 9));
-            Sql(db, "GPLX_JALTAVO", "INSERT INTO NguoiLX_HoSo (MaDK, SoHoSo, MaDVNhanHSo, TT_XuLy) VALUES (@p0, @p1, @p2, '10')", maDK, maDK, donVi);
-            Sql(db, "GPLX_JALTAVO", "INSERT INTO NguoiLX_GPLX (MaDK, SoGPLX, HangGPLX, NoiCapGPLX, NgayCapGPLX, CoQuanQLGPLX, NgayHHGPLX, NgayTTGPLX, MaHTCap, SoSeri, NgayIn) " +
-                "VALUES (@p0, @p1, 'B2', '01', @p2, '01', @p3, @p4, 'CM', @p5, @p6)",
+            Sql(db, "GPLX_JALTAVO", "INSERT INTO NguoiLX_HoSo (MaDK, SoHoSo, MaDVNhanHSo, TT_XuLy, HangGPLX) VALUES (@p0, @p1, @p2, '10', 'B2')", maDK, maDK, donVi);
+            Sql(db, "GPLX_JALTAVO", "INSERT INTO NguoiLX_GPLX (MaDK, SoGPLX, HangGPLX, NoiCapGPLX, NgayCapGPLX, CoQuanQLGPLX, NgayHHGPLX, NgayTTGPLX, MaHTCap, SoSeri, NgayIn, GioiTinh) " +
+                "VALUES (@p0, @p1, 'B2', '01', @p2, '01', @p3, @p4, 'CM', @p5, @p6, 'M')",
                 maDK, soGplx, new DateTime(2015, 6, 1), new DateTime(2025, 6, 1), new DateTime(2015, 5, 20), "AB" + soGplx.Substring(6), (object)ngayIn);
             return maDK;
         }
@@ -65,7 +65,7 @@ namespace GPLX.Tests.TraCuu
             Assert.Equal(soGplx, (string)row.Element(Tns + "SoGPLX"));
             Assert.Equal(hoTen, (string)row.Element(Tns + "HoVaTen"));
             Assert.Equal(new DateTime(2025, 6, 1), (DateTime)row.Element(Tns + "NgayHHGPLX"));
-            Assert.Equal("20/05/2015", (string)row.Element(Tns + "NgayTTGPLX"));
+            Assert.Equal("20150520", (string)row.Element(Tns + "NgayTTGPLX"));
         }
 
         [Fact]
