@@ -84,6 +84,6 @@ CREATE PROCEDURE [dbo].[usp_NguoiLX_HoSo_GuiLoiHSGPLX]
 AS
 BEGIN
     UPDATE dbo.NguoiLX_HoSo SET TT_XuLy = @TT_XuLy, GhiChu = @GhiChu, NgaySua = GETDATE()
-    WHERE MaDK = @MaDK AND SoHoSo = @SoHoSo;
+    WHERE MaDK = @MaDK AND (ISNULL(@SoHoSo, '') = '' OR SoHoSo = @SoHoSo);
 END
 GO

@@ -35,7 +35,8 @@ CREATE TABLE [dbo].[KeHoachSH_CSDT] (
 GO
 
 -- A new session and its plan. The session code is KSH + yyMM of the exam day + a three-digit number
--- within that month; the plan code is KH + the session code.
+-- within that month; the plan code is KH + the session code; the plan's ThangNam is MMyyyy, the month
+-- and year the planning screen's "Tìm kiếm" sends.
 CREATE PROCEDURE [dbo].[usp_KySH_ThemMoiThongTinKySH]
     @MaTTSH VarChar(6),
     @NgaySH DateTime,
@@ -63,7 +64,7 @@ BEGIN
     VALUES (@MaKySH_Output, @MaTTSH, @NgaySH, @GioSH, @SoQD, @TenKySH, 0, 0, GETDATE(), GETDATE());
     INSERT INTO [dbo].[KeHoachSH] ([MaKHSH], [MaKySH], [MaTTSH], [ThangNam], [NgayLap], [NguoiKy], [ChucVuNguoiKy],
         [NgayTrongThang], [ThuTrongTuan], [SoLuongThiSinh], [NgaySH])
-    VALUES (@MaKHSH_Output, @MaKySH_Output, @MaTTSH, CAST(@Nam AS VarChar(4)) + RIGHT('0' + CAST(@Thang AS VarChar(2)), 2), GETDATE(), N'', N'',
+    VALUES (@MaKHSH_Output, @MaKySH_Output, @MaTTSH, RIGHT('0' + CAST(@Thang AS VarChar(2)), 2) + CAST(@Nam AS VarChar(4)), GETDATE(), N'', N'',
         @NgayTrongThang, @ThuTrongTuan, 0, @NgaySH);
 END
 GO

@@ -143,6 +143,65 @@ namespace GPLX.Tests.JaltavoSatHach
         }
 
         /// <summary>
+        /// The planning screen end to end with two schools: the session opened for editing, "Thêm CSĐT -
+        /// khóa học" takes a course of each (the screen gives no licence class: the plan takes the course's),
+        /// "Thêm DS thí sinh" with "-- Tất cả --" lists the candidates of both schools, "Ghi lại" puts them in,
+        /// "Sinh SBD" numbers them and "Kết xuất XML" writes both out.
+        /// </summary>
+        [Fact]
+        public void LapKySH_HaiCSDTQuaManHinh_ThiSinhCaHaiTruongDuocSinhSoVaKetXuat()
+        {
+            string so = Ma(2), tt = Ma(6);
+            string[] csdt = { Ma(6), Ma(6) }, khoa = { Ma(10), Ma(10) }, maDK = { "A" + Ma(12), "B" + Ma(12) };
+            DatThamSo("MA_SO_GTVT", so);
+            ThemDonVi(so, so, "SO", "Sở GTVT " + so);
+            ThemDonVi(tt, so, "SH", "TTSH " + tt);
+            for (int i = 0; i < 2; i++)
+            {
+                ThemDonVi(csdt[i], so, "DT", "CSĐT " + csdt[i]);
+                ThemThiSinh(maDK[i], csdt[i], khoa[i], i == 0 ? "An" : "Bình");
+            }
+            var ky = LapKySH(tt, DateTime.Today, 900);
+
+            var lap = new ManHinh<ucQLSatHachLapKySatHach_MainNew>(() => new ucQLSatHachLapKySatHach_MainNew());
+            // The "Thêm CSĐT - khóa học" dialog: both schools' courses ticked, then "Chọn".
+            lap.KhiMo = f =>
+            {
+                if (!(f is frmThemCsdtBc2Khoahoc) || !f.Visible) return;
+                var g = (DataGridView)f.Controls.Cast<Control>().Single(c => c is DataGridView);
+                foreach (DataGridViewRow r in g.Rows)
+                    r.Cells[0].Value = khoa.Contains(r.Cells["MaKhoaHoc"].Value);
+                typeof(frmThemCsdtBc2Khoahoc).GetMethod("cmdChon_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { null, EventArgs.Empty });
+            };
+            string[] dsTim = null;
+            lap.Run(() =>
+            {
+                DataGridViewStyle kySH = lap.Get<DataGridViewStyle>("dgvsKySatHachDuKien");
+                Chon(kySH, "MaKySH", ky.Item1);
+                lap.Call("tsbSuaKySH_Click");
+                lap.Call("tbsThemCsdtKhoahoc_Click");
+                lap.Call("cmdThemDSThiSinh_CSDT_Click");
+                DataGridView ts = lap.Get<DataGridView>("dgvDSThiSinh");
+                dsTim = ts.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["MaDK"].Value.ToString()).OrderBy(m => m).ToArray();
+                foreach (DataGridViewRow r in ts.Rows) r.Cells[0].Value = true;
+                lap.Call("cmdGhiLai_DSTS_Click");
+                lap.Call("cmdSinhSBD_Click");
+                // "Sinh SBD" searches the month again ("Tìm kiếm"): the session is still listed.
+                Assert.True(kySH.Rows.Cast<DataGridViewRow>().Any(r => ky.Item1.Equals(r.Cells["MaKySH"].Value)), string.Join("\n", lap.ThongBao));
+                Chon(kySH, "MaKySH", ky.Item1);
+                kySH.CurrentRow.Cells[0].Value = true;
+                lap.Get<TextBox>("txtPathSave").Text = dir;
+                lap.Call("cmdExportXML_Click");
+            });
+            Assert.True(maDK.SequenceEqual(dsTim ?? new string[0]), string.Join("\n", lap.ThongBao));
+            Assert.Equal(2, Convert.ToInt32(Sql("SELECT COUNT(*) FROM KeHoachSH_CSDT WHERE MaKHSH = @p0 AND MaHangBang = 'B2' AND SoLuongThiSinh = 1", ky.Item2)));
+            Assert.True(lap.ThongBao.Any(t => t.Contains("Kết xuất file dữ liệu thành công")), string.Join("\n", lap.ThongBao));
+            List<XMLNguoiLX> thiSinh = DuLieuSHDAL.GetListNguoiLX(Directory.GetFiles(dir, "*.xml").Single());
+            Assert.Equal(new[] { maDK[0] + "=001:" + csdt[0], maDK[1] + "=002:" + csdt[1] },
+                thiSinh.Select(n => n.MaDK + "=" + n.HoSo.SoBaoDanh + ":" + n.HoSo.MaCSDT).ToArray());
+        }
+
+        /// <summary>
         /// The checks "Ghi lại" makes before a new session of a centre: the centre's plan has no session at
         /// that day and time, and the centre has no session still being planned.
         /// </summary>
