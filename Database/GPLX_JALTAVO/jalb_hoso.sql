@@ -784,7 +784,8 @@ BEGIN
         g.[NgayHHGPLX] AS [NgayHHGPLX], ISNULL(g.[MoTaVN], hg.[MoTaVN]) AS [MoTaVN],
         ISNULL(g.[MoTaEN], hg.[MoTaEN]) AS [MoTaEN], n.[HoDemNLX], n.[TenNLX], n.[NgaySinh] AS [NgaySinh],
         n.[MaQuocTich], n.[NoiCT], n.[NoiCT_MaDVHC], n.[NoiCT_MaDVQL], n.[SoCMT] AS [SoCMT], n.[NgayCapCMT],
-        n.[NoiCapCMT], n.[GioiTinh], h.[KetQuaDoiSanhTW], h.[NamcapLandau] AS [NamCapLanDau]
+        n.[NoiCapCMT], n.[GioiTinh], CAST(h.[KetQuaDoiSanhTW] AS Int) AS [KetQuaDoiSanhTW],
+        h.[NamcapLandau] AS [NamCapLanDau]
     FROM [dbo].[NguoiLX_HoSo] h
     INNER JOIN [dbo].[NguoiLX] n ON n.[MaDK] = h.[MaDK]
     LEFT JOIN [dbo].[DM_DonViGTVT] cs ON cs.[MaDV] = h.[MaCSDT]
@@ -824,8 +825,8 @@ BEGIN
         h.[NgaySua] AS [NgaySua], h.[SoGPLXTmp], h.[MaHTCap], h.[NguoiKy], n.[HoVaTen] AS [HoVaTen],
         cs.[TenDV] AS [TenCSDT], so.[TenDV] AS [TenJaltaVo], nh.[TenDV] AS [TenDVNhanHSo],
         hoc.[TenDV] AS [TenDVHocLX], lh.[TenLoaiHS] AS [TenLoaiHS], g.[NgayHHGPLX] AS [NgayHHGPLX],
-        ISNULL(g.[MoTaVN], hg.[MoTaVN]) AS [MoTaVN], ISNULL(g.[MoTaEN], hg.[MoTaEN]) AS [MoTaEN], n.[HoDemNLX],
-        n.[TenNLX], n.[NgaySinh] AS [NgaySinh], n.[MaQuocTich], n.[NoiCT], n.[NoiCT_MaDVHC], n.[NoiCT_MaDVQL],
+        CAST(NULL AS Int) AS [MoTaVN], CAST(NULL AS Int) AS [MoTaEN], n.[HoDemNLX], n.[TenNLX],
+        n.[NgaySinh] AS [NgaySinh], n.[MaQuocTich], n.[NoiCT], n.[NoiCT_MaDVHC], n.[NoiCT_MaDVQL],
         n.[SoCMT] AS [SoCMT], CAST(NULL AS VarChar(20)) AS [SO_CMND_CU], n.[NgayCapCMT], n.[NoiCapCMT],
         n.[GioiTinh], h.[KetQuaDoiSanhTW]
     FROM [dbo].[NguoiLX_HoSo] h
