@@ -24,6 +24,8 @@ namespace SqlServerStandIn
         public string Name;
         public List<(string name, string type, List<Tok> def, bool output)> Params = new List<(string, string, List<Tok>, bool)>();
         public Stmt Body;
+        /// <summary>The return type of a scalar function (CREATE FUNCTION ... RETURNS type); null for a procedure.</summary>
+        public string Returns;
     }
 
     /// <summary>All databases of the data folder, and the scripts of the Database folder.</summary>
@@ -58,6 +60,9 @@ namespace SqlServerStandIn
     {
         public string Name, Path;
         public System.Collections.Concurrent.ConcurrentDictionary<string, Proc> Procs = new System.Collections.Concurrent.ConcurrentDictionary<string, Proc>(StringComparer.OrdinalIgnoreCase);
+        /// <summary>The scripts' scalar functions (CREATE FUNCTION ... RETURNS type AS BEGIN ... RETURN expr END): each is
+        /// an SQLite function on every connection whose calls run the body in the interpreter, as a procedure's.</summary>
+        public System.Collections.Concurrent.ConcurrentDictionary<string, Proc> Funcs = new System.Collections.Concurrent.ConcurrentDictionary<string, Proc>(StringComparer.OrdinalIgnoreCase);
         public HashSet<string> TextColumns = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
         /// <summary>Column names that every table declaring them declares as a date type: "datetime" (also when the
         /// tables differ in the kind), "smalldatetime", "date" or "datetime2".</summary>
@@ -92,6 +97,7 @@ namespace SqlServerStandIn
                         {
                             i = 1; if (t[i].Is("OR")) i += 2;
                             if (t[i].Is("PROC") || t[i].Is("PROCEDURE")) { var p = ParseProc(t, i + 1); Procs[p.Name] = p; texts[p.Name] = chunk.Trim(); NoteOtherDbs(t); continue; }
+                            if (t[i].Is("FUNCTION")) { var f = ParseProc(t, i + 1, true); if (f != null) { Funcs[f.Name] = f; NoteOtherDbs(t); } continue; }
                             if (t[i].Is("TABLE")) { CreateTable(conn, t, i + 1); continue; }
                             if (t[0].Is("CREATE")) { CreateIndex(conn, t); continue; }
                         }
@@ -102,6 +108,7 @@ namespace SqlServerStandIn
                     catch (Exception e) { throw new Exception(file + ": " + e.Message + "\n" + chunk.Trim().Split('\n')[0], e); }
                 }
             ReadTextColumns(conn);
+            RegisterFuncs(conn);
             foreach (var t in later) interp.RunTokens(t, new Dictionary<string, Var>());
             // the procedures table: the scripts' procedures (they win over a stored copy of the same name), then
             // those created at run time by earlier runs
@@ -201,6 +208,7 @@ namespace SqlServerStandIn
             c.Open();
             using (var cmd = c.CreateCommand()) { cmd.CommandText = "PRAGMA journal_mode=WAL; PRAGMA foreign_keys=ON; PRAGMA busy_timeout=10000;"; cmd.ExecuteNonQuery(); }
             Functions.Register(c);
+            RegisterFuncs(c);
             using (var cmd = c.CreateCommand()) { cmd.CommandText = CatalogSql.Replace("{db}", Name.Replace("'", "''")); cmd.ExecuteNonQuery(); }
             return c;
         }
@@ -262,7 +270,17 @@ CREATE TEMP VIEW IF NOT EXISTS [__is_routines] AS
             return n;
         }
 
-        Proc ParseProc(List<Tok> t, int i)
+        /// <summary>The scalar functions as SQLite functions of connection c (any number of arguments).</summary>
+        void RegisterFuncs(SqliteConnection c)
+        {
+            foreach (var f in Funcs.Values)
+            {
+                string name = f.Name;
+                c.CreateFunction(name, (object[] a) => Interp.Of(this, c).CallFunc(name, a) ?? DBNull.Value);
+            }
+        }
+
+        Proc ParseProc(List<Tok> t, int i, bool function = false)
         {
             var p = new Proc { Name = Name1(t, ref i) };
             if (i < t.Count && t[i].IsOp("(")) i++;
@@ -285,7 +303,18 @@ CREATE TEMP VIEW IF NOT EXISTS [__is_routines] AS
                 if (i < t.Count && t[i].IsOp(",")) i++;
             }
             if (i < t.Count && t[i].IsOp(")")) i++;
-            while (i < t.Count && !t[i].Is("AS")) i++; // WITH RECOMPILE etc.
+            if (function)
+            {
+                if (i + 1 < t.Count && t[i].Is("RETURNS")) { i++; p.Returns = TSql.TypeName(t, ref i); }
+                if (p.Returns == null || p.Returns.Equals("TABLE", StringComparison.OrdinalIgnoreCase) || p.Returns.StartsWith("@"))
+                {
+                    Console.Error.WriteLine("function " + p.Name + ": only scalar functions are interpreted; skipped");
+                    return null;
+                }
+                while (i < t.Count && !t[i].Is("AS") && !t[i].Is("BEGIN")) i++; // WITH SCHEMABINDING etc.
+                if (i < t.Count && t[i].Is("BEGIN")) i--; // AS is optional before a function's BEGIN
+            }
+            else while (i < t.Count && !t[i].Is("AS")) i++; // WITH RECOMPILE etc.
             i++;
             var body = new List<Stmt>();
             var parser = new Parser(t, i);
@@ -704,7 +733,7 @@ CREATE TEMP VIEW IF NOT EXISTS [__is_routines] AS
     }
     #endregion
 
-    class ReturnSignal : Exception { public int Value; }
+    class ReturnSignal : Exception { public int Value; public object Result; }
     class BreakSignal : Exception { public bool Continue; }
 
     /// <summary>Runs T-SQL batches and stored procedures against one SQLite connection.</summary>
@@ -712,11 +741,15 @@ CREATE TEMP VIEW IF NOT EXISTS [__is_routines] AS
     {
         readonly Database db; readonly SqliteConnection conn; readonly IOutput output;
         static long tableSeq;
-        public Interp(Database db, SqliteConnection conn, IOutput output) { this.db = db; this.conn = conn; this.output = output; }
+        public Interp(Database db, SqliteConnection conn, IOutput output) { this.db = db; this.conn = conn; this.output = output; owners.AddOrUpdate(conn, this); }
+
+        static readonly System.Runtime.CompilerServices.ConditionalWeakTable<SqliteConnection, Interp> owners = new System.Runtime.CompilerServices.ConditionalWeakTable<SqliteConnection, Interp>();
+        /// <summary>The interpreter running on connection c (its session's), for a function called from c's SQL.</summary>
+        public static Interp Of(Database db, SqliteConnection c) => owners.TryGetValue(c, out var i) ? i : new Interp(db, c, null);
 
         class Scope : TSql.IScope
         {
-            public Dictionary<string, Var> Vars; public Database Db; public bool NoCount; public long RowCount;
+            public Dictionary<string, Var> Vars; public Database Db; public bool NoCount; public long RowCount; public bool Function;
             public Dictionary<string, string> Tables = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
             public List<string> Temps = new List<string>();
             public string TableName(string key) => Tables.TryGetValue(key, out var t) ? t : null;
@@ -810,6 +843,23 @@ CREATE TEMP VIEW IF NOT EXISTS [__is_routines] AS
             return ret;
         }
 
+        /// <summary>Runs scalar function `name` with its arguments by position (from an SQLite function call); its
+        /// RETURN value in the declared type.</summary>
+        public object CallFunc(string name, object[] args)
+        {
+            var f = db.Funcs[name];
+            if (args.Length != f.Params.Count)
+                throw new SqlError(313, "An insufficient number of arguments were supplied for the procedure or function " + f.Name + ".");
+            var vars = new Dictionary<string, Var>(StringComparer.OrdinalIgnoreCase);
+            var sc = new Scope { Vars = vars, Db = db, Owner = this, Function = true };
+            for (int k = 0; k < f.Params.Count; k++)
+                vars[VarKey(f.Params[k].name)] = new Var { TypeName = f.Params[k].type, Value = Coerce(args[k] is DBNull ? null : args[k], f.Params[k].type) };
+            try { Run(f.Body, sc); }
+            catch (ReturnSignal r) { return Coerce(r.Result, f.Returns); }
+            finally { DropTemps(sc, true); }
+            return null;
+        }
+
         void DropTemps(Scope sc, bool all)
         {
             // table variables end with their batch or procedure; #temp tables with the procedure that made them
@@ -859,6 +909,7 @@ CREATE TEMP VIEW IF NOT EXISTS [__is_routines] AS
                         v.Value = Coerce(val, v.TypeName, v.Type);
                     }
                     break;
+                case ReturnStmt r when sc.Function: throw new ReturnSignal { Result = r.Expr == null ? null : Eval(r.Expr, sc) };
                 case ReturnStmt r: throw new ReturnSignal { Value = r.Expr == null ? 0 : (int)Values.ToLong(Eval(r.Expr, sc) ?? 0L) };
                 case BreakStmt br: throw new BreakSignal { Continue = br.Continue };
                 case ExecStmt e when e.Dynamic != null:
@@ -1227,6 +1278,7 @@ CREATE TEMP VIEW IF NOT EXISTS [__is_routines] AS
                 else if (x.Count > 1 && x[0].Is("COUNT_BIG") && x[1].IsOp("(")) h = "bigint";
                 else if (x.Count > 1 && x[0].K == TK.Word && x[1].IsOp("(") && FuncTypes.TryGetValue(x[0].V, out var ft)) h = ft;
                 else if (x.Count >= 1 && x[0].Is("CURRENT_TIMESTAMP")) h = "datetime";
+                else if (x.Count > 3 && x[0].IsName && x[0].V.Equals("dbo", StringComparison.OrdinalIgnoreCase) && x[1].IsOp(".") && x[3].IsOp("(") && db.Funcs.TryGetValue(x[2].V, out var uf) && TSql.Match(x, 3) == x.Count - 1) h = uf.Returns;
                 else h = ExprHint(x, sc, true); // aggregates, ISNULL, CASE, arithmetic (SUM of decimal(p,s) is decimal(38,s))
                 res.Add((name, h));
             }

@@ -14,7 +14,9 @@
 // T-SQL understood (write schema scripts within it):
 // - scripts: CREATE TABLE (types kept as declared; IDENTITY on the primary key column; DEFAULT, CHECK,
 //   UNIQUE, PRIMARY KEY and inline REFERENCES constraints), CREATE INDEX, CREATE PROCEDURE ... AS ..., INSERT
-//   of seed rows (run once, when the database file is made), GO between batches; ALTER TABLE t ADD column(s)
+//   of seed rows (run once, when the database file is made), GO between batches; CREATE FUNCTION of a scalar
+//   function (RETURNS type [AS] BEGIN ... RETURN expr END): an SQLite function on every connection, so any
+//   statement may call dbo.f(...), and each call runs the body in the interpreter as a procedure's; ALTER TABLE t ADD column(s)
 //   (skipped when the table has the column already) and ADD CONSTRAINT (UNIQUE / PRIMARY KEY become a unique
 //   index; DEFAULT ... FOR, CHECK and FOREIGN KEY are not kept); other ALTER TABLE forms are not run.
 // - run time (sent by a client): CREATE / ALTER / CREATE OR ALTER PROCEDURE (the whole batch, as on SQL Server) and
@@ -24,7 +26,8 @@
 // - catalog of the connection's own database: INFORMATION_SCHEMA.TABLES and .ROUTINES (also [db].INFORMATION_SCHEMA.x;
 //   SqlConnection.GetSchema("Tables") reads the first), sysobjects, sys.objects / sys.tables / sys.procedures;
 //   OBJECT_ID of a table or procedure gives its sysobjects id. Not there: INFORMATION_SCHEMA.COLUMNS (so no
-//   GetSchema("Columns")), other catalog views, views of another database; CREATE VIEW / FUNCTION / TRIGGER.
+//   GetSchema("Columns")), other catalog views, views of another database; CREATE VIEW / TRIGGER,
+//   table-valued functions, CREATE FUNCTION sent at run time.
 // - statements: SELECT (TOP, DISTINCT, joins, subqueries, GROUP BY, UNION, ROW_NUMBER()/COUNT(*) OVER,
 //   WITH cte), SELECT @v = ..., INSERT/UPDATE/DELETE (also UPDATE t SET ... FROM t JOIN u ... and
 //   DELETE t FROM t JOIN u ...), DECLARE (also
