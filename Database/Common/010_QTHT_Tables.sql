@@ -35,7 +35,7 @@ GO
 
 CREATE TABLE [dbo].[QTHT_NhomNSD](
 	[IdGroup] [varchar](50) NOT NULL,
-	[TenNhom] [nvarchar](150) NULL,
+	[TenNhom] [nvarchar](150) NOT NULL,
 	[GhiChu] [nvarchar](150) NULL,
 	[UseFlag] [int] NULL,
 	CONSTRAINT [PK_QTHT_NhomNSD] PRIMARY KEY CLUSTERED ([IdGroup] ASC)
