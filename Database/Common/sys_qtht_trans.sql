@@ -4,12 +4,204 @@
 -- Client side (CLI): the files waiting to be sent (TRANS_CLI_HangDoiGui), the files received
 -- (TRANS_CLI_HangDoiNhan) and the logs of both; server side (SRV): the exchange accounts of the units
 -- (TRANS_SRV_TaiKhoan, each with its folder), the files passing through (TRANS_SRV_HangDoi) and their log;
--- the kinds of data exchanged (TRANS_LoaiDuLieu). The queues themselves are created with the business
--- tables of each database (GPLX_JALTAVO qtht_trans.sql, GPLX_TTSH ttsh_tables.sql ...).
+-- the kinds of data exchanged (TRANS_LoaiDuLieu).
 -- Columns as 017's row classes map them, NOT NULL where its result classes read them so (LINQDB.Designer.cs,
 -- QLTH_*.designer.cs) and as 001's TTSH TRANS_CLI_NhatKyGui and 014's VPDK TRANS_LoaiDuLieu map them.
 -- TrangThai / DangSuDung: '1' in use, '0' not. Paged searches: @PageNumber starts at 1, RowNumber numbers the
 -- page's rows in the whole result, TotalRows is the number of matching rows.
+
+-- ============================== Queues ==============================
+
+CREATE TABLE [dbo].[TRANS_CLI_HangDoiGui](
+	[Id] [varchar](36) NOT NULL,
+	[NoiGui] [varchar](6) NULL,
+	[NoiNhan] [varchar](6) NULL,
+	[DuongDan] [varchar](255) NULL,
+	[KickThuocFile] [int] NULL,
+	[TrangThai] [varchar](1) NULL,
+	[NguoiTao] [varchar](50) NULL,
+	[NgayTao] [datetime] NULL,
+	[KieuDuLieu] [varchar](20) NULL,
+	CONSTRAINT [PK_TRANS_CLI_HangDoiGui] PRIMARY KEY ([Id])
+)
+GO
+
+CREATE PROCEDURE [dbo].[usp_TRANS_CLI_HangDoiGui_Insert]
+	@Id [varchar](36),
+	@NoiGui [varchar](6),
+	@NoiNhan [varchar](6),
+	@DuongDan [varchar](255),
+	@KickThuocFile [int],
+	@TrangThai [varchar](1),
+	@NguoiTao [varchar](50),
+	@NgayTao [datetime],
+	@KieuDuLieu [varchar](20)
+AS
+BEGIN
+	SET NOCOUNT ON;
+	INSERT INTO [dbo].[TRANS_CLI_HangDoiGui] ([Id], [NoiGui], [NoiNhan], [DuongDan], [KickThuocFile], [TrangThai], [NguoiTao], [NgayTao], [KieuDuLieu])
+	VALUES (@Id, @NoiGui, @NoiNhan, @DuongDan, @KickThuocFile, @TrangThai, @NguoiTao, @NgayTao, @KieuDuLieu)
+END
+GO
+
+CREATE PROCEDURE [dbo].[usp_TRANS_CLI_HangDoiGui_Update]
+	@Id [varchar](36),
+	@NoiGui [varchar](6),
+	@NoiNhan [varchar](6),
+	@DuongDan [varchar](255),
+	@KickThuocFile [int],
+	@TrangThai [varchar](1),
+	@NguoiTao [varchar](50),
+	@NgayTao [datetime],
+	@KieuDuLieu [varchar](20)
+AS
+BEGIN
+	SET NOCOUNT ON;
+	UPDATE [dbo].[TRANS_CLI_HangDoiGui]
+	SET [NoiGui] = @NoiGui, [NoiNhan] = @NoiNhan, [DuongDan] = @DuongDan, [KickThuocFile] = @KickThuocFile, [TrangThai] = @TrangThai, [NguoiTao] = @NguoiTao, [NgayTao] = @NgayTao, [KieuDuLieu] = @KieuDuLieu
+	WHERE [Id] = @Id
+END
+GO
+
+CREATE PROCEDURE [dbo].[usp_TRANS_CLI_HangDoiGui_Select]
+	@Id [varchar](36)
+AS
+BEGIN
+	SET NOCOUNT ON;
+	SELECT [Id], [NoiGui], [NoiNhan], [DuongDan], [KickThuocFile], [TrangThai], [NguoiTao], [NgayTao], [KieuDuLieu]
+	FROM [dbo].[TRANS_CLI_HangDoiGui]
+	WHERE [Id] = @Id
+END
+GO
+
+CREATE TABLE [dbo].[TRANS_CLI_HangDoiNhan](
+	[Id] [varchar](36) NOT NULL,
+	[NoiGui] [varchar](6) NULL,
+	[NoiNhan] [varchar](6) NULL,
+	[DuongDan] [nvarchar](255) NULL,
+	[KickThuocFile] [int] NULL,
+	[TrangThai] [varchar](1) NULL,
+	[NguoiGui] [varchar](50) NULL,
+	[NguoiNhan] [varchar](50) NULL,
+	[NgayNhan] [datetime] NULL,
+	[KieuDuLieu] [varchar](20) NULL,
+	CONSTRAINT [PK_TRANS_CLI_HangDoiNhan] PRIMARY KEY ([Id])
+)
+GO
+
+CREATE PROCEDURE [dbo].[usp_TRANS_CLI_HangDoiNhan_Insert]
+	@Id [varchar](36),
+	@NoiGui [varchar](6),
+	@NoiNhan [varchar](6),
+	@DuongDan [nvarchar](255),
+	@KickThuocFile [int],
+	@TrangThai [varchar](1),
+	@NguoiGui [varchar](50),
+	@NguoiNhan [varchar](50),
+	@NgayGui [datetime],
+	@KieuDuLieu [varchar](20)
+AS
+BEGIN
+	SET NOCOUNT ON;
+	INSERT INTO [dbo].[TRANS_CLI_HangDoiNhan] ([Id], [NoiGui], [NoiNhan], [DuongDan], [KickThuocFile], [TrangThai], [NguoiGui], [NguoiNhan], [NgayNhan], [KieuDuLieu])
+	VALUES (@Id, @NoiGui, @NoiNhan, @DuongDan, @KickThuocFile, @TrangThai, @NguoiGui, @NguoiNhan, @NgayGui, @KieuDuLieu)
+END
+GO
+
+CREATE PROCEDURE [dbo].[usp_TRANS_CLI_HangDoiNhan_Update]
+	@Id [varchar](36),
+	@NoiGui [varchar](6),
+	@NoiNhan [varchar](6),
+	@DuongDan [nvarchar](255),
+	@KickThuocFile [int],
+	@TrangThai [varchar](1),
+	@NguoiGui [varchar](50),
+	@NguoiNhan [varchar](50),
+	@NgayGui [datetime],
+	@KieuDuLieu [varchar](20)
+AS
+BEGIN
+	SET NOCOUNT ON;
+	UPDATE [dbo].[TRANS_CLI_HangDoiNhan]
+	SET [NoiGui] = @NoiGui, [NoiNhan] = @NoiNhan, [DuongDan] = @DuongDan, [KickThuocFile] = @KickThuocFile, [TrangThai] = @TrangThai, [NguoiGui] = @NguoiGui, [NguoiNhan] = @NguoiNhan, [NgayNhan] = @NgayGui, [KieuDuLieu] = @KieuDuLieu
+	WHERE [Id] = @Id
+END
+GO
+
+CREATE PROCEDURE [dbo].[usp_TRANS_CLI_HangDoiNhan_Select]
+	@Id [varchar](36)
+AS
+BEGIN
+	SET NOCOUNT ON;
+	SELECT [Id], [NoiGui], [NoiNhan], [DuongDan], [KickThuocFile], [TrangThai], [NguoiGui], [NguoiNhan], [NgayNhan], [KieuDuLieu]
+	FROM [dbo].[TRANS_CLI_HangDoiNhan]
+	WHERE [Id] = @Id
+END
+GO
+
+CREATE TABLE [dbo].[TRANS_SRV_HangDoi](
+	[Id] [varchar](36) NOT NULL,
+	[NoiGui] [varchar](6) NULL,
+	[NoiNhan] [varchar](6) NULL,
+	[DuongDan] [nvarchar](255) NULL,
+	[KickThuocFile] [int] NULL,
+	[NguoiGui] [varchar](50) NULL,
+	[NgayGui] [datetime] NULL,
+	[KieuDuLieu] [varchar](20) NULL,
+	[TrangThai] [varchar](1) NULL,
+	CONSTRAINT [PK_TRANS_SRV_HangDoi] PRIMARY KEY ([Id])
+)
+GO
+
+CREATE PROCEDURE [dbo].[usp_TRANS_SRV_HangDoi_Insert]
+	@Id [varchar](36),
+	@NoiGui [varchar](6),
+	@NoiNhan [varchar](6),
+	@DuongDan [nvarchar](255),
+	@KickThuocFile [int],
+	@NguoiGui [varchar](50),
+	@NgayGui [datetime],
+	@KieuDuLieu [varchar](20),
+	@TrangThai [varchar](1)
+AS
+BEGIN
+	SET NOCOUNT ON;
+	INSERT INTO [dbo].[TRANS_SRV_HangDoi] ([Id], [NoiGui], [NoiNhan], [DuongDan], [KickThuocFile], [NguoiGui], [NgayGui], [KieuDuLieu], [TrangThai])
+	VALUES (@Id, @NoiGui, @NoiNhan, @DuongDan, @KickThuocFile, @NguoiGui, @NgayGui, @KieuDuLieu, @TrangThai)
+END
+GO
+
+CREATE PROCEDURE [dbo].[usp_TRANS_SRV_HangDoi_Update]
+	@Id [varchar](36),
+	@NoiGui [varchar](6),
+	@NoiNhan [varchar](6),
+	@DuongDan [nvarchar](255),
+	@KickThuocFile [int],
+	@NguoiGui [varchar](50),
+	@NgayGui [datetime],
+	@KieuDuLieu [varchar](20),
+	@TrangThai [varchar](1)
+AS
+BEGIN
+	SET NOCOUNT ON;
+	UPDATE [dbo].[TRANS_SRV_HangDoi]
+	SET [NoiGui] = @NoiGui, [NoiNhan] = @NoiNhan, [DuongDan] = @DuongDan, [KickThuocFile] = @KickThuocFile, [NguoiGui] = @NguoiGui, [NgayGui] = @NgayGui, [KieuDuLieu] = @KieuDuLieu, [TrangThai] = @TrangThai
+	WHERE [Id] = @Id
+END
+GO
+
+CREATE PROCEDURE [dbo].[usp_TRANS_SRV_HangDoi_Select]
+	@Id [varchar](36)
+AS
+BEGIN
+	SET NOCOUNT ON;
+	SELECT [Id], [NoiGui], [NoiNhan], [DuongDan], [KickThuocFile], [NguoiGui], [NgayGui], [KieuDuLieu], [TrangThai]
+	FROM [dbo].[TRANS_SRV_HangDoi]
+	WHERE [Id] = @Id
+END
+GO
+
+-- ============================== Kinds of data, accounts, logs ==============================
 
 CREATE TABLE [dbo].[TRANS_LoaiDuLieu] (
 	[Id] [varchar](20) NOT NULL,
@@ -157,6 +349,67 @@ AS
 BEGIN
 	SET NOCOUNT ON;
 	DELETE FROM [dbo].[TRANS_CLI_HangDoiNhan] WHERE [Id] = @Id;
+END
+GO
+
+-- A page of the files waiting to be sent (newest first) with the units' and the kind's names: @KeySearch in the
+-- path, the units (codes or names) or the kind of data; @trangthai the state (each when given).
+CREATE PROCEDURE [dbo].[usp_TRANS_CLI_HangDoiGui_Search_v1.0]
+	@pageSize [int],
+	@PageNumber [int],
+	@KeySearch [nvarchar](255),
+	@trangthai [varchar](1)
+AS
+BEGIN
+	SET NOCOUNT ON;
+	SELECT [RowNumber], [Id], [NoiGui], [NoiNhan], [DuongDan], [KickThuocFile], [TrangThai], [NguoiTao], [NgayTao], [KieuDuLieu],
+		[NgayTaoString], [NoiGuiString], [NoiNhanString], [KieuDuLieuString], [TotalRows]
+	FROM (
+		SELECT ROW_NUMBER() OVER (ORDER BY q.[NgayTao] DESC, q.[Id]) AS [RowNumber], COUNT(*) OVER () AS [TotalRows],
+			q.[Id], q.[NoiGui], q.[NoiNhan], q.[DuongDan], q.[KickThuocFile], q.[TrangThai], q.[NguoiTao], q.[NgayTao], q.[KieuDuLieu],
+			CONVERT([varchar](30), q.[NgayTao], 103) + ' ' + CONVERT([varchar](8), q.[NgayTao], 108) AS [NgayTaoString],
+			g.[TenDV] AS [NoiGuiString], n.[TenDV] AS [NoiNhanString], l.[Ten] AS [KieuDuLieuString]
+		FROM [dbo].[TRANS_CLI_HangDoiGui] q
+			LEFT JOIN [dbo].[DM_DonViGTVT] g ON g.[MaDV] = q.[NoiGui]
+			LEFT JOIN [dbo].[DM_DonViGTVT] n ON n.[MaDV] = q.[NoiNhan]
+			LEFT JOIN [dbo].[TRANS_LoaiDuLieu] l ON l.[Id] = q.[KieuDuLieu]
+		WHERE (ISNULL(@KeySearch, N'') = N'' OR q.[DuongDan] LIKE N'%' + @KeySearch + N'%' OR q.[NoiGui] LIKE N'%' + @KeySearch + N'%'
+				OR q.[NoiNhan] LIKE N'%' + @KeySearch + N'%' OR g.[TenDV] LIKE N'%' + @KeySearch + N'%' OR n.[TenDV] LIKE N'%' + @KeySearch + N'%'
+				OR q.[KieuDuLieu] LIKE N'%' + @KeySearch + N'%' OR l.[Ten] LIKE N'%' + @KeySearch + N'%')
+			AND (ISNULL(@trangthai, '') = '' OR q.[TrangThai] = @trangthai)
+	) p
+	WHERE [RowNumber] > (@PageNumber - 1) * @pageSize AND [RowNumber] <= @PageNumber * @pageSize
+	ORDER BY [RowNumber];
+END
+GO
+
+-- A page of the files received (newest first), as usp_TRANS_CLI_HangDoiGui_Search_v1.0.
+CREATE PROCEDURE [dbo].[usp_TRANS_CLI_HangDoiNhan_Search_v1.0]
+	@pageSize [int],
+	@PageNumber [int],
+	@KeySearch [nvarchar](255),
+	@trangthai [varchar](1)
+AS
+BEGIN
+	SET NOCOUNT ON;
+	SELECT [RowNumber], [Id], [NoiGui], [NoiNhan], [DuongDan], [KickThuocFile], [TrangThai], [NguoiGui], [NguoiNhan], [NgayNhan], [KieuDuLieu],
+		[KieuDuLieuString], [NoiGuiString], [NoiNhanString], [NgayNhanString], [TotalRows]
+	FROM (
+		SELECT ROW_NUMBER() OVER (ORDER BY q.[NgayNhan] DESC, q.[Id]) AS [RowNumber], COUNT(*) OVER () AS [TotalRows],
+			q.[Id], q.[NoiGui], q.[NoiNhan], q.[DuongDan], q.[KickThuocFile], q.[TrangThai], q.[NguoiGui], q.[NguoiNhan], q.[NgayNhan], q.[KieuDuLieu],
+			l.[Ten] AS [KieuDuLieuString], g.[TenDV] AS [NoiGuiString], n.[TenDV] AS [NoiNhanString],
+			CONVERT([varchar](30), q.[NgayNhan], 103) + ' ' + CONVERT([varchar](8), q.[NgayNhan], 108) AS [NgayNhanString]
+		FROM [dbo].[TRANS_CLI_HangDoiNhan] q
+			LEFT JOIN [dbo].[DM_DonViGTVT] g ON g.[MaDV] = q.[NoiGui]
+			LEFT JOIN [dbo].[DM_DonViGTVT] n ON n.[MaDV] = q.[NoiNhan]
+			LEFT JOIN [dbo].[TRANS_LoaiDuLieu] l ON l.[Id] = q.[KieuDuLieu]
+		WHERE (ISNULL(@KeySearch, N'') = N'' OR q.[DuongDan] LIKE N'%' + @KeySearch + N'%' OR q.[NoiGui] LIKE N'%' + @KeySearch + N'%'
+				OR q.[NoiNhan] LIKE N'%' + @KeySearch + N'%' OR g.[TenDV] LIKE N'%' + @KeySearch + N'%' OR n.[TenDV] LIKE N'%' + @KeySearch + N'%'
+				OR q.[KieuDuLieu] LIKE N'%' + @KeySearch + N'%' OR l.[Ten] LIKE N'%' + @KeySearch + N'%')
+			AND (ISNULL(@trangthai, '') = '' OR q.[TrangThai] = @trangthai)
+	) p
+	WHERE [RowNumber] > (@PageNumber - 1) * @pageSize AND [RowNumber] <= @PageNumber * @pageSize
+	ORDER BY [RowNumber];
 END
 GO
 
@@ -330,5 +583,20 @@ BEGIN
 	FROM [dbo].[DM_DonViGTVT]
 	WHERE [LoaiDV] = 'SO' AND ISNULL([TrangThai], 1) = 1 AND LEN([MaDV]) = 2 AND [MaDV] <> '00'
 	ORDER BY [MaDV];
+END
+GO
+
+-- ============================== Users ==============================
+
+-- The users other than the administrators (user admin and the members of group ADMIN), for the screens that
+-- hand out rights.
+CREATE PROCEDURE [dbo].[usp_QTHT_NguoiDung_SelectAll_v1.0]
+AS
+BEGIN
+	SET NOCOUNT ON;
+	SELECT [UserName], [Password], [HoTen], [SoCMND], [TrangThai], [GhiChu]
+	FROM [dbo].[QTHT_NguoiDung]
+	WHERE [UserName] <> 'admin' AND [UserName] NOT IN (SELECT [IdUser] FROM [dbo].[QTHT_NSD_NhomNSD] WHERE [IdGroup] = 'ADMIN')
+	ORDER BY [UserName];
 END
 GO

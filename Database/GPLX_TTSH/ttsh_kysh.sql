@@ -1,6 +1,6 @@
 -- GPLX_TTSH: test sessions and their candidates as the testing centre's jobs read them (019 KySHDALBase,
--- ThiSinhDAL, ThiSinh_KQSHDAL, BaoCaoDAL) and the send queue the results export writes
--- (017 TRANS_CLI_HangDoiGuiDAL). The candidate list itself is written row by row by KySHDAL.InsertDSTSSH.
+-- ThiSinhDAL, ThiSinh_KQSHDAL, BaoCaoDAL). The candidate list itself is written row by row by
+-- KySHDAL.InsertDSTSSH; the send queue the results export writes is 017's (Database/Common).
 
 CREATE PROCEDURE [dbo].[usp_KySH_Select]
 	@MaKySH [varchar](10)
@@ -164,23 +164,5 @@ BEGIN
 	) x
 	WHERE x.[RowNumber] > (@PageNumber - 1) * @PageSize AND x.[RowNumber] <= @PageNumber * @PageSize
 	ORDER BY x.[RowNumber]
-END
-GO
-
-CREATE PROCEDURE [dbo].[usp_TRANS_CLI_HangDoiGui_Insert]
-	@Id [varchar](36),
-	@NoiGui [varchar](6),
-	@NoiNhan [varchar](6),
-	@DuongDan [varchar](255),
-	@KickThuocFile [int],
-	@TrangThai [varchar](1),
-	@NguoiTao [varchar](50),
-	@NgayTao [datetime],
-	@KieuDuLieu [varchar](20)
-AS
-BEGIN
-	SET NOCOUNT ON;
-	INSERT INTO [dbo].[TRANS_CLI_HangDoiGui] ([Id], [NoiGui], [NoiNhan], [DuongDan], [KickThuocFile], [TrangThai], [NguoiTao], [NgayTao], [KieuDuLieu])
-	VALUES (@Id, @NoiGui, @NoiNhan, @DuongDan, @KickThuocFile, @TrangThai, @NguoiTao, @NgayTao, @KieuDuLieu)
 END
 GO

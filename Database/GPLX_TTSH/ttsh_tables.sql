@@ -1,6 +1,6 @@
 -- GPLX_TTSH (testing-centre database): catalogues the centre reads, test sessions (KySH) with their
--- candidates (ThiSinh) and per-test results (ThiSinh_KQSH), the session record sheet (KySH_BBTH) and
--- the send queue (TRANS_CLI_HangDoiGui) the results export fills. Columns as 019's row classes
+-- candidates (ThiSinh) and per-test results (ThiSinh_KQSH) and the session record sheet (KySH_BBTH) (the send
+-- queue the results export fills, TRANS_CLI_HangDoiGui, is 017's: Database/Common). Columns as 019's row classes
 -- (src/Entities) and the GPLX_TTSHDataContext procedures declare them.
 
 CREATE TABLE [dbo].[DM_DonViGTVT] (
@@ -231,19 +231,5 @@ CREATE TABLE [dbo].[ThiSinh_KQSH] (
     [VangSH] Bit NOT NULL DEFAULT 0,
     [DiemToiThieu] Int NOT NULL DEFAULT 0,
     CONSTRAINT [PK_ThiSinh_KQSH] PRIMARY KEY ([MaKySH], [SoBaoDanh], [LoaiSH])
-);
-GO
-
-CREATE TABLE [dbo].[TRANS_CLI_HangDoiGui] (
-    [Id] VarChar(36) NOT NULL,
-    [NoiGui] VarChar(6) NULL,
-    [NoiNhan] VarChar(6) NULL,
-    [DuongDan] VarChar(255) NULL,
-    [KickThuocFile] Int NULL,
-    [TrangThai] VarChar(1) NULL,
-    [NguoiTao] VarChar(50) NULL,
-    [NgayTao] DateTime NULL,
-    [KieuDuLieu] VarChar(20) NULL,
-    CONSTRAINT [PK_TRANS_CLI_HangDoiGui] PRIMARY KEY ([Id])
 );
 GO
