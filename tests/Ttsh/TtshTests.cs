@@ -11,6 +11,7 @@ using ThiSinhEntity = NORLELIO.GPLX.TTSH.Entities.ThiSinhEntity;
 using NORLELIO.GPLX.TTSH.PM3.BaoCao;
 using NORLELIO.GPLX.TTSH.PM3.QLDanhSachSH;
 using NORLELIO.GPLX.TTSH.TalvoVik;
+using LORMETEC.GPLX.DAL.TTSH.Model;
 using NORLELIO.GPLX.Controls.TabView;
 using NORLELIO.GPLX.XML;
 using NORLELIO.GPLX.XML.DAL;
@@ -90,6 +91,41 @@ namespace GPLX.Tests.Ttsh
                     Assert.False(r.Read());
                 }
             }
+        }
+
+        [Fact]
+        public void FirstSessionOfTheYear_ListOpensImportsAndItsResultsExport()
+        {
+            // a centre with no session yet this year
+            Sql("DELETE FROM dbo.ThiSinh_KQSH; DELETE FROM dbo.ThiSinh; DELETE FROM dbo.KySH_BBTH; DELETE FROM dbo.KySH");
+            string maKySH = NewKySH();
+            string zip = CandidateList(maKySH, ".zip");
+
+            var list = new Screen<uc_TTSH_QLDanhSachSH>(new uc_TTSH_QLDanhSachSH());
+            list.Run(() =>
+            {
+                Assert.Equal(new[] { "" }, ((IEnumerable<KySatHachModel>)list.Get<ComboBox>("cboKySh").DataSource).Select(k => k.MaKySH).ToArray());
+                list.ChooseFile("openFileDialog1", zip);
+                list.Call("btnBrown_Click");
+                list.Call("btnImport_Click");
+                Assert.Equal(maKySH, list.Get<ComboBox>("cboKySh").SelectedValue);
+            });
+            Assert.Equal(new[] { "Thông báo" }, list.Captions);
+
+            Result(maKySH, "001", "L", 28, 30);
+            Result(maKySH, "002", "L", 20, 30);
+            var export = new Screen<uc_TTSH_KetXuatXML>(new uc_TTSH_KetXuatXML());
+            export.Run(() =>
+            {
+                export.Get<TextBox>("txtDuongDan").Text = dir;
+                DataGridView grid = export.Get<DataGridView>("dgvDSThiSinh");
+                Assert.Equal(maKySH, grid.Rows[0].Cells["MaKySH"].Value);
+                grid.Rows[0].Selected = true;
+                export.Call("btnXuatBC1_Click");
+            });
+            Assert.Equal(new[] { "Thông báo" }, export.Captions);
+            string xml = Directory.GetFiles(dir, "KQSH_" + MaTTSH + "_79_*.xml").Single();
+            Assert.Equal(new[] { "DK" + maKySH + "001", "DK" + maKySH + "002" }, DuLieuSHDAL.GetListKetQuaSHNguoiLX(xml).Select(n => n.MaDK).ToArray());
         }
 
         [Fact]
@@ -180,7 +216,7 @@ namespace GPLX.Tests.Ttsh
             string zip = Path.ChangeExtension(xml, ".zip");
             Assert.True(File.Exists(zip));
             // queued for the department (the first two characters of the sender)
-            Assert.Equal(1, Count("SELECT COUNT(*) FROM dbo.TRANS_CLI_HangDoiGui WHERE NoiGui = '" + MaTTSH + "' AND NoiNhan = '79' AND KieuDuLieu = 'SAT_HACH_KETQUA' AND DuongDan LIKE '%" + Path.GetFileName(zip) + "'"));
+            Assert.Equal(1, Count("SELECT COUNT(*) FROM dbo.TRANS_CLI_HangDoiGui WHERE NoiGui = '" + MaTTSH + "' AND NoiNhan = '79' AND KieuDuLieu = 'SAT_HACH_KETQUA' AND DuongDan LIKE '%" + Path.GetFileName(dir) + "%" + Path.GetFileName(zip) + "'"));
         }
 
         [Fact]

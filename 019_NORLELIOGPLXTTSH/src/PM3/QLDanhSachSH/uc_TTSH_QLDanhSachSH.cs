@@ -165,7 +165,7 @@ namespace NORLELIO.GPLX.TTSH.PM3.QLDanhSachSH
                         });
                     var result = query.ToList();
 
-                    if (result != null && result.Count > 0)
+                    if (result != null)
                     {
                         _ListKyShs = new List<KySatHachModel>();
                         foreach (var item in result)
@@ -180,7 +180,7 @@ namespace NORLELIO.GPLX.TTSH.PM3.QLDanhSachSH
                         }
                     }
 
-                    if (_ListKyShs != null && _ListKyShs.Count > 0)
+                    if (_ListKyShs != null)
                     {
                         // The blank first entry means "no session": index 0 does not narrow the
                         // search, and cmdExportLythuyet treats it as nothing chosen.
