@@ -365,7 +365,7 @@ BEGIN
 	SELECT [RowNumber], [Id], [NoiGui], [NoiNhan], [DuongDan], [KickThuocFile], [TrangThai], [NguoiTao], [NgayTao], [KieuDuLieu],
 		[NgayTaoString], [NoiGuiString], [NoiNhanString], [KieuDuLieuString], [TotalRows]
 	FROM (
-		SELECT ROW_NUMBER() OVER (ORDER BY q.[NgayTao] DESC, q.[Id]) AS [RowNumber], COUNT(*) OVER () AS [TotalRows],
+		SELECT ROW_NUMBER() OVER (ORDER BY q.[NgayTao] DESC, q.[Id]) AS [RowNumber], CAST(COUNT(*) OVER () AS [bigint]) AS [TotalRows],
 			q.[Id], q.[NoiGui], q.[NoiNhan], q.[DuongDan], q.[KickThuocFile], q.[TrangThai], q.[NguoiTao], q.[NgayTao], q.[KieuDuLieu],
 			CONVERT([varchar](30), q.[NgayTao], 103) + ' ' + CONVERT([varchar](8), q.[NgayTao], 108) AS [NgayTaoString],
 			g.[TenDV] AS [NoiGuiString], n.[TenDV] AS [NoiNhanString], l.[Ten] AS [KieuDuLieuString]
@@ -395,7 +395,7 @@ BEGIN
 	SELECT [RowNumber], [Id], [NoiGui], [NoiNhan], [DuongDan], [KickThuocFile], [TrangThai], [NguoiGui], [NguoiNhan], [NgayNhan], [KieuDuLieu],
 		[KieuDuLieuString], [NoiGuiString], [NoiNhanString], [NgayNhanString], [TotalRows]
 	FROM (
-		SELECT ROW_NUMBER() OVER (ORDER BY q.[NgayNhan] DESC, q.[Id]) AS [RowNumber], COUNT(*) OVER () AS [TotalRows],
+		SELECT ROW_NUMBER() OVER (ORDER BY q.[NgayNhan] DESC, q.[Id]) AS [RowNumber], CAST(COUNT(*) OVER () AS [bigint]) AS [TotalRows],
 			q.[Id], q.[NoiGui], q.[NoiNhan], q.[DuongDan], q.[KickThuocFile], q.[TrangThai], q.[NguoiGui], q.[NguoiNhan], q.[NgayNhan], q.[KieuDuLieu],
 			l.[Ten] AS [KieuDuLieuString], g.[TenDV] AS [NoiGuiString], n.[TenDV] AS [NoiNhanString],
 			CONVERT([varchar](30), q.[NgayNhan], 103) + ' ' + CONVERT([varchar](8), q.[NgayNhan], 108) AS [NgayNhanString]
@@ -447,7 +447,7 @@ BEGIN
 	SET NOCOUNT ON;
 	SELECT [RowNumber], [Id], [NoiGui], [NoiNhan], [DuongDan], [KickThuocFile], [NguoiGui], [NgayGui], [KieuDuLieu], [TrangThai], [TotalRows]
 	FROM (
-		SELECT ROW_NUMBER() OVER (ORDER BY [NgayGui] DESC, [Id]) AS [RowNumber], COUNT(*) OVER () AS [TotalRows],
+		SELECT ROW_NUMBER() OVER (ORDER BY [NgayGui] DESC, [Id]) AS [RowNumber], CAST(COUNT(*) OVER () AS [bigint]) AS [TotalRows],
 			[Id], [NoiGui], [NoiNhan], [DuongDan], [KickThuocFile], [NguoiGui], [NgayGui], [KieuDuLieu], [TrangThai]
 		FROM [dbo].[TRANS_SRV_HangDoi]
 		WHERE (ISNULL(@KeySearch, N'') = N'' OR [DuongDan] LIKE N'%' + @KeySearch + N'%' OR [NguoiGui] LIKE N'%' + @KeySearch + N'%'
@@ -528,7 +528,7 @@ BEGIN
 	SET NOCOUNT ON;
 	SELECT [RowNumber], [UserName], [Password], [MaDV], [DuongDanThumucSuDung], [TrangThai], [DonViTen], [TrangThaiTen], [TotalRows]
 	FROM (
-		SELECT ROW_NUMBER() OVER (ORDER BY t.[UserName]) AS [RowNumber], COUNT(*) OVER () AS [TotalRows],
+		SELECT ROW_NUMBER() OVER (ORDER BY t.[UserName]) AS [RowNumber], CAST(COUNT(*) OVER () AS [bigint]) AS [TotalRows],
 			t.[UserName], t.[Password], t.[MaDV], t.[DuongDanThumucSuDung], t.[TrangThai], d.[TenDV] AS [DonViTen],
 			CASE WHEN t.[TrangThai] = '1' THEN N'Đang sử dụng' ELSE N'Không sử dụng' END AS [TrangThaiTen]
 		FROM [dbo].[TRANS_SRV_TaiKhoan] t

@@ -1,5 +1,5 @@
 -- GPLX_JALTAVO: the tables of the legacy-data conversion tool (022 CDDL) and the procedures its DAL calls that
--- frmDataSourceSelect ("Khởi tạo thông tin") does not create (the form creates the others at run time).
+-- frmDataSourceSelect ("Khởi tạo thông tin") does not create (those it creates are in sys_cddl.sql).
 -- The converted licences go into NguoiLX_GPLX_Old (columns as 014's JALTAVO DataContext maps them, which 018
 -- reads); Logs holds one row per converted file, as the form defines it.
 

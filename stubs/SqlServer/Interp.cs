@@ -809,8 +809,9 @@ CREATE TEMP VIEW IF NOT EXISTS [__is_routines] AS
 
         public int CallProc(string name, List<Arg> args)
         {
-            // dbo.p, [dbo].[p], dbo.[p_v1.0]: the last name (a bracketed name may hold dots)
-            string n = TSql.Tokenize(name).LastOrDefault(x => x.IsName)?.V ?? name;
+            // p, p_v1.0 (as EXEC names it), else dbo.p, [dbo].[p], dbo.[p_v1.0]: the last name (a bracketed name may hold dots)
+            string n = name.Trim('[', ']');
+            if (!db.Procs.ContainsKey(n)) n = TSql.Tokenize(name).LastOrDefault(x => x.IsName)?.V ?? name;
             if (!db.Procs.TryGetValue(n, out var proc)) throw new SqlError(2812, "Could not find stored procedure '" + name + "'.");
             var vars = new Dictionary<string, Var>(StringComparer.OrdinalIgnoreCase);
             var sc = new Scope { Vars = vars, Db = db, Owner = this };
