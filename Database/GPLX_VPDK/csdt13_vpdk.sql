@@ -37,9 +37,9 @@ CREATE TABLE [dbo].[DM_LoaiHSo_GiayTo] (
     [MaGT] Int NOT NULL,
     [MaLoaiHS] Int NOT NULL,
     [MaHangGPLX] VarChar(3) NOT NULL,
-    [TenGT] NVarChar(50) NULL,
+    [TenGT] NVarChar(50) NOT NULL,
     [GhiChu] NVarChar(255) NULL,
-    [TrangThai] Bit NULL,
+    [TrangThai] Bit NOT NULL,
     [NguoiTao] NVarChar(30) NULL,
     [NguoiSua] NVarChar(30) NULL,
     [NgayTao] DateTime NULL,
@@ -50,9 +50,9 @@ GO
 
 CREATE TABLE [dbo].[DM_DonViGTVT] (
     [MaDV] VarChar(6) NOT NULL,
-    [MaDVQL] VarChar(6) NULL,
-    [LoaiDV] VarChar(2) NULL,
-    [TenDV] NVarChar(50) NULL,
+    [MaDVQL] VarChar(6) NOT NULL,
+    [LoaiDV] VarChar(2) NOT NULL,
+    [TenDV] NVarChar(100) NOT NULL,
     [CoQuanQL] NVarChar(50) NULL,
     [LoaiTTSH] Int NULL,
     [CacHangGPLX] VarChar(50) NULL,
@@ -64,11 +64,11 @@ CREATE TABLE [dbo].[DM_DonViGTVT] (
     [NgayGP] DateTime NULL,
     [LanhDao] NVarChar(50) NULL,
     [GhiChu] NVarChar(255) NULL,
-    [TrangThai] Bit NULL,
+    [TrangThai] Bit NOT NULL,
     [NguoiTao] NVarChar(30) NULL,
     [NguoiSua] NVarChar(30) NULL,
-    [NgayTao] DateTime NULL,
-    [NgaySua] DateTime NULL,
+    [NgayTao] DateTime NOT NULL DEFAULT (GETDATE()),
+    [NgaySua] DateTime NOT NULL DEFAULT (GETDATE()),
     [Website] VarChar(100) NULL,
     [DienTichSanTap] Int NULL,
     [NgayHHGP] DateTime NULL,
@@ -85,11 +85,11 @@ CREATE TABLE [dbo].[DM_DVHC] (
     [TenDayDu] NVarChar(100) NULL,
     [LoaiDvhc] VarChar(7) NULL,
     [GhiChu] NVarChar(255) NULL,
-    [TrangThai] Bit NULL,
+    [TrangThai] Bit NOT NULL DEFAULT 1,
     [NguoiTao] NVarChar(30) NULL,
     [NguoiSua] NVarChar(30) NULL,
-    [NgayTao] DateTime NULL,
-    [NgaySua] DateTime NULL,
+    [NgayTao] DateTime NOT NULL DEFAULT (GETDATE()),
+    [NgaySua] DateTime NOT NULL DEFAULT (GETDATE()),
     [MaDV] VarChar(10) NULL,
     CONSTRAINT [PK_DM_DVHC] PRIMARY KEY ([MaDvhc], [MaDVQL])
 );
@@ -100,7 +100,7 @@ CREATE TABLE [dbo].[NguoiLXHS_GiayTo] (
     [MaDK] VarChar(25) NOT NULL,
     [SoHoSo] VarChar(18) NULL,
     [MaGT] Int NOT NULL,
-    [TenGT] NVarChar(150) NULL,
+    [TenGT] NVarChar(150) NOT NULL,
     [TrangThai] Bit NOT NULL,
     CONSTRAINT [PK_NguoiLXHS_GiayTo] PRIMARY KEY ([MaDK], [MaGT])
 );
@@ -173,7 +173,7 @@ AS
 BEGIN
     SET NOCOUNT ON;
     SELECT [MaLoaiHs], [TenLoaiHs], [ThoiHanTraKQ], [SoVBPL], [DieuKien], [YeuCauDTSHLai], [GhiChu],
-        ISNULL([TrangThai], 1) AS [TrangThai], [NguoiTao], [NguoiSua], ISNULL([NgayTao], GETDATE()) AS [NgayTao],
+        CAST(ISNULL([TrangThai], 1) AS Bit) AS [TrangThai], [NguoiTao], [NguoiSua], ISNULL([NgayTao], GETDATE()) AS [NgayTao],
         ISNULL([NgaySua], GETDATE()) AS [NgaySua], [MaHTCap], [MaNoiDungSH], [Nhom]
     FROM [dbo].[DM_LoaiHSo]
     WHERE ISNULL([TrangThai], 1) = 1 AND (@Nhom IS NULL OR [Nhom] = CAST(@Nhom AS VARCHAR(10)))
@@ -224,7 +224,7 @@ CREATE PROCEDURE [dbo].[usp_DM_TrangThai_SearchTTXuLy]
 AS
 BEGIN
     SET NOCOUNT ON;
-    SELECT [MaTT], [TenTT], [GhiChu], ISNULL([TrangThai], 1) AS [TrangThai], [NguoiTao], [NguoiSua],
+    SELECT [MaTT], [TenTT], [GhiChu], CAST(ISNULL([TrangThai], 1) AS Bit) AS [TrangThai], [NguoiTao], [NguoiSua],
         ISNULL([NgayTao], GETDATE()) AS [NgayTao], ISNULL([NgaySua], GETDATE()) AS [NgaySua]
     FROM [dbo].[DM_TrangThai]
     WHERE ISNULL([TrangThai], 1) = 1
@@ -239,7 +239,7 @@ AS
 BEGIN
     SET NOCOUNT ON;
     SELECT [MaDV], [MaDVQL], [LoaiDV], [TenDV], [CoQuanQL], [LoaiTTSH], [CacHangGPLX], [DienThoai], [Fax], [DiaChi],
-        [LuuLuongDT], [SoGP], [NgayGP], [LanhDao], [GhiChu], ISNULL([TrangThai], 1) AS [TrangThai], [NguoiTao], [NguoiSua],
+        [LuuLuongDT], [SoGP], [NgayGP], [LanhDao], [GhiChu], CAST(ISNULL([TrangThai], 1) AS Bit) AS [TrangThai], [NguoiTao], [NguoiSua],
         ISNULL([NgayTao], GETDATE()) AS [NgayTao], ISNULL([NgaySua], GETDATE()) AS [NgaySua], [Website], [DienTichSanTap],
         [NgayHHGP], [DiaDiemDaoTao]
     FROM [dbo].[DM_DonViGTVT]
@@ -275,7 +275,7 @@ BEGIN
         SELECT CAST(ROW_NUMBER() OVER (ORDER BY hs.[NgayNhanHSo] DESC, hs.[MaDK], hs.[SoHoSo]) AS BIGINT) AS [PageNumber],
             hs.[MaDK], hs.[SoHoSo], nlx.[HoDemNLX], nlx.[TenNLX], nlx.[HoVaTen], nlx.[MaQuocTich],
             nlx.[NgaySinh], nlx.[NoiTT], nlx.[NoiTT_MaDVHC], nlx.[NoiTT_MaDVQL], nlx.[NoiCT], nlx.[NoiCT_MaDVHC],
-            nlx.[NoiCT_MaDVQL], nlx.[SoCMT], nlx.[NgayCapCMT], nlx.[NoiCapCMT], nlx.[GhiChu] AS [GhiChuNL], ISNULL(hs.[TrangThai], 1) AS [TrangThai],
+            nlx.[NoiCT_MaDVQL], nlx.[SoCMT], nlx.[NgayCapCMT], nlx.[NoiCapCMT], nlx.[GhiChu] AS [GhiChuNL], CAST(ISNULL(hs.[TrangThai], 1) AS Bit) AS [TrangThai],
             hs.[MaLoaiHs], hs.[NgayNhanHSo], hs.[NguoiNhanHSo], hs.[HangGPLX], hs.[MaKhoaHoc], hs.[GhiChu] AS [GhiChuHS],
             hs.[TT_XuLy], hs.[DuongDanAnh], hs.[SoGPLXDaCo], hs.[HangGPLXDaCo], hs.[DonViCapGPLXDaCo], hs.[NoiCapGPLXDaCo],
             hs.[NgayCapGPLXDaCo], hs.[SoNamLX], hs.[SoKmLXAnToan], hs.[NamHocLX], hs.[DonViHocLX], hs.[LyDoCapDoi],
@@ -356,7 +356,7 @@ BEGIN
         SELECT CAST(ROW_NUMBER() OVER (ORDER BY hs.[NgayNhanHSo] DESC, hs.[MaDK], hs.[SoHoSo]) AS BIGINT) AS [PageNumber],
             hs.[MaDK], hs.[SoHoSo], hs.[NguoiNhanHSo], nlx.[HoDemNLX], nlx.[TenNLX], nlx.[HoVaTen], nlx.[MaQuocTich],
             nlx.[NgaySinh], nlx.[NoiTT], nlx.[NoiTT_MaDVHC], nlx.[NoiTT_MaDVQL], nlx.[NoiCT], nlx.[NoiCT_MaDVHC],
-            nlx.[NoiCT_MaDVQL], nlx.[SoCMT], nlx.[NgayCapCMT], nlx.[NoiCapCMT], nlx.[GhiChu] AS [GhiChuNL], ISNULL(hs.[TrangThai], 1) AS [TrangThai],
+            nlx.[NoiCT_MaDVQL], nlx.[SoCMT], nlx.[NgayCapCMT], nlx.[NoiCapCMT], nlx.[GhiChu] AS [GhiChuNL], CAST(ISNULL(hs.[TrangThai], 1) AS Bit) AS [TrangThai],
             hs.[MaLoaiHs], hs.[NgayNhanHSo], hs.[HangGPLX], hs.[MaKhoaHoc], hs.[GhiChu] AS [GhiChuHS],
             hs.[TT_XuLy], hs.[DuongDanAnh], hs.[SoGPLXDaCo], hs.[HangGPLXDaCo], hs.[DonViCapGPLXDaCo], hs.[NoiCapGPLXDaCo],
             hs.[NgayCapGPLXDaCo], hs.[SoNamLX], hs.[SoKmLXAnToan], hs.[NamHocLX], hs.[DonViHocLX], hs.[LyDoCapDoi],

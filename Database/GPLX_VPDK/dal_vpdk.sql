@@ -141,7 +141,24 @@ CREATE TABLE [dbo].[NguoiLX_HoSo] (
     [NguoiKy] NVarChar(50) NULL,
     [NamcapLandau] VarChar(4) NULL,
     [IN_GPLX] Int NULL,
-    CONSTRAINT [PK_NguoiLX_HoSo] PRIMARY KEY ([MaDK], [SoHoSo])
+    [Transfer_flag] Int NOT NULL DEFAULT 0,
+    -- read by 013's training-centre intake (frmThuNhanHS, GPLX_CSDTDataContext's NguoiLX_HoSo)
+    [IDs] BigInt IDENTITY(1,1) NOT NULL,
+    [KQ_BC1] Bit NULL,
+    [KQ_BC1_GhiChu] NVarChar(50) NULL,
+    [VaoSoCNNSo] NVarChar(150) NULL,
+    [NgayVaoSoCNN] DateTime NULL,
+    [XepLoaiTotNghiep] NVarChar(150) NULL,
+    [NgayCapCCN] DateTime NULL,
+    [SoQuyetDinhTN] NVarChar(50) NULL,
+    [NgayRaQDTN] DateTime NULL,
+    [SoSoTN] NVarChar(50) NULL,
+    [NgayVaoSoTN] DateTime NULL,
+    [NgayInGiayTN] DateTime NULL,
+    [MaTrichNgang] NVarChar(30) NULL,
+    [CoQuanQuanLyGPLX] VarChar(100) NULL,
+    [CHON_IN_GPLX] Int NULL,
+    CONSTRAINT [UQ_NguoiLX_HoSo] UNIQUE ([MaDK], [SoHoSo])
 );
 GO
 
