@@ -56,9 +56,6 @@ namespace GPLX.Tests.CsdtIntake
             Assert.Equal(truoc, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM NguoiLX")));
         }
 
-        private static readonly NORLELIO.GPLX.DAL.VPDK.Entities.DM_DVHCEntity Tinh = new NORLELIO.GPLX.DAL.VPDK.Entities.DM_DVHCEntity { MaDvhc = "99", MaDVQL = "00", TenDvhc = "Tỉnh Thử", TenNganGon = "Tỉnh Thử" };
-        private static readonly NORLELIO.GPLX.DAL.VPDK.Entities.DM_DVHCEntity Huyen = new NORLELIO.GPLX.DAL.VPDK.Entities.DM_DVHCEntity { MaDvhc = "99001", MaDVQL = "99", TenDvhc = "Huyện Thử", TenNganGon = "Huyện Thử" };
-
         private void DanhMuc()
         {
             Sql("DELETE FROM DM_LoaiHSo");
@@ -69,6 +66,8 @@ namespace GPLX.Tests.CsdtIntake
             Sql("DELETE FROM DM_HangGPLX WHERE MaHang = 'B2'");
             Sql("INSERT INTO DM_HangGPLX (MaHang, TenHang, HanSuDung, TrangThai, NguoiTao, NguoiSua, NgayTao, NgaySua) VALUES ('B2', 'B2', 10, 1, 'ADMIN', 'ADMIN', GETDATE(), GETDATE())");
             Sql("IF NOT EXISTS (SELECT 1 FROM DM_QuocTich WHERE Ma = 'VN') INSERT INTO DM_QuocTich (Ma, TenEN, TenVN, TrangThai) VALUES ('VN', 'Viet Nam', N'Việt Nam', 1)");
+            Sql("DELETE FROM DM_DVHC WHERE MaDvhc IN ('99', '99001')");
+            Sql("INSERT INTO DM_DVHC (MaDvhc, MaDVQL, TenDVHC, TenNganGon, TenDayDu, LoaiDvhc) VALUES ('99', '00', N'Tỉnh Thử', N'Tỉnh Thử', N'Tỉnh Thử', 'TINH'), ('99001', '99', N'Huyện Thử', N'Huyện Thử', N'Huyện Thử, Tỉnh Thử', 'HUYEN')");
         }
 
         // Fills the intake screen as a clerk does for a renewal: the applicant, both addresses, the
@@ -86,8 +85,13 @@ namespace GPLX.Tests.CsdtIntake
             s.Get<NORLELIO.GPLX.Controls.DateTimePickerEx>("dtpexNgayCap").SetDateTimeNullableValue(new DateTime(2015, 3, 1));
             foreach (string d in new[] { "TT", "CT" })
             {
-                s.Get<NORLELIO.GPLX.Controls.AutoCompleteTextBox>("atxtTinh_TP" + d).Value = Tinh;
-                s.Get<NORLELIO.GPLX.Controls.AutoCompleteTextBox>("atxtQuan_Huyen" + d).Value = Huyen;
+                // the province from the screen's own list, then the districts its box loads on leaving it
+                var tinh = s.Get<NORLELIO.GPLX.Controls.AutoCompleteTextBox>("atxtTinh_TP" + d);
+                tinh.Value = ((IEnumerable<NORLELIO.GPLX.DAL.VPDK.Entities.DM_DVHCEntity>)tinh.DataSource).Single(x => x.MaDvhc == "99");
+                s.Call("atxtTinh_TP" + d + "_Leave");
+                var huyen = s.Get<NORLELIO.GPLX.Controls.AutoCompleteTextBox>("atxtQuan_Huyen" + d);
+                huyen.Value = ((IEnumerable<NORLELIO.GPLX.DAL.VPDK.Entities.DM_DVHCEntity>)huyen.DataSource).Single(x => x.MaDvhc == "99001");
+                s.Call("atxtQuan_Huyen" + d + "_Leave");
                 s.Get<TextBox>("txtDiaChi" + d).Text = "12 Đường Thử";
             }
             s.Get<ComboBox>("cboLoaiHS").SelectedValue = 96;
@@ -153,6 +157,82 @@ namespace GPLX.Tests.CsdtIntake
             Assert.Equal(new[] { maDK }, thay);
         }
 
+        // The training-course intake (frmThuNhanHS): a learner saved into a course is listed with the course,
+        // found by the search screen, goes to the Excel list, and is deleted from the list.
+        [Fact]
+        public void ThuNhanKhoaHoc_LuuTimThayXuatExcelXoa()
+        {
+            DanhMuc();
+            string maKH = "99001K" + DateTime.Now.ToString("HHmmss"), cmt = "1" + DateTime.Now.ToString("HHmmssfff");
+            Sql("DELETE FROM DM_HangDT WHERE MaHangDT = 'B2'; INSERT INTO DM_HangDT (MaHangDT, TenHangDT, HangGPLX, TuoiHV, ThamNien, KmLXAT, TrangThai) VALUES ('B2', N'Hạng B2', 'B2', 18, 0, 0, 1)");
+            Sql("DELETE FROM DM_GiayTo WHERE MaGT = 1; INSERT INTO DM_GiayTo (MaGT, TenGT, TrangThai) VALUES (1, N'Giấy khám sức khỏe', 1)");
+            Sql("INSERT INTO KhoaHoc (MaKH, MaCSDT, MaJaltaVo, TenKH, HangGPLX, HangDT, NgayKG, TrangThai) VALUES (@p0, '99001', '99', N'Khóa thử', 'B2', 'B2', GETDATE(), 1)", maKH);
+            string maDK = null;
+            List<string> dsHocVien = null;
+            var s = new Screen<NORLELIO.GPLX.CSDT.PM4.QLThuNhanHS.frmThuNhanHS>(() => new NORLELIO.GPLX.CSDT.PM4.QLThuNhanHS.frmThuNhanHS());
+            s.Run(() =>
+            {
+                s.Get<ComboBox>("cboKhoaHoc").SelectedValue = maKH;
+                Assert.Equal("B2", s.Get<ComboBox>("cboHangDT").SelectedValue);
+                s.Get<NumericUpDown>("ntxtSoHoSo").Value = 7;
+                s.Get<TextBox>("txtHoVaTen").Text = "Lê Văn Học";
+                s.Call("txtHoVaTen_KeyUp", null, new KeyEventArgs(Keys.G));
+                s.Get<NORLELIO.GPLX.Controls.DateTimePickerEx>("dtpNgaySinh").Value = new DateTime(1995, 4, 10);
+                s.Get<ComboBox>("cboQuocTich").SelectedValue = "VN";
+                s.Get<TextBox>("txtCMT").Text = cmt;
+                foreach (string o in new[] { "atxtTT_HC", "atxtCT_HC" })
+                {
+                    var a = s.Get<NORLELIO.GPLX.Controls.AutoCompleteTextBox>(o);
+                    var huyen = ((IEnumerable<NORLELIO.GPLX.DAL.CSDT.LINQDATA.DM_DVHC>)a.DataSource).Single(x => x.MaDvhc == "99001");
+                    a.Value = huyen;
+                    a.Text = huyen.TenDayDu;
+                }
+                s.Get<TextBox>("txtTT_ChiTiet").Text = "3 Đường Học";
+                s.Get<TextBox>("txtCT_ChiTiet").Text = "3 Đường Học";
+                s.Get<ComboBox>("cboInGplx").SelectedIndex = 1;
+                s.Get<NORLELIO.GPLX.Controls.DataGridViewStyle>("dgvsGiayTo").Rows[0].Cells[0].Value = true;
+                s.Call("btnLuu_Click");
+                // the saved learner stays on the form (its registration code and dossier number)
+                Assert.NotEqual("", s.Get<TextBox>("txtMaDK").Text);
+                Assert.Equal(7, s.Get<NumericUpDown>("ntxtSoHoSo").Value);
+                var grid = s.Get<NORLELIO.GPLX.Controls.DataGridViewStyle>("dgvsDSHocVien");
+                dsHocVien = grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["HoVaTen"].Value)).ToList();
+                maDK = Convert.ToString(grid.Rows[0].Cells["MaDK"].Value);
+
+                s.Click("tsbtnExportExcel");
+            });
+            Assert.Equal(new[] { "Lê Văn Học" }, dsHocVien);
+            Assert.DoesNotContain(s.Captions, c => c.StartsWith("Lỗi"));
+            Assert.Equal("007", Scalar("SELECT SoHoSo FROM NguoiLX_HoSo WHERE MaDK = @p0 AND MaKhoaHoc = @p1", maDK, maKH));
+            Assert.Equal("Học", Scalar("SELECT TenNLX FROM NguoiLX WHERE MaDK = @p0", maDK));
+            Assert.Equal(1, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM NguoiLXHS_GiayTo WHERE MaDK = @p0 AND MaGT = 1", maDK)));
+            Assert.Equal(new[] { maDK }, s.Exported.Rows.Cast<System.Data.DataRow>().Select(r => (string)r["MaDK"]));
+
+            // The search screen finds it among the dossiers the clerk received today.
+            var t = new Screen<ucTimKiemHS>(() => new ucTimKiemHS());
+            List<string> thay = null;
+            t.Run(() =>
+            {
+                t.Get<TextBox>("txtSoCM_HC").Text = cmt;
+                t.Get<ComboBox>("cboNguoinhanHoso").SelectedValue = "";
+                t.Get<ComboBox>("cboTTThuNhan").SelectedValue = "01";
+                t.Call("TimKiemHS_Click");
+                thay = t.Get<DataGridView>("dgvsHoSo").Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["MaDK"].Value)).ToList();
+            });
+            Assert.Equal(new[] { maDK }, thay);
+
+            // "Xóa" (confirmed) removes the learner from the course.
+            var x2 = new Screen<NORLELIO.GPLX.CSDT.PM4.QLThuNhanHS.frmThuNhanHS>(() => new NORLELIO.GPLX.CSDT.PM4.QLThuNhanHS.frmThuNhanHS());
+            x2.Run(() =>
+            {
+                x2.Get<ComboBox>("cboKhoaHoc").SelectedValue = maKH;
+                x2.Get<NORLELIO.GPLX.Controls.DataGridViewStyle>("dgvsDSHocVien").Rows[0].Selected = true;
+                x2.Click("tsbtnXoaHS");
+            });
+            Assert.Contains(x2.Captions, c => c.Contains("Xóa thành công"));
+            Assert.Equal(0, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM NguoiLX_HoSo WHERE MaKhoaHoc = @p0", maKH)));
+        }
+
         // The intake menus, hosted as the start hosts them, open their screens as tabs of the main window:
         // PM4's renewal search, and the intake menu's "Thêm mới hồ sơ" (the joined intake screen).
         [Theory]
@@ -206,13 +286,15 @@ namespace GPLX.Tests.CsdtIntake
         }
 
         // A screen in a tab of a main window (footer with the signed-in user, TabView as the start
-        // builds it), shown; message boxes are closed as they open and their texts kept.
-        private sealed class Screen<T> where T : UserControl
+        // builds it), or a dialog the main window owns, shown; message boxes are closed as they open
+        // (a confirmation answered Yes) and their texts kept.
+        private sealed class Screen<T> where T : Control
         {
             private readonly Func<T> make;
             private T uc;
             public readonly List<string> Captions = new List<string>();
             public readonly List<string> Dialogs = new List<string>();
+            public System.Data.DataTable Exported;
 
             public Screen(Func<T> make) { this.make = make; }
 
@@ -230,7 +312,7 @@ namespace GPLX.Tests.CsdtIntake
                     closer.Start();
                     form.Show();
                     uc = make();
-                    tabs.AddTab(new TabViewItem("Phân hệ", uc), true);
+                    if (uc is Form dialog) dialog.Show(form); else tabs.AddTab(new TabViewItem("Phân hệ", uc), true);
                     Application.DoEvents();
                     steps();
                 }
@@ -243,12 +325,16 @@ namespace GPLX.Tests.CsdtIntake
                     if (f.GetType().Name.Contains("MessageBox"))
                     {
                         Captions.Add(f.Text + ": " + string.Join(" ", f.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic).Where(x => x.FieldType == typeof(string)).Select(x => x.GetValue(f))));
+                        if (f.Text.StartsWith("Xác nhận")) f.DialogResult = DialogResult.Yes;
                         f.Close();
                     }
                     else if (f.Modal)
                     {
-                        // A report viewer (frmBaoCao): keep its title and the report text it shows.
+                        // A report viewer (frmBaoCao): keep its title and the report text it shows;
+                        // an Excel export (xlsExportUC): the rows it was handed.
                         var viewer = f.Controls.OfType<CrystalDecisions.Windows.Forms.CrystalReportViewer>().FirstOrDefault();
+                        var xls = f.Controls.OfType<xlsExportUC>().FirstOrDefault();
+                        if (xls != null) Exported = (System.Data.DataTable)typeof(xlsExportUC).GetField("_duLieu", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(xls);
                         Dialogs.Add(f.Text + "\n" + (viewer == null ? "" : viewer.ReportText));
                         f.Close();
                     }
@@ -260,6 +346,12 @@ namespace GPLX.Tests.CsdtIntake
             public TC Get<TC>(string name)
             {
                 return (TC)typeof(T).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(uc);
+            }
+
+            public void Click(string name)
+            {
+                Get<ToolStripItem>(name).PerformClick();
+                Application.DoEvents();
             }
 
             public object Call(string method, params object[] args)

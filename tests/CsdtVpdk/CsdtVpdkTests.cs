@@ -42,6 +42,7 @@ namespace GPLX.Tests.CsdtVpdk
             Sql("INSERT INTO DM_LoaiHSo (MaLoaiHs, TenLoaiHs, TrangThai, Nhom, NgayTao, NgaySua) VALUES (4, N'Cấp đổi GPLX', 1, '1', GETDATE(), GETDATE())");
             Sql("INSERT INTO DM_LoaiHSo_GiayTo (MaLoaiHS, MaHangGPLX, MaGT, TenGT, TrangThai, NgayTao, NgaySua) VALUES (4, 'B2', 1, N'Giấy khám sức khỏe', 1, GETDATE(), GETDATE())");
             Sql("INSERT INTO DM_TrangThai (MaTT, TenTT, TrangThai, NgayTao, NgaySua) VALUES ('01', N'Tiếp nhận', 1, GETDATE(), GETDATE()), ('03', N'Đã thu nhận ảnh', 1, GETDATE(), GETDATE()), ('04', N'Đã gửi Sở', 1, GETDATE(), GETDATE())");
+            Sql("DELETE FROM DM_DVHC WHERE MaDvhc = '26734'; INSERT INTO DM_DVHC (MaDvhc, MaDVQL, MaDV, TenDVHC, TenNganGon, TenDayDu) VALUES ('26734', '760', '79760', N'Phường Bến Nghé', N'P. Bến Nghé', N'Phường Bến Nghé, Quận 1, TP Hồ Chí Minh')");
         }
 
         [Fact]
@@ -61,7 +62,12 @@ namespace GPLX.Tests.CsdtVpdk
                     Get<ComboBox>(frm, "cboGioiTinh").SelectedValue = "M";
                     Get<TextBox>(frm, "txtSoCM_HC").Text = "079085000123";
                     Get<DateTimePickerEx>(frm, "dtpNgayCapCMT").SetDateTimeValue(new DateTime(2015, 8, 10));
-                    DM_DVHCEntity xa = new DM_DVHCEntity { MaDV = "79760", MaDvhc = "26734", MaDVQL = "760", TenDvhc = "Phường Bến Nghé", TenNganGon = "P. Bến Nghé", TenDayDu = "Phường Bến Nghé, Quận 1" };
+                    // the ward typed into the residence box: its suggestions come from the office's catalogue
+                    AutoCompleteTextBox noiTT = Get<AutoCompleteTextBox>(frm, "atxMaNoiTT");
+                    noiTT.Text = "Bến Nghé";
+                    frm.GetType().GetMethod("atxtXa_PhuongTT_KeyUp", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(frm, new object[] { noiTT, new KeyEventArgs(Keys.H) });
+                    DM_DVHCEntity xa = ((IEnumerable<DM_DVHCEntity>)noiTT.DataSource).Single();
+                    Assert.Equal("79760", xa.MaDV);
                     foreach (string o in new[] { "atxMaNoiTT", "atxMaNoiCT", "atxNoiCapCMT" })
                     {
                         AutoCompleteTextBox a = Get<AutoCompleteTextBox>(frm, o);

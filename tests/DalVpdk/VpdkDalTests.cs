@@ -61,6 +61,11 @@ namespace GPLX.Tests.DalVpdk
             Assert.Equal(DateTime.Today, row.NgayNhanHSo);
             Assert.Equal(1L, Convert.ToInt64(row.TotalNumber));
 
+            // Opened for editing (the intake dialogs read the learner back by its code).
+            NguoiLXEntity learner = new NguoiLXDAL().SelectById(new NguoiLXEntity { MaDK = maDK });
+            Assert.Equal("19850715", learner.NgaySinh);
+            Assert.Equal("00070", learner.NoiTT_MaDVHC);
+
             // Another registration number finds nothing.
             Assert.Empty(SearchByNumber(maDK.Substring(0, maDK.Length - 5) + "99999"));
         }

@@ -216,7 +216,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHS
                 NhapMoi();
                 GPLX_CSDTDataContext ctx = new GPLX_CSDTDataContext(strConn);
                 NguoiLX nlx = ctx.NguoiLXes.SingleOrDefault(x => x.MaDK == maDK);
-                NguoiLX_HoSo hs = ctx.NguoiLX_HoSos.FirstOrDefault(x => x.MaDK == maDK && (soHoSo == "" || x.SoHoSo == soHoSo));
+                NguoiLX_HoSo hs = ctx.NguoiLX_HoSos.FirstOrDefault(x => x.MaDK == maDK && (soHoSo == "" || x.SoHoSo == soHoSo.PadLeft(3, '0')));
                 if (nlx == null || hs == null) return;
                 txtMaDK.Text = maDK;
                 ntxtSoHoSo.Value = decimal.Parse(hs.SoHoSo);
