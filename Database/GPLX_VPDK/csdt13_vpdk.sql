@@ -341,8 +341,8 @@ CREATE PROCEDURE [dbo].[usp_NguoiLX_HoSo_Search3]
     @MaKhoaHoc VarChar(13),
     @HangGPLX VarChar(3),
     @TT_XuLy VarChar(2),
-    @NgayNhanHS DateTime,
-    @NguoinhanHoso NVarChar(50)
+    @NgayNhanHS DateTime = NULL,
+    @NguoinhanHoso NVarChar(50) = NULL
 AS
 BEGIN
     SET NOCOUNT ON;

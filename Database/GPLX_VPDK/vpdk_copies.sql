@@ -18,14 +18,15 @@ BEGIN
 END
 GO
 
--- One transport unit (DM_DonViGTVTBO.SelectById), and all of them.
+-- One transport unit (DM_DonViGTVTBO.SelectById of the office and of the training centre), and all of them.
 CREATE PROCEDURE [dbo].[usp_DM_DonViGTVT_Select]
     @MaDV VarChar(6)
 AS
 BEGIN
     SET NOCOUNT ON;
     SELECT [MaDV], [MaDVQL], [LoaiDV], [TenDV], [CoQuanQL], [LoaiTTSH], [CacHangGPLX], [DienThoai], [Fax], [DiaChi],
-        [LuuLuongDT], [LanhDao], [GhiChu], [TrangThai], [NguoiTao], [NguoiSua], [NgayTao], [NgaySua]
+        [LuuLuongDT], [SoGP], [NgayGP], [LanhDao], [GhiChu], [TrangThai], [NguoiTao], [NguoiSua], [NgayTao],
+        [NgaySua], [Website], [DienTichSanTap], [NgayHHGP], [DiaDiemDaoTao]
     FROM [dbo].[DM_DonViGTVT]
     WHERE [MaDV] = @MaDV;
 END
@@ -36,7 +37,8 @@ AS
 BEGIN
     SET NOCOUNT ON;
     SELECT [MaDV], [MaDVQL], [LoaiDV], [TenDV], [CoQuanQL], [LoaiTTSH], [CacHangGPLX], [DienThoai], [Fax], [DiaChi],
-        [LuuLuongDT], [LanhDao], [GhiChu], [TrangThai], [NguoiTao], [NguoiSua], [NgayTao], [NgaySua]
+        [LuuLuongDT], [SoGP], [NgayGP], [LanhDao], [GhiChu], [TrangThai], [NguoiTao], [NguoiSua], [NgayTao],
+        [NgaySua], [Website], [DienTichSanTap], [NgayHHGP], [DiaDiemDaoTao]
     FROM [dbo].[DM_DonViGTVT]
     ORDER BY [MaDV];
 END
