@@ -74,17 +74,19 @@ BEGIN
 END
 GO
 
+-- NOT NULL as 014's VPDK context maps it (the same table); NgayGui as it maps it too.
 CREATE TABLE [dbo].[TRANS_CLI_HangDoiNhan](
 	[Id] [varchar](36) NOT NULL,
-	[NoiGui] [varchar](6) NULL,
-	[NoiNhan] [varchar](6) NULL,
-	[DuongDan] [nvarchar](255) NULL,
-	[KickThuocFile] [int] NULL,
-	[TrangThai] [varchar](1) NULL,
-	[NguoiGui] [varchar](50) NULL,
-	[NguoiNhan] [varchar](50) NULL,
-	[NgayNhan] [datetime] NULL,
-	[KieuDuLieu] [varchar](20) NULL,
+	[NoiGui] [varchar](6) NOT NULL,
+	[NoiNhan] [varchar](6) NOT NULL,
+	[DuongDan] [nvarchar](255) NOT NULL,
+	[KickThuocFile] [int] NOT NULL,
+	[TrangThai] [varchar](1) NOT NULL,
+	[NguoiGui] [varchar](50) NOT NULL,
+	[NguoiNhan] [varchar](50) NOT NULL,
+	[NgayNhan] [datetime] NOT NULL,
+	[KieuDuLieu] [varchar](20) NOT NULL,
+	[NgayGui] [datetime] NULL,
 	CONSTRAINT [PK_TRANS_CLI_HangDoiNhan] PRIMARY KEY ([Id])
 )
 GO
@@ -103,8 +105,8 @@ CREATE PROCEDURE [dbo].[usp_TRANS_CLI_HangDoiNhan_Insert]
 AS
 BEGIN
 	SET NOCOUNT ON;
-	INSERT INTO [dbo].[TRANS_CLI_HangDoiNhan] ([Id], [NoiGui], [NoiNhan], [DuongDan], [KickThuocFile], [TrangThai], [NguoiGui], [NguoiNhan], [NgayNhan], [KieuDuLieu])
-	VALUES (@Id, @NoiGui, @NoiNhan, @DuongDan, @KickThuocFile, @TrangThai, @NguoiGui, @NguoiNhan, @NgayGui, @KieuDuLieu)
+	INSERT INTO [dbo].[TRANS_CLI_HangDoiNhan] ([Id], [NoiGui], [NoiNhan], [DuongDan], [KickThuocFile], [TrangThai], [NguoiGui], [NguoiNhan], [NgayNhan], [KieuDuLieu], [NgayGui])
+	VALUES (@Id, @NoiGui, @NoiNhan, @DuongDan, @KickThuocFile, @TrangThai, @NguoiGui, @NguoiNhan, GETDATE(), @KieuDuLieu, @NgayGui)
 END
 GO
 
@@ -123,7 +125,7 @@ AS
 BEGIN
 	SET NOCOUNT ON;
 	UPDATE [dbo].[TRANS_CLI_HangDoiNhan]
-	SET [NoiGui] = @NoiGui, [NoiNhan] = @NoiNhan, [DuongDan] = @DuongDan, [KickThuocFile] = @KickThuocFile, [TrangThai] = @TrangThai, [NguoiGui] = @NguoiGui, [NguoiNhan] = @NguoiNhan, [NgayNhan] = @NgayGui, [KieuDuLieu] = @KieuDuLieu
+	SET [NoiGui] = @NoiGui, [NoiNhan] = @NoiNhan, [DuongDan] = @DuongDan, [KickThuocFile] = @KickThuocFile, [TrangThai] = @TrangThai, [NguoiGui] = @NguoiGui, [NguoiNhan] = @NguoiNhan, [NgayGui] = @NgayGui, [KieuDuLieu] = @KieuDuLieu
 	WHERE [Id] = @Id
 END
 GO
@@ -544,16 +546,16 @@ GO
 
 -- ============================== Units ==============================
 
--- The units a unit manages (MaDVQL), by code.
+-- The units a unit manages (MaDVQL), by code, with every column the installation's DM_DonViGTVT has (017 reads
+-- the first eighteen, 014's VPDK context more).
 CREATE PROCEDURE [dbo].[usp_DM_DonViGTVT_Get_By_Id_Parent]
 	@idParent [varchar](6)
 AS
 BEGIN
 	SET NOCOUNT ON;
-	SELECT [MaDV], [MaDVQL], [LoaiDV], [TenDV], [CoQuanQL], [LoaiTTSH], [CacHangGPLX], [DienThoai], [Fax], [DiaChi], [LuuLuongDT], [LanhDao],
-		[GhiChu], [TrangThai], [NguoiTao], [NguoiSua], [NgayTao], [NgaySua]
+	SELECT *
 	FROM [dbo].[DM_DonViGTVT]
-	WHERE [MaDVQL] = @idParent
+	WHERE [MaDVQL] = @idParent AND [MaDV] <> @idParent
 	ORDER BY [MaDV];
 END
 GO
