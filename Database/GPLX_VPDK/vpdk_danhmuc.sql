@@ -172,21 +172,6 @@ BEGIN
 END
 GO
 
--- The units managed by one unit.
-CREATE PROCEDURE [dbo].[usp_DM_DonViGTVT_Get_By_Id_Parent]
-    @idParent VarChar(6)
-AS
-BEGIN
-    SET NOCOUNT ON;
-    SELECT [MaDV], [MaDVQL], [LoaiDV], [TenDV], [CoQuanQL], [LoaiTTSH], [CacHangGPLX], [DienThoai], [Fax], [DiaChi],
-        [LuuLuongDT], [SoGP], [NgayGP], [LanhDao], [GhiChu], [TrangThai], [NguoiTao], [NguoiSua], [NgayTao],
-        [NgaySua], [Website], [DienTichSanTap], [NgayHHGP], [DiaDiemDaoTao]
-    FROM [dbo].[DM_DonViGTVT]
-    WHERE [MaDVQL] = @idParent AND [MaDV] <> @idParent
-    ORDER BY [MaDV];
-END
-GO
-
 -- The units of one kind (LoaiDV).
 CREATE PROCEDURE [dbo].[usp_DM_DonViGTVT_Select_TenMaDonVi_by_LoaiDV]
     @loaiDV VarChar(2)

@@ -1,6 +1,6 @@
 -- GPLX_VPDK: the tables the registration office's data contexts map and that dal_vpdk.sql / csdt13_vpdk.sql
 -- do not create: 014's GPLX_VPDKDataContext (KhoaHoc, KySH, NguoiLX_GPLX, TraGplx, DVCC3_HoSo/DVCC3_GPLX,
--- the TRANS_* queues, DM_GiayTo/DM_HTCapGPLX/DM_LoaiDV/DM_NoiDungSH) and 001's VpdkDbDataClassesDataContext,
+-- DM_GiayTo/DM_HTCapGPLX/DM_LoaiDV/DM_NoiDungSH) and 001's VpdkDbDataClassesDataContext,
 -- and those its course procedures and 013's frmThuNhanHS (GPLX_CSDTDataContext, run on the office's
 -- connection) read: DM_HangDT, DM_MonHoc, DM_HangDT_MonHoc, GiaoVien, KhoaHoc_GiaoVien, XeTap, LichHoc,
 -- BaoCaoI, BaoCaoII. Columns as the mappings give them; where two mappings differ the table serves both.
@@ -399,45 +399,6 @@ CREATE TABLE [dbo].[NguoiLX_GPLX] (
     [NgayTT_FD] DateTime NULL,
     [NgayTT_FE] DateTime NULL,
     CONSTRAINT [PK_NguoiLX_GPLX] PRIMARY KEY ([MaDK])
-);
-GO
-
-CREATE TABLE [dbo].[TRANS_LoaiDuLieu] (
-    [Id] VarChar(20) NOT NULL,
-    [Ten] NVarChar(150) NOT NULL,
-    [MoTa] NVarChar(2550) NULL,
-    [DangSuDung] VarChar(1) NOT NULL,
-    CONSTRAINT [PK_TRANS_LoaiDuLieu] PRIMARY KEY ([Id])
-);
-GO
-
-CREATE TABLE [dbo].[TRANS_CLI_HangDoiGui] (
-    [Id] VarChar(36) NOT NULL,
-    [NoiGui] VarChar(6) NULL,
-    [NoiNhan] VarChar(6) NULL,
-    [DuongDan] VarChar(255) NULL,
-    [KickThuocFile] Int NULL,
-    [TrangThai] VarChar(1) NULL,
-    [NguoiTao] VarChar(50) NULL,
-    [NgayTao] DateTime NULL,
-    [KieuDuLieu] VarChar(20) NULL,
-    CONSTRAINT [PK_TRANS_CLI_HangDoiGui] PRIMARY KEY ([Id])
-);
-GO
-
-CREATE TABLE [dbo].[TRANS_CLI_HangDoiNhan] (
-    [Id] VarChar(36) NOT NULL,
-    [NoiGui] VarChar(6) NOT NULL,
-    [NoiNhan] VarChar(6) NOT NULL,
-    [DuongDan] NVarChar(255) NOT NULL,
-    [KickThuocFile] Int NOT NULL,
-    [TrangThai] VarChar(1) NOT NULL,
-    [NguoiGui] VarChar(50) NOT NULL,
-    [NguoiNhan] VarChar(50) NOT NULL,
-    [NgayNhan] DateTime NOT NULL,
-    [KieuDuLieu] VarChar(20) NOT NULL,
-    [NgayGui] DateTime NULL,
-    CONSTRAINT [PK_TRANS_CLI_HangDoiNhan] PRIMARY KEY ([Id])
 );
 GO
 
