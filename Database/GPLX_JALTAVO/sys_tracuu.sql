@@ -1,9 +1,8 @@
--- GPLX_JALTAVO: the procedure of 021's look-up service (DbSoDataContext, database GPLX_JALTAVO) that no other
--- script creates: TraCuuGPLXSo.InsertHoSo (HoSoDAL.InsertHoSo) stores an application sent by a registration
--- office, the person and the application, as usp_BaBT_Talvovik_HoSo_Insert in tracuu_so.sql does for Hà Nội.
+-- GPLX_JALTAVO: the dossier insert of 021's DbSoDataContext (HoSoDAL.InsertHoSo, web method of TraCuuGPLXSo):
+-- a dossier sent by a registration office, the person (NguoiLX) and the dossier (NguoiLX_HoSo), as
+-- usp_BaBT_Talvovik_HoSo_Insert of tracuu_so.sql does for another system's dossiers. Kept by no column here:
+-- @MaGiayTo (the codes of the documents handed in).
 
--- An application received from a registration office: the person and the application. Kept by no column
--- here: @MaGiayTo (the papers' codes).
 CREATE PROCEDURE [dbo].[usp_BaBT_HoSo_Insert]
 	@MaDK [varchar](25),
 	@DonViNhanHSo [varchar](6),
