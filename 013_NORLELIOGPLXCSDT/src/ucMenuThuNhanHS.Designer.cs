@@ -32,7 +32,7 @@ namespace NORLELIO.GPLX.CSDT
                 if (tmpControl != null)
                 {
                     TabView tabMain = (TabView)tmpControl;
-                    UserControl uc = (UserControl)Activator.CreateInstance("NORLELIO.GPLX.CSDT", "NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.ucThuNhanHSSo").Unwrap();
+                    UserControl uc = (UserControl)Activator.CreateInstance("NORLELIO.GPLX.CSDT", "NORLELIO.GPLX.CSDT.PM4.QLThuNhanHS.ucThuNhanHS").Unwrap();
                     TabViewItem tabItem = new TabViewItem("Thu nhận hồ sơ", uc);
 
                     for (int i = 0; i < tabMain.Items.Count; )

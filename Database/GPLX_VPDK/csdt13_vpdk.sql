@@ -168,7 +168,7 @@ GO
 -- Dossier types of a registration office for one group (Nhom) of the intake screen.
 CREATE PROCEDURE [dbo].[usp_DM_LoaiHSo_SelectByVPDK]
     @MaVPDK VarChar(6),
-    @Nhom Int
+    @Nhom Int = NULL
 AS
 BEGIN
     SET NOCOUNT ON;
@@ -259,9 +259,9 @@ CREATE PROCEDURE [dbo].[usp_NguoiLX_HoSo_Search]
     @HoVaTen NVarChar(50),
     @SoCMT VarChar(20),
     @NgaySinh VarChar(8),
-    @MaHangGPLX VarChar(3),
-    @NguoinhanHoso NVarChar(50),
-    @HosoOnline Int
+    @MaHangGPLX VarChar(3) = NULL,
+    @NguoinhanHoso NVarChar(50) = NULL,
+    @HosoOnline Int = NULL
 AS
 BEGIN
     SET NOCOUNT ON;
@@ -341,8 +341,8 @@ CREATE PROCEDURE [dbo].[usp_NguoiLX_HoSo_Search3]
     @MaKhoaHoc VarChar(13),
     @HangGPLX VarChar(3),
     @TT_XuLy VarChar(2),
-    @NgayNhanHS DateTime,
-    @NguoinhanHoso NVarChar(50)
+    @NgayNhanHS DateTime = NULL,
+    @NguoinhanHoso NVarChar(50) = NULL
 AS
 BEGIN
     SET NOCOUNT ON;

@@ -150,7 +150,7 @@ GO
 -- keeps its portal code in MaDK_DVCC3.
 CREATE PROCEDURE [dbo].[usp_NguoiLX_Insert2]
     @MaDK VarChar(25) OUTPUT,
-    @MaDK_DVCC3 VarChar(25),
+    @MaDK_DVCC3 VarChar(25) = NULL,
     @DonViNhanHSo VarChar(6),
     @HoDemNLX NVarChar(30),
     @TenNLX NVarChar(20),
@@ -174,7 +174,7 @@ CREATE PROCEDURE [dbo].[usp_NguoiLX_Insert2]
     @NgaySua DateTime,
     @GioiTinh Char(1),
     @HoVaTenIn NVarChar(25),
-    @SO_CMND_CU VarChar(20)
+    @SO_CMND_CU VarChar(20) = NULL
 AS
 BEGIN
     SET NOCOUNT ON;
@@ -262,8 +262,8 @@ CREATE PROCEDURE [dbo].[usp_NguoiLX_HoSo_Insert2]
     @TrangThai Bit,
     @MaHTCap VarChar(5),
     @NguoiKy NVarChar(50),
-    @NamcapLandau VarChar(4),
-    @IN_GPLX Int
+    @NamcapLandau VarChar(4) = NULL,
+    @IN_GPLX Int = NULL
 AS
 BEGIN
     SET NOCOUNT ON;

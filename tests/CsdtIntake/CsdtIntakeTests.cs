@@ -154,10 +154,11 @@ namespace GPLX.Tests.CsdtIntake
         }
 
         // The intake menus, hosted as the start hosts them, open their screens as tabs of the main window:
-        // PM4's renewal search, and the intake menu's "Thêm mới hồ sơ" (the joined intake screen).
+        // PM4's renewal search, and the intake menu's two intake screens ("Thêm mới hồ sơ", "Thêm mới Hồ sơ").
         [Theory]
         [InlineData(typeof(NORLELIO.GPLX.CSDT.PM4.ucMenuPM4), "btnTimkiemHosoCapdoi_Click", typeof(ucTimKiemHS))]
         [InlineData(typeof(NORLELIO.GPLX.CSDT.ucMenuThuNhanHS), "btnCapDoiCapLai_Click", typeof(ucThuNhanHSSo))]
+        [InlineData(typeof(NORLELIO.GPLX.CSDT.ucMenuThuNhanHS), "btnThemMoiHS_Click", typeof(NORLELIO.GPLX.CSDT.PM4.QLThuNhanHS.ucThuNhanHS))]
         [InlineData(typeof(NORLELIO.GPLX.CSDT.ucMenuThuNhanHS), "btnTimKiemHS_Click", typeof(ucTimKiemHS))]
         public void Menu_MoManHinhTrongTab(Type menu, string nut, Type manHinh)
         {

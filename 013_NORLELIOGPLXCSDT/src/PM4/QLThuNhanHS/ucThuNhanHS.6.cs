@@ -19,24 +19,332 @@ using System.Net.Mime;
 using System.Net.Security;
 using System.Security.Cryptography.X509Certificates;
 using log4net;
+using XMLBO = NORLELIO.GPLX.BO.VPDK.XMLBO;
 
-namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo
+namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHS
 {
-    public partial class ucThuNhanHSSo : UserControl
+    public partial class ucThuNhanHS : UserControl
     {
         #region Methods
+        private void cmd_YCNhanAnh_Click(object sender, EventArgs e)
+        {
+            // Any value of sGoiTrucTiep other than "Y" takes the indirect path through the
+            // exchange folder. "Y" opens a dialog for the currently selected application.
+            if (!sGoiTrucTiep.Equals("Y"))//Neu goi gian tiep
+            {
+                try
+                {
+                    string pathFolder = appConfig.getSettingValue("PM4_ThuMucDauRa");
+                    bool result = true;
+                    string TT_XuLy = "01";
+                    bool bStatus = true;
+                    string strPath;
+                    // Collects the applications in state "01" and writes one request XML for each
+                    // into the output folder. The file is named MaDK followed by SoHoSo, with no
+                    // separator.
+                    IList<NguoiLX_HoSoEntity> lstHS = NguoiLX_HoSoBO.SearchYCTN(result, TT_XuLy);
+                    if (lstHS.Count > 0)
+                    {
+                        foreach (NguoiLX_HoSoEntity item in lstHS)
+                        {
+                            strPath = pathFolder + "\\" + item.MaDK + item.SoHoSo + ".xml";
+                            if (XMLBO.CreateXMLPM2PM4(strPath, item.MaDK, item.SoHoSo, strNguoiTao))
+                            {
+                                // The state is moved to "02" only after its XML file has been
+                                // written. If that write fails, the record stays in "01" and the
+                                // next request will pick it up again.
+                                item.TT_XuLy = "02";
+                                if (!NguoiLX_HoSoBO.UpdateTTXLy(item))
+                                {
+                                    bStatus = false;
+                                    Utils.ShowMessageBox(Utils.MessType.Warning, "Cập nhật trạng thái xử lý không thành công");
+                                    // Stops at the first failure. Records processed earlier in the
+                                    // loop keep their "02" state and their XML files, and the ones
+                                    // after it are left untouched.
+                                    return;
+                                }
+                            }
+                            else
+                            {
+                                bStatus = false;
+                                Utils.ShowMessageBox(Utils.MessType.Warning, "Cập gửi yêu cầu thu nhận ảnh không thành công");
+                                return;
+                            }
+                        }
+                    }
+                    else
+                    {
+                        Utils.ShowMessageBox(Utils.MessType.Warning, "Không tồn tại bản ghi nào chưa cập nhật trạng thái thu nhận");
+                    }
+                    if (bStatus && lstHS.Count > 0)
+                    {
+                        Utils.ShowMessageBox(Utils.MessType.Info, "Gửi yêu cầu thu nhận ảnh thành công");
+                    }
+                    // The log line is written whether or not a failure was reported above.
+                    // DateTime.Today carries only the date, so the time part is always midnight.
+                    Common.WriteLog(this, "Thu nhận Hồ sơ: Gửi yêu cầu cập nhật ảnh lúc " + DateTime.Today.ToString(), "thành công", "");
+                }
+                catch (Exception exc)
+                {
+                    Common.WriteLog(this, "Thu nhận Hồ sơ: Gửi yêu cầu cập nhật ảnh lúc " + DateTime.Today.ToString(), "lỗi: " + exc.Message, "");
+                }
+            }
+            else
+            {//Goi truc tiep
+                try
+                {
+                    if (txtMaDK.Text.Length > 0)
+                    {
+                        frmThuNhanTrucTiep frmThuTrucTiep = new frmThuNhanTrucTiep(strNguoiTao, txtMaDK.Text, txtSoHS.Text, "");
+                        frmThuTrucTiep.ShowDialog();
+                        NguoiLX_HoSoEntity objHoSoEntity = new NguoiLX_HoSoEntity();
+                        NguoiLX_HoSoEntity objSeachHSoEntity = new NguoiLX_HoSoEntity();
+                        objSeachHSoEntity.MaDK = txtMaDK.Text.Trim();
+                        objSeachHSoEntity.SoHoSo = txtSoHS.Text.Trim();
+                        // After the dialog closes, the record is reloaded so the portrait shows
+                        // whatever photo path the dialog stored.
+                        objHoSoEntity = NguoiLX_HoSoBO.SelectById(objSeachHSoEntity);
+                        if (!string.IsNullOrEmpty(objHoSoEntity.DuongDanAnh))
+                        {
+                            displayImage = FreeImageLib.jp2ToBitmap(objHoSoEntity.DuongDanAnh);
+                            AnhChanDung.Image = displayImage;
 
+                        }
+                        else
+                        {
+                            AnhChanDung.Image = null;
+                        }
+                    }
+                    else
+                    {
+                        Utils.ShowMessageBox(Utils.MessType.Warning, "Bạn cần chọn Hồ sơ để cập nhật ảnh");
+                    }
+                }
+                catch (Exception exc)
+                {
+                }
+            }
+        }
 
+        private void cmd_CapNhatAnh_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                if (!sGoiTrucTiep.Equals("Y"))//Neu goi gian tiep
+                {
+                    cmd_CapNhatAnh.Enabled = false;
+                    cmd_TatCapNhat.Enabled = true;
+                    // Watches the input folder for XML files. A change event rescans the whole
+                    // folder instead of reading only the changed file. The watcher is created
+                    // again on each click, and the buttons are toggled so the click cannot repeat
+                    // until it is turned off.
+                    inputFileWatcher = new FileSystemWatcher(thuMucDauVao, "*.xml");
+                    inputFileWatcher.NotifyFilter = (NotifyFilters.FileName | NotifyFilters.DirectoryName) | NotifyFilters.LastWrite | NotifyFilters.LastAccess;
+                    inputFileWatcher.Changed += new FileSystemEventHandler(inputFileWatcher_Changed);
+                    inputFileWatcher.EnableRaisingEvents = true;
+                    // The existing files are read once right away, because the watcher only
+                    // reports changes made after it starts.
+                    readFile(thuMucDauVao);
+                }
+                else
+                {//Goi truc tiep
+                    if (txtMaDK.Text.Length > 0)
+                    {
+                        frmThuNhanGianTiep frmThuGianTiep = new frmThuNhanGianTiep(strNguoiTao, txtMaDK.Text, txtSoHS.Text, "");
+                        frmThuGianTiep.ShowDialog();
+                        NguoiLX_HoSoEntity objHoSoEntity = new NguoiLX_HoSoEntity();
+                        NguoiLX_HoSoEntity objSeachHSoEntity = new NguoiLX_HoSoEntity();
+                        objSeachHSoEntity.MaDK = txtMaDK.Text.Trim();
+                        objSeachHSoEntity.SoHoSo = txtSoHS.Text.Trim();
+                        objHoSoEntity = NguoiLX_HoSoBO.SelectById(objSeachHSoEntity);
+                        if (!string.IsNullOrEmpty(objHoSoEntity.DuongDanAnh))
+                        {
+                            displayImage = FreeImageLib.jp2ToBitmap(objHoSoEntity.DuongDanAnh);
+                            AnhChanDung.Image = displayImage;
 
+                        }
+                        else
+                        {
+                            AnhChanDung.Image = null;
+                        }
+                    }
+                    else
+                    {
+                        Utils.ShowMessageBox(Utils.MessType.Warning, "Bạn cần chọn Hồ sơ để cập nhật ảnh");
+                    }
+                }
+            }
+            catch (Exception exc)
+            {
 
+            }
+        }
+
+        private void readFile(string pathFolder)
+        {
+            // Lists every file in the folder, not only XML files.
+            string[] filePaths = Directory.GetFiles(@pathFolder);
+            foreach (string path in filePaths)
+            {
+                string ketQua = "";
+                // ketQua is passed by ref, and whatever it returns is not looked at here.
+                XMLBO.GetAnhChanDungFromXML(path, ref ketQua);
+            }
+        }
+        private void inputFileWatcher_Changed(object sender, FileSystemEventArgs e)
+        {
+            string fileName = e.Name;
+            try
+            {
+                readFile(thuMucDauVao);
+            }
+            catch (Exception exc)
+            {
+            }
+        }
+        private void inputFileWatcher_Deleted(object sender, FileSystemEventArgs e)
+        {
+            try
+            {
+                readFile(thuMucDauVao);
+            }
+            catch (Exception exc)
+            {
+            }
+        }
+        private void stopFileWatcher()
+        {
+            // Only stops events from being raised. The handler stays attached and the watcher is
+            // not disposed. This throws if no watcher was created yet, which is why the
+            // tab-closing handler swallows the exception.
+            inputFileWatcher.EnableRaisingEvents = false;
+        }
+        private void cmd_TatCapNhat_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                if (!sGoiTrucTiep.Equals("Y"))//Neu goi gian tiep
+                {
+                    cmd_TatCapNhat.Enabled = false;
+                    cmd_CapNhatAnh.Enabled = true;
+
+                    // This button has two roles. In indirect mode it switches the folder watcher
+                    // off. In direct mode it opens the import dialog instead.
+                    stopFileWatcher();
+
+                    Common.WriteLog(this, "Thu nhận Hồ sơ: Tắt yêu cầu cập nhật ảnh lúc " + DateTime.Today.ToString(), "thành công", "");
+                }
+                else
+                {//Goi truc tiep
+                    if (txtMaDK.Text.Length > 0)
+                    {
+                        frmImport frImport = new frmImport(strNguoiTao, txtMaDK.Text, txtSoHS.Text, "");
+                        frImport.ShowDialog();
+                        NguoiLX_HoSoEntity objHoSoEntity = new NguoiLX_HoSoEntity();
+                        NguoiLX_HoSoEntity objSeachHSoEntity = new NguoiLX_HoSoEntity();
+                        objSeachHSoEntity.MaDK = txtMaDK.Text.Trim();
+                        objSeachHSoEntity.SoHoSo = txtSoHS.Text.Trim();
+                        objHoSoEntity = NguoiLX_HoSoBO.SelectById(objSeachHSoEntity);
+                        if (!string.IsNullOrEmpty(objHoSoEntity.DuongDanAnh))
+                        {
+                            displayImage = FreeImageLib.jp2ToBitmap(objHoSoEntity.DuongDanAnh);
+                            AnhChanDung.Image = displayImage;
+
+                        }
+                        else
+                        {
+                            AnhChanDung.Image = null;
+                        }
+                    }
+                    else
+                    {
+                        Utils.ShowMessageBox(Utils.MessType.Warning, "Bạn cần chọn Hồ sơ để cập nhật ảnh");
+                    }
+                }
+            }
+            catch (Exception exc)
+            {
+            }
+        }
+
+        private void uMain_TabStripItemClosing(Controls.TabView.TabStripItemClosingEventArgs e)
+        {
+            try
+            {
+                stopFileWatcher();
+            }
+            catch { }
+        }
+
+        private void cboMaKhoaHoc_KeyUp(object sender, KeyEventArgs e)
+        {
+            try
+            {
+                XuLyTT_KhoaHoc();
+                BindData();
+            }
+            catch (Exception exc)
+            {
+                Utils.ShowMessageBox(Utils.MessType.Error, exc.ToString());
+            }
+        }
 
         private void cboMaKySH_DropDown(object sender, EventArgs e)
         {
             XuLy_CboKySatHach();
         }
 
+        private void cboMaKySH_KeyUp(object sender, KeyEventArgs e)
+        {
+            XuLy_CboKySatHach();
+        }
 
+        private void UpdateFormWhenChangeLoaiHS()
+        {
+            try
+            {
+                NapHangGPLX();
+                bindHS_GT(txtMaDK.Text.ToString(), txtSoHS.Text.ToString());
+                VisibleLoaiHS();
+                XuLyKhoaHoc();
+                if (grbKySH.Visible)
+                {
+                    NapKySatHach(sMaKySH);
+                }
+                if (cboLoaiHS.SelectedValue != null)
+                {
+                    // The surrounding commas make this an exact match on the whole code. For
+                    // example, "1" does not match inside "10" or "11".
+                    if (",1,2,3,".Contains("," + cboLoaiHS.SelectedValue.ToString() + ","))//Phan chinh, bo sung, chuyen
+                    {
+                        cmdInGiayHen.Text = "&In giấy hẹn dự KG";
+                    }
+                    else if (",4,5,8,9,10,11,".Contains("," + cboLoaiHS.SelectedValue.ToString() + ","))//phan tang hang,cap lai
+                    {
+                        cmdInGiayHen.Text = "&In giấy hẹn dự SH";
+                    }
+                    else
+                    {
+                        cmdInGiayHen.Text = "&In giấy hẹn trả";
+                    }
+                }
+            }
+            catch (Exception exc)
+            {
+                Utils.ShowMessageBox(Utils.MessType.Error, "Lỗi hệ thống:" + Environment.NewLine + exc.ToString());
+            }
+        }
 
+        private void cboLoaiHS_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            UpdateFormWhenChangeLoaiHS();
+            // Tab index 3 is the application lookup list, so it is only refreshed when it is the
+            // tab being shown.
+            if (tabHS.SelectedIndex == 3)// Tra cứu hồ sơ
+            {
+                BindData();
+            }
+        }
 
         /// <summary>
         /// Copies the residence address into the contact address from the top level down: province,

@@ -22,9 +22,9 @@ using NORLELIO.GPLX.Controls;
 using FreeImageAPI;
 using System.Configuration;
 
-namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo
+namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHS
 {
-    public partial class ucThuNhanHSSo : UserControl
+    public partial class ucThuNhanHS : UserControl
     {
         #region Print
         private void cmd_InToKhai_Click(object sender, EventArgs e)
@@ -157,7 +157,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo
                 // The blank first entry lets the issuing country be left unchosen. Key is the
                 // shown name (TenEN), Value is the code (Ma).
                 arrAll.Add(new DictionaryEntry(string.Empty, string.Empty));
-                var rows = BO.VPDK.BASE.DM_QuocTichBOBase.SelectAll();
+                var rows = DM_QuocTichBOBase.SelectAll();
                 foreach (var item in rows)
                 {
                     DictionaryEntry de = new DictionaryEntry(item.TenEN, item.Ma);
@@ -563,6 +563,11 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo
 
         #endregion
 
+        /// <summary>
+        /// Class of the licence row last clicked or double-clicked. The view button loads this
+        /// entry. It stays empty until a row is clicked.
+        /// </summary>
+        private String sHangGPLXHC = String.Empty;
 
         private void dgvsGPLXHCarr_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {

@@ -1,9 +1,9 @@
 using System;
 using System.Windows.Forms;
 
-namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo
+namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHS
 {
-    public partial class ucThuNhanHSSo : UserControl
+    public partial class ucThuNhanHS : UserControl
     {
                 /// <summary>
                 /// Holds one earlier licence for the learner being taken in.

@@ -10,9 +10,9 @@ using NORLELIO.GPLX.DAL.CSDT.Entities;
 using System.Data.SqlClient;
 using NORLELIO.GPLX.CSDT.TracuuGplxSo;
 
-namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo
+namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHS
 {
-    public partial class ucThuNhanHSSo : UserControl
+    public partial class ucThuNhanHS : UserControl
     {
         /// <summary>
         /// These are the user-facing result messages for adding a learner or an application,
@@ -237,14 +237,376 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo
         private System.Windows.Forms.DataGridViewTextBoxColumn NgayTrungTuyen;
         #region Thuyết minh các giá trị 
         //Phần này viết cho dễ nhớ về thuyết minh của từng label, không có yêu cầu viết giao diện.
+        private void tuntip()
+        {
+            // Failures while attaching label hints are ignored, so a missing hint never stops the
+            // screen from loading.
+            try
+            {
+                // One ToolTip instance serves all labels listed below.
+                System.Windows.Forms.ToolTip t = new System.Windows.Forms.ToolTip();
+                t.SetToolTip(lbDiaChiChiTietCT, "Địa chỉ chi tiết nơi cư trú");
+                t.SetToolTip(lbDiaChiChiTietTT, "Địa chỉ chi tiết nơi thường trú");
+                t.SetToolTip(lbHangGPLX, "Hạng GPLX đăng ký");
+                t.SetToolTip(lbHoDem, "Họ và tên đệm người lái");
+                t.SetToolTip(lbMaKhoaHoc, "Mã khóa học");
+                t.SetToolTip(lbMaKySH, "Mã kỳ sát hạch");
+                t.SetToolTip(lbMucDich, "Mục đích cấp đổi hoặc cấp lại");
+                t.SetToolTip(lbNamDaHocLX, "Năm đã học lái xe");
+                t.SetToolTip(lbNgayCapCMT_HC, "Ngày cấp chứng minh thư hoặc hộ chiếu");
+                t.SetToolTip(lbNgayNhanHS, "Ngày nhận hồ sơ");
+                t.SetToolTip(lbNgaySinh, "Ngày tháng năm sinh người lái dd/mm/yyyy");
+                t.SetToolTip(lbNgayTraGPLXDuKien, "Ngày trả GPLX dự kiến");
+                t.SetToolTip(lbNoiCapCMT, "Nơi cấp chứng minh thư");
+                t.SetToolTip(lbNoiDaHocLX, "Nơi đã học lái xe");
+                t.SetToolTip(lbQuanHuyenCT, "Quận/ Huyện cư trú");
+                t.SetToolTip(lbQuanHuyenTT, "Quận/ Huyện thường trú");
+                t.SetToolTip(lbSoCMT_HC, "Số chứng minh thư hoặc hộ chiếu");
+                t.SetToolTip(lbSoKmLX, "Số kilomet lái xe an toàn");
+                t.SetToolTip(lbSoNamLX, "Số năm lái xe");
+                t.SetToolTip(lbTinhTPCT, "Tỉnh/ Thành phố cư trú");
+                t.SetToolTip(lbTinhTPTT, "Tỉnh/ Thành phố thường trú");
+                t.SetToolTip(lbXaPhuongCT, "Xã/ Phường/ Thị trấn cư trú");
+                t.SetToolTip(lbXaPhuongTT, "Xã/ Phường/ Thị trấn thường trú");
+            }
+            catch (System.Exception)
+            {
+
+            }
+        }
         #endregion
 
+        private string strMaCSDT = string.Empty;
+        private string strMaJaltaVo = string.Empty;
+        private string strNoiNhanHS = string.Empty;
+        private string sMaKySH = string.Empty;
+        private string strNguoiTao = string.Empty;
+        private string sGoiTrucTiep = string.Empty;
+        private bool blTrangThai = true;
+        private string strTrangThaiXL = "01";
+        /// <summary>
+        /// These dates are captured once when the control is built and truncated to midnight, so a
+        /// screen left open past midnight keeps the earlier date.
+        /// </summary>
+        private DateTime dtTmpNgayTao = DateTime.Now.Date;
+        private DateTime dtNgayNhanHS = DateTime.Now.Date;
+        private string MaDVHC = string.Empty;
+        private int iLoaiHS = 0;
+        private bool isEdit = false;
+        private string strHang = string.Empty;
+        private TraCuuGPLXSo hServices = new TraCuuGPLXSo();
         private List<DM_LoaiHSoEntity> _lstLoaiHS = new List<DM_LoaiHSoEntity>();
+        /// <summary>
+        /// The input folder setting is read once at construction, so a later change to the setting
+        /// takes effect only for a newly created control.
+        /// </summary>
+        private string thuMucDauVao = NORLELIO.GPLX.COMMON.appConfig.getSettingValue("PM4_ThuMucDauVao");
+        private string strMaDK = string.Empty;
+        private string strSoHoSo = string.Empty;
+        /// <summary>
+        /// This list holds the licences already held for this application. Upgrade applications
+        /// (type 3) need at least one entry before saving.
+        /// </summary>
+        private List<GPLXHCEntity> iLstGPLXHCs = new List<GPLXHCEntity>();
+        private System.ComponentModel.IContainer components = null;
 
+        public ucThuNhanHS()
+        {
+            InitializeComponent();
+        }
 
+        /// <summary>
+        /// This is the edit mode constructor. The registration code and file number identify an
+        /// existing record, so they are locked against change and isEdit is set.
+        /// </summary>
+        public ucThuNhanHS(string _MaDK, string _SoHoSo)
+        {
+            InitializeComponent();
+            txtMaDK.Text = _MaDK;
+            txtSoHS.Text = _SoHoSo;
+            txtMaDK.Enabled = false;
+            txtSoHS.Enabled = false;
+            isEdit = true;
+        }
 
+        /// <summary>
+        /// The control expects to sit two levels below a TabView. Otherwise the cast fails on load
+        /// and the tab-closing handler is never attached.
+        /// </summary>
+        private void ucThuNhanHS_Load(object sender, EventArgs e)
+        {
+            sGoiTrucTiep = appConfig.getSettingValue("PM2_PM4_GoiTrucTiep");
+            this.Dock = DockStyle.Fill;
+            tabHS.SelectedIndex = 0;
+            ((NORLELIO.GPLX.Controls.TabView.TabView)this.Parent.Parent).TabStripItemClosing += new NORLELIO.GPLX.Controls.TabView.TabStripItemClosingHandler(uMain_TabStripItemClosing);
+            cboQuocTich.Focus();
+            // The catalogues are filled before LoadDuLieuMacDinh runs, so the combo boxes and
+            // auto-complete boxes already hold their lists when default or stored values are
+            // placed into them.
+            NapDanhMucLoaiHS();
+            NapDanhMucQuocTich();
+            NapDanhMucHangGPLXHCarr();
+            NapDanhMucNoiCapGPLXHCarr();
+            AutoNapDV_GTVTarr();
+            AutoNapDMHanhChinh();
+            AutoNapDMHanhChinhCT();
+            AutoNapDV_GTVT_NoiHocLai();
+            ThuNhanHSo_Init();
+            VisibleIsFalse();
+            tspThongTinGV.Enabled = true;
+            LoadDuLieuMacDinh(txtMaDK.Text.ToString(), txtSoHS.Text.ToString());
+            // Only the exact value "Y" switches the three photo buttons to direct-capture labels.
+            // Any other value, including an empty setting, keeps the request/update labels.
+            if (!sGoiTrucTiep.Equals("Y"))
+            {
+                cmd_YCNhanAnh.Text = "Yêu cầu nhận ảnh";
+                cmd_CapNhatAnh.Text = "Cập nhật ảnh";
+                cmd_TatCapNhat.Text = "Tắt cập nhật ảnh";
+            }
+            else
+            {
+                cmd_YCNhanAnh.Text = "Thu nhận ảnh trực tiếp";
+                cmd_CapNhatAnh.Text = "Thu nhận ảnh gián tiếp";
+                cmd_TatCapNhat.Text = "Import ảnh";
+            }
+        }
 
+        /// <summary>
+        /// This returns true when at least one required field fails, so callers treat true as "do
+        /// not save". Every failing field is marked, not just the first one.
+        /// </summary>
+        private bool IsNull()
+        {
+            // Both error providers are cleared first so that only the failures from this pass stay
+            // marked.
+            errNull_HS.Clear();
+            errNull_HV.Clear();
+            bool result = false;
+            if (txtHo.Text == "")
+            {
+                errNull_HV.SetError(txtHo, "Bắt buộc nhập Họ đệm");
+                result = true;
+            }
+            if (txtTen.Text == "")
+            {
+                errNull_HV.SetError(txtTen, "Bắt buộc nhập Tên");
+                result = true;
+            }
+            // The limit applies to the trimmed surname plus the trimmed given name. For example,
+            // 15 + 10 = 25 characters is rejected, while 14 + 10 = 24 passes.
+            if (txtHo.Text.Trim().Length + txtTen.Text.Trim().Length > 24)
+            {
+                errNull_HV.SetError(txtHo, "Họ và tên không được lớn hơn 24 ký tự");
+                result = true;
+            }
+            // This repeats the same length test so the error icon appears on the given-name box as
+            // well as the surname box.
+            if (txtHo.Text.Trim().Length + txtTen.Text.Trim().Length > 24)
+            {
+                errNull_HV.SetError(txtTen, "Họ và tên không được lớn hơn 24 ký tự");
+                result = true;
+            }
+            if (cboQuocTich.Text.Trim() == "")
+            {
+                errNull_HV.SetError(cboQuocTich, "Bắt buộc nhập Quốc Tịch");
+                result = true;
+            }
+            if (cboGioiTinh.Text.Trim() == "")
+            {
+                errNull_HV.SetError(cboGioiTinh, "Bắt buộc nhập Giới tính");
+                result = true;
+            }
+            if (txtSoCM_HC.Text.Trim() == "")
+            {
+                errNull_HV.SetError(txtSoCM_HC, "Bắt buộc nhập số CMND hoặc Hộ chiếu");
+                result = true;
+            }
+            if (atxtTinh_TPTT.Text.Trim() == "")
+            {
+                errNull_HV.SetError(atxtTinh_TPTT, "Trường bắt buộc nhập dữ liệu");
+                result = true;
+            }
+            if (atxtQuan_HuyenTT.Text.Trim() == "")
+            {
+                errNull_HV.SetError(atxtQuan_HuyenTT, "Trường bắt buộc nhập dữ liệu");
+                result = true;
+            }
+            if (txtDiaChiTT.Text.Trim() == "")
+            {
+                errNull_HV.SetError(txtDiaChiTT, "Trường bắt buộc nhập dữ liệu");
+                result = true;
+            }
+            if (atxtTinh_TPCT.Text.Trim() == "")
+            {
+                errNull_HV.SetError(atxtTinh_TPCT, "Trường bắt buộc nhập dữ liệu");
+                result = true;
+            }
+            if (atxtQuan_HuyenCT.Text.Trim() == "")
+            {
+                errNull_HV.SetError(atxtQuan_HuyenCT, "Trường bắt buộc nhập dữ liệu");
+                result = true;
+            }
+            if (txtDiaChiCT.Text.Trim() == "")
+            {
+                errNull_HV.SetError(txtDiaChiCT, "Trường bắt buộc nhập dữ liệu");
+                result = true;
+            }
+            // Value stays null when the typed text was not resolved to a catalogue entry.
+            // Non-empty text is therefore not enough, and the province must match a real
+            // administrative unit.
+            if ((DM_DVHCEntity)atxtTinh_TPTT.Value == null)
+            {
+                errNull_HV.SetError(atxtTinh_TPTT, "Tỉnh/ Thành phố không chính xác");
+                result = true;
+            }
+            if ((DM_DVHCEntity)atxtQuan_HuyenTT.Value == null)
+            {
+                errNull_HV.SetError(atxtQuan_HuyenTT, "Quận/ Huyện thường trú không chính xác");
+                result = true;
+            }
+            // The ward is optional. It is only checked against the catalogue when something has
+            // been typed, and empty text passes.
+            if (atxtXa_PhuongTT.Text.Trim().Length > 0)
+            {
+                if ((DM_DVHCEntity)atxtXa_PhuongTT.Value == null)
+                {
+                    errNull_HV.SetError(atxtXa_PhuongTT, "Xã/ Phường không chính xác");
+                    result = true;
+                }
+            }
+            // These current-address checks mirror the permanent-address ones above. The province
+            // and district must resolve, while the ward only needs to resolve if it was filled in.
+            if ((DM_DVHCEntity)atxtTinh_TPCT.Value == null)
+            {
+                errNull_HV.SetError(atxtTinh_TPCT, "Tỉnh/ Thành phố không chính xác");
+                result = true;
+            }
+            if ((DM_DVHCEntity)atxtQuan_HuyenCT.Value == null)
+            {
+                errNull_HV.SetError(atxtQuan_HuyenCT, "Quận/ Huyện thường trú không chính xác");
+                result = true;
+            }
+            if (atxtXa_PhuongCT.Text.Trim().Length > 0)
+            {
+                if ((DM_DVHCEntity)atxtXa_PhuongCT.Value == null)
+                {
+                    errNull_HV.SetError(atxtXa_PhuongCT, "Xã/ Phường không chính xác");
+                    result = true;
+                }
+            }
+            if (cboLoaiHS.Text.Trim() == "")
+            {
+                errNull_HS.SetError(cboLoaiHS, "Bắt buộc chọn loại Hồ sơ");
+                result = true;
+            }
+            if (cboHangGPLX.Text.Trim() == "")
+            {
+                errNull_HS.SetError(cboHangGPLX, "Bắt buộc chọn hạng GPLX đăng ký");
+                result = true;
+            }
+            // An empty date picker gives a null value here, and that counts as missing.
+            if (!dtpNgayNhanHS.GetDateTimeNullableValue().HasValue)
+            {
+                errNull_HS.SetError(dtpNgayNhanHS, "Bắt buộc phải nhập Ngày nhận hồ sơ");
+                result = true;
+            }
+            // The course must be a real list selection. Typed text that matches no item leaves
+            // SelectedValue null and fails.
+            if (cboMaKhoaHoc.SelectedValue == null)
+            {
+                errNull_HS.SetError(cboMaKhoaHoc, "Bắt buộc chọn khóa học");
+                result = true;
+            }
+            // The selected application type is parsed as an integer, and type 3 adds extra checks.
+            // Those checks need at least one licence already held and a training class of the form
+            // "held-target".
+            if (Convert.ToInt32(cboLoaiHS.SelectedValue.ToString()) == 3)
+            {
+                if (iLstGPLXHCs == null || iLstGPLXHCs.Count < 1)
+                {
+                    // This switches to the second tab so the user can see the error icons on the
+                    // held-licence fields. Otherwise they would sit on a hidden page.
+                    tabHS.SelectedIndex = 1;
+                    errNullGPLXHC.SetError(txtSoGPLXHCarr, "Bạn phải nhập GPLX hiện có");
+                    errNullGPLXHC.SetError(cboHangGPLXHCarr, "Bạn phải nhập GPLX hiện có");
+                    errNullGPLXHC.SetError(atxtDonViCapGPLXHCarr, "Bạn phải nhập GPLX hiện có");
+                    errNullGPLXHC.SetError(dtpNgayCapGPLXHCarr, "Bạn phải nhập GPLX hiện có");
+                    result = true;
+                }
+                // txtHangDT must contain a "-". A class text without it cannot be split into a
+                // held class and a target class, so it is rejected as not being an upgrade course.
+                if (txtHangDT.Text.ToString().Trim().IndexOf("-") == -1)
+                {
+                    errNull_HS.SetError(cboMaKhoaHoc, "Bạn phải chọn khóa học nâng hạng GPLX");
+                    result = true;
+                }
+                else
+                {
+                    // This takes the part before the first "-" and prefixes "|" so it compares in
+                    // the same form as HangGPLXHC. For example, "X-Y" becomes "|X".
+                    string strGPLX1 = "|" + txtHangDT.Text.ToString().Trim().Substring(0, txtHangDT.Text.ToString().Trim().IndexOf("-"));
+                    // FindIndex returns -1 when nothing matches, so kn is 0 when the class is
+                    // missing from the list and 1 when it matches the first entry.
+                    int kn = iLstGPLXHCs.FindIndex(m => m.HangGPLXHC == strGPLX1) + 1;
+                    if (kn < 0)
+                    {
+                        errNull_HS.SetError(cboMaKhoaHoc, "Bạn phải chọn khóa học nâng hạng GPLX");
+                        result = true;
+                    }
+                }
+            }
+            return result;
+        }
 
+        /// <summary>
+        /// This checks only the application fields and clears only errNull_HS, so markers on the
+        /// learner fields are left as they were.
+        /// </summary>
+        private bool IsNullHS()
+        {
+            errNull_HS.Clear();
+            bool result = false;
+            if (cboLoaiHS.Text.Trim() == "")
+            {
+                errNull_HS.SetError(cboLoaiHS, "Bắt buộc chọn loại Hồ sơ");
+                result = true;
+            }
+            if (cboHangGPLX.Text.Trim() == "")
+            {
+                errNull_HS.SetError(cboHangGPLX, "Bắt buộc chọn hạng GPLX đăng ký");
+                result = true;
+            }
+            if (!dtpNgayNhanHS.GetDateTimeNullableValue().HasValue)
+            {
+                errNull_HS.SetError(dtpNgayNhanHS, "Bắt buộc phải nhập Ngày nhận hồ sơ");
+                result = true;
+            }
+            return result;
+        }
 
+        /// <summary>
+        /// This returns true when a date breaks a rule. The check runs only when the issue-date box
+        /// holds more than its "/" separators.
+        /// </summary>
+        private bool InvalidLogicDate()
+        {
+            bool result = false;
+            if (dtpexNgayCap.GetText().Replace("/", "").Trim() != "")
+            {
+                // An issue date later than today is rejected, while today itself passes because
+                // the comparison is against midnight.
+                if (dtpexNgayCap.GetDateTimeValue() > DateTime.Now.Date)
+                {
+                    errNull_HV.SetError(dtpexNgayCap, "Ngày cấp CMND/ HC phải trước ngày hiện tại!");
+                    result = true;
+                }
+                // A null birth date marks the input invalid, but no error message is set here.
+                if (NgaySinh() == null)
+                {
+                    result = true;
+                }
+            }
+            return result;
+        }
     }
 }
