@@ -436,7 +436,7 @@ namespace NORLELIO.GPLX.CSDT
 
         private void cmdCauHinhThuNhanAnh_Click(object sender, EventArgs e)
         {
-            Form ch = (Form)Activator.CreateInstance("NORLELIO.GPLX.CSDT", "NORLELIO.GPLX.CSDT.PM2.frmCauHinh").Unwrap();
+            PM2.frmCauHinh ch = new PM2.frmCauHinh();
             ch.ShowDialog();
         }
     }

@@ -84,7 +84,7 @@ namespace NORLELIO.GPLX.CSDT.PM2
         }
 
         /// <summary>
-        /// Đưa ảnh chụp về kích thước in (PM2_ChieuRongCD x PM2_ChieuCaoCD mm ở PM2_DoPhanGiaiCD dpi, mặc định
+        /// Cắt phần giữa ảnh chụp theo tỉ lệ ảnh chân dung, đưa về kích thước in (PM2_ChieuRongCD x PM2_ChieuCaoCD mm ở PM2_DoPhanGiaiCD dpi, mặc định
         /// 30 x 40 mm, 300 dpi), mã hóa JPEG 2000 và lưu vào hồ sơ (AnhChanDungBO.LuuAnhChanDung).
         /// </summary>
         internal static bool LuuAnhChanDung(Image anh, string maDK, string maHS, string nguoiThuNhan, ref string msg)
@@ -101,7 +101,11 @@ namespace NORLELIO.GPLX.CSDT.PM2
             }
             SystemConfigParameterBO configBO = new SystemConfigParameterBO();
             int rong = ThamSo(configBO, "PM2_ChieuRongCD", 30), cao = ThamSo(configBO, "PM2_ChieuCaoCD", 40), dpi = ThamSo(configBO, "PM2_DoPhanGiaiCD", 300);
-            Bitmap resize = ImageProcess.ResizeImage(new Bitmap(anh), new Size((int)(rong * dpi / 25.4), (int)(cao * dpi / 25.4)));
+            Size kichThuoc = new Size((int)(rong * dpi / 25.4), (int)(cao * dpi / 25.4));
+            // The middle of the shot at the portrait's proportions, then scaled to the print size.
+            int w = Math.Min(anh.Width, anh.Height * kichThuoc.Width / kichThuoc.Height), h = Math.Min(anh.Height, anh.Width * kichThuoc.Height / kichThuoc.Width);
+            Bitmap giua = new Bitmap(anh).Clone(new Rectangle((anh.Width - w) / 2, (anh.Height - h) / 2, w, h), System.Drawing.Imaging.PixelFormat.Format24bppRgb);
+            Bitmap resize = ImageProcess.ResizeImage(giua, kichThuoc);
             return AnhChanDungBO.LuuAnhChanDung(maDK, maHS, FreeImageLib.BitmapToJp2(resize), 0, nguoiThuNhan, DateTime.Now, ref msg);
         }
 

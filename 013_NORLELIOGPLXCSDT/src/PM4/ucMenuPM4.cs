@@ -5,8 +5,10 @@ using System.Data.SqlClient;
 using NORLELIO.GPLX.QTHT;
 using NORLELIO.GPLX.COMMON;
 using NORLELIO.GPLX.DAL;
-using NORLELIO.GPLX.CSDT.PM4.QLThuNhanHS;
+using NORLELIO.GPLX.CSDT.PM4.DVCC3;
 using NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo;
+using NORLELIO.GPLX.CSDT.PM4.QLThuNhanHS;
+using NORLELIO.GPLX.CSDT.PM2;
 
 namespace NORLELIO.GPLX.CSDT.PM4
 {
@@ -151,7 +153,7 @@ namespace NORLELIO.GPLX.CSDT.PM4
 
         private void btWebcamCapture_Click(object sender, EventArgs e)
         {
-            Form frm = (Form)Activator.CreateInstance(Type.GetType("NORLELIO.GPLX.CSDT.PM2.frmThuNhanTuWC", true), "demo_user", "45345", "434", "6765");
+            frmThuNhanTuWC frm = new frmThuNhanTuWC("demo_user", "45345", "434", "6765");
             frm.ShowDialog();
         }
 
@@ -183,7 +185,7 @@ namespace NORLELIO.GPLX.CSDT.PM4
             log.InfoFormat(_infoMsgFormat, _ControlPath);
             try
             {
-                Form frm = (Form)Activator.CreateInstance(_DllName, _ControlPath).Unwrap();
+                frmDangKyOnline frm = new frmDangKyOnline();
                 frm.ShowDialog();
             }
             catch (Exception ex)
@@ -270,7 +272,7 @@ namespace NORLELIO.GPLX.CSDT.PM4
             log.InfoFormat(_infoMsgFormat, _ControlPath);
             try
             {
-                Form frmAdd = (Form)Activator.CreateInstance(_DllName, _ControlPath).Unwrap();
+                frmCauHinh frmAdd = new frmCauHinh();
                 frmAdd.ShowDialog();
             }
             catch (Exception ex)

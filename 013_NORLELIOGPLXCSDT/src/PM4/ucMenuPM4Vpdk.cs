@@ -80,7 +80,7 @@ namespace NORLELIO.GPLX.CSDT.PM4
 
         private void btnCauhinhThunhanAnh_Click(object sender, EventArgs e)
         {
-            Form frm = (Form)Activator.CreateInstance(ASSEMBLY_NAME, "NORLELIO.GPLX.CSDT.PM2.frmCauHinh").Unwrap();
+            PM2.frmCauHinh frm = new PM2.frmCauHinh();
             frm.ShowDialog();
         }
 
@@ -92,7 +92,7 @@ namespace NORLELIO.GPLX.CSDT.PM4
         {
             try
             {
-                Form frm = (Form)Activator.CreateInstance(ASSEMBLY_NAME, "NORLELIO.GPLX.CSDT.PM4.DVCC3.frmDangKyOnline").Unwrap();
+                DVCC3.frmDangKyOnline frm = new DVCC3.frmDangKyOnline();
                 frm.ShowDialog();
             }
             catch (Exception) { }
@@ -167,7 +167,7 @@ namespace NORLELIO.GPLX.CSDT.PM4
 
         private void btWebcamCapture_Click(object sender, EventArgs e)
         {
-            Form frm = (Form)Activator.CreateInstance(Type.GetType("NORLELIO.GPLX.CSDT.PM2.frmThuNhanTuWC", true), "demouser", "45345", "434", "6765");
+            PM2.frmThuNhanTuWC frm = new PM2.frmThuNhanTuWC("demouser", "45345", "434", "6765");
             frm.ShowDialog();
         }
         #endregion

@@ -52,13 +52,13 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo
                     // none of the three, no dialog opens, but the photo is still reloaded below.
                     if (HangMayAnhCaNhan == ThietBiThuNhanAnh.ThuNhanTrucTiep.Webcam)
                     {
-                        Form WebCam = (Form)Activator.CreateInstance(Type.GetType("NORLELIO.GPLX.CSDT.PM2.frmThuNhanTuWC", true), _UserLogin, txtMaDK.Text.ToString(), txtSoHS.Text.ToString(), "");
+                        frmThuNhanTuWC WebCam = new frmThuNhanTuWC(_UserLogin, txtMaDK.Text.ToString(), txtSoHS.Text.ToString(), "");
                         WebCam.StartPosition = FormStartPosition.CenterScreen;
                         WebCam.ShowDialog();
                     }
                     else if (HangMayAnhCaNhan == ThietBiThuNhanAnh.ThuNhanTrucTiep.CanonPS)
                     {
-                        Form camon = (Form)Activator.CreateInstance(Type.GetType("NORLELIO.GPLX.CSDT.PM2.frmThuNhanTrucTiep", true), _UserLogin, txtMaDK.Text.ToString(), txtSoHS.Text.ToString(), "");
+                        frmThuNhanTrucTiep camon = new frmThuNhanTrucTiep(_UserLogin, txtMaDK.Text.ToString(), txtSoHS.Text.ToString(), "");
                         camon.StartPosition = FormStartPosition.CenterScreen;
                         camon.ShowDialog();
                     }
@@ -805,7 +805,7 @@ private string ConvertStrNgayGPLXHC(string strNgay)
         {
             try
             {
-                Form frmHS = (Form)Activator.CreateInstance(Type.GetType("NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.frmDSHS", true));
+                frmDSHS frmHS = new frmDSHS();
                 frmHS.ShowDialog();
             }
             catch (Exception)

@@ -789,13 +789,13 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo
                     var hang_may_anh = appConfig.getSettingValue(appConfig.Keys.PM2.HangMayAnh);
                     if (hang_may_anh == ThietBiThuNhanAnh.ThuNhanTrucTiep.Webcam)
                     {
-                        var f = (Form)Activator.CreateInstance(Type.GetType("NORLELIO.GPLX.CSDT.PM2.frmThuNhanTuWC", true), txtNguoinhanHoso.Text, txtMaDK.Text, txtSoHS.Text, "");
+                        var f = new frmThuNhanTuWC(txtNguoinhanHoso.Text, txtMaDK.Text, txtSoHS.Text, "");
                         f.StartPosition = FormStartPosition.CenterScreen;
                         f.ShowDialog();
                     }
                     else if (hang_may_anh == ThietBiThuNhanAnh.ThuNhanTrucTiep.CanonPS)
                     {
-                        var f = (Form)Activator.CreateInstance(Type.GetType("NORLELIO.GPLX.CSDT.PM2.frmThuNhanTrucTiep", true), txtNguoinhanHoso.Text, txtMaDK.Text, txtSoHS.Text, "");
+                        var f = new frmThuNhanTrucTiep(txtNguoinhanHoso.Text, txtMaDK.Text, txtSoHS.Text, "");
                         f.StartPosition = FormStartPosition.CenterScreen;
                         f.ShowDialog();
                     }

@@ -512,7 +512,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo
                 {
                     if (txtMaDK.Text.Length > 0)
                     {
-                        NORLELIO.GPLX.CaptureImage.frmThuNhanTrucTiepEOS frm = new NORLELIO.GPLX.CaptureImage.frmThuNhanTrucTiepEOS(strNguoiTao, txtMaDK.Text, txtSoHS.Text, "");
+                        NORLELIO.GPLX.CSDT.PM2.frmThuNhanTrucTiep frm = new NORLELIO.GPLX.CSDT.PM2.frmThuNhanTrucTiep(strNguoiTao, txtMaDK.Text, txtSoHS.Text, "");
                         frm.ShowDialog();
                         NguoiLX_HoSoEntity hs = new NguoiLX_HoSoEntity();
                         NguoiLX_HoSoEntity objHoSo = new NguoiLX_HoSoEntity();

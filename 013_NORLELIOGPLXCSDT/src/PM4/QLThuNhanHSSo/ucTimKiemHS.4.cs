@@ -183,7 +183,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo
         {
             try
             {
-                Form frm = (Form)Activator.CreateInstance("NORLELIO.GPLX.CSDT", "NORLELIO.GPLX.CSDT.PM4.DVCC3.frmDangKyOnline").Unwrap();
+                NORLELIO.GPLX.CSDT.PM4.DVCC3.frmDangKyOnline frm = new DVCC3.frmDangKyOnline();
                 frm.ShowDialog();
             }
             catch

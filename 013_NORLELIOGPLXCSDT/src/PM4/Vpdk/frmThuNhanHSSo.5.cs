@@ -206,13 +206,13 @@ namespace NORLELIO.GPLX.CSDT.PM4.Vpdk
                     // capture dialog, but the portrait is still reloaded from the saved record.
                     if (thietbithunhananh == NORLELIO.GPLX.COMMON.ThietBiThuNhanAnh.ThuNhanTrucTiep.Webcam)
                     {
-                        Form objfrmThuNhanTuWC = (Form)Activator.CreateInstance(Type.GetType("NORLELIO.GPLX.CSDT.PM2.frmThuNhanTuWC", true), strNguoiTao, txtMaDK.Text, txtSoHS.Text, "");
+                        NORLELIO.GPLX.CSDT.PM2.frmThuNhanTuWC objfrmThuNhanTuWC = new NORLELIO.GPLX.CSDT.PM2.frmThuNhanTuWC(strNguoiTao, txtMaDK.Text, txtSoHS.Text, "");
                         objfrmThuNhanTuWC.StartPosition = FormStartPosition.CenterScreen;
                         objfrmThuNhanTuWC.ShowDialog();
                     }
                     else if (thietbithunhananh == NORLELIO.GPLX.COMMON.ThietBiThuNhanAnh.ThuNhanTrucTiep.CanonPS)
                     {
-                        Form objfrmThuNhanTrucTiep = (Form)Activator.CreateInstance(Type.GetType("NORLELIO.GPLX.CSDT.PM2.frmThuNhanTrucTiep", true), strNguoiTao, txtMaDK.Text, txtSoHS.Text, "");
+                        NORLELIO.GPLX.CSDT.PM2.frmThuNhanTrucTiep objfrmThuNhanTrucTiep = new NORLELIO.GPLX.CSDT.PM2.frmThuNhanTrucTiep(strNguoiTao, txtMaDK.Text, txtSoHS.Text, "");
                         objfrmThuNhanTrucTiep.StartPosition = FormStartPosition.CenterScreen;
                         objfrmThuNhanTrucTiep.ShowDialog();
                     }

@@ -177,7 +177,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.Vpdk
         {
             try
             {
-                Form frm = (Form)Activator.CreateInstance(Type.GetType("NORLELIO.GPLX.CSDT.PM4.Vpdk.frmDSHS", true));
+                frmDSHS frm = new frmDSHS();
                 frm.ShowDialog();
             }
             catch (Exception)

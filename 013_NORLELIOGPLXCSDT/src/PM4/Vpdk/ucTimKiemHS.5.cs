@@ -216,7 +216,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.Vpdk
         {
             try
             {
-                Form frm = (Form)Activator.CreateInstance("NORLELIO.GPLX.CSDT", "NORLELIO.GPLX.CSDT.PM4.DVCC3.frmDangKyOnline").Unwrap();
+                frmDangKyOnline frm = new frmDangKyOnline();
                 frm.ShowDialog();
 
             }

@@ -741,13 +741,13 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER30
                     string loaimayanh = appConfig.getSettingValue(appConfig.Keys.PM2.HangMayAnh);
                     if (loaimayanh == ThietBiThuNhanAnh.ThuNhanTrucTiep.Webcam)
                     {
-                        Form frmthunhananhtrucIess = (Form)Activator.CreateInstance(Type.GetType("NORLELIO.GPLX.CSDT.PM2.frmThuNhanTuWC", true), _UserLogin, txtMaDK.Text, txtSoHS.Text, "");
+                        frmThuNhanTuWC frmthunhananhtrucIess = new frmThuNhanTuWC(_UserLogin, txtMaDK.Text, txtSoHS.Text, "");
                         frmthunhananhtrucIess.StartPosition = FormStartPosition.CenterScreen;
                         frmthunhananhtrucIess.ShowDialog();
                     }
                     else if (loaimayanh == ThietBiThuNhanAnh.ThuNhanTrucTiep.CanonPS)
                     {
-                        Form frmthunhananhtrucIess = (Form)Activator.CreateInstance(Type.GetType("NORLELIO.GPLX.CSDT.PM2.frmThuNhanTrucTiep", true), _UserLogin, txtMaDK.Text, txtSoHS.Text, "");
+                        frmThuNhanTrucTiep frmthunhananhtrucIess = new frmThuNhanTrucTiep(_UserLogin, txtMaDK.Text, txtSoHS.Text, "");
                         frmthunhananhtrucIess.StartPosition = FormStartPosition.CenterScreen;
                         frmthunhananhtrucIess.ShowDialog();
                     }

@@ -720,7 +720,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER30
         {
             try
             {
-                Form frm = (Form)Activator.CreateInstance(Type.GetType("NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER30.frmDSHS", true));
+                frmDSHS frm = new frmDSHS();
                 frm.ShowDialog();
             }
             catch (Exception)

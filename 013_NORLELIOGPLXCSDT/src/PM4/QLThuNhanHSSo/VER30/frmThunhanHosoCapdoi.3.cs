@@ -755,13 +755,13 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER30
 					string hangmayanh = NORLELIO.GPLX.COMMON.appConfig.getSettingValue(NORLELIO.GPLX.COMMON.appConfig.Keys.PM2.HangMayAnh);
 					if (hangmayanh == ThietBiThuNhanAnh.ThuNhanTrucTiep.Webcam)
 					{
-						Form frm0 = (Form)Activator.CreateInstance(Type.GetType("NORLELIO.GPLX.CSDT.PM2.frmThuNhanTuWC", true), txtNguoinhanHoso.Text, txtMaDK.Text, txtSoHS.Text, string.Empty);
+						NORLELIO.GPLX.CSDT.PM2.frmThuNhanTuWC frm0 = new NORLELIO.GPLX.CSDT.PM2.frmThuNhanTuWC(txtNguoinhanHoso.Text, txtMaDK.Text, txtSoHS.Text, string.Empty);
 						frm0.StartPosition = FormStartPosition.CenterScreen;
 						frm0.ShowDialog();
 					}
 					else if (hangmayanh == ThietBiThuNhanAnh.ThuNhanTrucTiep.CanonPS)
 					{
-						Form frm = (Form)Activator.CreateInstance(Type.GetType("NORLELIO.GPLX.CSDT.PM2.frmThuNhanTrucTiep", true), txtNguoinhanHoso.Text, txtMaDK.Text, txtSoHS.Text, string.Empty);
+						NORLELIO.GPLX.CSDT.PM2.frmThuNhanTrucTiep frm = new NORLELIO.GPLX.CSDT.PM2.frmThuNhanTrucTiep(txtNguoinhanHoso.Text, txtMaDK.Text, txtSoHS.Text, string.Empty);
 						frm.StartPosition = FormStartPosition.CenterScreen;
 						frm.ShowDialog();
 					}

@@ -1,0 +1,256 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Text;
+using System.Windows.Forms;
+using GPLX.Tests.Infrastructure;
+using LORMETEC.GPLX.DAL.Common;
+using LORMETEC.GPLX.DAL.SqliteLib;
+using Xunit;
+using static GPLX.Tests.TraCuu.TraCuuSite;
+using Timer = System.Windows.Forms.Timer;
+
+namespace GPLX.Tests.CsdtPm4
+{
+    /// <summary>
+    /// The screens 013's PM4 menus and intake dialogs open that were written for them: the PM2 capture
+    /// forms over their device stand-ins, the capture settings, the DVCC3 online registrations, the printed
+    /// dossier list; each through its own main action against the office's database (GPLX_VPDK).
+    /// </summary>
+    [Collection("SqlServer")]
+    public class CsdtPm4Tests : IDisposable
+    {
+        private const string Db = "GPLX_VPDK";
+        private readonly SqlServerFixture db;
+        private readonly string dir = Path.Combine(Path.GetTempPath(), "gplx-pm4-" + Guid.NewGuid().ToString("N"));
+
+        public CsdtPm4Tests(SqlServerFixture db)
+        {
+            this.db = db;
+            Directory.CreateDirectory(dir);
+            db.PointSetting("NORLELIO.GPLX.QTHT.Properties.Settings.GPLX_QTHTConnectionString", Db);
+            db.PointSetting("NORLELIO.GPLX.DAL.Properties.Settings.GPLX_VPDKConnectionString", Db);
+        }
+
+        public void Dispose()
+        {
+            NORLELIO.GPLX.CanonSDK.Camera.StandInPhoto = null;
+            WebCam_Capture.WebCamCapture.StandInPhoto = null;
+            try { Directory.Delete(dir, true); } catch (IOException) { }
+        }
+
+        /// <summary>A dossier the office received today, waiting for its portrait.</summary>
+        private string HoSo(string hoVaTen)
+        {
+            string maDK = "99101" + Guid.NewGuid().ToString("N").Substring(0, 12);
+            Sql(db, Db, "INSERT INTO NguoiLX (MaDK, DonViNhanHSo, HoDemNLX, TenNLX, HoVaTen, HoVaTenIn, MaQuocTich, NgaySinh, NoiTT, NoiTT_MaDVHC, NoiTT_MaDVQL, " +
+                "NoiCT, NoiCT_MaDVHC, NoiCT_MaDVQL, SoCMT, TrangThai, NgayTao, NgaySua, GioiTinh) VALUES (@p0, '991', N'Đỗ Văn', N'Thử', @p1, @p1, 'VN', '19880420', " +
+                "N'Huyện Thử', '99001', '99', N'Huyện Thử', '99001', '99', '099188000001', 1, GETDATE(), GETDATE(), 'M')", maDK, hoVaTen);
+            Sql(db, Db, "INSERT INTO NguoiLX_HoSo (MaDK, SoHoSo, MaJaltaVo, MaDVNhanHSo, NgayNhanHSo, NguoiNhanHSo, MaLoaiHs, TT_XuLy, HangGPLX, NgayTao, NgaySua) " +
+                "VALUES (@p0, '00001', '99', '991', @p1, 'canbo1', 96, '01', 'B2', GETDATE(), GETDATE())", maDK, DateTime.Today);
+            return maDK;
+        }
+
+        private static Bitmap Anh()
+        {
+            var shot = new Bitmap(640, 480);
+            using (Graphics g = Graphics.FromImage(shot))
+            {
+                g.Clear(Color.White);
+                g.FillEllipse(Brushes.SaddleBrown, 250, 150, 140, 140);
+            }
+            return shot;
+        }
+
+        /// <summary>
+        /// "Chụp ảnh" on a Canon PowerShot (PM2.frmThuNhanTrucTiep) and on a webcam (PM2.frmThuNhanTuWC):
+        /// the shot from the device is stored as the dossier's portrait at the print size of the settings.
+        /// </summary>
+        [Theory]
+        [InlineData(typeof(NORLELIO.GPLX.CSDT.PM2.frmThuNhanTrucTiep))]
+        [InlineData(typeof(NORLELIO.GPLX.CSDT.PM2.frmThuNhanTuWC))]
+        public void ChupAnh_LuuAnhChanDungChoHoSo(Type mayAnh)
+        {
+            string maDK = HoSo("Đỗ Văn Chụp");
+            var cfg = new SystemConfigParameterBO();
+            foreach (var kv in new Dictionary<string, string> { ["PM2_ChieuRongCD"] = "30", ["PM2_ChieuCaoCD"] = "40", ["PM2_DoPhanGiaiCD"] = "100", [AppConfigUtils.IMG_PATH_JALTAVO_CD] = dir })
+                cfg.CreateOrUpdate(kv.Key, kv.Value);
+            NORLELIO.GPLX.CanonSDK.Camera.StandInPhoto = Anh();
+            WebCam_Capture.WebCamCapture.StandInPhoto = Anh();
+
+            List<string> hop = Run(() =>
+            {
+                // As the intake dialogs open it: (user, MaDK, SoHS, HoTen).
+                var form = (Form)Activator.CreateInstance(mayAnh, "canbo1", maDK, "00001", "");
+                form.Show();
+                Application.DoEvents();
+                Call(form, "btnCapture_Click");
+                Call(form, "cmdSave_Click");
+                form.Dispose();
+            });
+
+            Assert.Contains(hop, c => c.StartsWith("Lưu ảnh:"));
+            string duongDan = (string)Sql(db, Db, "SELECT DuongDanAnh FROM NguoiLX_HoSo WHERE MaDK = @p0", maDK);
+            Assert.StartsWith(dir, duongDan);
+            using (Bitmap anh = NORLELIO.GPLX.COMMON.FreeImageLib.jp2ToBitmap(File.ReadAllBytes(duongDan)))
+                Assert.Equal(157, anh.Height);   // 40 mm at 100 dpi
+        }
+
+        /// <summary>With no camera the capture form says so and stores nothing.</summary>
+        [Fact]
+        public void ChupAnh_KhongCoMayAnh_KhongLuu()
+        {
+            string maDK = HoSo("Đỗ Văn Không");
+            List<string> hop = Run(() =>
+            {
+                var form = new NORLELIO.GPLX.CSDT.PM2.frmThuNhanTrucTiep("canbo1", maDK, "00001", "");
+                form.Show();
+                Application.DoEvents();
+                Call(form, "btnCapture_Click");
+                Assert.False(form.Controls.Find("cmdSave", true)[0].Enabled);
+                form.Dispose();
+            });
+            Assert.Contains(hop, c => c.Contains("Chưa kết nối với máy ảnh!"));
+            Assert.Equal(DBNull.Value, Sql(db, Db, "SELECT DuongDanAnh FROM NguoiLX_HoSo WHERE MaDK = @p0", maDK) ?? DBNull.Value);
+        }
+
+        /// <summary>"Cấu hình thu nhận ảnh" (PM2.frmCauHinh) shows the capture settings and saves a changed one.</summary>
+        [Fact]
+        public void CauHinhThuNhanAnh_LuuThamSo()
+        {
+            var cfg = new SystemConfigParameterBO();
+            string cu = cfg.GetOneByPk("PM2_HangMayAnh");
+            cfg.CreateOrUpdate("PM2_HangMayAnh", "Canon EOS");
+            try
+            {
+                string hienThi = null;
+                Run(() =>
+                {
+                    var form = new NORLELIO.GPLX.CSDT.PM2.frmCauHinh();
+                    form.Show();
+                    Application.DoEvents();
+                    var luoi = (DataGridView)form.Controls.Find("dgvThamSo", true)[0];
+                    DataGridViewRow hang = luoi.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells[0].Value == "PM2_HangMayAnh");
+                    hienThi = (string)hang.Cells[2].Value;
+                    hang.Cells[2].Value = "Webcam";
+                    Call(form, "btnLuu_Click");
+                    form.Dispose();
+                });
+                Assert.Equal("Canon EOS", hienThi);
+                Assert.Equal("Webcam", cfg.GetOneByPk("PM2_HangMayAnh"));
+            }
+            finally
+            {
+                cfg.CreateOrUpdate("PM2_HangMayAnh", cu ?? "");
+            }
+        }
+
+        /// <summary>
+        /// "Hồ sơ đăng ký Online" (DVCC3.frmDangKyOnline): "Tải hồ sơ" lists the office's registrations the
+        /// portal holds for the days chosen, "Lưu" stores them in the office's database.
+        /// </summary>
+        [Fact]
+        public void DangKyOnline_TaiVaLuuHoSo()
+        {
+            string maDK = "DV" + Guid.NewGuid().ToString("N").Substring(0, 16);
+            var l = new TcpListener(IPAddress.Loopback, 0);
+            l.Start();
+            int port = ((IPEndPoint)l.LocalEndpoint).Port;
+            l.Stop();
+            using (var portal = new Dvcc3Portal.PortalServer(port))
+            {
+                portal.Start();
+                string json = "[{\"maDK\":\"" + maDK + "\",\"donViNhanHSo\":\"99102\",\"hoVaTen\":\"Lý Thị Mạng\",\"ngaySinh\":\"19910101\",\"ngayNhanHSo\":\"2026-11-03\"}," +
+                    "{\"maDK\":\"" + maDK + "K\",\"donViNhanHSo\":\"99102\",\"hoVaTen\":\"Lý Thị Khác\",\"ngaySinh\":\"19910101\",\"ngayNhanHSo\":\"2026-10-03\"}]";
+                using (var wc = new WebClient { Encoding = Encoding.UTF8 })
+                    wc.UploadString(portal.BaseAddress + "/admin/dangky", json);
+                Sql(db, Db, "DELETE FROM QTHT_ThamSoHT WHERE TenTS = 'URL_TRACUU_DVCC3'");
+                Sql(db, Db, "INSERT INTO QTHT_ThamSoHT (MaTS, TenTS, GiaTriTS, TrangThai, NgayTao, NgaySua) VALUES (@p0, 'URL_TRACUU_DVCC3', @p1, 1, GETDATE(), GETDATE())",
+                    Guid.NewGuid().ToString(), portal.BaseAddress);
+
+                List<string> thay = null;
+                Run(() =>
+                {
+                    var form = new NORLELIO.GPLX.CSDT.PM4.DVCC3.frmDangKyOnline();
+                    form.Show();
+                    Application.DoEvents();
+                    ((DateTimePicker)form.Controls.Find("dtpTuNgay", true)[0]).Value = new DateTime(2026, 11, 1);
+                    ((DateTimePicker)form.Controls.Find("dtpDenNgay", true)[0]).Value = new DateTime(2026, 11, 30);
+                    form.Controls.Find("txtDonVi", true)[0].Text = "99102";
+                    Call(form, "btnTaiHoSo_Click");
+                    thay = ((DataGridView)form.Controls.Find("dgvHoSo", true)[0]).Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells["maDK"].Value).ToList();
+                    Call(form, "btnLuu_Click");
+                    form.Dispose();
+                });
+                Assert.Equal(new[] { maDK }, thay);
+            }
+            Assert.Equal("Lý Thị Mạng", Sql(db, Db, "SELECT HoVaTen FROM GplxDvcc3 WHERE MaDK = @p0", maDK));
+        }
+
+        /// <summary>"In danh sách Hồ sơ" (frmDSHS): the dossiers received on the day chosen, printed through the report viewer.</summary>
+        [Fact]
+        public void DanhSachHoSo_LietKeVaIn()
+        {
+            string maDK = HoSo("Trịnh Văn Danh");
+            List<string> thay = null;
+            List<string> hop = Run(() =>
+            {
+                var form = new NORLELIO.GPLX.CSDT.PM4.Vpdk.frmDSHS();
+                form.Show();
+                Application.DoEvents();
+                thay = ((DataGridView)form.Controls.Find("dgvHoSo", true)[0]).Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells["MaDK"].Value).ToList();
+                Call(form, "btnIn_Click");
+                form.Dispose();
+            });
+            Assert.Contains(maDK, thay);
+            string baoCao = Assert.Single(hop, c => c.StartsWith("Danh sách hồ sơ"));
+            Assert.Contains("rptDSHS.rpt", baoCao);
+            Assert.Contains(maDK, baoCao);
+        }
+
+        /// <summary>
+        /// Runs steps with a timer that closes each message box and dialog as it opens, keeping
+        /// "title: text" (a report viewer's report text as its text).
+        /// </summary>
+        private static List<string> Run(Action steps)
+        {
+            var hop = new List<string>();
+            using (var closer = new Timer { Interval = 100 })
+            {
+                closer.Tick += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                    {
+                        if (f.GetType().Name.Contains("MessageBox"))
+                        {
+                            hop.Add(f.Text + ": " + string.Join(" ", f.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic).Where(x => x.FieldType == typeof(string)).Select(x => x.GetValue(f))));
+                            f.Close();
+                        }
+                        else if (f.Modal)
+                        {
+                            var viewer = f.Controls.OfType<CrystalDecisions.Windows.Forms.CrystalReportViewer>().FirstOrDefault();
+                            hop.Add(f.Text + "\n" + (viewer == null ? "" : viewer.ReportText));
+                            f.Close();
+                        }
+                    }
+                };
+                closer.Start();
+                steps();
+            }
+            return hop;
+        }
+
+        private static void Call(Form form, string handler)
+        {
+            Type t = form.GetType();
+            while (t.GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly) == null)
+                t = t.BaseType;
+            t.GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly).Invoke(form, new object[] { form, EventArgs.Empty });
+        }
+    }
+}
