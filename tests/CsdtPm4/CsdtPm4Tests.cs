@@ -23,15 +23,19 @@ namespace GPLX.Tests.CsdtPm4
     /// dossier list; each through its own main action against the office's database (GPLX_VPDK).
     /// </summary>
     [Collection("SqlServer")]
-    public class CsdtPm4Tests : IDisposable
+    public class CsdtPm4Tests : IClassFixture<GPLX.Tests.TraCuu.TraCuuSite>, IDisposable
     {
         private const string Db = "GPLX_VPDK";
         private readonly SqlServerFixture db;
+        private readonly GPLX.Tests.TraCuu.TraCuuSite site;
         private readonly string dir = Path.Combine(Path.GetTempPath(), "gplx-pm4-" + Guid.NewGuid().ToString("N"));
 
-        public CsdtPm4Tests(SqlServerFixture db)
+        public CsdtPm4Tests(SqlServerFixture db, GPLX.Tests.TraCuu.TraCuuSite site)
         {
             this.db = db;
+            this.site = site;
+            // The first web-service client Mono makes re-reads the .config; make one before pointing the settings.
+            Activator.CreateInstance(typeof(NORLELIO.GPLX.CSDT.TracuuGplxSo.TraCuuGPLXSo));
             Directory.CreateDirectory(dir);
             db.PointSetting("NORLELIO.GPLX.QTHT.Properties.Settings.GPLX_QTHTConnectionString", Db);
             db.PointSetting("NORLELIO.GPLX.DAL.Properties.Settings.GPLX_VPDKConnectionString", Db);
@@ -213,6 +217,70 @@ namespace GPLX.Tests.CsdtPm4
             Assert.Contains(maDK, baoCao);
         }
 
+        private void ThamSo(string ten, string giaTri)
+        {
+            Sql(db, Db, "DELETE FROM QTHT_ThamSoHT WHERE TenTS = @p0", ten);
+            Sql(db, Db, "INSERT INTO QTHT_ThamSoHT (MaTS, TenTS, GiaTriTS, TrangThai, NgayTao, NgaySua) VALUES (@p0, @p1, @p2, 1, GETDATE(), GETDATE())",
+                Guid.NewGuid().ToString(), ten, giaTri);
+        }
+
+        /// <summary>
+        /// A licence the department (GPLX_JALTAVO, behind 021) has printed for an applicant of an office
+        /// of its own (MA_VPDK), the office pointed at the department's look-up service.
+        /// </summary>
+        private string GplxDaIn(out string soGplx)
+        {
+            string vpdk = "8" + new Random(Guid.NewGuid().GetHashCode()).Next(10, 99);
+            ThamSo("MA_VPDK", vpdk);
+            ThamSo("MA_SO_GTVT", "99");
+            ThamSo("URL_TRACUU_JALTAVO", site.Url(db) + "TraCuuGPLXSo.asmx");
+            string maDK = vpdk + "01" + Guid.NewGuid().ToString("N").Substring(0, 12);
+            soGplx = new Random(Guid.NewGuid().GetHashCode()).Next(100000000, 999999999) + "888";
+            Sql(db, "GPLX_JALTAVO", "INSERT INTO NguoiLX (MaDK, DonViNhanHSo, HoVaTen, HoVaTenIn, NgaySinh, GioiTinh, SoCMT, MaQuocTich, NoiCT) " +
+                "VALUES (@p0, @p1, N'Mai Văn Trả', 'MAI VAN TRA', '19800115', 'M', '099180000015', 'VN', N'Huyện Thử')", maDK, vpdk + "01");
+            Sql(db, "GPLX_JALTAVO", "INSERT INTO NguoiLX_HoSo (MaDK, SoHoSo, MaDVNhanHSo, TT_XuLy) VALUES (@p0, '00001', @p1, '10')", maDK, vpdk + "01");
+            Sql(db, "GPLX_JALTAVO", "INSERT INTO NguoiLX_GPLX (MaDK, SoGPLX, HangGPLX, NoiCapGPLX, NgayCapGPLX, CoQuanQLGPLX, NgayHHGPLX, NgayTTGPLX, MaHTCap, SoSeri, NgayIn) " +
+                "VALUES (@p0, @p1, 'B2', '99', @p2, '99', @p3, @p2, 'CM', @p4, @p2)", maDK, soGplx, DateTime.Today.AddDays(-3), DateTime.Today.AddYears(10), "AB" + soGplx.Substring(6));
+            return maDK;
+        }
+
+        /// <summary>"Tra cứu thông tin" (ucTraCuuThongTin): a licence the department holds, found by name and birth date.</summary>
+        [Fact]
+        public void TraCuuThongTin_TimGplxTaiSo()
+        {
+            string soGplx;
+            string maDK = GplxDaIn(out soGplx);
+            List<string> thay = null;
+            List<string> hop = RunScreen(new NORLELIO.GPLX.CSDT.PM4.TraCuuThongTin.ucTraCuuThongTin(), uc =>
+            {
+                uc.Controls.Find("txtHoTen", true)[0].Text = "Mai Văn Trả";
+                var ngaySinh = (DateTimePicker)uc.Controls.Find("dtpNgaySinh", true)[0];
+                ngaySinh.Value = new DateTime(1980, 1, 15);
+                ngaySinh.Checked = true;
+                uc.Controls.Find("txtSoGPLX", true)[0].Text = soGplx;
+                Call(uc, "btnTimKiem_Click");
+                thay = ((DataGridView)uc.Controls.Find("dgvGplx", true)[0]).Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells["MaDKOld"].Value).ToList();
+            });
+            Assert.Empty(hop);
+            Assert.Equal(new[] { maDK }, thay);
+        }
+
+        /// <summary>A screen in a tab of the start's main window (signed in as canbo1), its steps run with message boxes closed and kept.</summary>
+        private static List<string> RunScreen(UserControl uc, Action<UserControl> steps)
+        {
+            return Run(() =>
+            {
+                using (var main = new GPLX.Start.frmMain(new LORMETEC.GPLX.DAL.QTHT.DTO.UserDto { UserName = "canbo1" }))
+                {
+                    main.Show();
+                    var tabs = (NORLELIO.GPLX.Controls.TabView.TabView)main.Controls.Find("tabViewMain", true)[0];
+                    tabs.AddTab(new NORLELIO.GPLX.Controls.TabView.TabViewItem("Màn hình", uc), true);
+                    Application.DoEvents();
+                    steps(uc);
+                }
+            });
+        }
+
         /// <summary>
         /// Runs steps with a timer that closes each message box and dialog as it opens, keeping
         /// "title: text" (a report viewer's report text as its text).
@@ -245,7 +313,7 @@ namespace GPLX.Tests.CsdtPm4
             return hop;
         }
 
-        private static void Call(Form form, string handler)
+        private static void Call(Control form, string handler)
         {
             Type t = form.GetType();
             while (t.GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly) == null)

@@ -110,38 +110,28 @@ namespace GPLX.Tests.CsdtVpdk
             Assert.Equal(new[] { maDK }, timThay);
         }
 
+        /// <summary>
+        /// ucMenuPM4Vpdk in the start's main window: every button it shows opens its screen, as a tab or a
+        /// dialog. "Báo cáo thống kê" is left out: its screen (PM4.Reports.ucBaoCao) has nothing in the code
+        /// to run on (README).
+        /// </summary>
         [Fact]
-        public void MenuVpdk_MoTimKiemVaFormThuNhan()
+        public void MenuVpdk_MoiNutMoManHinh()
         {
-            Type tab = null, hop = null;
-            List<string> thongBao = DongThongBao(delegate
-            {
-                using (Form main = MainWindow())
-                {
-                    TabView tabs = new TabView { Name = "tabViewMain", Dock = DockStyle.Fill };
-                    main.Controls.Add(tabs);
-                    NORLELIO.GPLX.CSDT.PM4.ucMenuPM4Vpdk menu = new NORLELIO.GPLX.CSDT.PM4.ucMenuPM4Vpdk();
-                    main.Controls.Add(menu);
-                    Application.DoEvents();
-                    Invoke(menu, "btnTimkiemHosoCapdoi_Click");
-                    tab = tabs.Controls.OfType<TabViewItem>().SelectMany(t => t.Controls.Cast<Control>()).Select(c => c.GetType()).FirstOrDefault();
-                    using (Timer dong = new Timer { Interval = 300 })
-                    {
-                        dong.Tick += delegate
-                        {
-                            Form f = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x is frmThuNhanHSSo);
-                            if (f != null) { hop = f.GetType(); f.Close(); }
-                        };
-                        dong.Start();
-                        Invoke(menu, "btnThunhanHosoCapdoi_Click");
-                    }
-                }
-            });
+            var thongBao = new List<string>();
+            Dictionary<string, string> moRa = GPLX.Tests.CsdtPm4.MenuPM4.BamMoiNut(db, "GPLX_VPDK", "tester", () => new NORLELIO.GPLX.CSDT.PM4.ucMenuPM4Vpdk(), thongBao, "btnTKBC");
 
-            string loi = string.Join(" | ", thongBao);
-            Assert.True(loi.Length == 0, loi);
-            Assert.Equal(typeof(ucTimKiemHS), tab);
-            Assert.Equal(typeof(frmThuNhanHSSo), hop);
+            var mongDoi = new Dictionary<string, string>
+            {
+                ["btnTimkiemHosoCapdoi"] = "NORLELIO.GPLX.CSDT.PM4.Vpdk.ucTimKiemHS",
+                ["btnTraGPLX"] = "NORLELIO.GPLX.CSDT.PM4.QLCapTraGPLX.ucCapTra",
+                ["btnTraCuuThongTin"] = "NORLELIO.GPLX.CSDT.PM4.TraCuuThongTin.ucTraCuuThongTin",
+                ["btnNhatkyTiepnhanHoso"] = "NORLELIO.GPLX.CSDT.PM4.DVCC3.frmDangKyOnline",
+                ["btnThunhanHosoCapdoi"] = "NORLELIO.GPLX.CSDT.PM4.Vpdk.frmThuNhanHSSo",
+                ["btnCauhinhThunhanAnh"] = "NORLELIO.GPLX.CSDT.PM2.frmCauHinh",
+            };
+            Assert.Equal(mongDoi.OrderBy(k => k.Key), moRa.OrderBy(k => k.Key));
+            Assert.True(!thongBao.Any(c => c.Contains("Exception") || c.Contains("→ Lỗi:")), string.Join(" | ", thongBao));
         }
 
         [Fact]

@@ -54,6 +54,43 @@ namespace NORLELIO.GPLX.CSDT.TracuuGplxSo {
             object[] results = this.Invoke("HosoYeucauSuaThongtin", new object[] { sTuNgay, sMaJaltaVo, sCandidate });
             return ((HosoYeuCauSuaThongTinResDto[])(results[0]));
         }
+
+        [SoapDocumentMethod("http://tempuri.org/GetListGplxPrinted", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
+        public GplxInfo[] GetListGplxPrinted(string sMaDK, string sSoGplx, string sSoSeri, string sMaDonvi, string sMaJaltaVo, string sCandidate) {
+            object[] results = this.Invoke("GetListGplxPrinted", new object[] { sMaDK, sSoGplx, sSoSeri, sMaDonvi, sMaJaltaVo, sCandidate });
+            return ((GplxInfo[])(results[0]));
+        }
+
+        [SoapDocumentMethod("http://tempuri.org/UpdateGplxDaTra", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
+        public bool UpdateGplxDaTra(string sMaDK, string sTTXuly, string sNgayTra, string sNguoiTra, ref string sMessage, string sMaJaltaVo, string sCandidate) {
+            object[] results = this.Invoke("UpdateGplxDaTra", new object[] { sMaDK, sTTXuly, sNgayTra, sNguoiTra, sMessage, sMaJaltaVo, sCandidate });
+            sMessage = ((string)(results[1]));
+            return ((bool)(results[0]));
+        }
+    }
+
+    /// <summary>A printed licence the department lists for hand-over (021's GplxInfo; dates as dd/MM/yyyy text).</summary>
+    [Serializable, DesignerCategory("code"), XmlType(Namespace="http://tempuri.org/")]
+    public class GplxInfo {
+        public string MaDK { get; set; }
+        public string HoVaTen { get; set; }
+        public string HaVaTenIn { get; set; }
+        public string NgaySinh { get; set; }
+        public string GioiTinh { get; set; }
+        public string SoCMT { get; set; }
+        public string MaQuocTich { get; set; }
+        public string NoiCT { get; set; }
+        public string NoiCT_MaDVHC { get; set; }
+        public string NoiCT_MaDVQL { get; set; }
+        public string SoGplx { get; set; }
+        public string SoSeri { get; set; }
+        public string HangGplx { get; set; }
+        public string NgayTTGplx { get; set; }
+        public string NgayInGplx { get; set; }
+        public string NgayCapGplx { get; set; }
+        public string NgayHHGplx { get; set; }
+        public string NgayTraGplx { get; set; }
+        public string NguoiTraGplx { get; set; }
     }
 
     /// <summary>A licence found by the renewal and lost-licence look-ups (021's ObjTraCuuCapDoiSo).</summary>
