@@ -265,6 +265,28 @@ namespace GPLX.Tests.CsdtPm4
             Assert.Equal(new[] { maDK }, thay);
         }
 
+        /// <summary>
+        /// The search screen's licence look-up bound by BindData_GPLX (QLThuNhanHSSo.ucTimKiemHS): with "cùng
+        /// tỉnh" chosen, the department's licence matching the name and birth date typed is listed.
+        /// </summary>
+        [Fact]
+        public void TimKiemHS_TraCuuCapDoiTheoBoLoc()
+        {
+            string soGplx;
+            string maDK = GplxDaIn(out soGplx);
+            List<string> thay = null;
+            RunScreen(new NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.ucTimKiemHS(), uc =>
+            {
+                uc.Controls.Find("txtHoTen", true)[0].Text = "Mai Văn Trả";
+                ((NORLELIO.GPLX.Controls.DateTimePickerEx)uc.Controls.Find("dtNgaySinh", true)[0]).SetDateTimeNullableValue(new DateTime(1980, 1, 15));
+                uc.Controls.Find("txtSoGPLX", true)[0].Text = soGplx;
+                ((RadioButton)uc.Controls.Find("rdbCapSo", true)[0]).Checked = true;
+                Call(uc, "BindData_GPLX");
+                thay = ((DataGridView)uc.Controls.Find("dgvGplx", true)[0]).Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells["dgvGplx_MaDK"].Value).ToList();
+            });
+            Assert.Equal(new[] { maDK }, thay);
+        }
+
         /// <summary>A screen in a tab of the start's main window (signed in as canbo1), its steps run with message boxes closed and kept.</summary>
         private static List<string> RunScreen(UserControl uc, Action<UserControl> steps)
         {
@@ -318,7 +340,8 @@ namespace GPLX.Tests.CsdtPm4
             Type t = form.GetType();
             while (t.GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly) == null)
                 t = t.BaseType;
-            t.GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly).Invoke(form, new object[] { form, EventArgs.Empty });
+            MethodInfo m = t.GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly);
+            m.Invoke(form, m.GetParameters().Length == 0 ? new object[0] : new object[] { form, EventArgs.Empty });
         }
     }
 }

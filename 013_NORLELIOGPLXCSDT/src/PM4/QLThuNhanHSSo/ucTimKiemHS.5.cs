@@ -281,12 +281,18 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo
         }
 
         /// <summary>
-        /// Always returns an empty array. The filter is not read.
+        /// The department's licences (TraCuuGPLXSo at URL_TRACUU_JALTAVO) matching the filter: name, the
+        /// database choice ("Old"/"New", carried in NgaySinh) and the department (NoiCapGPLX), with the
+        /// screen's birth date, identity number and licence number. Nothing found gives an empty array.
         /// </summary>
         private TracuuGplxSo.ObjTraCuuCapDoiSo[] TraCuuCapDoi(NguoiLX_GPLXEntity fillter)
         {
-            TracuuGplxSo.ObjTraCuuCapDoiSo[] objGplxs = new TracuuGplxSo.ObjTraCuuCapDoiSo[0];
-            return objGplxs;
+            TracuuGplxSo.TraCuuGPLXSo ws = new TracuuGplxSo.TraCuuGPLXSo();
+            ws.Url = QTHT_ThamSoHTBO.GetGiaTriThamSo("URL_TRACUU_JALTAVO");
+            DateTime? ngaySinh = dtNgaySinh.GetDateTimeNullableValue();
+            TracuuGplxSo.ObjTraCuuCapDoiSo[] objGplxs = ws.TraCuuCapDoiGPLXBySo(fillter.HoVaTen, ngaySinh.HasValue ? ngaySinh.Value.ToString("yyyyMMdd") : "",
+                txtSoCMT.Text.Trim(), txtSoGPLX.Text.Trim(), fillter.NgaySinh, fillter.NoiCapGPLX, Utils.EncodeTo64(fillter.NoiCapGPLX));
+            return objGplxs ?? new TracuuGplxSo.ObjTraCuuCapDoiSo[0];
         }
 
         /// <summary>
@@ -319,12 +325,19 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo
         }
 
         /// <summary>
-        /// Always returns an empty array. The filter is not read.
+        /// The centre's licences (TraCuuGPLXTw at URL_TRACUU_TW) matching the filter: name, the database
+        /// choice (in NgaySinh) and the issuing unit (NoiCapGPLX; none: every unit), with the screen's
+        /// birth date, identity number and licence number. Nothing found gives an empty array.
         /// </summary>
         private TraCuuGPLXTw.ObjTraCuuCapDoiTw[] TraCuuCapDoiTw(NguoiLX_GPLXEntity fillter)
         {
-            TraCuuGPLXTw.ObjTraCuuCapDoiTw[] objGplx = new TraCuuGPLXTw.ObjTraCuuCapDoiTw[0];
-            return objGplx;
+            TraCuuGPLXTw.TraCuuGPLXTw ws = new TraCuuGPLXTw.TraCuuGPLXTw();
+            ws.Url = QTHT_ThamSoHTBO.GetGiaTriThamSo("URL_TRACUU_TW");
+            DateTime? ngaySinh = dtNgaySinh.GetDateTimeNullableValue();
+            string noiCap = fillter.NoiCapGPLX ?? "";
+            TraCuuGPLXTw.ObjTraCuuCapDoiTw[] objGplx = ws.TraCuuCapDoiTW(fillter.HoVaTen, ngaySinh.HasValue ? ngaySinh.Value.ToString("yyyyMMdd") : "",
+                txtSoCMT.Text.Trim(), txtSoGPLX.Text.Trim(), noiCap, fillter.NgaySinh, QTHT_ThamSoHTBO.GetGiaTriThamSo("MA_SO_GTVT"), Utils.EncodeTo64(noiCap));
+            return objGplx ?? new TraCuuGPLXTw.ObjTraCuuCapDoiTw[0];
         }
         #endregion
 
