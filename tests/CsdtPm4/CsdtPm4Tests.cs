@@ -287,6 +287,68 @@ namespace GPLX.Tests.CsdtPm4
             Assert.Equal(new[] { maDK }, thay);
         }
 
+        /// <summary>
+        /// The public-service dossiers screen (ucTimKiemHSDVCong, which no menu opens): "Tìm kiếm" lists the
+        /// dossiers the DVCong service returns, and a double-click shows one in frmThunhanHosoDVCong with
+        /// the applicant and the licence it declares.
+        /// </summary>
+        [Fact]
+        public void HoSoDVCong_TimKiemVaXemHoSo()
+        {
+            var l = new TcpListener(IPAddress.Loopback, 0);
+            l.Start();
+            int port = ((IPEndPoint)l.LocalEndpoint).Port;
+            l.Stop();
+            string maDK = "DVC" + Guid.NewGuid().ToString("N").Substring(0, 12);
+            var yeuCau = new List<string>();
+            using (var http = new HttpListener())
+            {
+                http.Prefixes.Add("http://127.0.0.1:" + port + "/");
+                http.Start();
+                http.BeginGetContext(DVCongTraLoi(http, yeuCau, "<usp_getAll_NLX_InfoResult><MaDK>" + maDK + "</MaDK><SoHoSo>00001</SoHoSo><GioiTinh>70</GioiTinh>" +
+                    "<HoVaTen>Đinh Thị Công</HoVaTen><HoVaTenIn>DINH THI CONG</HoVaTenIn><MaQuocTich>VNM</MaQuocTich><NgaySinh>19890303</NgaySinh><SoCMT>099189000303</SoCMT>" +
+                    "<NoiCT>Xã Thử</NoiCT><NoiCT_MaDVHC>99001</NoiCT_MaDVHC><NoiCT_MaDVQL>99</NoiCT_MaDVQL><TrangThai>true</TrangThai><HangGPLX>B2</HangGPLX>" +
+                    "<SoGPLXDaCo>990123456777</SoGPLXDaCo><HangGPLXDaCo>B2</HangGPLXDaCo><DonViCapGPLXDaCo>99</DonViCapGPLXDaCo><NgayCapGPLXDaCo>20160501</NgayCapGPLXDaCo>" +
+                    "<NoiCapGPLXDaCo>99</NoiCapGPLXDaCo><NgayHHGPLXDaCo>20260501</NgayHHGPLXDaCo><NgayTTGPLXDaCo>20160420</NgayTTGPLXDaCo></usp_getAll_NLX_InfoResult>"), null);
+                ThamSo("URL_TRACUU_DVCONG", "http://127.0.0.1:" + port + "/DVCong.asmx");
+                ThamSo("MA_VPDK", "99102");
+
+                List<string> thay = null;
+                List<string> hop = RunScreen(new NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.ucTimKiemHSDVCong(), uc =>
+                {
+                    Call(uc, "TimKiemHS_Click");
+                    var luoi = (DataGridView)uc.Controls.Find("dgvsHoSo", true)[0];
+                    thay = luoi.Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells["MaDK"].Value).ToList();
+                    uc.GetType().GetMethod("dgvsHoSo_CellMouseDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                        .Invoke(uc, new object[] { luoi, new DataGridViewCellMouseEventArgs(1, 0, 0, 0, new MouseEventArgs(MouseButtons.Left, 2, 0, 0, 0)) });
+                });
+                Assert.Equal(new[] { maDK }, thay);
+                Assert.All(yeuCau, r => Assert.Contains("<maVPDK>99102</maVPDK>", r));
+                string hoSo = Assert.Single(hop);
+                Assert.StartsWith("Hồ sơ dịch vụ công", hoSo);
+                Assert.Contains("txtHoVaTen=Đinh Thị Công", hoSo);
+                Assert.Contains("txtSoGPLXHCarr=990123456777", hoSo);
+            }
+        }
+
+        /// <summary>The DVCong service's "hoso" as a listener answering each request with the rows given, keeping the requests.</summary>
+        private static AsyncCallback DVCongTraLoi(HttpListener http, List<string> yeuCau, string hang)
+        {
+            return ar =>
+            {
+                HttpListenerContext c;
+                try { c = http.EndGetContext(ar); } catch (Exception) { return; }
+                http.BeginGetContext(DVCongTraLoi(http, yeuCau, hang), null);
+                using (var r = new StreamReader(c.Request.InputStream))
+                    yeuCau.Add(r.ReadToEnd());
+                byte[] tra = Encoding.UTF8.GetBytes("<?xml version=\"1.0\" encoding=\"utf-8\"?><soap:Envelope xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\"><soap:Body>" +
+                    "<hosoResponse xmlns=\"http://tempuri.org/\"><hosoResult>" + hang + "</hosoResult></hosoResponse></soap:Body></soap:Envelope>");
+                c.Response.ContentType = "text/xml; charset=utf-8";
+                c.Response.OutputStream.Write(tra, 0, tra.Length);
+                c.Response.Close();
+            };
+        }
+
         /// <summary>A screen in a tab of the start's main window (signed in as canbo1), its steps run with message boxes closed and kept.</summary>
         private static List<string> RunScreen(UserControl uc, Action<UserControl> steps)
         {
@@ -303,9 +365,18 @@ namespace GPLX.Tests.CsdtPm4
             });
         }
 
+        private static IEnumerable<TextBox> TextBoxes(Control c)
+        {
+            foreach (Control con in c.Controls)
+            {
+                if (con is TextBox) yield return (TextBox)con;
+                foreach (TextBox t in TextBoxes(con)) yield return t;
+            }
+        }
+
         /// <summary>
         /// Runs steps with a timer that closes each message box and dialog as it opens, keeping
-        /// "title: text" (a report viewer's report text as its text).
+        /// "title: text" (a report viewer's report text, or a dialog's filled text boxes as name=text).
         /// </summary>
         private static List<string> Run(Action steps)
         {
@@ -324,7 +395,7 @@ namespace GPLX.Tests.CsdtPm4
                         else if (f.Modal)
                         {
                             var viewer = f.Controls.OfType<CrystalDecisions.Windows.Forms.CrystalReportViewer>().FirstOrDefault();
-                            hop.Add(f.Text + "\n" + (viewer == null ? "" : viewer.ReportText));
+                            hop.Add(f.Text + "\n" + (viewer == null ? string.Join("\n", TextBoxes(f).Where(t => t.Text != "").Select(t => t.Name + "=" + t.Text)) : viewer.ReportText));
                             f.Close();
                         }
                     }

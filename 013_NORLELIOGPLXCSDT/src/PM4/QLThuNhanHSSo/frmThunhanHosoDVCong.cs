@@ -221,8 +221,8 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo
                     }
                     cboHangGPLXHCarr.SelectedValue = objTraCuuCapDoiSo.HangGPLX;
                     txtSoGPLXHCarr.Text = objTraCuuCapDoiSo.SoGPLX;
-                    // A null licence date maps to MinValue, which shows as empty.
-                    dtpNgayCapGPLXHCarr.Value = objTraCuuCapDoiSo.NgayCapGPLX == null ? DateTime.MinValue : objTraCuuCapDoiSo.NgayCapGPLX.Value;
+                    // A missing licence date (MinValue) shows as empty.
+                    dtpNgayCapGPLXHCarr.Value = objTraCuuCapDoiSo.NgayCapGPLX;
                     dtpNgayHetHanGPLXHCarr.Value = objTraCuuCapDoiSo.NgayHHGPLX == null ? DateTime.MinValue : objTraCuuCapDoiSo.NgayHHGPLX.Value;
                     #endregion
                 }

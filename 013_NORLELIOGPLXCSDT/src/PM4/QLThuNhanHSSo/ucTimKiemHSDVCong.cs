@@ -11,13 +11,11 @@ using NORLELIO.GPLX.CSDT.TracuuGplxSo;
 using System.IO;
 using System.Data;
 using NORLELIO.GPLX.Controls;
-using NORLELIO.GPLX.Controls.Data;
 using System.Linq;
 using NORLELIO.GPLX.QTHT;
 using NORLELIO.GPLX.BO.VPDK;
 using NORLELIO.GPLX.QTHT.BO;
 using NORLELIO.GPLX.DM.UTILS;
-using NORLELIO.GPLX.DAL.VPDK.LINQDATA.SmartCard;
 using NORLELIO.GPLX.BO.CSDT;
 using NORLELIO.GPLX.CSDT.TraCuuGPLXTw;
 using NORLELIO.GPLX.CSDT.Properties;
@@ -27,6 +25,10 @@ using System.Threading;
 using NORLELIO.GPLX.XML.DAL;
 using NORLELIO.GPLX.XML.VpdkAndJaltaVo;
 using System.Drawing;
+using NguoiLX_HoSoBO = NORLELIO.GPLX.BO.VPDK.NguoiLX_HoSoBO;
+using DM_TrangThaiBO = NORLELIO.GPLX.BO.VPDK.DM_TrangThaiBO;
+using DM_DonViGTVTBO = NORLELIO.GPLX.BO.CSDT.DM_DonViGTVTBO;
+using XMLUtils = NORLELIO.GPLX.XML.DAL.XMLUtils;
 
 namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo
 {
@@ -1339,7 +1341,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo
 
         /// <summary>
         /// Synchronises only the registrations listed in strMaDangKy, a comma-separated list that
-        /// starts with a comma. The Talvovik build uses its own sync routine.
+        /// starts with a comma. The Talvovik branch sends them the same way.
         /// </summary>
         private void DoSyncDataFromPm4ToPm5Option(string strMaDangKy)
         {
@@ -1349,7 +1351,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo
                 string strError = string.Empty;
                 if (_isTalvovik)
                 {
-                    if (!NORLELIO.GPLX.BO.CSDT.NguoiLXBO.SyncDataFromPm4ToPm5Option_Talvovik(ref strError, strMaDangKy))
+                    if (!NORLELIO.GPLX.BO.CSDT.NguoiLXBO.SyncDataFromPm4ToPm5Option(ref strError, strMaDangKy))
                     {
                         MessageBox.Show("Có lỗi xảy ra trong quá trình đồng bộ dữ liệu: \n" + strError);//CẦN thông báo trên giao diện Phần mềm
                     }
@@ -1665,16 +1667,15 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo
                         row["Hạng GPLX"] = string.IsNullOrEmpty(item.HangGPLX) ? string.Empty : item.HangGPLX;
                         try
                         {
-                            // A null NamHocLX makes .Value throw, and the cell becomes "".
-                            row["Năm học lái xe"] = item.NamHocLX == 0 ? "" : item.NamHocLX.Value.ToString();
+                            row["Năm học lái xe"] = item.NamHocLX == 0 ? "" : item.NamHocLX.ToString();
                         }
                         catch { row["Năm học lái xe"] = ""; }
                         row["Nơi đã học lái xe"] = string.IsNullOrEmpty(item.TenDV) ? "" : item.TenDV;
                         row["Lý do cấp đổi"] = string.IsNullOrEmpty(item.LyDoCapDoi) ? "" : item.LyDoCapDoi;
                         row["Mục đích"] = string.IsNullOrEmpty(item.MucDichCapDoi) ? "" : item.MucDichCapDoi;
-                        try { row["Số năm lái xe"] = item.SoNamLX == 0 ? "" : item.SoNamLX.Value.ToString(); }
+                        try { row["Số năm lái xe"] = item.SoNamLX == 0 ? "" : item.SoNamLX.ToString(); }
                         catch { row["Số năm lái xe"] = ""; }
-                        try { row["Số Km lái xe an toàn"] = item.SoKmLXAnToan == 0 ? "" : item.SoKmLXAnToan.Value.ToString(); }
+                        try { row["Số Km lái xe an toàn"] = item.SoKmLXAnToan == 0 ? "" : item.SoKmLXAnToan.ToString(); }
                         catch { row["Số Km lái xe an toàn"] = ""; }
                         row["Trạng thái thu nhận"] = string.IsNullOrEmpty(item.TenTT) ? "" : item.TenTT;
                         row["Ghi chú"] = string.IsNullOrEmpty(item.GhiChuHS) ? "" : item.GhiChuHS;
