@@ -424,8 +424,8 @@ CREATE PROCEDURE [dbo].[usp_NguoiLX_HoSo_Update2]
     @TrangThai Bit,
     @MaHTCap VarChar(5),
     @NguoiKy NVarChar(50),
-    @NamcapLandau VarChar(4),
-    @IN_GPLX Int
+    @NamcapLandau VarChar(4) = NULL,
+    @IN_GPLX Int = NULL
 AS
 BEGIN
     SET NOCOUNT ON;

@@ -233,27 +233,113 @@ namespace GPLX.Tests.CsdtIntake
             Assert.Equal(0, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM NguoiLX_HoSo WHERE MaKhoaHoc = @p0", maKH)));
         }
 
-        // The intake menus, hosted as the start hosts them, open their screens as tabs of the main window:
-        // PM4's renewal search, and the intake menu's two intake screens ("Thêm mới hồ sơ", "Thêm mới Hồ sơ").
-        [Theory]
-        [InlineData(typeof(NORLELIO.GPLX.CSDT.PM4.ucMenuPM4), "btnTimkiemHosoCapdoi_Click", typeof(ucTimKiemHS))]
-        [InlineData(typeof(NORLELIO.GPLX.CSDT.ucMenuThuNhanHS), "btnCapDoiCapLai_Click", typeof(ucThuNhanHSSo))]
-        [InlineData(typeof(NORLELIO.GPLX.CSDT.ucMenuThuNhanHS), "btnThemMoiHS_Click", typeof(NORLELIO.GPLX.CSDT.PM4.QLThuNhanHS.ucThuNhanHS))]
-        [InlineData(typeof(NORLELIO.GPLX.CSDT.ucMenuThuNhanHS), "btnTimKiemHS_Click", typeof(ucTimKiemHS))]
-        public void Menu_MoManHinhTrongTab(Type menu, string nut, Type manHinh)
+        // "Thêm mới Hồ sơ" of the intake menu opens the course-based intake screen (ucThuNhanHS); a new
+        // dossier saved there is written to the office's database.
+        [Fact]
+        public void ThuNhanHS_MoTuMenu_LuuHoSoMoi()
         {
             DanhMuc();
-            var m = new Screen<UserControl>(() => (UserControl)Activator.CreateInstance(menu));
-            bool moRa = false;
+            Sql("DELETE FROM DM_LoaiHSo WHERE MaLoaiHs = 1");
+            Sql("INSERT INTO DM_LoaiHSo (MaLoaiHs, TenLoaiHs, TrangThai, Nhom, NguoiTao, NguoiSua, NgayTao, NgaySua) VALUES (1, N'Cấp mới GPLX', 1, '1', 'ADMIN', 'ADMIN', GETDATE(), GETDATE())");
+            Sql("DELETE FROM DM_LoaiHSo_GiayTo WHERE MaLoaiHS = 1");
+            Sql("INSERT INTO DM_LoaiHSo_GiayTo (MaGT, MaLoaiHS, MaHangGPLX, TenGT, TrangThai) VALUES (1, 1, 'B2', N'Đơn đề nghị', 1)");
+            Sql("DELETE FROM KhoaHoc WHERE MaKH = '99001K26B2001'");
+            Sql("INSERT INTO KhoaHoc (MaKH, MaCSDT, MaJaltaVo, TenKH, HangGPLX, HangDT, NgayKG, NgayBG, TrangThai) VALUES ('99001K26B2001', '99001', '99', N'Khóa B2 thử', 'B2', 'B2', @p0, @p1, 1)", DateTime.Today.AddMonths(-1), DateTime.Today.AddMonths(2));
+            string cmt = "1" + DateTime.Now.ToString("HHmmssfff");
+            string maDK = null, soHS = null;
+            var m = new Screen<NORLELIO.GPLX.CSDT.ucMenuThuNhanHS>(() => new NORLELIO.GPLX.CSDT.ucMenuThuNhanHS());
             m.Run(() =>
             {
-                menu.GetMethod(nut, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(m.Uc, new object[] { null, EventArgs.Empty });
-                Application.DoEvents();
                 var tabs = (TabView)Utils.FindControlRecursive(m.Uc.ParentForm, "tabViewMain");
-                moRa = tabs.Controls.OfType<TabViewItem>().Any(i => i.Controls.Cast<Control>().Any(c => c.GetType() == manHinh));
+                m.Call("btnThemMoiHS_Click");
+                Application.DoEvents();
+                var uc = tabs.Controls.OfType<TabViewItem>().SelectMany(i => i.Controls.OfType<NORLELIO.GPLX.CSDT.PM4.QLThuNhanHS.ucThuNhanHS>()).FirstOrDefault();
+                Assert.NotNull(uc);
+                var s = new Screen<NORLELIO.GPLX.CSDT.PM4.QLThuNhanHS.ucThuNhanHS>(uc);
+                s.Get<TextBox>("txtHo").Text = "Lê Văn";
+                s.Get<TextBox>("txtTen").Text = "Cường";
+                s.Get<TextBox>("txtNgay").Text = "05";
+                s.Get<TextBox>("txtThang").Text = "09";
+                s.Get<TextBox>("txtNam").Text = "1992";
+                s.Get<ComboBox>("cboQuocTich").SelectedValue = "VN";
+                s.Get<ComboBox>("cboGioiTinh").SelectedValue = "M";
+                s.Get<TextBox>("txtSoCM_HC").Text = cmt;
+                s.Get<NORLELIO.GPLX.Controls.DateTimePickerEx>("dtpexNgayCap").SetDateTimeNullableValue(new DateTime(2015, 3, 1));
+                foreach (string d in new[] { "TT", "CT" })
+                {
+                    s.Get<NORLELIO.GPLX.Controls.AutoCompleteTextBox>("atxtTinh_TP" + d).Value = TinhCsdt;
+                    s.Get<NORLELIO.GPLX.Controls.AutoCompleteTextBox>("atxtQuan_Huyen" + d).Value = HuyenCsdt;
+                    s.Get<TextBox>("txtDiaChi" + d).Text = "12 Đường Thử";
+                }
+                s.Get<NORLELIO.GPLX.Controls.DateTimePickerEx>("dtpNgayNhanHS").SetDateTimeNullableValue(DateTime.Today);
+                s.Get<ComboBox>("cboLoaiHS").SelectedValue = 1;
+                s.Call("cboLoaiHS_DropDownClosed");
+                s.Get<ComboBox>("cboHangGPLX").SelectedValue = "B2";
+                s.Call("cboHangGPLX_DropDownClosed");
+                s.Get<ComboBox>("cboMaKhoaHoc").SelectedValue = "99001K26B2001";
+                s.Call("cmdLuuHS_Click");
+                maDK = s.Get<TextBox>("txtMaDK").Text;
+                soHS = s.Get<TextBox>("txtSoHS").Text;
             });
-            Assert.True(moRa);
-            Assert.DoesNotContain(m.Captions, c => c.Contains("Exception") || c.StartsWith("Lỗi:"));
+            Assert.False(string.IsNullOrEmpty(maDK), string.Join(" | ", m.Captions));
+            Assert.Equal(cmt, Scalar("SELECT SoCMT FROM NguoiLX WHERE MaDK = @p0", maDK));
+            Assert.Equal("B2", Scalar("SELECT HangGPLX FROM NguoiLX_HoSo WHERE MaDK = @p0 AND SoHoSo = @p1", maDK, soHS));
+        }
+
+        private static readonly NORLELIO.GPLX.DAL.CSDT.Entities.DM_DVHCEntity TinhCsdt = new NORLELIO.GPLX.DAL.CSDT.Entities.DM_DVHCEntity { MaDvhc = "99", MaDVQL = "00", TenDvhc = "Tỉnh Thử", TenNganGon = "Tỉnh Thử" };
+        private static readonly NORLELIO.GPLX.DAL.CSDT.Entities.DM_DVHCEntity HuyenCsdt = new NORLELIO.GPLX.DAL.CSDT.Entities.DM_DVHCEntity { MaDvhc = "99001", MaDVQL = "99", TenDvhc = "Huyện Thử", TenNganGon = "Huyện Thử" };
+
+        // ucMenuPM4 in the start's main window: every button it shows opens its screen, as a tab or a
+        // dialog. "Báo cáo thống kê" is left out: its screen (PM4.Reports.ucBaoCao) has nothing in the code
+        // to run on (README).
+        [Fact]
+        public void MenuPM4_MoiNutMoManHinh()
+        {
+            DanhMuc();
+            var thongBao = new List<string>();
+            Dictionary<string, string> moRa = GPLX.Tests.CsdtPm4.MenuPM4.BamMoiNut(db, Db, User, () => new NORLELIO.GPLX.CSDT.PM4.ucMenuPM4(), thongBao, "btnTKBC");
+
+            var mongDoi = new Dictionary<string, string>
+            {
+                ["btnTimkiemHosoCapdoi"] = typeof(ucTimKiemHS).FullName,
+                ["btnTimkiemHosoCapmoi"] = typeof(ucTimKiemHS).FullName,
+                ["btnTraGPLX"] = "NORLELIO.GPLX.CSDT.PM4.QLCapTraGPLX.ucTraGplx",
+                ["btnTraCuuThongTin"] = "NORLELIO.GPLX.CSDT.PM4.TraCuuThongTin.ucTraCuuThongTin",
+                ["btnImportDL"] = "NORLELIO.GPLX.CSDT.PM4.QLCapTraGPLX.ucImportDS",
+                ["btnBCTraGPLX"] = "NORLELIO.GPLX.CSDT.PM4.QLCapTraGPLX.uc_baocao_tra_gplx",
+                ["btnNhatkyTiepnhanHoso"] = "NORLELIO.GPLX.CSDT.PM4.DVCC3.frmDangKyOnline",
+                ["btnThunhanHosoCapdoi"] = typeof(frmThuNhanHSSo).FullName,
+                ["btnThunhanHosoCapmoi"] = "NORLELIO.GPLX.CSDT.PM4.QLThuNhanHS.frmThuNhanHS",
+                ["btnCauhinhThunhanAnh"] = "NORLELIO.GPLX.CSDT.PM2.frmCauHinh",
+            };
+            Assert.Equal(mongDoi.OrderBy(k => k.Key), moRa.OrderBy(k => k.Key));
+            Assert.True(!thongBao.Any(c => c.Contains("Exception") || c.Contains("→ Lỗi:")), string.Join(" | ", thongBao));
+        }
+
+        // ucMenuThuNhanHS in the start's main window, for a clerk holding every function its buttons are
+        // tagged with (the two the designer hides, "Thêm mới Hồ sơ" and "Cập nhật thông tin khóa học",
+        // then show): every button opens its screen.
+        [Fact]
+        public void MenuThuNhanHS_MoiNutMoManHinh()
+        {
+            DanhMuc();
+            var thongBao = new List<string>();
+            Dictionary<string, string> moRa = GPLX.Tests.CsdtPm4.MenuPM4.BamMoiNut(db, Db, User, () => new NORLELIO.GPLX.CSDT.ucMenuThuNhanHS(), thongBao);
+
+            var mongDoi = new Dictionary<string, string>
+            {
+                ["btnThemMoiHS"] = "NORLELIO.GPLX.CSDT.PM4.QLThuNhanHS.ucThuNhanHS",
+                ["btnCapDoiCapLai"] = typeof(ucThuNhanHSSo).FullName,
+                ["btnTimKiemHS"] = typeof(ucTimKiemHS).FullName,
+                ["btnTimKiemSo"] = typeof(ucTimKiemHS).FullName,
+                ["btn_InportTTKhoaHoc"] = "NORLELIO.GPLX.CSDT.PM4.QLThuNhanHS.ucInPortKhoaHoc",
+                ["btnCapSo"] = "NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER30.frmThuNhanHSSo",
+                ["button1"] = "NORLELIO.GPLX.CSDT.PM4.QLThuNhanHS.frmThuNhanHS",
+                ["button2"] = "NORLELIO.GPLX.CSDT.PM4.QLThuNhanHS.frmThuNhanHS",
+                ["cmdCauHinhThuNhanAnh"] = "NORLELIO.GPLX.CSDT.PM2.frmCauHinh",
+            };
+            Assert.Equal(mongDoi.OrderBy(k => k.Key), moRa.OrderBy(k => k.Key));
+            Assert.True(!thongBao.Any(c => c.Contains("Exception") || c.Contains("→ Lỗi:")), string.Join(" | ", thongBao));
         }
 
         #region Helpers
@@ -298,6 +384,7 @@ namespace GPLX.Tests.CsdtIntake
             public System.Data.DataTable Exported;
 
             public Screen(Func<T> make) { this.make = make; }
+            public Screen(T opened) { uc = opened; }
 
             public void Run(Action steps)
             {

@@ -349,6 +349,96 @@ namespace GPLX.Tests.CsdtPm4
             };
         }
 
+        /// <summary>"Import dữ liệu GPLX đã in" (ucImportDS) takes the office's printed licences into its hand-over list, once.</summary>
+        [Fact]
+        public void ImportDS_LuuGplxDaInVaoDanhSachTra()
+        {
+            string soGplx;
+            string maDK = GplxDaIn(out soGplx);
+            List<string> hop = RunScreen(new NORLELIO.GPLX.CSDT.PM4.QLCapTraGPLX.ucImportDS(), uc =>
+            {
+                Call(uc, "btnTaiDS_Click");
+                Call(uc, "btnImport_Click");
+                Call(uc, "btnImport_Click");
+            });
+            Assert.Equal(soGplx, Sql(db, Db, "SELECT SoGplx FROM TraGplx WHERE MaDK = @p0", maDK));
+            Assert.Equal(DateTime.Today.AddDays(-3), Sql(db, Db, "SELECT NgayInGplx FROM TraGplx WHERE MaDK = @p0", maDK));
+            Assert.Equal(new[] { "Đã import 1 GPLX đã in.", "Đã import 0 GPLX đã in." }, hop.Select(c => c.Substring(c.IndexOf(": ") + 2).Trim()).ToArray());
+        }
+
+        /// <summary>
+        /// "Trả GPLX" (ucTraGplx; ucCapTra on the office's menu): the ticked licence is handed over on the
+        /// day given; the department's dossier takes the status chosen and the office keeps the day and clerk.
+        /// </summary>
+        [Fact]
+        public void TraGplx_DanhDauDaTraTaiSoVaVpdk()
+        {
+            string soGplx;
+            string maDK = GplxDaIn(out soGplx);
+            Sql(db, Db, "IF NOT EXISTS (SELECT 1 FROM DM_TrangThai WHERE MaTT = '12') INSERT INTO DM_TrangThai (MaTT, TenTT, TrangThai, NguoiTao, NguoiSua, NgayTao, NgaySua) VALUES ('12', N'Đã trả GPLX', 1, 'ADMIN', 'ADMIN', GETDATE(), GETDATE())");
+            RunScreen(new NORLELIO.GPLX.CSDT.PM4.QLCapTraGPLX.ucCapTra(), uc =>
+            {
+                uc.Controls.Find("txtSoGplx", true)[0].Text = soGplx;
+                Call(uc, "btnTimKiem_Click");
+                var luoi = (DataGridView)uc.Controls.Find("dgvGplx", true)[0];
+                Assert.Equal(maDK, Assert.Single(luoi.Rows.Cast<DataGridViewRow>()).Cells["MaDK"].Value);
+                luoi.Rows[0].Cells["colChon"].Value = true;
+                ((ComboBox)uc.Controls.Find("cboTrangThai", true)[0]).SelectedValue = "12";
+                ((DateTimePicker)uc.Controls.Find("dtpNgayTra", true)[0]).Value = new DateTime(2026, 12, 14);
+                Call(uc, "btnTraGplx_Click");
+            });
+            Assert.Equal("12", Sql(db, "GPLX_JALTAVO", "SELECT TT_XuLy FROM NguoiLX_HoSo WHERE MaDK = @p0", maDK));
+            Assert.Equal(new DateTime(2026, 12, 14), Sql(db, Db, "SELECT NgayTraGplx FROM TraGplx WHERE MaDK = @p0", maDK));
+            Assert.Equal("canbo1", Sql(db, Db, "SELECT NguoiTraGplx FROM TraGplx WHERE MaDK = @p0", maDK));
+        }
+
+        /// <summary>"Báo cáo trả GPLX" (uc_baocao_tra_gplx): the licences handed over on a day, and those still waiting that day.</summary>
+        [Fact]
+        public void BaoCaoTraGplx_DaTraVaChuaTraTrongNgay()
+        {
+            string daTra = "BC" + Guid.NewGuid().ToString("N").Substring(0, 12), chuaTra = daTra + "C";
+            foreach (var r in new[] { new object[] { daTra, new DateTime(2026, 10, 20) }, new object[] { chuaTra, DBNull.Value } })
+                Sql(db, Db, "INSERT INTO TraGplx (MaDK, HoVaTen, NgaySinh, GioiTinh, SoGplx, HangGplx, NgayInGplx, NgayHHGplx, NgayTraGplx, NguoiTraGplx, NgayTao, NgaySua, TransferFlag) " +
+                    "VALUES (@p0, N'Hồ Thị Báo', '19850101', 'F', '990000000001', 'B2', '2026-10-01', '01/10/2036', @p1, 'canbo1', GETDATE(), GETDATE(), 0)", r);
+            var ds = new Dictionary<int, List<string>>();
+            List<string> hop = RunScreen(new NORLELIO.GPLX.CSDT.PM4.QLCapTraGPLX.uc_baocao_tra_gplx(), uc =>
+            {
+                ((DateTimePicker)uc.Controls.Find("dtpNgay", true)[0]).Value = new DateTime(2026, 10, 20);
+                var loai = (ComboBox)uc.Controls.Find("cboLoaiDS", true)[0];
+                for (int i = 0; i < 2; i++)
+                {
+                    loai.SelectedIndex = i;
+                    Call(uc, "btnXem_Click");
+                    ds[i] = ((DataGridView)uc.Controls.Find("dgvTra", true)[0]).Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells["MaDK"].Value).ToList();
+                }
+            });
+            Assert.Empty(hop);
+            Assert.Contains(daTra, ds[0]);
+            Assert.DoesNotContain(chuaTra, ds[0]);
+            Assert.Contains(chuaTra, ds[1]);
+            Assert.DoesNotContain(daTra, ds[1]);
+        }
+
+        /// <summary>"Cập nhật thông tin khóa học" (ucInPortKhoaHoc): the courses of a centre's exchange file join the office's course list.</summary>
+        [Fact]
+        public void InPortKhoaHoc_CapNhatKhoaHocTuTepXml()
+        {
+            string maKH = "99K" + new Random(Guid.NewGuid().GetHashCode()).Next(1000000, 9999999);
+            string tep = Path.Combine(dir, "khoahoc.xml");
+            File.WriteAllText(tep, "<?xml version=\"1.0\" encoding=\"utf-8\"?><DU_LIEU><KHOA_HOC><MA_KHOA_HOC>" + maKH + "</MA_KHOA_HOC>" +
+                "<TEN_KHOA_HOC>Khóa B2 tháng 12</TEN_KHOA_HOC><HANG_GPLX>B2</HANG_GPLX><MA_HANG_DAO_TAO>B2</MA_HANG_DAO_TAO><SO_QD_KG>12/QĐ</SO_QD_KG>" +
+                "<NGAY_QD_KG>2026-12-01</NGAY_QD_KG><NGAY_KHAI_GIANG>2026-12-05</NGAY_KHAI_GIANG><NGAY_BE_GIANG>2027-03-05</NGAY_BE_GIANG>" +
+                "<NGAY_THI>2027-03-10</NGAY_THI><NGAY_SAT_HACH>2027-03-20</NGAY_SAT_HACH><SO_HOC_SINH>40</SO_HOC_SINH></KHOA_HOC></DU_LIEU>");
+            List<string> hop = RunScreen(new NORLELIO.GPLX.CSDT.PM4.QLThuNhanHS.ucInPortKhoaHoc(), uc =>
+            {
+                uc.Controls.Find("txtDuongDan", true)[0].Text = tep;
+                Call(uc, "btnCapNhat_Click");
+            });
+            Assert.Contains(hop, c => c.Contains("Cập nhật thông tin khóa học thành công."));
+            Assert.Equal("Khóa B2 tháng 12", Sql(db, Db, "SELECT TenKH FROM KhoaHoc WHERE MaKH = @p0", maKH));
+            Assert.Equal(40, Convert.ToInt32(Sql(db, Db, "SELECT TongSoHV FROM KhoaHoc WHERE MaKH = @p0", maKH)));
+        }
+
         /// <summary>A screen in a tab of the start's main window (signed in as canbo1), its steps run with message boxes closed and kept.</summary>
         private static List<string> RunScreen(UserControl uc, Action<UserControl> steps)
         {
