@@ -238,9 +238,9 @@ namespace GPLX.Tests.CsdtPm4
             soGplx = new Random(Guid.NewGuid().GetHashCode()).Next(100000000, 999999999) + "888";
             Sql(db, "GPLX_JALTAVO", "INSERT INTO NguoiLX (MaDK, DonViNhanHSo, HoVaTen, HoVaTenIn, NgaySinh, GioiTinh, SoCMT, MaQuocTich, NoiCT) " +
                 "VALUES (@p0, @p1, N'Mai Văn Trả', 'MAI VAN TRA', '19800115', 'M', '099180000015', 'VN', N'Huyện Thử')", maDK, vpdk + "01");
-            Sql(db, "GPLX_JALTAVO", "INSERT INTO NguoiLX_HoSo (MaDK, SoHoSo, MaDVNhanHSo, TT_XuLy) VALUES (@p0, '00001', @p1, '10')", maDK, vpdk + "01");
-            Sql(db, "GPLX_JALTAVO", "INSERT INTO NguoiLX_GPLX (MaDK, SoGPLX, HangGPLX, NoiCapGPLX, NgayCapGPLX, CoQuanQLGPLX, NgayHHGPLX, NgayTTGPLX, MaHTCap, SoSeri, NgayIn) " +
-                "VALUES (@p0, @p1, 'B2', '99', @p2, '99', @p3, @p2, 'CM', @p4, @p2)", maDK, soGplx, DateTime.Today.AddDays(-3), DateTime.Today.AddYears(10), "AB" + soGplx.Substring(6));
+            Sql(db, "GPLX_JALTAVO", "INSERT INTO NguoiLX_HoSo (MaDK, SoHoSo, MaDVNhanHSo, TT_XuLy, HangGPLX) VALUES (@p0, '00001', @p1, '10', 'B2')", maDK, vpdk + "01");
+            Sql(db, "GPLX_JALTAVO", "INSERT INTO NguoiLX_GPLX (MaDK, SoGPLX, HangGPLX, NoiCapGPLX, NgayCapGPLX, CoQuanQLGPLX, NgayHHGPLX, NgayTTGPLX, MaHTCap, SoSeri, NgayIn, GioiTinh) " +
+                "VALUES (@p0, @p1, 'B2', '99', @p2, '99', @p3, @p2, 'CM', @p4, @p2, 'M')", maDK, soGplx, DateTime.Today.AddDays(-3), DateTime.Today.AddYears(10), "AB" + soGplx.Substring(6));
             return maDK;
         }
 
