@@ -35,7 +35,8 @@ CREATE TABLE [dbo].[KeHoachSH_CSDT] (
 GO
 
 -- A new session and its plan. The session code is KSH + yyMM of the exam day + a three-digit number
--- within that month; the plan code is KH + the session code.
+-- within that month; the plan code is KH + the session code; the plan's ThangNam is MMyyyy, the month
+-- and year the planning screen's "Tìm kiếm" sends.
 CREATE PROCEDURE [dbo].[usp_KySH_ThemMoiThongTinKySH]
     @MaTTSH VarChar(6),
     @NgaySH DateTime,
@@ -63,7 +64,7 @@ BEGIN
     VALUES (@MaKySH_Output, @MaTTSH, @NgaySH, @GioSH, @SoQD, @TenKySH, 0, 0, GETDATE(), GETDATE());
     INSERT INTO [dbo].[KeHoachSH] ([MaKHSH], [MaKySH], [MaTTSH], [ThangNam], [NgayLap], [NguoiKy], [ChucVuNguoiKy],
         [NgayTrongThang], [ThuTrongTuan], [SoLuongThiSinh], [NgaySH])
-    VALUES (@MaKHSH_Output, @MaKySH_Output, @MaTTSH, CAST(@Nam AS VarChar(4)) + RIGHT('0' + CAST(@Thang AS VarChar(2)), 2), GETDATE(), N'', N'',
+    VALUES (@MaKHSH_Output, @MaKySH_Output, @MaTTSH, RIGHT('0' + CAST(@Thang AS VarChar(2)), 2) + CAST(@Nam AS VarChar(4)), GETDATE(), N'', N'',
         @NgayTrongThang, @ThuTrongTuan, 0, @NgaySH);
 END
 GO
@@ -99,8 +100,8 @@ END
 GO
 
 -- Candidates a session can take. LoaiDS 0: first-time candidates of the chosen schools' courses
--- (MaKhoaHoc: one code or codes each followed by '|') in no session yet; LoaiDS 1: candidates of
--- another session who did not pass (re-test).
+-- (MaCSDT, MaKhoaHoc: one code, or codes each followed by '|' as the screen sends for "-- Tất cả --")
+-- in no session yet; LoaiDS 1: candidates of another session who did not pass (re-test).
 CREATE PROCEDURE [dbo].[usp_NguoiLX_HoSo_SelectDanhSachThiSinh_LapKySH]
     @LoaiDS Int,
     @MaCSDT VarChar(100),
@@ -118,7 +119,7 @@ BEGIN
     LEFT JOIN [dbo].[DM_LoaiHSo] lh ON lh.[MaLoaiHs] = h.[MaLoaiHs]
     WHERE ((@LoaiDS = 0 AND ISNULL(h.[MaKySH], '') = '')
            OR (@LoaiDS = 1 AND ISNULL(h.[MaKySH], '') <> '' AND h.[MaKySH] <> ISNULL(@MaKySH, '') AND ISNULL(h.[KetQuaSH], '') <> 'DA'))
-      AND (ISNULL(@MaCSDT, '') = '' OR h.[MaCSDT] = @MaCSDT)
+      AND (ISNULL(@MaCSDT, '') = '' OR '|' + @MaCSDT + '|' LIKE '%|' + h.[MaCSDT] + '|%')
       AND (ISNULL(@MaKhoaHoc, '') = '' OR '|' + @MaKhoaHoc + '|' LIKE '%|' + h.[MaKhoaHoc] + '|%')
       AND (ISNULL(@HoVaTen, '') = '' OR n.[HoVaTen] LIKE N'%' + @HoVaTen + N'%')
       AND (ISNULL(@HangGPLX, '') = '' OR h.[HangGPLX] = @HangGPLX)
@@ -323,8 +324,13 @@ CREATE PROCEDURE [dbo].[usp_KeHoachSH_CSDT_Insert]
 AS
 BEGIN
     SET NOCOUNT ON;
+    -- The planning screen's "Thêm CSĐT - khóa học" sends no class: it is the course's, else its candidates'.
+    IF ISNULL(@MaHangBang, '') = ''
+        SELECT @MaHangBang = [HangGPLX] FROM [dbo].[KhoaHoc] WHERE [MaKH] = @MaKhoaHoc;
+    IF ISNULL(@MaHangBang, '') = ''
+        SELECT @MaHangBang = MAX([HangGPLX]) FROM [dbo].[NguoiLX_HoSo] WHERE [MaKhoaHoc] = @MaKhoaHoc AND [MaCSDT] = @MaCSDT;
     INSERT INTO [dbo].[KeHoachSH_CSDT] ([MaKHSH], [MaCSDT], [MaKhoaHoc], [MaHangBang], [SoLuongThiSinh])
-    VALUES (@MaKHSH, @MaCSDT, @MaKhoaHoc, @MaHangBang, @SoLuongThiSinh);
+    VALUES (@MaKHSH, @MaCSDT, @MaKhoaHoc, ISNULL(@MaHangBang, ''), ISNULL(@SoLuongThiSinh, 0));
 END
 GO
 
