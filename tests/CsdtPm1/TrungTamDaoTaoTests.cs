@@ -94,33 +94,33 @@ namespace GPLX.Tests.CsdtPm1
                             // timer keeps closing the message boxes the save shows
                             f.BeginInvoke((Action)(() =>
                             {
-                            try
-                            {
-                                var cboKH = Get<ComboBox>(f, "cboKhoaHoc");
-                                khoaHocs = ((System.Data.DataTable)cboKH.DataSource).Rows.Cast<System.Data.DataRow>().Select(r => (string)r["MaKH"]).ToList();
-                                cboKH.SelectedValue = maKH;
-                                Get<NumericUpDown>(f, "ntxtSoHoSo").Value = 3;
-                                Get<TextBox>(f, "txtHoVaTen").Text = "Lê Văn Cường";
-                                Call(f, "txtHoVaTen_KeyUp", new KeyEventArgs(Keys.G));
-                                Get<NORLELIO.GPLX.Controls.DateTimePickerEx>(f, "dtpNgaySinh").Value = new DateTime(1998, 7, 20);
-                                Get<ComboBox>(f, "cboQuocTich").SelectedValue = "VN";
-                                Get<TextBox>(f, "txtCMT").Text = cmt;
-                                foreach (string o in new[] { "atxtTT_HC", "atxtCT_HC" })
+                                try
                                 {
-                                    var a = Get<NORLELIO.GPLX.Controls.AutoCompleteTextBox>(f, o);
-                                    var quan = ((IEnumerable<NORLELIO.GPLX.DAL.CSDT.LINQDATA.DM_DVHC>)a.DataSource).Single(x => x.MaDvhc == "760");
-                                    a.Value = quan;
-                                    a.Text = quan.TenDayDu;
+                                    var cboKH = Get<ComboBox>(f, "cboKhoaHoc");
+                                    khoaHocs = ((System.Data.DataTable)cboKH.DataSource).Rows.Cast<System.Data.DataRow>().Select(r => (string)r["MaKH"]).ToList();
+                                    cboKH.SelectedValue = maKH;
+                                    Get<NumericUpDown>(f, "ntxtSoHoSo").Value = 3;
+                                    Get<TextBox>(f, "txtHoVaTen").Text = "Lê Văn Cường";
+                                    Call(f, "txtHoVaTen_KeyUp", new KeyEventArgs(Keys.G));
+                                    Get<NORLELIO.GPLX.Controls.DateTimePickerEx>(f, "dtpNgaySinh").Value = new DateTime(1998, 7, 20);
+                                    Get<ComboBox>(f, "cboQuocTich").SelectedValue = "VN";
+                                    Get<TextBox>(f, "txtCMT").Text = cmt;
+                                    foreach (string o in new[] { "atxtTT_HC", "atxtCT_HC" })
+                                    {
+                                        var a = Get<NORLELIO.GPLX.Controls.AutoCompleteTextBox>(f, o);
+                                        var quan = ((IEnumerable<NORLELIO.GPLX.DAL.CSDT.LINQDATA.DM_DVHC>)a.DataSource).Single(x => x.MaDvhc == "760");
+                                        a.Value = quan;
+                                        a.Text = quan.TenDayDu;
+                                    }
+                                    Get<TextBox>(f, "txtTT_ChiTiet").Text = "5 Lê Lợi";
+                                    Get<TextBox>(f, "txtCT_ChiTiet").Text = "5 Lê Lợi";
+                                    Get<ComboBox>(f, "cboInGplx").SelectedIndex = 1;
+                                    Get<NORLELIO.GPLX.Controls.DataGridViewStyle>(f, "dgvsGiayTo").Rows[0].Cells[0].Value = true;
+                                    Call(f, "btnLuu_Click", EventArgs.Empty);
+                                    hocViens = Get<DataGridView>(f, "dgvsDSHocVien").Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["HoVaTen"].Value)).ToList();
                                 }
-                                Get<TextBox>(f, "txtTT_ChiTiet").Text = "5 Lê Lợi";
-                                Get<TextBox>(f, "txtCT_ChiTiet").Text = "5 Lê Lợi";
-                                Get<ComboBox>(f, "cboInGplx").SelectedIndex = 1;
-                                Get<NORLELIO.GPLX.Controls.DataGridViewStyle>(f, "dgvsGiayTo").Rows[0].Cells[0].Value = true;
-                                Call(f, "btnLuu_Click", EventArgs.Empty);
-                                hocViens = Get<DataGridView>(f, "dgvsDSHocVien").Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["HoVaTen"].Value)).ToList();
-                            }
-                            catch (Exception ex) { loi = ex; }
-                            f.Close();
+                                catch (Exception ex) { loi = ex; }
+                                f.Close();
                             }));
                         }
                     }
