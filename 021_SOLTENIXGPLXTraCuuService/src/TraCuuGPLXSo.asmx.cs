@@ -224,6 +224,11 @@ namespace SOLTENIX.GPLX.TraCuu.Service
                         }
                     }
                 }
+                catch (PlatformNotSupportedException)
+                {
+                    // No ACLs on this platform (Mono): the folder's own write permission answers.
+                    bIsWrite = (File.GetAttributes(Path.GetDirectoryName(sFileURL)) & FileAttributes.ReadOnly) == 0;
+                }
                 catch
                 {
                     bIsWrite = false;

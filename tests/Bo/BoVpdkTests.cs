@@ -1,12 +1,8 @@
 using System;
-using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.IO;
-using System.Net;
-using System.Net.Sockets;
-using System.Text;
-using System.Threading;
 using GPLX.Tests.Infrastructure;
+using GPLX.Tests.TraCuu;
 using NORLELIO.GPLX.BO.VPDK;
 using Xunit;
 
@@ -15,18 +11,19 @@ namespace GPLX.Tests.Bo
     /// <summary>
     /// 010's BO.VPDK against the SQL Server stand-in (database GPLX_VPDK): the PM4 -> PM5 sync
     /// (NguoiLXBO.SyncDataFromPm4ToPm5) reads the files waiting to be sent, sends each with its portrait
-    /// through the ServiceSyncPm42Pm5 proxy (InsertHoSo of TraCuuGPLXSo) to the address in the system
-    /// setting URL_TRACUU_JALTAVO, and marks them sent. The PM5 end is a listener in the test that
-    /// answers InsertHoSo and keeps the requests.
+    /// through the ServiceSyncPm42Pm5 proxy to the address in the system setting URL_TRACUU_JALTAVO, which is
+    /// the department's InsertHoSo (021 hosted by xsp4, over GPLX_JALTAVO), and marks them sent.
     /// </summary>
     [Collection("SqlServer")]
-    public class BoVpdkTests
+    public class BoVpdkTests : IClassFixture<TraCuuSite>
     {
         private readonly SqlServerFixture db;
+        private readonly TraCuuSite site;
 
-        public BoVpdkTests(SqlServerFixture db)
+        public BoVpdkTests(SqlServerFixture db, TraCuuSite site)
         {
             this.db = db;
+            this.site = site;
             // The first web-service client Mono makes loads the system.net settings, which re-reads the
             // .config and drops connection strings set in memory; make one before pointing the setting.
             Activator.CreateInstance(typeof(NORLELIO.GPLX.BO.ServiceSyncPm42Pm5.TraCuuGPLXSo));
@@ -56,74 +53,50 @@ namespace GPLX.Tests.Bo
             return maDK;
         }
 
-        /// <summary>Answers every InsertHoSo with true and keeps the request bodies.</summary>
-        private static HttpListener Pm5(out string url, List<string> requests)
+        /// <summary>A system setting of the department's database (GPLX_JALTAVO), which 021 reads.</summary>
+        private void ThamSoSo(string ten, string giaTri)
         {
-            TcpListener l = new TcpListener(IPAddress.Loopback, 0);
-            l.Start();
-            int port = ((IPEndPoint)l.LocalEndpoint).Port;
-            l.Stop();
-            url = "http://127.0.0.1:" + port + "/TraCuuGPLXSo.asmx";
-            HttpListener http = new HttpListener();
-            http.Prefixes.Add("http://127.0.0.1:" + port + "/");
-            http.Start();
-            new Thread(() =>
-            {
-                try
-                {
-                    while (http.IsListening)
-                    {
-                        HttpListenerContext c = http.GetContext();
-                        using (StreamReader r = new StreamReader(c.Request.InputStream))
-                            lock (requests) requests.Add(r.ReadToEnd());
-                        byte[] res = Encoding.UTF8.GetBytes("<?xml version=\"1.0\" encoding=\"utf-8\"?><soap:Envelope xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\">" +
-                            "<soap:Body><InsertHoSoResponse xmlns=\"http://tempuri.org/\"><InsertHoSoResult>true</InsertHoSoResult></InsertHoSoResponse></soap:Body></soap:Envelope>");
-                        c.Response.ContentType = "text/xml; charset=utf-8";
-                        c.Response.OutputStream.Write(res, 0, res.Length);
-                        c.Response.Close();
-                    }
-                }
-                catch (HttpListenerException) { }
-                catch (ObjectDisposedException) { }
-                catch (InvalidOperationException) { }
-            }) { IsBackground = true }.Start();
-            return http;
+            TraCuuSite.Sql(db, "GPLX_JALTAVO", "DELETE FROM QTHT_ThamSoHT WHERE TenTS = @p0; INSERT INTO QTHT_ThamSoHT (MaTS, TenTS, GiaTriTS, TrangThai, NgayTao, NgaySua) VALUES (@p1, @p0, @p2, 1, GETDATE(), GETDATE())",
+                ten, Guid.NewGuid().ToString(), giaTri);
         }
 
         [Fact]
-        public void SyncPm4ToPm5_SendsFilesWithPortraitAndMarksThemSent()
+        public void SyncPm4ToPm5_SendsFilesWithPortraitToTheDepartmentAndMarksThemSent()
         {
             string dir = Path.Combine(Path.GetTempPath(), "gplx-bo-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(dir);
-            List<string> requests = new List<string>();
-            string url;
-            HttpListener pm5 = Pm5(out url, requests);
+            string soAnh = Path.Combine(dir, "so");
+            Directory.CreateDirectory(soAnh);
             try
             {
+                // 021's InsertHoSo stores the portrait under the department's IMG_PATH_JALTAVO_CD.
+                ThamSoSo("IMG_PATH_JALTAVO_CD", soAnh);
+                ThamSoSo("DUONGDAN_ANH_CHUKY", soAnh);
+                ThamSoSo("GPLX_QUOC_TE", "0");
                 string anh = Path.Combine(dir, "anh.jpg");
-                File.WriteAllBytes(anh, new byte[] { 0xFF, 0xD8, 0xFF, 0xE0, 1, 2, 3, 0xFF, 0xD9 });
+                byte[] jpeg = { 0xFF, 0xD8, 0xFF, 0xE0, 1, 2, 3, 0xFF, 0xD9 };
+                File.WriteAllBytes(anh, jpeg);
                 string coAnh = HoSoChoDongBo("Lê Văn Cường", anh);
                 string khongAnh = HoSoChoDongBo("Lê Văn Cường Hai", Path.Combine(dir, "khong-co.jpg"));
                 Sql("DELETE FROM QTHT_ThamSoHT WHERE TenTS = 'URL_TRACUU_JALTAVO'");
                 Sql("INSERT INTO QTHT_ThamSoHT (MaTS, TenTS, GiaTriTS, TrangThai, NgayTao, NgaySua) VALUES (@p0, 'URL_TRACUU_JALTAVO', @p1, 1, GETDATE(), GETDATE())",
-                    Guid.NewGuid().ToString(), url);
+                    Guid.NewGuid().ToString(), site.Url(db) + "TraCuuGPLXSo.asmx");
 
                 string thongBao = "";
                 Assert.True(NguoiLXBO.SyncDataFromPm4ToPm5(ref thongBao), thongBao);
 
-                Assert.Equal("04", Sql("SELECT TT_XuLy FROM NguoiLX_HoSo WHERE MaDK = @p0", coAnh));
-                string sent;
-                lock (requests) sent = Assert.Single(requests, q => q.Contains(coAnh));
-                Assert.Contains("<HoVaTen>Lê Văn Cường</HoVaTen>", sent);
-                Assert.Contains("<AnhChanDung>/9j/4AECA//Z</AnhChanDung>", sent);
+                Assert.True("04" == (string)Sql("SELECT TT_XuLy FROM NguoiLX_HoSo WHERE MaDK = @p0", coAnh), thongBao);
+                // The department holds the dossier, its portrait saved in its folder.
+                Assert.Equal("Lê Văn Cường", TraCuuSite.Sql(db, "GPLX_JALTAVO", "SELECT HoVaTen FROM NguoiLX WHERE MaDK = @p0", coAnh));
+                string duongDan = (string)TraCuuSite.Sql(db, "GPLX_JALTAVO", "SELECT DuongDanAnh FROM NguoiLX_HoSo WHERE MaDK = @p0", coAnh);
+                Assert.StartsWith(soAnh, duongDan);
+                Assert.Equal(jpeg, File.ReadAllBytes(duongDan.Replace('\\', '/')));
 
                 // A file whose portrait cannot be read stays waiting and is not sent.
                 Assert.Equal("03", Sql("SELECT TT_XuLy FROM NguoiLX_HoSo WHERE MaDK = @p0", khongAnh));
-                lock (requests) Assert.DoesNotContain(requests, q => q.Contains(khongAnh));
+                Assert.Equal(0, Convert.ToInt32(TraCuuSite.Sql(db, "GPLX_JALTAVO", "SELECT COUNT(*) FROM NguoiLX_HoSo WHERE MaDK = @p0", khongAnh)));
             }
             finally
             {
-                pm5.Close();
                 try { Directory.Delete(dir, true); } catch (IOException) { }
             }
         }

@@ -7,7 +7,6 @@ using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
-using System.Threading;
 using System.Reflection;
 using System.Windows.Forms;
 using Timer = System.Windows.Forms.Timer;
@@ -141,72 +140,36 @@ namespace GPLX.Tests.CsdtPm1
         }
 
         /// <summary>
-        /// The department's InsertHoSo as a listener that answers true and keeps the requests. 021's own
-        /// InsertHoSo refuses every dossier under Mono: its portrait-folder check reads Windows ACLs
-        /// (Directory.GetAccessControl), which Mono does not implement.
-        /// </summary>
-        private static HttpListener Pm5(out string url, List<string> requests)
-        {
-            var l = new TcpListener(IPAddress.Loopback, 0);
-            l.Start();
-            int port = ((IPEndPoint)l.LocalEndpoint).Port;
-            l.Stop();
-            url = "http://127.0.0.1:" + port + "/TraCuuGPLXSo.asmx";
-            var http = new HttpListener();
-            http.Prefixes.Add("http://127.0.0.1:" + port + "/");
-            http.Start();
-            new Thread(() =>
-            {
-                try
-                {
-                    while (http.IsListening)
-                    {
-                        HttpListenerContext c = http.GetContext();
-                        using (var r = new StreamReader(c.Request.InputStream))
-                            lock (requests) requests.Add(r.ReadToEnd());
-                        byte[] res = Encoding.UTF8.GetBytes("<?xml version=\"1.0\" encoding=\"utf-8\"?><soap:Envelope xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\">" +
-                            "<soap:Body><InsertHoSoResponse xmlns=\"http://tempuri.org/\"><InsertHoSoResult>true</InsertHoSoResult></InsertHoSoResponse></soap:Body></soap:Envelope>");
-                        c.Response.ContentType = "text/xml; charset=utf-8";
-                        c.Response.OutputStream.Write(res, 0, res.Length);
-                        c.Response.Close();
-                    }
-                }
-                catch (HttpListenerException) { }
-                catch (ObjectDisposedException) { }
-                catch (InvalidOperationException) { }
-            }) { IsBackground = true }.Start();
-            return http;
-        }
-
-        /// <summary>
         /// J30: "Đồng bộ dữ liệu" on the chosen dossiers (ucTimKiemHS hands their codes joined by commas)
-        /// sends each with its portrait to the department's InsertHoSo and marks it sent; a waiting dossier
-        /// that was not chosen is neither sent nor marked.
+        /// sends each with its portrait to the department's InsertHoSo (021 over GPLX_JALTAVO), which stores
+        /// it with the portrait in its folder, and marks it sent; a waiting dossier that was not chosen is
+        /// neither sent nor marked.
         /// </summary>
         [Fact]
         public void DongBoHoSoDaChon_GuiLenSoVaDanhDauDaGui()
         {
             string anh = Path.Combine(dir, "anh.jpg");
-            File.WriteAllBytes(anh, new byte[] { 0xFF, 0xD8, 0xFF, 0xE0, 7, 7, 7, 0xFF, 0xD9 });
+            byte[] jpeg = { 0xFF, 0xD8, 0xFF, 0xE0, 7, 7, 7, 0xFF, 0xD9 };
+            File.WriteAllBytes(anh, jpeg);
             string chon = HoSoPm4("Phạm Thị Lan", anh);
             string khongChon = HoSoPm4("Phạm Thị Lan Hai", anh);
-            var requests = new List<string>();
-            string url;
-            using (HttpListener pm5 = Pm5(out url, requests))
-            {
-                ThamSo("GPLX_VPDK", "URL_TRACUU_JALTAVO", url);
+            string soAnh = Path.Combine(dir, "so");
+            Directory.CreateDirectory(soAnh);
+            ThamSo("GPLX_JALTAVO", "IMG_PATH_JALTAVO_CD", soAnh);
+            ThamSo("GPLX_JALTAVO", "DUONGDAN_ANH_CHUKY", soAnh);
+            ThamSo("GPLX_JALTAVO", "GPLX_QUOC_TE", "0");
+            ThamSo("GPLX_VPDK", "URL_TRACUU_JALTAVO", site.Url(db) + "TraCuuGPLXSo.asmx");
 
-                string thongBao = "";
-                Assert.True(NORLELIO.GPLX.BO.CSDT.NguoiLXBO.SyncDataFromPm4ToPm5Option(ref thongBao, "," + chon), thongBao);
-                pm5.Close();
-            }
+            string thongBao = "";
+            Assert.True(NORLELIO.GPLX.BO.CSDT.NguoiLXBO.SyncDataFromPm4ToPm5Option(ref thongBao, "," + chon), thongBao);
 
-            Assert.Equal("04", Sql(db, "GPLX_VPDK", "SELECT TT_XuLy FROM NguoiLX_HoSo WHERE MaDK = @p0", chon));
-            string sent = Assert.Single(requests);
-            Assert.Contains("<MaDK>" + chon + "</MaDK>", sent);
-            Assert.Contains("<HoVaTen>Phạm Thị Lan</HoVaTen>", sent);
-            Assert.Contains("<AnhChanDung>/9j/4AcHB//Z</AnhChanDung>", sent);
+            Assert.True("04" == (string)Sql(db, "GPLX_VPDK", "SELECT TT_XuLy FROM NguoiLX_HoSo WHERE MaDK = @p0", chon), thongBao);
+            Assert.Equal("Phạm Thị Lan", Sql(db, "GPLX_JALTAVO", "SELECT HoVaTen FROM NguoiLX WHERE MaDK = @p0", chon));
+            string duongDan = (string)Sql(db, "GPLX_JALTAVO", "SELECT DuongDanAnh FROM NguoiLX_HoSo WHERE MaDK = @p0", chon);
+            Assert.StartsWith(soAnh, duongDan);
+            Assert.Equal(jpeg, File.ReadAllBytes(duongDan.Replace('\\', '/')));
             Assert.Equal("03", Sql(db, "GPLX_VPDK", "SELECT TT_XuLy FROM NguoiLX_HoSo WHERE MaDK = @p0", khongChon));
+            Assert.Equal(0, Convert.ToInt32(Sql(db, "GPLX_JALTAVO", "SELECT COUNT(*) FROM NguoiLX_HoSo WHERE MaDK = @p0", khongChon)));
         }
 
         /// <summary>

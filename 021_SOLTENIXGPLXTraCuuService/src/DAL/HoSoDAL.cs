@@ -227,7 +227,7 @@ namespace SOLTENIX.GPLX.TraCuu.Service.DAL
         /// <summary>
         /// True once any Allow rule exists for any account, explicit or inherited. It does not
         /// check that the service's own identity may write. A missing folder or an error reading
-        /// the ACL gives false.
+        /// the ACL gives false; where the platform has no ACLs, a folder that is not read-only passes.
         /// </summary>
         public static bool CheckReadWriteOnFolder(string sFolderPath)
         {
@@ -251,6 +251,11 @@ namespace SOLTENIX.GPLX.TraCuu.Service.DAL
                             }
                         }
                     }
+                }
+                catch (PlatformNotSupportedException)
+                {
+                    // No ACLs on this platform (Mono): the folder's own write permission answers.
+                    bResult = (File.GetAttributes(sFolderPath) & FileAttributes.ReadOnly) == 0;
                 }
                 catch
                 {

@@ -274,6 +274,11 @@ namespace SOLTENIX.GPLX.TraCuu.Service.DAL
                         }
                     }
                 }
+                catch (PlatformNotSupportedException)
+                {
+                    // No ACLs on this platform (Mono): the folder's own write permission answers.
+                    bHasReadWritePermission = (File.GetAttributes(sFolderPath) & FileAttributes.ReadOnly) == 0;
+                }
                 catch
                 {
                     bHasReadWritePermission = false;

@@ -728,6 +728,8 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.QLCapDoi
                     bool acceptAdd = false;
                     // The folder passes if any Allow rule exists for any account, whatever the
                     // rights or the account.
+                    try
+                    {
                     var rules = Directory.GetAccessControl(pathFileAnh).GetAccessRules(true, true, typeof(System.Security.Principal.NTAccount));
                     foreach (FileSystemAccessRule rule in rules)
                     {
@@ -736,6 +738,12 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.QLCapDoi
                             acceptAdd = true;
                             break;
                         }
+                    }
+                    }
+                    catch (PlatformNotSupportedException)
+                    {
+                        // No ACLs on this platform (Mono): the folder's own write permission answers.
+                        acceptAdd = (File.GetAttributes(pathFileAnh) & FileAttributes.ReadOnly) == 0;
                     }
                     if (!acceptAdd)
                     {
