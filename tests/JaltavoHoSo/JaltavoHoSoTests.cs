@@ -24,8 +24,8 @@ namespace GPLX.Tests.JaltavoHoSo
 {
     // PM5 issue/renewal applications of 018 (ucQLHoSoCapDoiGplx) against the SQL Server stand-in
     // (GPLX_JALTAVO): applications approved and rejected through the screen's own buttons, the approved
-    // list exported to Excel, an offline application file whose signature does not match refused, and the
-    // "Quản lý GPLX" submenu opening its screens.
+    // list exported to Excel, an offline application file received with its portrait or, when its signature
+    // does not match, refused, and the "Quản lý GPLX" submenu opening its screens.
     [Collection("SqlServer")]
     public class JaltavoHoSoTests : IDisposable
     {
@@ -146,6 +146,35 @@ namespace GPLX.Tests.JaltavoHoSo
             Assert.Single(screen.Messages, m => m.Contains("đã bị thay đổi trái phép"));
             Assert.Equal(0, Convert.ToInt32(Row("SELECT COUNT(*) FROM dbo.NguoiLX_HoSo WHERE MaDK = @p0", maDK)[0]));
             Assert.Equal(0, Convert.ToInt32(Row("SELECT COUNT(*) FROM dbo.NguoiLX WHERE MaDK = @p0", maDK)[0]));
+        }
+
+        [Fact]
+        public void OfflineApplicationFile_WithGoodSignature_IsReceivedWithItsPortrait()
+        {
+            string maDK = Ma();
+            string xml = Path.Combine(dir, "vpdk-" + maDK + ".xml");
+            string err = "";
+            byte[] anh = { 0xFF, 0x4F, 0xFF, 0x51, 9, 8, 7 };
+            var hoso = new VpdkAndJaltaVoEntity
+            {
+                MaDK = maDK, DonViNhanHSo = MaVp, HoDemNLX = "Vũ Văn", TenNLX = "Hải", HoVaTen = "Vũ Văn Hải", HoVaTenIn = "VU VAN HAI",
+                MaQuocTich = "VNM", NgaySinh = "19900101", GioiTinh = "M", SoCMT = "012345678901", SoHoSo = maDK.Substring(0, 10),
+                MaJaltaVo = MaSo, MaDVNhanHSo = MaVp, NgayNhanHSo = DateTime.Today.ToString("yyyyMMdd"), MaLoaiHs = "12", HangGPLX = "B2",
+                AnhChanDung = Convert.ToBase64String(anh),
+            };
+            Assert.True(VpdkAndJaltaVoDAL.WriteDataVpdk2JaltaVo(xml, new List<VpdkAndJaltaVoEntity> { hoso }, ref err), err);
+
+            var screen = new Screen(new ucQLHoSoCapDoiGplx());
+            screen.Run(() =>
+            {
+                screen.ChooseFile("openFileDialog1", xml);
+                screen.Call("tsbImportOffline_Click");
+            });
+
+            Assert.Contains("Tiếp nhận dữ liệu thành công!", screen.Messages);
+            Assert.Equal(new object[] { "32", MaVp, Path.Combine(dir, maDK + ".jp2") }, Row("SELECT TT_XuLy, MaDVNhanHSo, DuongDanAnh FROM dbo.NguoiLX_HoSo WHERE MaDK = @p0", maDK));
+            Assert.Equal(anh, File.ReadAllBytes(Path.Combine(dir, maDK + ".jp2")));
+            Assert.Equal(new object[] { "Vũ Văn Hải" }, Row("SELECT HoVaTen FROM dbo.NguoiLX WHERE MaDK = @p0", maDK));
         }
 
         [Fact]
