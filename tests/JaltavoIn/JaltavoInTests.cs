@@ -20,7 +20,8 @@ namespace GPLX.Tests.JaltavoIn
     /// <summary>
     /// PM6 of 018 against the SQL Server stand-in (GPLX_JALTAVO) and 021's DongBoDuLieuIn (xsp4): the handover
     /// slip of a printed batch (its report data through the Crystal stand-in), print rights saved for a
-    /// user and read back, and printed licences synced to the centre (GPLX_TW).
+    /// user and read back, and printed licences synced to the centre (the central print-sync stand-in,
+    /// stubs/GplxTwService, over GPLX_TW).
     /// </summary>
     [Collection("SqlServer")]
     public class JaltavoInTests : IClassFixture<TraCuuSite>
@@ -203,53 +204,69 @@ namespace GPLX.Tests.JaltavoIn
         }
 
         /// <summary>
-        /// J20: a printed licence listed as not synced is sent to the centre (021's DongBoDuLieuIn at
-        /// UrlDongBoPhoi): the centre's look-up finds it, the province's licence gets the card number, and
-        /// the screen lists it as synced.
+        /// J20: "Đồng bộ thông tin GPLX" sends the printed licences listed as not synced to the centre (the
+        /// central print-sync stand-in at UrlDongBoPhoi, which keeps them in GPLX_TW): the screen then lists
+        /// the licence as synced and the centre's look-up (021's WSTraCuuGPLXTw) finds it.
         /// </summary>
         [Fact]
         public void DongBo_GplxDaIn_DongBoLenTWVaTimThayOTW()
         {
-            string url = site.Url(db) + "DongBoDuLieuIn.asmx";
-            DatThamSo("UrlDongBoPhoi", url);
+            DatThamSo("UrlDongBoPhoi", site.CentralUrl(db) + "GplxLormetecDongBoDuLieuInService.asmx");
             string maDK = "79" + Ma(12), soGplx = "79" + new Random(Guid.NewGuid().GetHashCode()).Next(100000000, 999999999) + "9", soSeri = "AB" + Ma(6);
             string hoTen = "Vũ Đồng Bộ " + Ma(4);
-            Sql("INSERT INTO NguoiLX (MaDK, DonViNhanHSo, HoDemNLX, TenNLX, HoVaTen, NgaySinh, GioiTinh, SoCMT, MaQuocTich, NoiCT) " +
-                "VALUES (@p0, '79', N'Vũ Đồng', N'Bộ', @p1, '19900101', 'M', '079190000009', 'VNM', N'TP Hồ Chí Minh')", maDK, hoTen);
-            Sql("INSERT INTO NguoiLX_GPLX (MaDK, SoGPLX, HangGPLX, NoiCapGPLX, NgayCapGPLX, CoQuanQLGPLX, NgayHHGPLX, NgayTTGPLX, MaHTCap, NgayTao) " +
-                "VALUES (@p0, @p1, 'B2', '79', @p2, '79', @p3, @p4, 'CM', @p2)", maDK, soGplx, new DateTime(2024, 3, 1), new DateTime(2034, 3, 1), new DateTime(2024, 2, 15));
             ThemTheDaIn(maDK, soGplx, "LO" + Ma(8), "79" + Ma(4), hoTen, soSeri);
 
             using (var host = new Form())
             {
                 var uc = new ucQuanLyDongBo();
                 host.Controls.Add(uc);
-                Assert.Empty(TraLoiHopThoai(host, () =>
+                DataGridView grid = Field<DataGridView>(uc, "grvDanhDachPhoiHong");
+                List<string> thongBao = TraLoiHopThoai(host, () =>
                 {
                     host.Show();
                     Field<TextBox>(uc, "txtSearch").Text = maDK;
                     Field<Button>(uc, "btSearch").PerformClick();
-                }));
-                DataGridView grid = Field<DataGridView>(uc, "grvDanhDachPhoiHong");
-                DataGridViewRow row = Assert.Single(grid.Rows.Cast<DataGridViewRow>());
-                Assert.Equal("Chưa đồng bộ", row.Cells[7].Value);
-                grid.ClearSelection();
-                row.Selected = true;
-                uc.GetType().GetField("selectedRows", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(uc, grid.SelectedRows);
+                    Assert.Equal("Chưa đồng bộ", Assert.Single(grid.Rows.Cast<DataGridViewRow>()).Cells[7].Value);
 
-                List<string> thongBao = TraLoiHopThoai(host, () =>
-                    uc.GetType().GetMethod("DongBoDuLieuGPLX_Selected", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(uc, null));
+                    Field<ToolStripButton>(uc, "toolStripDongBo").PerformClick();
+                    for (DateTime het = DateTime.Now.AddSeconds(60); Field<bool>(uc, "dangDongBo") && DateTime.Now < het; )
+                        Application.DoEvents();
+                    Assert.Equal("Hoàn thành quá trình đồng bộ!", Field<string>(uc, "noiDungDongBo"));
+
+                    Field<ComboBox>(uc, "cbTrangThaiDB").SelectedIndex = 2;
+                    Field<Button>(uc, "btSearch").PerformClick();
+                    Assert.Equal("Đã đồng bộ", Assert.Single(grid.Rows.Cast<DataGridViewRow>()).Cells[7].Value);
+                });
                 Assert.True(thongBao.Count == 0, string.Join(" / ", thongBao));
             }
 
             Assert.Equal(1, Sql("SELECT TrangThaiDongBo FROM InHangDoiGPLX_his WHERE MaDK = @p0", maDK));
-            Assert.Equal(soSeri, Sql("SELECT SoSeri FROM NguoiLX_GPLX WHERE MaDK = @p0", maDK));
-            Assert.Contains(QuanLyDongBoBO.usp_DongBoGPLXLenTW_DaDongBo(maDK), h => h.MaDK == maDK);
             XElement tw = Call(site.Url(db), "WSTraCuuGPLXTw.asmx", "TraCuuCapDoiByTw",
                 P("sSearchCondition", soGplx), P("sCSDL", "TW"), P("sMaJaltaVo", "79"), P("sCandidate", ""));
             XElement gplx = Assert.Single(tw.Element(Tns + "TraCuuCapDoiByTwResult").Elements(Tns + "ObjTraCuuCapDoiTw"));
             Assert.Equal(maDK, (string)gplx.Element(Tns + "MaDangKy"));
+            Assert.Equal(hoTen, (string)gplx.Element(Tns + "HoVaTen"));
             Assert.Equal(soSeri, (string)gplx.Element(Tns + "SoSeri"));
+            Assert.Equal("15/02/2024", (string)gplx.Element(Tns + "NgayTTGPLX"));
+        }
+
+        /// <summary>
+        /// A printed licence the centre refuses (no issue date) is marked as a sync error with the centre's
+        /// reason, and the centre keeps nothing.
+        /// </summary>
+        [Fact]
+        public void DongBo_GplxTWTuChoi_GhiLoiDongBo()
+        {
+            DatThamSo("UrlDongBoPhoi", site.CentralUrl(db) + "GplxLormetecDongBoDuLieuInService.asmx");
+            string maDK = "79" + Ma(12);
+            ThemTheDaIn(maDK, "79" + Ma(10), "LO" + Ma(8), "79" + Ma(4), "Hồ Từ Chối", "AB" + Ma(6));
+            Sql("UPDATE InHangDoiGPLX_his SET NgayKy = NULL WHERE MaDK = @p0", maDK);
+
+            new LORMETEC.GPLX.DAL.Services.GplxTwDongBoDuLieuInServiceBO().DongBoDuLieuInByList(new List<string> { maDK });
+
+            Assert.Equal(-1, Sql("SELECT TrangThaiDongBo FROM InHangDoiGPLX_his WHERE MaDK = @p0", maDK));
+            Assert.Equal("Thiếu thông tin GPLX: NgayCapGPLX", Sql("SELECT NoiDungLoi FROM LoiDongBoGPLXLenTW WHERE MaDK = @p0 AND LoaiHinhDB = 'TW'", maDK));
+            Assert.Equal(0, Convert.ToInt32(TraCuuSite.Sql(db, "GPLX_TW", "SELECT COUNT(*) FROM GPLX WHERE MaDangKy = @p0", maDK)));
         }
     }
 }

@@ -16,7 +16,8 @@ namespace GPLX.Tests.TraCuu
     /// <summary>
     /// The look-up and sync web services (021) hosted by xsp4 (stubs/Xsp4) on a free 127.0.0.1 port: a copy
     /// of the site (its .asmx files and bin/) with 021's Web.config whose connection strings point at the
-    /// SQL Server stand-in, or at a port where no server listens. Stopped when the tests are done.
+    /// SQL Server stand-in, or at a port where no server listens; likewise the central print-sync stand-in
+    /// (stubs/GplxTwService). Stopped when the tests are done.
     /// </summary>
     public sealed class TraCuuSite : IDisposable
     {
@@ -25,13 +26,20 @@ namespace GPLX.Tests.TraCuu
 
         private readonly List<Process> servers = new List<Process>();
         private readonly List<string> folders = new List<string>();
-        private string withDatabase, withoutDatabase;
+        private string withDatabase, withoutDatabase, central;
 
         /// <summary>Base URL of the site whose databases are the stand-in's.</summary>
         public string Url(SqlServerFixture db)
         {
             lock (servers)
                 return withDatabase ?? (withDatabase = Start(name => db.ConnectionString(name)));
+        }
+
+        /// <summary>Base URL of the central print-sync stand-in (stubs/GplxTwService) over the stand-in's GPLX_TW.</summary>
+        public string CentralUrl(SqlServerFixture db)
+        {
+            lock (servers)
+                return central ?? (central = Start(name => db.ConnectionString(name), Path.Combine("stubs", "GplxTwService")));
         }
 
         /// <summary>Base URL of the site whose database server does not answer.</summary>
@@ -48,13 +56,13 @@ namespace GPLX.Tests.TraCuu
             }
         }
 
-        private string Start(Func<string, string> connectionString)
+        private string Start(Func<string, string> connectionString, string siteFolder = "021_SOLTENIXGPLXTraCuuService")
         {
             string root = FindRoot();
-            string site = Path.Combine(root, "021_SOLTENIXGPLXTraCuuService");
+            string site = Path.Combine(root, siteFolder);
             string host = Path.Combine(root, "stubs", "Xsp4", "bin", "Debug", "xsp4.exe");
-            if (!File.Exists(Path.Combine(site, "bin", "SOLTENIX.GPLX.TraCuu.Service.dll")) || !File.Exists(host))
-                throw new InvalidOperationException("Build 021_SOLTENIXGPLXTraCuuService and stubs/Xsp4 first.");
+            if (!Directory.Exists(Path.Combine(site, "bin")) || !File.Exists(host))
+                throw new InvalidOperationException("Build " + siteFolder + " and stubs/Xsp4 first.");
 
             string dir = Path.Combine(Path.GetTempPath(), "gplx-tracuu-" + Guid.NewGuid().ToString("N"));
             folders.Add(dir);
