@@ -5,6 +5,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using GPLX.Tests.Infrastructure;
+using GPLX.Tests.TraCuu;
 using NORLELIO.GPLX.COMMON;
 using NORLELIO.GPLX.Controls.TabView;
 using NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo;
@@ -18,15 +19,17 @@ namespace GPLX.Tests.CsdtIntake
     /// the screens' own classes, against the office's database GPLX_VPDK in the SQL Server stand-in.
     /// </summary>
     [Collection("SqlServer")]
-    public class CsdtIntakeTests
+    public class CsdtIntakeTests : IClassFixture<TraCuuSite>
     {
         private const string Db = "GPLX_VPDK";
         private const string User = "canbo1";
         private readonly SqlServerFixture db;
+        private readonly TraCuuSite site;
 
-        public CsdtIntakeTests(SqlServerFixture db)
+        public CsdtIntakeTests(SqlServerFixture db, TraCuuSite site)
         {
             this.db = db;
+            this.site = site;
             // The first web-service client Mono makes re-reads the .config; make one before pointing the settings.
             Activator.CreateInstance(typeof(NORLELIO.GPLX.CSDT.TracuuGplxSo.TraCuuGPLXSo));
             db.PointSetting("NORLELIO.GPLX.QTHT.Properties.Settings.GPLX_QTHTConnectionString", Db);
@@ -54,6 +57,50 @@ namespace GPLX.Tests.CsdtIntake
                 Assert.Equal("Bắt buộc nhập Tên", s.Get<ErrorProvider>("errNull_HV").GetError(s.Get<Control>("txtTen")));
             });
             Assert.Equal(truoc, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM NguoiLX")));
+        }
+
+        // The intake dialog, for a dossier that is examined ("Phải sát hạch"), lists the department's exam sessions
+        // (021's TraCuuKySatHachBySo at URL_TRACUU_JALTAVO).
+        [Fact]
+        public void ThuNhan_LietKeKySatHachCuaSo()
+        {
+            string k1 = "K" + Guid.NewGuid().ToString("N").Substring(0, 9), k2 = "K" + Guid.NewGuid().ToString("N").Substring(0, 9);
+            foreach (string k in new[] { k1, k2 })
+                TraCuuSite.Sql(db, "GPLX_JALTAVO", "INSERT INTO KySH (MaKySH, MaTTSH, NgaySH, NgayTao, NgaySua) VALUES (@p0, 'TT991', @p1, @p1, @p1)", k, new DateTime(2026, 12, 20));
+            ThamSo("URL_TRACUU_JALTAVO", site.Url(db) + "TraCuuGPLXSo.asmx");
+            List<string> ky = null;
+            var s = new Screen<frmThuNhanHSSo>(() => new frmThuNhanHSSo(User));
+            s.Run(() =>
+            {
+                s.Get<RadioButton>("rdbPhaiSH").Checked = true;
+                ky = ((IEnumerable<NORLELIO.GPLX.CSDT.TracuuGplxSo.ObjKySatHachSo>)s.Get<ComboBox>("cboMaKySH").DataSource)
+                    .Where(x => x.MaTTSH == "TT991").Select(x => x.MaKySH).ToList();
+            });
+            Assert.Equal(new[] { k1, k2 }.OrderBy(x => x), ky.OrderBy(x => x));
+        }
+
+        // The search screen's licence look-up "Cấp tại TW" finds a licence another province issued, which the
+        // centre holds (021's WSTraCuuGPLXTw.TraCuuCapDoiTW over GPLX_TW at URL_TRACUU_TW).
+        [Fact]
+        public void TraCuuGplxTW_TimThayGplxTinhKhac()
+        {
+            string maDK = "01" + Guid.NewGuid().ToString("N").Substring(0, 12), soGplx = "01" + DateTime.Now.ToString("HHmmssfff") + "5";
+            TraCuuSite.Sql(db, "GPLX_TW", "INSERT INTO GPLX (MaDangKy, SoGPLX, HangGPLX, SoHoSo, NoiCapGPLX, NgayCapGPLX, CoQuanQLGPLX, NgayHHGPLX, NgayTTGPLX, MoTaVN, MoTaEN, MaHTCap, " +
+                "HoTenDem, TenNLX, HoVaTen, NgaySinh, MaQuocTich, SoCMT, GioiTinh, SoSeri, NgayTao, NgaySua) VALUES (@p0, @p1, 'B2', '00001', '01', '20160301', '01', '20260301', " +
+                "'20160215', N'Ô tô', 'Car', 'CM', N'Đỗ Văn', N'Ngoại', N'Đỗ Văn Ngoại', '19800101', 'VNM', '001080000099', 'M', 'AB010101', '20160301', '20160301')", maDK, soGplx);
+            ThamSo("URL_TRACUU_TW", site.Url(db) + "WSTraCuuGPLXTw.asmx");
+            List<object[]> thay = null;
+            var t = new Screen<ucTimKiemHS>(() => new ucTimKiemHS());
+            t.Run(() =>
+            {
+                Button timGplx = t.Get<Button>("btnTK_GPLX");
+                t.Get<TabControl>("tabControl1").SelectedTab = t.Get<TabPage>("tbgTimKiemGPLX");
+                t.Get<RadioButton>("rdbCapTW").Checked = true;
+                t.Get<TextBox>("txtSoGPLX").Text = soGplx;
+                timGplx.PerformClick();
+                thay = t.Get<DataGridView>("dgvGplx").Rows.Cast<DataGridViewRow>().Select(r => new[] { r.Cells[1].Value, r.Cells[2].Value, r.Cells[4].Value, r.Cells[20].Value, r.Cells[18].Value }).ToList();
+            });
+            Assert.Equal(new object[] { maDK, soGplx, "Đỗ Văn Ngoại", "01", "15/02/2016" }, Assert.Single(thay));
         }
 
         private void DanhMuc()

@@ -122,6 +122,29 @@ namespace GPLX.Tests.TraCuu
         }
 
         /// <summary>
+        /// The printed class of a licence sent to the centre through 010's client (UpdateHangGplxPrinted):
+        /// the class dates sent are stored, those left out are cleared.
+        /// </summary>
+        [Fact]
+        public void UpdateHangGplxPrinted_NgayHangKhongGui_DeTrong()
+        {
+            string maDK = "79" + Guid.NewGuid().ToString("N").Substring(0, 12);
+            Sql(db, "GPLX_TW", "INSERT INTO GPLX (MaDangKy, SoGPLX, HangGPLX, SoHoSo, NoiCapGPLX, NgayCapGPLX, CoQuanQLGPLX, NgayTTGPLX, MoTaVN, MoTaEN, MaHTCap, " +
+                "HoTenDem, TenNLX, HoVaTen, NgaySinh, MaQuocTich, SoCMT, NgayTao, NgaySua, NgayTT_A1) VALUES (@p0, @p1, 'A1', '00001', '79', '20240301', '79', '20240215', " +
+                "N'Mô tô', 'Motorcycle', 'CM', N'Đào Văn', N'In', N'Đào Văn In', '19900101', 'VNM', '079190000077', '20240301', '20240301', '20100101')", maDK, SoGplxMoi());
+            var client = new NORLELIO.GPLX.BO.ServiceTW.DongBoDuLieuIn { Url = site.Url(db) + "DongBoDuLieuIn.asmx" };
+            string loi = "";
+
+            bool ok = client.UpdateHangGplxPrinted(new NORLELIO.GPLX.BO.ServiceTW.HangGplxPrint { MaDK = maDK, HangGplxIn = "B2", NgayTTIn = "15/02/2024", NgayTT_B2 = "2024-02-15" },
+                ref loi, "79", "");
+
+            Assert.True(ok, loi);
+            Assert.Equal("B2", Sql(db, "GPLX_TW", "SELECT HangGplxIn FROM GPLX WHERE MaDangKy = @p0", maDK));
+            Assert.Equal(new DateTime(2024, 2, 15), Sql(db, "GPLX_TW", "SELECT NgayTT_B2 FROM GPLX WHERE MaDangKy = @p0", maDK));
+            Assert.Equal(DBNull.Value, Sql(db, "GPLX_TW", "SELECT NgayTT_A1 FROM GPLX WHERE MaDangKy = @p0", maDK));
+        }
+
+        /// <summary>
         /// The registration office lists its printed licences (not the unprinted ones) and marks one
         /// handed over.
         /// </summary>

@@ -28,8 +28,9 @@ namespace NORLELIO.GPLX.CSDT.TracuuGplxSo {
         }
 
         [SoapDocumentMethod("http://tempuri.org/TraCuuKySatHachBySo", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
-        public ObjKySatHachSo[] TraCuuKySatHachBySo(string sMaJaltaVo, string sMaKySH, string sMaTTSH, string sCandidate) {
-            object[] results = this.Invoke("TraCuuKySatHachBySo", new object[] { sMaJaltaVo, sMaKySH, sMaTTSH, sCandidate });
+        public ObjKySatHachSo[] TraCuuKySatHachBySo(string sMaJaltaVo, string sMaTTSH, string sMaKySH, string sCandidate) {
+            // The screens pass the centre before the session; each goes to 021's element of that name.
+            object[] results = this.Invoke("TraCuuKySatHachBySo", new object[] { sMaJaltaVo, sMaTTSH, sMaKySH, sCandidate });
             return ((ObjKySatHachSo[])(results[0]));
         }
 

@@ -359,8 +359,49 @@ namespace SOLTENIX.GPLX.TraCuu.Service.DAL
         {
             try
             {
-                return new List<ObjTraCuuCapDoiTw>();
-
+                using (DbTwDataContext dt = new DbTwDataContext())
+                {
+                    long iPage = 0;
+                    // The same fields as TraCuuCapDoiByTw gives, read from the central GPLX rows.
+                    return dt.usp_GPLX_TraCuuCapDoiTW(sHoTen, sNgaySinhyyyyMMdd, sSoCMT, sSoGPLX, sNoiCapGPLX, sCSDL).Select(e => new ObjTraCuuCapDoiTw()
+                    {
+                        PageNumber = ++iPage,
+                        SoGPLX = e.SoGPLX,
+                        HangGPLX = e.HangGPLX,
+                        MaDangKy = e.MaDangKy,
+                        MaDK = e.MaDangKy,
+                        SoHoSo = e.SoHoSo,
+                        NoiCapGPLX = e.NoiCapGPLX,
+                        NoiCapGPLXText = e.NoiCapGPLX,
+                        NgayCapGPLX = e.NgayCapGPLX,
+                        CoQuanQLGPLX = e.CoQuanQLGPLX,
+                        NgayHHGPLX = e.NgayHHGPLX,
+                        // yyyyMMdd, the form the renewal screens turn into dd/MM/yyyy.
+                        NgayTTGPLX = e.NgayTTGPLX.ToString("yyyyMMdd"),
+                        NguoiKy = e.NguoiKy,
+                        MaHTCap = e.MaHTCap,
+                        NoiHocGPLX = e.NoiHocGPLX,
+                        NamHocGPLX = e.NamHocGPLX,
+                        HoVaTen = e.HoVaTen,
+                        HoVaTenIn = e.HoVaTen,
+                        NgaySinh = e.NgaySinh,
+                        MaQuocTich = e.MaQuocTich,
+                        DiaChi = e.NoiCT,
+                        NoiCT = e.NoiCT,
+                        NoiCT_MaDVHC = e.NoiCT_MaDVHC,
+                        NoiCT_MaDVQL = e.NoiCT_MaDVQL,
+                        SoCMT = e.SoCMT,
+                        SoSeri = e.SoSeri,
+                        GioiTinh = e.GioiTinh,
+                        GioiTinhString = e.GioiTinh.ToString(),
+                        MaViPham = e.MaViPham,
+                        NgayBDViPham = e.NgayBDViPham,
+                        NgayHHViPham = e.NgayHHViPham,
+                        TenViPham = "",
+                        QuocTich = e.MaQuocTich,
+                        AnhChanDung = ""
+                    }).ToList();
+                }
             }
             catch (Exception ex)
             {
@@ -614,17 +655,16 @@ namespace SOLTENIX.GPLX.TraCuu.Service.DAL
 
 
         /// <summary>
-        /// Turns a date string into a nullable date for the optional per-class dates. Empty or
-        /// unparseable text throws inside Convert.ToDateTime and comes back as null, which clears
-        /// that column. A null string does not throw: Convert.ToDateTime(null) returns
-        /// DateTime.MinValue, so null and empty input store different values. Parsing follows the
-        /// current thread culture, so the same text can give a different day and month order on
-        /// another server.
+        /// Turns a date string into a nullable date for the optional per-class dates. A null,
+        /// empty or unparseable text comes back as null, which clears that column. Parsing follows
+        /// the current thread culture, so the same text can give a different day and month order
+        /// on another server.
         /// </summary>
         private DateTime? SetDatetimeNullable(string sNgayTT)
         {
             try
             {
+                if (string.IsNullOrEmpty(sNgayTT)) return null;
                 return Convert.ToDateTime(sNgayTT);
             }
             catch (Exception)
