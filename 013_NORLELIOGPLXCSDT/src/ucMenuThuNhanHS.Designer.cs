@@ -32,7 +32,7 @@ namespace NORLELIO.GPLX.CSDT
                 if (tmpControl != null)
                 {
                     TabView tabMain = (TabView)tmpControl;
-                    UserControl uc = (UserControl)Activator.CreateInstance("NORLELIO.GPLX.CSDT", "NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.ucThuNhanHSSo").Unwrap();
+                    UserControl uc = (UserControl)Activator.CreateInstance("NORLELIO.GPLX.CSDT", "NORLELIO.GPLX.CSDT.PM4.QLThuNhanHS.ucThuNhanHS").Unwrap();
                     TabViewItem tabItem = new TabViewItem("Thu nhận hồ sơ", uc);
 
                     for (int i = 0; i < tabMain.Items.Count; )
@@ -436,7 +436,7 @@ namespace NORLELIO.GPLX.CSDT
 
         private void cmdCauHinhThuNhanAnh_Click(object sender, EventArgs e)
         {
-            Form ch = (Form)Activator.CreateInstance("NORLELIO.GPLX.CSDT", "NORLELIO.GPLX.CSDT.PM2.frmCauHinh").Unwrap();
+            PM2.frmCauHinh ch = new PM2.frmCauHinh();
             ch.ShowDialog();
         }
     }

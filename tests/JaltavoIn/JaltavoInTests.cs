@@ -247,7 +247,7 @@ namespace GPLX.Tests.JaltavoIn
             Assert.Equal(maDK, (string)gplx.Element(Tns + "MaDangKy"));
             Assert.Equal(hoTen, (string)gplx.Element(Tns + "HoVaTen"));
             Assert.Equal(soSeri, (string)gplx.Element(Tns + "SoSeri"));
-            Assert.Equal("15/02/2024", (string)gplx.Element(Tns + "NgayTTGPLX"));
+            Assert.Equal("20240215", (string)gplx.Element(Tns + "NgayTTGPLX"));
         }
 
         /// <summary>
