@@ -27,7 +27,7 @@ namespace NORLELIO.GPLX.CSDT.PM1
                 // Clearing first keeps one screen in the panel; each click builds a fresh
                 // instance.
                 pnTabView.Controls.Clear();
-                pnTabView.Controls.Add((Control)Activator.CreateInstance("NORLELIO.GPLX.CSDT", "NORLELIO.GPLX.CSDT.PM1.ucQuanLyCSDT").Unwrap());
+                pnTabView.Controls.Add(new ucQuanLyCSDT());
             }
         }
 
@@ -38,7 +38,7 @@ namespace NORLELIO.GPLX.CSDT.PM1
             {
                 Panel pnTabView = (Panel)myControl;
                 pnTabView.Controls.Clear();
-                pnTabView.Controls.Add((Control)Activator.CreateInstance("NORLELIO.GPLX.CSDT", "NORLELIO.GPLX.CSDT.PM1.ucQuanLyDaoTao").Unwrap());
+                pnTabView.Controls.Add(new ucQuanLyDaoTao());
             }
         }
 

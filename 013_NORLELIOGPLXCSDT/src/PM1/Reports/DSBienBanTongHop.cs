@@ -8,7 +8,9 @@ namespace NORLELIO.GPLX.CSDT.PM1.Reports
     /// <summary>
     /// Typed data set of the training centre's reports: the graduation certificate
     /// (rptChungNhanTotNghiep.rpt) reads the rows of usp_NguoiLX_HoSo_RPT_CNTN, plus ImageStream
-    /// that the caller fills with the portrait's JPEG bytes.
+    /// that the caller fills with the portrait's JPEG bytes; the exam-result summary minutes
+    /// (uc_InTongHopKetQuaSatHach) read the centre's candidates of one session from
+    /// usp_rpt_BienBanTongHopKQSH_ChiTiet.
     /// </summary>
     public partial class DSBienBanTongHop : DataSet
     {
@@ -16,6 +18,19 @@ namespace NORLELIO.GPLX.CSDT.PM1.Reports
         {
             DataSetName = "DSBienBanTongHop";
             Tables.Add(new usp_NguoiLX_HoSo_RPT_CNTNDataTable());
+            Tables.Add(new usp_rpt_BienBanTongHopKQSH_ChiTietDataTable());
+        }
+
+        /// <summary>The columns are those the procedure returns; the adapter fills them by name.</summary>
+        public partial class usp_rpt_BienBanTongHopKQSH_ChiTietDataTable : DataTable
+        {
+            public usp_rpt_BienBanTongHopKQSH_ChiTietDataTable() : base("usp_rpt_BienBanTongHopKQSH_ChiTiet")
+            {
+                foreach (string c in new[] { "MaKySH", "NgaySH", "SoBD", "MaDK", "HoVaTen", "NgaySinh", "SoCMT", "HangGPLX", "KetQua_LyThuyet",
+                    "KetQua_Hinh", "KetQua_Duong", "KetQuaSH", "DuongDanAnh" })
+                    Columns.Add(c, c == "NgaySH" ? typeof(DateTime) : c.StartsWith("KetQua_") ? typeof(int) : typeof(string));
+                Columns.Add("ImageStream", typeof(byte[]));
+            }
         }
 
         public partial class usp_NguoiLX_HoSo_RPT_CNTNDataTable : DataTable, IEnumerable<usp_NguoiLX_HoSo_RPT_CNTNRow>
@@ -92,6 +107,26 @@ namespace NORLELIO.GPLX.CSDT.PM1.Reports.DSBienBanTongHopTableAdapters
     /// </summary>
     public partial class usp_rpt_BienBanTongHopKQSH_ChiTietTableAdapter : System.ComponentModel.Component
     {
+        private readonly SqlConnection _connection = new SqlConnection();
+
         public bool ClearBeforeFill { get; set; }
+
+        public SqlConnection Connection { get { return _connection; } }
+
+        /// <summary>The candidates of centre MaCSDT in session MaKySH, by candidate number.</summary>
+        public int Fill(DSBienBanTongHop.usp_rpt_BienBanTongHopKQSH_ChiTietDataTable dataTable, string MaKySH, string MaCSDT)
+        {
+            if (ClearBeforeFill) dataTable.Clear();
+            using (SqlCommand cmd = new SqlCommand("usp_rpt_BienBanTongHopKQSH_ChiTiet", _connection))
+            {
+                cmd.CommandType = CommandType.StoredProcedure;
+                cmd.Parameters.AddWithValue("@MaKySH", (object)MaKySH ?? DBNull.Value);
+                cmd.Parameters.AddWithValue("@MaCSDT", (object)MaCSDT ?? DBNull.Value);
+                using (SqlDataAdapter da = new SqlDataAdapter(cmd))
+                {
+                    return da.Fill(dataTable);
+                }
+            }
+        }
     }
 }
