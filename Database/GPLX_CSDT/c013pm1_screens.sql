@@ -1,14 +1,5 @@
 -- Procedures of the training centre's database (GPLX_CSDT) that PM1's written screens call and that
--- no other script creates: the session list and the exam-result summary minutes.
-
--- Every exam session the centre holds (CSDT KySHDALBase.SelectAll; the minutes screen lists them).
-CREATE PROCEDURE [dbo].[usp_KySH_SelectAll]
-AS
-BEGIN
-    SET NOCOUNT ON;
-    SELECT * FROM [dbo].[KySH] ORDER BY [MaKySH];
-END
-GO
+-- no other script creates: the exam-result summary minutes.
 
 -- The exam-result summary minutes of one session for one centre (PM1 uc_InTongHopKetQuaSatHach,
 -- DSBienBanTongHop): the centre's candidates in the session with their results, by candidate number.
