@@ -23,12 +23,14 @@ namespace NORLELIO.GPLX.CSDT.PM1
             return hang;
         }
 
-        /// <summary>A label and its field, added to the row.</summary>
+        /// <summary>A label and its field, added to the row together (they wrap as one).</summary>
         internal static T Truong<T>(FlowLayoutPanel hang, string nhan, T truong, int rong) where T : Control
         {
-            hang.Controls.Add(new Label { Text = nhan, AutoSize = true, Margin = new Padding(6, 7, 2, 0) });
+            FlowLayoutPanel cap = new FlowLayoutPanel { AutoSize = true, WrapContents = false, Margin = new Padding(0) };
+            cap.Controls.Add(new Label { Text = nhan, AutoSize = true, Margin = new Padding(6, 7, 2, 0) });
             truong.Width = rong;
-            hang.Controls.Add(truong);
+            cap.Controls.Add(truong);
+            hang.Controls.Add(cap);
             return truong;
         }
 

@@ -10,7 +10,7 @@ namespace NORLELIO.GPLX.CSDT.PM1.QLHocSinh
     /// <summary>
     /// "Cập nhật KQ tốt nghiệp và CCN": finds the trainees of a course (NguoiLX_HoSoBO.SearchTN;
     /// "Tốt nghiệp" 0 = graduation not yet entered, 1 = entered) and opens frmCapNhatCCN on the
-    /// rows chosen in the grid (all found when none is chosen) to enter their graduation and
+    /// trainees found, in the grid's order, to step through them entering their graduation and
     /// vocational certificates.
     /// </summary>
     public class uc_CSDT_TimKhoaDT_UCCN : UserControl
@@ -50,8 +50,7 @@ namespace NORLELIO.GPLX.CSDT.PM1.QLHocSinh
 
         private void CapNhat()
         {
-            IEnumerable<DataGridViewRow> dong = grdHocVien.SelectedRows.Count > 0 ? grdHocVien.SelectedRows.Cast<DataGridViewRow>().OrderBy(r => r.Index) : grdHocVien.Rows.Cast<DataGridViewRow>();
-            List<frmCapNhatCCN.DanhSach> lst = dong.Select(r => (usp_NguoiLX_HoSo_Search_TNResult)r.DataBoundItem)
+            List<frmCapNhatCCN.DanhSach> lst = grdHocVien.Rows.Cast<DataGridViewRow>().Select(r => (usp_NguoiLX_HoSo_Search_TNResult)r.DataBoundItem)
                 .Select(hv => new frmCapNhatCCN.DanhSach { MaDK = hv.MaDK, SoHs = hv.SoHoSo }).ToList();
             if (lst.Count == 0)
             {
