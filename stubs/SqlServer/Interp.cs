@@ -256,7 +256,7 @@ CREATE TEMP VIEW IF NOT EXISTS [__is_routines] AS
                         (TSql.IsTextType(type) ? TextColumns : numeric).Add(name);
                         if (Values.DateKind(type) is string k) { if (!nondate.Contains(name)) DateColumns[name] = DateColumns.TryGetValue(name, out var hk) && hk != k ? "datetime" : k; }
                         else { nondate.Add(name); DateColumns.TryRemove(name, out _); }
-                        ColumnTypes[name] = ColumnTypes.TryGetValue(name, out var had) && had != null && !had.Equals(type, StringComparison.OrdinalIgnoreCase) ? null : type;
+                        ColumnTypes[name] = ColumnTypes.TryGetValue(name, out var had) && (had == null || !had.Equals(type, StringComparison.OrdinalIgnoreCase)) ? null : type;
                     }
                 }
             TextColumns.ExceptWith(numeric);
@@ -1225,12 +1225,103 @@ CREATE TEMP VIEW IF NOT EXISTS [__is_routines] AS
             sc.RowCount = n;
         }
 
-        /// <summary>T-SQL type names of the select list items that say their type (CAST/CONVERT, variables, COUNT).</summary>
+        /// <summary>T-SQL type names of the select list items that say their type (CAST/CONVERT, variables, COUNT,
+        /// columns of the tables the query reads).</summary>
         List<string> Hints(List<Tok> toks, Scope sc) => HintsNamed(toks, sc).Select(h => h.hint).ToList();
 
-        /// <summary>Select list items as (output name, type hint); items that only pass on a column of a
-        /// derived table (SELECT ... FROM (SELECT ...) t) take the hint of that column.</summary>
-        List<(string name, string hint)> HintsNamed(List<Tok> toks, Scope sc)
+        /// <summary>The row sources of one SELECT's FROM clause (tables of this or an attached database, #temp tables,
+        /// table variables, derived tables) by the name the query calls each (its alias, else the table's name), with
+        /// their columns' T-SQL types; Outer is the enclosing query's, whose columns a subquery also sees.</summary>
+        class FromScope
+        {
+            public List<(string name, List<(string name, string hint)> cols)> Sources = new List<(string, List<(string, string)>)>();
+            public FromScope Outer;
+
+            /// <summary>The type of column `col` of the source called `qualifier` (of any source when null), here or
+            /// in an enclosing query; found says whether a source has that column.</summary>
+            public string Type(string qualifier, string col, out bool found)
+            {
+                for (var f = this; f != null; f = f.Outer)
+                    foreach (var s in f.Sources)
+                        if (s.cols != null && (qualifier == null || qualifier.Equals(s.name, StringComparison.OrdinalIgnoreCase)))
+                            foreach (var c in s.cols)
+                                if (col.Equals(c.name, StringComparison.OrdinalIgnoreCase)) { found = true; return c.hint; }
+                found = false; return null;
+            }
+        }
+
+        static readonly HashSet<string> FromEnds = new HashSet<string>(StringComparer.OrdinalIgnoreCase)
+            { "WHERE", "GROUP", "ORDER", "HAVING", "UNION", "EXCEPT", "INTERSECT", "OPTION", "FOR", "INTO" };
+
+        /// <summary>The sources of the FROM clause whose keyword is toks[fromAt].</summary>
+        FromScope ParseFrom(List<Tok> toks, int fromAt, Scope sc, FromScope outer)
+        {
+            var f = new FromScope { Outer = outer };
+            bool starts = true, lateral = false; int d = 0;
+            for (int j = fromAt + 1; j < toks.Count; j++)
+            {
+                var x = toks[j];
+                if (d == 0 && (x.IsOp(";") || (x.K == TK.Word && FromEnds.Contains(x.V)))) break;
+                if (starts && d == 0 && (x.IsName || x.K == TK.Var || (x.IsOp("(") && j + 1 < toks.Count && toks[j + 1].Is("SELECT"))))
+                {
+                    starts = false;
+                    List<(string, string)> cols; string name; int e;
+                    if (x.IsOp("("))
+                    {
+                        // a derived table: sees the enclosing query's columns (APPLY: also the sources before it)
+                        e = TSql.Match(toks, j);
+                        cols = HintsNamed(toks.GetRange(j + 1, e - j - 1), sc, lateral ? f : outer, true);
+                        name = null; e++;
+                    }
+                    else
+                    {
+                        e = j + 1;
+                        while (e + 1 < toks.Count && toks[e].IsOp(".") && (toks[e + 1].IsName || toks[e + 1].IsOp("."))) e += toks[e + 1].IsOp(".") ? 1 : 2;
+                        cols = TableColumns(toks.GetRange(j, e - j), sc);
+                        name = toks[e - 1].V;
+                        if (e < toks.Count && toks[e].IsOp("(")) e = TSql.Match(toks, e) + 1; // t (NOLOCK)
+                    }
+                    if (e < toks.Count && toks[e].Is("AS")) e++;
+                    if (e < toks.Count && toks[e].IsName && !NotAlias.Contains(toks[e].V) && !FromEnds.Contains(toks[e].V)) name = toks[e++].V;
+                    f.Sources.Add((name, cols));
+                    j = e - 1;
+                    continue;
+                }
+                if (x.IsOp("(")) d++; else if (x.IsOp(")")) d--;
+                else if (d == 0 && (x.IsOp(",") || x.Is("JOIN") || x.Is("APPLY"))) { starts = true; lateral = x.Is("APPLY"); }
+            }
+            return f;
+        }
+
+        /// <summary>The columns of the table these tokens name (of this or an attached database, a #temp table, a
+        /// table variable) in order, with their declared T-SQL types; null when there is no such table.</summary>
+        List<(string name, string hint)> TableColumns(List<Tok> name, Scope sc)
+        {
+            string schema = "main", table;
+            if (name[0].K == TK.Var) { table = sc.TableName(VarKey(name[0].V)); schema = "temp"; }
+            else
+            {
+                var seg = new List<string> { "" };
+                foreach (var t in name) if (t.IsOp(".")) seg.Add(""); else seg[seg.Count - 1] = t.V;
+                table = seg[seg.Count - 1];
+                if (table.StartsWith("#")) schema = "temp";
+                else if (seg.Count == 3) try { schema = sc.DatabaseSchema(seg[0]) ?? "main"; } catch (SqlError) { return null; }
+            }
+            if (table == null) return null;
+            var cols = new List<(string, string)>();
+            using (var c = conn.CreateCommand())
+            {
+                c.CommandText = "PRAGMA [" + schema + "].table_info('" + table.Replace("'", "''") + "')";
+                using var r = c.ExecuteReader();
+                while (r.Read()) { string col = r.GetString(1); cols.Add((col, (schema == "temp" ? null : DeclaredType(schema, table, col)) ?? r.GetString(2))); }
+            }
+            return cols.Count > 0 ? cols : null;
+        }
+
+        /// <summary>Select list items as (output name, type hint); a column takes the type of the column of the
+        /// FROM clause's table (or derived table) that it reads, as SQL Server types it. Outside a derived table
+        /// or subquery (inner false), a column that no source of the query has is left to SQLite.</summary>
+        List<(string name, string hint)> HintsNamed(List<Tok> toks, Scope sc, FromScope outer = null, bool inner = false)
         {
             var res = new List<(string name, string hint)>();
             int k = 1;
@@ -1243,28 +1334,23 @@ CREATE TEMP VIEW IF NOT EXISTS [__is_routines] AS
                 else if (d == 0 && (toks[end].Is("FROM") || toks[end].Is("WHERE") || toks[end].Is("UNION") || toks[end].Is("ORDER") || toks[end].Is("INTO"))) break;
             }
             if (!toks[0].Is("SELECT")) return res;
-            var derived = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
-            d = 0;
-            for (int j = end; j < toks.Count; j++)
-            {
-                if (toks[j].IsOp("(") && d == 0 && j + 1 < toks.Count && toks[j + 1].Is("SELECT"))
-                {
-                    int e = TSql.Match(toks, j);
-                    foreach (var h in HintsNamed(toks.GetRange(j + 1, e - j - 1), sc))
-                        if (h.name != null && h.hint != null) derived[h.name] = h.hint;
-                    j = e; continue;
-                }
-                if (toks[j].IsOp("(")) d++; else if (toks[j].IsOp(")")) d--;
-            }
+            int fromAt = end < toks.Count && toks[end].Is("INTO") ? TopLevel(toks, end, t => t.Is("FROM") || t.Is("WHERE") || t.Is("UNION") || t.Is("ORDER")) : end;
+            var from = fromAt >= 0 && fromAt < toks.Count && toks[fromAt].Is("FROM") ? ParseFrom(toks, fromAt, sc, outer) : new FromScope { Outer = outer };
             foreach (var it in SplitArgs(toks.GetRange(k, end - k)))
             {
                 var x = it; string h = null, name = null;
+                if (x.Count > 0 && x[x.Count - 1].IsOp("*") && (x.Count == 1 || (x.Count == 3 && x[1].IsOp(".") && x[0].IsName)))
+                {
+                    // * / t.*: the columns of those sources, in order
+                    var srcs = from.Sources.Where(s => x.Count == 1 || x[0].V.Equals(s.name, StringComparison.OrdinalIgnoreCase)).ToList();
+                    if (srcs.Count == 0 || srcs.Any(s => s.cols == null)) return res; // not known: no hints from here on
+                    foreach (var s in srcs) res.AddRange(s.cols);
+                    continue;
+                }
                 int asAt = x.FindLastIndex(t => t.Is("AS"));
                 if (asAt > 0 && asAt == x.Count - 2 && x[asAt + 1].IsName) { name = x[asAt + 1].V; x = x.Take(asAt).ToList(); }
                 else if (x.Count >= 2 && x[x.Count - 1].IsName && (x[x.Count - 2].IsName || x[x.Count - 2].IsOp(")"))) { name = x[x.Count - 1].V; x = x.Take(x.Count - 1).ToList(); }
-                string source = x.Count > 0 && x[x.Count - 1].IsName && x.All(t => t.IsName || t.IsOp(".")) ? x[x.Count - 1].V : null;
-                name ??= source;
-                if (source != null && derived.TryGetValue(source, out var dh)) { res.Add((name, dh)); continue; }
+                if (x.Count > 0 && x[x.Count - 1].IsName && x.All(t => t.IsName || t.IsOp("."))) { res.Add((name ?? x[x.Count - 1].V, ExprHint(x, sc, from, !inner))); continue; }
                 while (x.Count > 2 && x[0].IsOp("(") && TSql.Match(x, 0) == x.Count - 1) x = x.Skip(1).Take(x.Count - 2).ToList();
                 if (x.Count > 2 && (x[0].Is("CONVERT") || x[0].Is("TRY_CONVERT")) && x[1].IsOp("(")) { int j = 2; h = TSql.TypeName(x, ref j); }
                 else if (x.Count > 2 && (x[0].Is("CAST") || x[0].Is("TRY_CAST")) && x[1].IsOp("("))
@@ -1280,7 +1366,7 @@ CREATE TEMP VIEW IF NOT EXISTS [__is_routines] AS
                 else if (x.Count > 1 && x[0].K == TK.Word && x[1].IsOp("(") && FuncTypes.TryGetValue(x[0].V, out var ft)) h = ft;
                 else if (x.Count >= 1 && x[0].Is("CURRENT_TIMESTAMP")) h = "datetime";
                 else if (x.Count > 3 && x[0].IsName && x[0].V.Equals("dbo", StringComparison.OrdinalIgnoreCase) && x[1].IsOp(".") && x[3].IsOp("(") && db.Funcs.TryGetValue(x[2].V, out var uf) && TSql.Match(x, 3) == x.Count - 1) h = uf.Returns;
-                else h = ExprHint(x, sc, true); // aggregates, ISNULL, CASE, arithmetic (SUM of decimal(p,s) is decimal(38,s))
+                else h = ExprHint(x, sc, from, true); // aggregates, ISNULL, CASE, arithmetic (SUM of decimal(p,s) is decimal(38,s)), subqueries
                 res.Add((name, h));
             }
             return res;
@@ -1317,14 +1403,23 @@ CREATE TEMP VIEW IF NOT EXISTS [__is_routines] AS
 
         static readonly string[] NumRank = { "bit", "tinyint", "smallint", "int", "bigint", "decimal", "float" };
 
-        /// <summary>The T-SQL type of an expression where the columns, variables and literals it is made of
-        /// say it: ISNULL/COALESCE, CASE, MIN/MAX/SUM/AVG, ABS/ROUND, arithmetic; null when unknown.</summary>
-        string ExprHint(List<Tok> x, Scope sc, bool top = false)
+        /// <summary>The T-SQL type of an expression where the columns (of the sources in `from`), variables and
+        /// literals it is made of say it: ISNULL/COALESCE, CASE, MIN/MAX/SUM/AVG, ABS/ROUND, arithmetic, a scalar
+        /// subquery; null when unknown.</summary>
+        string ExprHint(List<Tok> x, Scope sc, FromScope from, bool top = false)
         {
             while (x.Count > 2 && x[0].IsOp("(") && TSql.Match(x, 0) == x.Count - 1) x = x.Skip(1).Take(x.Count - 2).ToList();
             if (x.Count == 0) return null;
             if (x[x.Count - 1].IsName && x.All(t => t.IsName || t.IsOp(".")))
-                return top ? null : db.ColumnTypes.TryGetValue(x[x.Count - 1].V, out var ct) ? ct : null; // a bare column: SQLite gives its type
+            {
+                // a column: its type in the source that has it; one that no source has (a source the stand-in cannot
+                // read) takes the type that every table declaring that name gives it, else (top) SQLite's
+                bool found = false;
+                string h = from?.Type(x.Count >= 3 ? x[x.Count - 3].V : null, x[x.Count - 1].V, out found);
+                if (found) return h;
+                return top ? null : db.ColumnTypes.TryGetValue(x[x.Count - 1].V, out var ct) ? ct : null;
+            }
+            if (x[0].Is("SELECT")) return HintsNamed(x, sc, from, true).Select(hn => hn.hint).FirstOrDefault();
             if (x.Count == 1)
             {
                 var t = x[0];
@@ -1336,8 +1431,8 @@ CREATE TEMP VIEW IF NOT EXISTS [__is_routines] AS
             }
             if (x[0].Is("CASE"))
             {
-                // the first branch (THEN / ELSE) whose type is known
-                int d = 0, cs = 0, st = -1;
+                // the branches' (THEN / ELSE) type of highest precedence
+                int d = 0, cs = 0, st = -1; var branches = new List<string>();
                 for (int j = 1; j < x.Count; j++)
                 {
                     if (x[j].IsOp("(")) d++; else if (x[j].IsOp(")")) d--;
@@ -1347,12 +1442,12 @@ CREATE TEMP VIEW IF NOT EXISTS [__is_routines] AS
                     if (cs > 0) continue;
                     if (x[j].Is("WHEN") || x[j].Is("ELSE") || x[j].Is("END"))
                     {
-                        if (st >= 0 && ExprHint(x.GetRange(st, j - st), sc) is string h) return h;
+                        if (st >= 0) branches.Add(ExprHint(x.GetRange(st, j - st), sc, from));
                         st = -1;
                     }
                     if (x[j].Is("THEN") || x[j].Is("ELSE")) st = j + 1;
                 }
-                return null;
+                return Highest(branches);
             }
             // arithmetic / concatenation at depth 0
             var parts = new List<List<Tok>>(); var cur = new List<Tok>(); int dd = 0, cd = 0; bool mul = false;
@@ -1370,7 +1465,7 @@ CREATE TEMP VIEW IF NOT EXISTS [__is_routines] AS
                 string best = null; int rank = -1, scales = 0;
                 foreach (var part in parts)
                 {
-                    var h = ExprHint(part, sc);
+                    var h = ExprHint(part, sc, from);
                     if (h == null) return null;
                     if (TSql.IsTextType(h)) return "nvarchar(4000)";
                     var tt = TType.FromName(h);
@@ -1388,14 +1483,16 @@ CREATE TEMP VIEW IF NOT EXISTS [__is_routines] AS
                 string f = x[0].V.ToUpperInvariant();
                 switch (f)
                 {
-                    case "ISNULL": case "COALESCE": case "NULLIF":
-                        foreach (var a in args) if (ExprHint(a, sc) is string h) return h;
+                    case "ISNULL": case "NULLIF": // the first argument's type
+                        foreach (var a in args) if (ExprHint(a, sc, from) is string h) return h;
                         return null;
+                    case "COALESCE":
+                        return Highest(args.Select(a => ExprHint(a, sc, from)));
                     case "MIN": case "MAX": case "ABS": case "ROUND": case "CEILING": case "FLOOR":
-                        return args.Count > 0 ? ExprHint(args[0], sc) : null;
+                        return args.Count > 0 ? ExprHint(args[0], sc, from) : null;
                     case "SUM": case "AVG":
                         {
-                            var h = args.Count > 0 ? ExprHint(args[args.Count - 1], sc) : null;
+                            var h = args.Count > 0 ? ExprHint(args[args.Count - 1], sc, from) : null;
                             if (h == null) return null;
                             var tt = TType.FromName(h);
                             if (tt.Tds == 0x6A) return "decimal(38," + (f == "AVG" ? Math.Max(6, (int)tt.Scale) : tt.Scale) + ")";
@@ -1406,6 +1503,25 @@ CREATE TEMP VIEW IF NOT EXISTS [__is_routines] AS
                 return FuncTypes.TryGetValue(f, out var ft) ? ft : null;
             }
             return null;
+        }
+
+        static readonly string[] Precedence = { "binary", "varbinary", "char", "varchar", "nchar", "nvarchar", "uniqueidentifier", "timestamp", "image", "text", "ntext",
+            "bit", "tinyint", "smallint", "int", "bigint", "smallmoney", "money", "decimal", "real", "float", "time", "date", "smalldatetime", "datetime", "datetime2", "datetimeoffset" };
+
+        /// <summary>The type SQL Server gives a CASE or COALESCE over values of these types: the highest in its data
+        /// type precedence (of decimals, the larger scale); null when none is known.</summary>
+        static string Highest(IEnumerable<string> types)
+        {
+            string best = null; int rank = -2;
+            foreach (var h in types)
+            {
+                if (h == null) continue;
+                string b = h.ToLowerInvariant().Replace("[", "").Replace("]", "").Trim();
+                if (b.Contains('(')) b = b.Substring(0, b.IndexOf('(')).Trim();
+                int r = Array.IndexOf(Precedence, b == "numeric" ? "decimal" : b);
+                if (r > rank || (r == rank && (b == "decimal" || b == "numeric") && TType.FromName(h).Scale > TType.FromName(best).Scale)) { rank = r; best = h; }
+            }
+            return best;
         }
 
         static readonly Dictionary<string, string> FuncTypes = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase)

@@ -2,7 +2,9 @@ using System;
 using System.Data.SqlClient;
 using System.Linq;
 using GPLX.Tests.Infrastructure;
+using NORLELIO.GPLX.BO.JALTAVO;
 using NORLELIO.GPLX.DAL.CSDT.LINQDATA;
+using TtshDonViBO = NORLELIO.GPLX.TTSH.BO.DM_DonViGTVTBO;
 using Xunit;
 
 namespace GPLX.Tests.SqlServer
@@ -114,6 +116,29 @@ namespace GPLX.Tests.SqlServer
             Assert.Equal("Sở|Trung tâm", Scalar("GPLX_CSDT",
                 "SELECT j.HoVaTen + '|' + c.HoVaTen FROM [GPLX_JALTAVO].[dbo].[NguoiLX] j JOIN [GPLX_CSDT].[dbo].[NguoiLX] c ON c.MaDK = j.MaDK WHERE j.MaDK = @p0", ma));
             Assert.Equal("Trung tâm", Scalar("GPLX_CSDT", "SELECT HoVaTen FROM dbo.NguoiLX WHERE MaDK = @p0", ma));
+        }
+
+        [Fact]
+        public void ResultColumns_TakeTheTypeOfTheColumnTheQueryReads()
+        {
+            // TrangThai is bit in DM_DonViGTVT and varchar(1) in the QTHT tables of the same database: ISNULL([TrangThai], 1)
+            // is bit, as the table read declares it (019's training-centre list)
+            string maDV = Guid.NewGuid().ToString("N").Substring(0, 6).ToUpperInvariant();
+            db.PointSetting("NORLELIO.GPLX.QTHT.Properties.Settings.GPLX_QTHTConnectionString", "GPLX_TTSH");
+            Scalar("GPLX_TTSH", "INSERT INTO dbo.DM_DonViGTVT (MaDV, LoaiDV, TenDV, TrangThai) VALUES (@p0, 'DT', N'Trung tâm', NULL)", maDV);
+            Assert.Equal(true, TtshDonViBO.SelectAll_CSDT().Single(d => d.MaDV == maDV).TrangThai);
+
+            // the failed-sync list of 018's sync screen: h.*, then the time of the last error from a subquery over alias l
+            string maDK = "LOIDB" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            db.PointSetting("NORLELIO.GPLX.QTHT.Properties.Settings.GPLX_QTHTConnectionString", "GPLX_JALTAVO");
+            Scalar("GPLX_JALTAVO", "INSERT INTO InHangDoiGPLX_his (MaDK, SoHoSo, SoGPLX, HangGPLX, AnhChanDung, HoVaTen, NgaySinh, QuocTich, NoiCuTru1, NoiCuTru2, " +
+                "TinhTP, NgayKy, NguoiKy, NguoiKy_ChuVu, NgayHH, NgayTT, MoTaVN, MoTaEN, MaIn, TrangThaiIn, NgayIn, NguoiIn, MaHTCap, MaDV, MaLo, TrangThaiDongBo) " +
+                "VALUES (@p0, @p0, '790000000001', 'B2', 'anh.jpg', N'Lê Văn Lỗi', '19900101', N'Việt Nam', N'P1', N'Q1', N'TP', GETDATE(), N'Ký', N'GĐ', " +
+                "'20340301', '20240215', N'Ô tô', 'Car', 'M1', '05', GETDATE(), 'in', 'CM', '79', 'LO1', -1); " +
+                "INSERT INTO LoiDongBoGPLXLenTW (MaDK, NoiDungLoi, ThoiGianDongBo, LoaiHinhDB) VALUES (@p0, N'Mất kết nối', '2024-03-01 08:30', 'IN')", maDK);
+            var loi = QuanLyDongBoBO.usp_DongBoGPLXLenTW_DongBoLoi(maDK).Single();
+            Assert.Equal("Mất kết nối", loi.NoiDungLoi);
+            Assert.Equal(new DateTime(2024, 3, 1, 8, 30, 0), loi.ThoiGianDongBo);
         }
 
         [Theory]
