@@ -157,8 +157,8 @@ AS
 BEGIN
 	SET NOCOUNT ON;
 	SELECT [MaDV], ISNULL([MaDVQL], '') AS [MaDVQL], ISNULL([LoaiDV], '') AS [LoaiDV], ISNULL([TenDV], N'') AS [TenDV], [CoQuanQL], [LoaiTTSH], [CacHangGPLX],
-		[DienThoai], [Fax], [DiaChi], [LuuLuongDT], [SoGP], [NgayGP], [LanhDao], [GhiChu], CAST(ISNULL([TrangThai], 1) AS [bit]) AS [TrangThai], [NguoiTao], [NguoiSua],
-		CAST(ISNULL([NgayTao], GETDATE()) AS [datetime]) AS [NgayTao], CAST(ISNULL([NgaySua], GETDATE()) AS [datetime]) AS [NgaySua], [Website], [DienTichSanTap], [NgayHHGP], [DiaDiemDaoTao]
+		[DienThoai], [Fax], [DiaChi], [LuuLuongDT], [SoGP], [NgayGP], [LanhDao], [GhiChu], ISNULL([TrangThai], 1) AS [TrangThai], [NguoiTao], [NguoiSua],
+		ISNULL([NgayTao], GETDATE()) AS [NgayTao], ISNULL([NgaySua], GETDATE()) AS [NgaySua], [Website], [DienTichSanTap], [NgayHHGP], [DiaDiemDaoTao]
 	FROM [dbo].[DM_DonViGTVT]
 	WHERE [MaDVQL] = @MaJALTAVO AND [MaDV] <> @MaJALTAVO
 	ORDER BY [MaDV];
@@ -225,8 +225,8 @@ AS
 BEGIN
 	SET NOCOUNT ON;
 	SELECT [MaDV], ISNULL([MaDVQL], '') AS [MaDVQL], ISNULL([LoaiDV], '') AS [LoaiDV], ISNULL([TenDV], N'') AS [TenDV], [CoQuanQL], [LoaiTTSH], [CacHangGPLX],
-		[DienThoai], [Fax], [DiaChi], [LuuLuongDT], [SoGP], [NgayGP], [LanhDao], [GhiChu], CAST(ISNULL([TrangThai], 1) AS [bit]) AS [TrangThai], [NguoiTao], [NguoiSua],
-		CAST(ISNULL([NgayTao], GETDATE()) AS [datetime]) AS [NgayTao], CAST(ISNULL([NgaySua], GETDATE()) AS [datetime]) AS [NgaySua], [Website], [DienTichSanTap], [NgayHHGP], [DiaDiemDaoTao],
+		[DienThoai], [Fax], [DiaChi], [LuuLuongDT], [SoGP], [NgayGP], [LanhDao], [GhiChu], ISNULL([TrangThai], 1) AS [TrangThai], [NguoiTao], [NguoiSua],
+		ISNULL([NgayTao], GETDATE()) AS [NgayTao], ISNULL([NgaySua], GETDATE()) AS [NgaySua], [Website], [DienTichSanTap], [NgayHHGP], [DiaDiemDaoTao],
 		NULL AS [MaDvOld]
 	FROM [dbo].[DM_DonViGTVT]
 	WHERE [MaDV] LIKE @MaDV + '%'

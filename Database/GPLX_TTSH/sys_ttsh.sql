@@ -1102,7 +1102,7 @@ AS
 BEGIN
 	SET NOCOUNT ON;
 	SELECT [MaDV], ISNULL([MaDVQL], '') AS [MaDVQL], [LoaiDV], [TenDV], [CoQuanQL], [LoaiTTSH], [CacHangGPLX], [DienThoai], [Fax], [DiaChi], [LuuLuongDT], [LanhDao],
-		[GhiChu], CAST(ISNULL([TrangThai], 1) AS [bit]) AS [TrangThai], [NguoiTao], [NguoiSua], ISNULL([NgayTao], GETDATE()) AS [NgayTao], ISNULL([NgaySua], GETDATE()) AS [NgaySua]
+		[GhiChu], ISNULL([TrangThai], 1) AS [TrangThai], [NguoiTao], [NguoiSua], ISNULL([NgayTao], GETDATE()) AS [NgayTao], ISNULL([NgaySua], GETDATE()) AS [NgaySua]
 	FROM [dbo].[DM_DonViGTVT]
 	WHERE [LoaiDV] IN ('DT', 'DTSH')
 	ORDER BY [MaDV];

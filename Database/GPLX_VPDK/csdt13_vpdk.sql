@@ -173,7 +173,7 @@ AS
 BEGIN
     SET NOCOUNT ON;
     SELECT [MaLoaiHs], [TenLoaiHs], [ThoiHanTraKQ], [SoVBPL], [DieuKien], [YeuCauDTSHLai], [GhiChu],
-        CAST(ISNULL([TrangThai], 1) AS Bit) AS [TrangThai], [NguoiTao], [NguoiSua], ISNULL([NgayTao], GETDATE()) AS [NgayTao],
+        ISNULL([TrangThai], 1) AS [TrangThai], [NguoiTao], [NguoiSua], ISNULL([NgayTao], GETDATE()) AS [NgayTao],
         ISNULL([NgaySua], GETDATE()) AS [NgaySua], [MaHTCap], [MaNoiDungSH], [Nhom]
     FROM [dbo].[DM_LoaiHSo]
     WHERE ISNULL([TrangThai], 1) = 1 AND (@Nhom IS NULL OR [Nhom] = CAST(@Nhom AS VARCHAR(10)))
@@ -224,7 +224,7 @@ CREATE PROCEDURE [dbo].[usp_DM_TrangThai_SearchTTXuLy]
 AS
 BEGIN
     SET NOCOUNT ON;
-    SELECT [MaTT], [TenTT], [GhiChu], CAST(ISNULL([TrangThai], 1) AS Bit) AS [TrangThai], [NguoiTao], [NguoiSua],
+    SELECT [MaTT], [TenTT], [GhiChu], ISNULL([TrangThai], 1) AS [TrangThai], [NguoiTao], [NguoiSua],
         ISNULL([NgayTao], GETDATE()) AS [NgayTao], ISNULL([NgaySua], GETDATE()) AS [NgaySua]
     FROM [dbo].[DM_TrangThai]
     WHERE ISNULL([TrangThai], 1) = 1
@@ -239,7 +239,7 @@ AS
 BEGIN
     SET NOCOUNT ON;
     SELECT [MaDV], [MaDVQL], [LoaiDV], [TenDV], [CoQuanQL], [LoaiTTSH], [CacHangGPLX], [DienThoai], [Fax], [DiaChi],
-        [LuuLuongDT], [SoGP], [NgayGP], [LanhDao], [GhiChu], CAST(ISNULL([TrangThai], 1) AS Bit) AS [TrangThai], [NguoiTao], [NguoiSua],
+        [LuuLuongDT], [SoGP], [NgayGP], [LanhDao], [GhiChu], ISNULL([TrangThai], 1) AS [TrangThai], [NguoiTao], [NguoiSua],
         ISNULL([NgayTao], GETDATE()) AS [NgayTao], ISNULL([NgaySua], GETDATE()) AS [NgaySua], [Website], [DienTichSanTap],
         [NgayHHGP], [DiaDiemDaoTao]
     FROM [dbo].[DM_DonViGTVT]
@@ -275,7 +275,7 @@ BEGIN
         SELECT CAST(ROW_NUMBER() OVER (ORDER BY hs.[NgayNhanHSo] DESC, hs.[MaDK], hs.[SoHoSo]) AS BIGINT) AS [PageNumber],
             hs.[MaDK], hs.[SoHoSo], nlx.[HoDemNLX], nlx.[TenNLX], nlx.[HoVaTen], nlx.[MaQuocTich],
             nlx.[NgaySinh], nlx.[NoiTT], nlx.[NoiTT_MaDVHC], nlx.[NoiTT_MaDVQL], nlx.[NoiCT], nlx.[NoiCT_MaDVHC],
-            nlx.[NoiCT_MaDVQL], nlx.[SoCMT], nlx.[NgayCapCMT], nlx.[NoiCapCMT], nlx.[GhiChu] AS [GhiChuNL], CAST(ISNULL(hs.[TrangThai], 1) AS Bit) AS [TrangThai],
+            nlx.[NoiCT_MaDVQL], nlx.[SoCMT], nlx.[NgayCapCMT], nlx.[NoiCapCMT], nlx.[GhiChu] AS [GhiChuNL], ISNULL(hs.[TrangThai], 1) AS [TrangThai],
             hs.[MaLoaiHs], hs.[NgayNhanHSo], hs.[NguoiNhanHSo], hs.[HangGPLX], hs.[MaKhoaHoc], hs.[GhiChu] AS [GhiChuHS],
             hs.[TT_XuLy], hs.[DuongDanAnh], hs.[SoGPLXDaCo], hs.[HangGPLXDaCo], hs.[DonViCapGPLXDaCo], hs.[NoiCapGPLXDaCo],
             hs.[NgayCapGPLXDaCo], hs.[SoNamLX], hs.[SoKmLXAnToan], hs.[NamHocLX], hs.[DonViHocLX], hs.[LyDoCapDoi],
@@ -356,7 +356,7 @@ BEGIN
         SELECT CAST(ROW_NUMBER() OVER (ORDER BY hs.[NgayNhanHSo] DESC, hs.[MaDK], hs.[SoHoSo]) AS BIGINT) AS [PageNumber],
             hs.[MaDK], hs.[SoHoSo], hs.[NguoiNhanHSo], nlx.[HoDemNLX], nlx.[TenNLX], nlx.[HoVaTen], nlx.[MaQuocTich],
             nlx.[NgaySinh], nlx.[NoiTT], nlx.[NoiTT_MaDVHC], nlx.[NoiTT_MaDVQL], nlx.[NoiCT], nlx.[NoiCT_MaDVHC],
-            nlx.[NoiCT_MaDVQL], nlx.[SoCMT], nlx.[NgayCapCMT], nlx.[NoiCapCMT], nlx.[GhiChu] AS [GhiChuNL], CAST(ISNULL(hs.[TrangThai], 1) AS Bit) AS [TrangThai],
+            nlx.[NoiCT_MaDVQL], nlx.[SoCMT], nlx.[NgayCapCMT], nlx.[NoiCapCMT], nlx.[GhiChu] AS [GhiChuNL], ISNULL(hs.[TrangThai], 1) AS [TrangThai],
             hs.[MaLoaiHs], hs.[NgayNhanHSo], hs.[HangGPLX], hs.[MaKhoaHoc], hs.[GhiChu] AS [GhiChuHS],
             hs.[TT_XuLy], hs.[DuongDanAnh], hs.[SoGPLXDaCo], hs.[HangGPLXDaCo], hs.[DonViCapGPLXDaCo], hs.[NoiCapGPLXDaCo],
             hs.[NgayCapGPLXDaCo], hs.[SoNamLX], hs.[SoKmLXAnToan], hs.[NamHocLX], hs.[DonViHocLX], hs.[LyDoCapDoi],
