@@ -1,7 +1,8 @@
 -- GPLX_JALTAVO: the tables of 014's JALTAVO DataContext (training reports, courses, session plans and
 -- examiners, print templates and hand-overs) and of its Talvovik context (KySH_DonVi), columns, types
--- and keys as their [Column] mappings give them; NgayTao/NgaySua default to the time of writing. The
--- procedures over them are in jalb_*.sql and the other scripts of this folder.
+-- and keys as their [Column] mappings give them, with the columns 001's TELVIREX DAO maps besides (one
+-- table serves both); NgayTao/NgaySua default to the time of writing. The procedures over them are in
+-- jalb_*.sql and the other scripts of this folder.
 
 -- A school's report 1 (course opening) as the licence office receives it (PM5 training management).
 CREATE TABLE [dbo].[BaoCaoI] (
@@ -49,6 +50,7 @@ CREATE TABLE [dbo].[BaoCaoII] (
     [NguoiSua] NVarChar(30) NULL,
     [NgayTao] DateTime NOT NULL DEFAULT (GETDATE()),
     [NgaySua] DateTime NOT NULL DEFAULT (GETDATE()),
+    [TT_Xuly] Int NULL,
     CONSTRAINT [PK_BaoCaoII] PRIMARY KEY ([MaBCII], [MaCSDT])
 );
 GO
@@ -190,6 +192,12 @@ CREATE TABLE [dbo].[GiaoVien] (
     [NguoiSua] NVarChar(30) NULL,
     [NgayTao] DateTime NOT NULL DEFAULT (GETDATE()),
     [NgaySua] DateTime NOT NULL DEFAULT (GETDATE()),
+    [CacHangGPLXDuocDT] NVarChar(50) NULL,
+    [CauTaoSuaChua] Char(1) NULL,
+    [DaoDucLaixe] Char(1) NULL,
+    [NghiepVuVanTai] Char(1) NULL,
+    [LuatGTDB] Char(1) NULL,
+    [KyThuatLaixe] Char(1) NULL,
     CONSTRAINT [PK_GiaoVien] PRIMARY KEY ([MaGV])
 );
 GO
@@ -524,5 +532,67 @@ CREATE TABLE [dbo].[NguoiLX_GplxHienco] (
     [NgayTao] DateTime NULL,
     [NguoiTao] NVarChar(30) NULL,
     CONSTRAINT [PK_NguoiLX_GplxHienco] PRIMARY KEY ([IDs])
+);
+GO
+
+-- 014 JALTAVO and 001 TELVIREX map the next three without naming columns: they stand as GPLX_VPDK, where the
+-- intake screens write them, defines them (csdt13_vpdk.sql).
+
+-- Licences the applicant already holds (one row per class).
+CREATE TABLE [dbo].[NguoiLX_GplxDaco] (
+    [IDs] VarChar(50) NOT NULL,
+    [MaDK] VarChar(25) NULL,
+    [MaDKOld] VarChar(25) NULL,
+    [SoGplx] VarChar(20) NULL,
+    [SoSeri] VarChar(50) NULL,
+    [NoiCapGplx] NVarChar(100) NULL,
+    [NoiCapGplxNN] NVarChar(100) NULL,
+    [HangGplx] VarChar(10) NULL,
+    [HangGplxIn] VarChar(10) NULL,
+    [NgayTT] DateTime NULL,
+    [NgayTTIn] VarChar(20) NULL,
+    [NgayCap] DateTime NULL,
+    [NgayHH] DateTime NULL,
+    [HoVaTen] NVarChar(50) NULL,
+    [HoVaTenIn] NVarChar(25) NULL,
+    [GioiTinh] Char(1) NULL,
+    [NgaySinh] VarChar(8) NULL,
+    [MaQuocTich] VarChar(3) NULL,
+    [NoiTT] NVarChar(50) NULL,
+    [NoiTT_MaDVHC] VarChar(5) NULL,
+    [NoiTT_MaDVQL] VarChar(5) NULL,
+    [NoiCT] NVarChar(50) NULL,
+    [NoiCT_MaDVHC] VarChar(5) NULL,
+    [NoiCT_MaDVQL] VarChar(5) NULL,
+    [SoCMT] VarChar(20) NULL,
+    [SoHoChieu] VarChar(20) NULL,
+    [NgayTao] DateTime NULL,
+    [NguoiTao] NVarChar(30) NULL,
+    [LOAI_GPLX_DACO] Int NULL,
+    CONSTRAINT [PK_NguoiLX_GplxDaco] PRIMARY KEY ([IDs])
+);
+GO
+
+-- Place of birth of an international-licence dossier.
+CREATE TABLE [dbo].[NguoiLX_Hoso_Quocte] (
+    [MaDK] VarChar(25) NOT NULL,
+    [NOI_SINH] VarChar(10) NULL,
+    [LASTUPDATED] DateTime NULL,
+    CONSTRAINT [PK_NguoiLX_Hoso_Quocte] PRIMARY KEY ([MaDK])
+);
+GO
+
+-- Postal delivery of the new licence.
+CREATE TABLE [dbo].[NguoiLX_Hoso_DichVu] (
+    [MADK] VarChar(25) NOT NULL,
+    [MADK_DVCC3] VarChar(25) NULL,
+    [TEN] NVarChar(100) NULL,
+    [DIEN_THOAI] VarChar(20) NULL,
+    [MA_DVHC] VarChar(10) NULL,
+    [DIACHI] NVarChar(255) NULL,
+    [TRANG_THAI] VarChar(2) NULL,
+    [LYDO] NVarChar(255) NULL,
+    [LASTUPDATED] DateTime NULL,
+    CONSTRAINT [PK_NguoiLX_Hoso_DichVu] PRIMARY KEY ([MADK])
 );
 GO

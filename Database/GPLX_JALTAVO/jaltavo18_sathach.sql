@@ -5,7 +5,7 @@
 -- The plan of a session (one per session).
 CREATE TABLE [dbo].[KeHoachSH] (
     [MaKHSH] VarChar(19) NOT NULL,
-    [MaKySH] VarChar(10) NOT NULL,
+    [MaKySH] VarChar(12) NOT NULL,
     [MaTTSH] VarChar(6) NOT NULL,
     [ThangNam] VarChar(6) NOT NULL,
     [NgayLap] DateTime NOT NULL,
@@ -30,6 +30,10 @@ CREATE TABLE [dbo].[KeHoachSH_CSDT] (
     [MaKhoaHoc] VarChar(13) NOT NULL,
     [MaHangBang] VarChar(3) NOT NULL,
     [SoLuongThiSinh] Int NOT NULL,
+    [SoQDTT] NVarChar(20) NULL,
+    [NgayQDTT] DateTime NULL,
+    [SoQDSH] NVarChar(20) NULL,
+    [NgayQDSH] DateTime NULL,
     CONSTRAINT [PK_KeHoachSH_CSDT] PRIMARY KEY ([MaKHSH], [MaCSDT], [MaKhoaHoc])
 );
 GO
