@@ -1,16 +1,18 @@
 using System;
 using System.Collections.Generic;
-using System.Data.SqlClient;
+using System.Linq;
 using GPLX.Tests.Infrastructure;
 using LORMETEC.GPLX.DAL;
 using LORMETEC.GPLX.DAL.TELVIREX.BO;
+using LORMETEC.GPLX.DAL.TELVIREX.DAO;
 using Xunit;
 
 namespace GPLX.Tests.Lormetec
 {
     /// <summary>
-    /// 001's TELVIREX card printing at a Sở (GPLX_JALTAVO, SQL Server stand-in): the class each card of a printed
-    /// batch carries, read through HosoGplxBO.GetHangInTrenGplx (database function udf_BaBT_GplxInfoForPrint).
+    /// 001's TELVIREX card printing at a Sở (GPLX_JALTAVO, SQL Server stand-in): a printed batch's cards, dossiers
+    /// and drivers read through the TELVIREX DAO, and the class each card carries through
+    /// HosoGplxBO.GetHangInTrenGplx (database function udf_BaBT_GplxInfoForPrint).
     /// </summary>
     [Collection("SqlServer")]
     public class TelvirexInTests
@@ -30,22 +32,23 @@ namespace GPLX.Tests.Lormetec
             string dk1 = TheDaIn(lo, "1", "CM_VN", "790100000001", "B2", "20150101", "20250101");
             string dk2 = TheDaIn(lo, "2", "CM", "790100000002|790100000003", "A1|FB2", "20100101|20150101", "|20250101");
 
+            // The batch's cards, their dossiers and drivers read through the TELVIREX DAO (every column it maps)
             var hang = new Dictionary<string, string>();
             string truoc = DalBase.ConnectionString;
             DalBase.ConnectionString = db.ConnectionString("GPLX_JALTAVO");
             try
             {
-                using (var c = new SqlConnection(db.ConnectionString("GPLX_JALTAVO")))
-                using (var cmd = new SqlCommand("SELECT h.MaDK, n.GioiTinh, n.NgaySinh, hs.MaHTCap, hs.SoGPLXDaCo, hs.HangGPLXDaCo, hs.NgayTTGPLXDaCo, hs.NgayCapGPLXDaCo, " +
-                    "hs.NgayHHGPLXDaCo, hs.HangGPLX, CONVERT(varchar(8), hs.NgayQDTT, 112), CONVERT(varchar(8), h.NgayKy, 112) FROM InHangDoiGPLX_his h " +
-                    "JOIN NguoiLX_HoSo hs ON hs.MaDK = h.MaDK JOIN NguoiLX n ON n.MaDK = h.MaDK WHERE h.MaLo = @lo AND h.TrangThaiIn = '04'", c))
+                using (var dtbase = new TelvirexDbDataClassesDataContext(DalBase.ConnectionString))
                 {
-                    c.Open();
-                    cmd.Parameters.AddWithValue("@lo", lo);
-                    using (SqlDataReader r = cmd.ExecuteReader())
-                        while (r.Read())
-                            hang[r.GetString(0)] = HosoGplxBO.GetHangInTrenGplx(r.GetString(0), r.GetString(1), r.GetString(2), r.GetString(3), r.GetString(4),
-                                r.GetString(5), r.GetString(6), r.GetString(7), r.GetString(8), r.GetString(9), r.GetString(10), r.GetString(11));
+                    var the = (from h in dtbase.InHangDoiGPLX_his
+                               join hs in dtbase.NguoiLX_HoSos on h.MaDK equals hs.MaDK
+                               join n in dtbase.NguoiLXes on h.MaDK equals n.MaDK
+                               where h.MaLo == lo && h.TrangThaiIn == "04"
+                               select new { h, hs, n }).ToList();
+                    foreach (var x in the)
+                        hang[x.h.MaDK] = HosoGplxBO.GetHangInTrenGplx(x.h.MaDK, x.n.GioiTinh.ToString(), x.n.NgaySinh, x.hs.MaHTCap, x.hs.SoGPLXDaCo,
+                            x.hs.HangGPLXDaCo, x.hs.NgayTTGPLXDaCo, x.hs.NgayCapGPLXDaCo, x.hs.NgayHHGPLXDaCo, x.hs.HangGPLX,
+                            x.hs.NgayQDTT.Value.ToString("yyyyMMdd"), x.h.NgayKy.Value.ToString("yyyyMMdd"));
                 }
             }
             finally
