@@ -145,6 +145,8 @@ GO
 CREATE TABLE [dbo].[NguoiLX_Hoso_Quocte] (
     [MaDK] VarChar(25) NOT NULL,
     [NOI_SINH] VarChar(10) NULL,
+    [SO_SERI] VarChar(50) NULL,
+    [ANH_CHU_KY] NVarChar(255) NULL,
     [LASTUPDATED] DateTime NULL,
     CONSTRAINT [PK_NguoiLX_Hoso_Quocte] PRIMARY KEY ([MaDK])
 );
