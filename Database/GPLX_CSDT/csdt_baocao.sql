@@ -393,8 +393,8 @@ END
 GO
 
 -- One page of the reports 1 of a centre. Empty filters mean "any" (report and course codes match in
--- part); the report day lies within the bounds (whole days); @TrangThai -1 or NULL: any state, 0 not
--- sent, 1 sent. Each row carries its position (RowNumber) and the count (TotalRows).
+-- part); the report day lies within the bounds (whole days); @TrangThai 0 not sent, 1 sent, any other
+-- (4 as BaoCaoIDAL.SearchBC1 documents it) or NULL: any state. Each row carries its position (RowNumber) and the count (TotalRows).
 CREATE PROCEDURE [dbo].[usp_BaoCaoI_Search]
     @pageSize Int,
     @PageNumber Int,
@@ -419,7 +419,7 @@ BEGIN
             AND (ISNULL(@MaKH, N'') = N'' OR [MaKH] LIKE '%' + @MaKH + '%')
             AND (@NgayBCTuNgay IS NULL OR [NgayBaoCao] >= CONVERT(Date, @NgayBCTuNgay))
             AND (@NgayBCDenNgay IS NULL OR [NgayBaoCao] < DATEADD(DAY, 1, CONVERT(Date, @NgayBCDenNgay)))
-            AND (ISNULL(@TrangThai, -1) < 0 OR [TrangThai] = @TrangThai)
+            AND (ISNULL(@TrangThai, -1) NOT IN (0, 1) OR [TrangThai] = @TrangThai)
     ) t
     WHERE ISNULL(@pageSize, 0) <= 0
         OR ([RowNumber] > (ISNULL(@PageNumber, 1) - 1) * @pageSize AND [RowNumber] <= ISNULL(@PageNumber, 1) * @pageSize)

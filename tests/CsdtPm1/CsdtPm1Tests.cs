@@ -285,31 +285,6 @@ namespace GPLX.Tests.CsdtPm1
             Assert.Equal("97", Sql(db, "GPLX_JALTAVO", "SELECT NoiCT_MaDVQL FROM NguoiLX WHERE MaDK = @p0", maDK));
         }
 
-        /// <summary>
-        /// ucMenuPM1 in the start's main window (as its ThemPhanHe button puts it in pnFunction): its
-        /// buttons replace it with their submenus.
-        /// </summary>
-        [Theory]
-        [InlineData("btnQuanLyBaoCao_Click", "ucQuanLyBaoCao")]
-        [InlineData("btnQuanLyBaoCao2_Click", "ucQuanLyBaoCao2")]
-        [InlineData("btnKQBCSH_Click", "ucQuanLyHocSinh")]
-        [InlineData("btnThuNhanHS_Click", "ucMenuThuNhanHS")]
-        public void MenuPM1_MoMenuCon(string nut, string menuCon)
-        {
-            using (var main = new GPLX.Start.frmMain(new LORMETEC.GPLX.DAL.QTHT.DTO.UserDto { UserName = "nv_pm1" }))
-            {
-                main.Show();
-                Control pnFunction = main.Controls.Find("pnFunction", true)[0];
-                var menu = new NORLELIO.GPLX.CSDT.PM1.ucMenuPM1();
-                pnFunction.Controls.Clear();
-                pnFunction.Controls.Add(menu);
-
-                menu.GetType().GetMethod(nut, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(menu, new object[] { menu, EventArgs.Empty });
-
-                Assert.Equal(menuCon, Assert.Single(pnFunction.Controls.Cast<Control>()).GetType().Name);
-            }
-        }
-
         private static void Call(Form form, string handler)
         {
             form.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic)

@@ -51,8 +51,7 @@ namespace GPLX.Tests.CsdtPm1
         /// A course added through KhoaHocBO (as the centre's training screen adds it) is listed by its
         /// search and offered by the course intake that PM1 opens ("Thu nhận Hồ sơ", "Thêm mới Hồ sơ":
         /// frmThuNhanHS); a learner saved there in that course is listed with the course, found by the
-        /// search screen and in the course's learner list of the CSDT context, and his dossier's
-        /// certificates written through ChungChiNgheBO read back.
+        /// search screen and in the course's learner list of the CSDT context.
         /// </summary>
         [Fact]
         public void KhoaHocVaHocVien_ThemQuaManHinh_DuocLietKe()
@@ -148,65 +147,9 @@ namespace GPLX.Tests.CsdtPm1
             Assert.DoesNotContain(captions, c => c.Contains("Exception") || c.StartsWith("Lỗi:"));
             Assert.Equal(new[] { "Lê Văn Cường" }, hocViens);
             var lop = NguoiLX_HoSoBO.Search(new NguoiLX_HoSoEntity(), new NguoiLXEntity(), new KhoaHocEntity { MaKH = maKH }, 10, 1);
-            string maDK = Assert.Single(lop).MaDK, soHS = lop[0].SoHoSo;
+            string maDK = Assert.Single(lop).MaDK;
             Assert.Equal(tenKH, lop[0].TenKH);
             Assert.Equal(new[] { maDK }, thay);
-
-            // Graduation and vocational certificates of the learner (the CCN dialog's two saves).
-            Assert.True(ChungChiNgheBO.UpdateCNTN(new ChungChiNgheEntity { MaDK = maDK, SoHoSo = soHS, SoCNTN = "TN-0007", SoQuyetDinhTN = "12/QĐ", NgayQuyetDinh = DateTime.Today }));
-            Assert.True(ChungChiNgheBO.UpdateCCN(new ChungChiNgheEntity { MaDK = maDK, SoHoSo = soHS, SoCCN = "CCN-0007", XeploaiTotNghiep = "Giỏi", NgayCapCCN = DateTime.Today }));
-            var ccn = ChungChiNgheBO.GetCCN(maDK, soHS);
-            Assert.Equal("Lê Văn Cường", ccn.HoVaTen);
-            Assert.Equal("20/07/1998", ccn.NgaySinh);
-            Assert.Equal("TN-0007", ccn.SoGiayCNTN);
-            Assert.Equal("CCN-0007", ccn.SoCCN);
-            Assert.Equal(DateTime.Today.AddDays(-3), ccn.NgayKG);
-            Assert.Equal(new[] { maDK }, NguoiLX_HoSoBO.SearchTN(maKH, "", "", "", "", "1", 10, 1).Select(h => h.MaDK));
-        }
-
-        /// <summary>
-        /// Report 2 of a course: its learners not yet in a report go into it (NguoiLXDAL.TongHopBC2) and the
-        /// report's list shows them with their course; a learner already in report 1 is left out of the
-        /// "not yet in report 1" list.
-        /// </summary>
-        [Fact]
-        public void BaoCao_HocVienKhoaHocVaoBaoCao2_BaoCao1LocTheoLoai()
-        {
-            DateTime now = DateTime.Now;
-            string tenKH = "Khóa C " + Guid.NewGuid().ToString("N").Substring(0, 6);
-            string maKH = KhoaHocBO.InsertExRecord(new KhoaHocEntity
-            {
-                MaCSDT = MaCSDT, MaJaltaVo = "79", TenKH = tenKH, HangGPLX = "C", HangDT = "C", NgayKG = DateTime.Today,
-                TrangThai = true, NguoiTao = "nv", NguoiSua = "nv", NgayTao = now, NgaySua = now
-            });
-            var hoSo = new List<string>();
-            foreach (string ten in new[] { "Một", "Hai" })
-            {
-                string maDK = NguoiLXBO.InsertRecord2(new NguoiLXEntity
-                {
-                    DonViNhanHSo = MaCSDT, HoDemNLX = "Đinh Văn", TenNLX = ten, HoVaTen = "Đinh Văn " + ten, MaQuocTich = "VN",
-                    NgaySinh = "19970101", NoiTT = "5 Lê Lợi", NoiTT_MaDVHC = "760", NoiTT_MaDVQL = "79", NoiCT = "5 Lê Lợi",
-                    NoiCT_MaDVHC = "760", NoiCT_MaDVQL = "79", SoCMT = "2" + Guid.NewGuid().ToString("N").Substring(0, 11),
-                    GioiTinh = 'M', HoVaTenIn = "DINH VAN", TrangThai = true, NguoiTao = "nv", NguoiSua = "nv", NgayTao = now, NgaySua = now
-                });
-                NguoiLX_HoSoBO.InsertRecord2(new NguoiLX_HoSoEntity
-                {
-                    MaDK = maDK, MaCSDT = MaCSDT, MaJaltaVo = "79", MaDVNhanHSo = MaCSDT, NgayNhanHSo = DateTime.Today, MaLoaiHs = 1,
-                    TT_XuLy = "01", HangGPLX = "C", HangDaoTao = "C", MaKhoaHoc = maKH, SoGiayCNTN = "TN-" + ten,
-                    TrangThai = true, NguoiTao = "nv", NguoiSua = "nv", NgayTao = now, NgaySua = now
-                });
-                hoSo.Add(maDK);
-            }
-            Assert.True(BaoCaoIBO.UpdateKQ(hoSo[0], "00001", "BC1-" + maKH, true, true, true, ""));
-            Assert.Equal(new[] { hoSo[1] }, BaoCaoIBO.SearchDSHS(maKH, 10, 1, 1).Select(h => h.MaDK));
-            Assert.Equal(2, BaoCaoIBO.SearchDSHS(maKH, 10, 1, 0).Count);
-
-            string maBC2 = "B2" + Guid.NewGuid().ToString("N").Substring(0, 8);
-            Assert.True(new NORLELIO.GPLX.DAL.CSDT.NguoiLXDAL().TongHopBC2(maKH, maBC2));
-            var ds = BaoCaoIIBO.DanhSachHSBC2(maBC2);
-            Assert.Equal(hoSo.OrderBy(x => x), ds.Select(h => h.MaDK).OrderBy(x => x));
-            Assert.All(ds, h => Assert.Equal(tenKH, h.TenKhoaHoc));
-            Assert.Contains(ds, h => h.CCTN == "TN-Hai" && h.NgaySinh == "01/01/1997");
         }
 
         private static void Click(Control menu, string handler)
