@@ -5,7 +5,8 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.QLCapDoi
 {
     // Layout of the screen: only the controls its code looks up and binds (fields in
     // ucQLHoSoCapDoiGplx.cs), laid out plainly: search box on top, the action/paging bar, the
-    // application grid and the detail panel on the right.
+    // application grid (its tick column at index 0, which the handlers read as Cells[0]) and the
+    // detail panel on the right.
     partial class ucQLHoSoCapDoiGplx
     {
         private static Label Lbl(ref Label l, string text, int x, int y)
@@ -92,7 +93,7 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.QLCapDoi
             foreach (Button b in new[] { cmdGuiLoi, btnDSChoPheDuyet, btnExport2, button1, btnInDanhSachHoso }) b.Height = 25;
             this.label12 = new Label();
             this.panel1.Controls.AddRange(new Control[] { lblTotalRows, cmdGuiLoi, btnDSChoPheDuyet, btnExport2, button1, btnInDanhSachHoso });
-            this.dgvDanhSachHoSoGPLX = new NORLELIO.GPLX.Controls.DataGridViewStyle { Name = "dgvDanhSachHoSoGPLX", Dock = DockStyle.Fill, AllowUserToAddRows = false, AllowUserToDeleteRows = false, ReadOnly = true, SelectionMode = DataGridViewSelectionMode.FullRowSelect, AutoGenerateColumns = false };
+            this.dgvDanhSachHoSoGPLX = new NORLELIO.GPLX.Controls.DataGridViewStyle { Name = "dgvDanhSachHoSoGPLX", Dock = DockStyle.Fill, AllowUserToAddRows = false, AllowUserToDeleteRows = false, SelectionMode = DataGridViewSelectionMode.FullRowSelect, AutoGenerateColumns = false, AutoGenerateCheckBoxColumn = true };
             this.SoTT = Col("SoTT", "TT", "SoTT", 40);
             this.MaDK = Col("MaDK", "Mã đăng ký", "MaDK", 140);
             this.HoVaTen = Col("HoVaTen", "Họ và tên", "HoVaTen", 160);
@@ -195,7 +196,7 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.QLCapDoi
 
         private static DataGridViewTextBoxColumn Col(string name, string header, string property, int width)
         {
-            return new DataGridViewTextBoxColumn { Name = name, HeaderText = header, DataPropertyName = property, Width = width };
+            return new DataGridViewTextBoxColumn { Name = name, HeaderText = header, DataPropertyName = property, Width = width, ReadOnly = true };
         }
     }
 }
