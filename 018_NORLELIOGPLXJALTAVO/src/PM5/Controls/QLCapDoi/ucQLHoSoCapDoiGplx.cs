@@ -461,6 +461,7 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.QLCapDoi
         {
             var viewItem = new QuanlyHosoCapdoiGridViewModel();
             viewItem.MaDK = domain.MaDK;
+            viewItem.SoHoSo = domain.SoHoSo;
             viewItem.HoVaTen = domain.HoVaTen;
             viewItem.NgaySinh = domain.NgaySinh;
             viewItem.SoCMT = domain.SoCMT;
