@@ -23,7 +23,8 @@ using Xunit;
 namespace GPLX.Tests.JaltavoHoSo
 {
     // PM5 issue/renewal applications of 018 (ucQLHoSoCapDoiGplx) against the SQL Server stand-in
-    // (GPLX_JALTAVO): applications approved and rejected through the screen's own buttons, the approved
+    // (GPLX_JALTAVO): applications approved, rejected and sent back with an error (ticked, with the reason
+    // typed in the "Gửi lỗi" list) through the screen's own buttons, the approved
     // list exported to Excel, an offline application file received with its portrait or, when its signature
     // does not match, refused, and the "Quản lý GPLX" submenu opening its screens.
     [Collection("SqlServer")]
@@ -64,16 +65,22 @@ namespace GPLX.Tests.JaltavoHoSo
         }
 
         [Fact]
-        public void ApproveAndReject_ThroughTheScreen_ChangeStatusAndLogTheStep()
+        public void ApproveRejectAndSendBack_ThroughTheScreen_ChangeStatusAndLogTheStep()
         {
-            string duyet = HoSo("Nguyễn Văn An"), tuChoi = HoSo("Trần Thị Bình"), cho = HoSo("Lê Văn Cường");
+            string duyet = HoSo("Nguyễn Văn An"), tuChoi = HoSo("Trần Thị Bình"), cho = HoSo("Lê Văn Cường"), loi = HoSo("Phan Văn Lộc");
 
             var screen = new Screen(new ucQLHoSoCapDoiGplx());
+            screen.OnDialog = f =>
+            {
+                var list = (DataGridView)f.Controls.Find("dgvDanhSachHoSoGuiLoi", true).Single();
+                list.Rows[0].Cells["NoiDungLoi"].Value = "Ảnh chân dung mờ";
+                ((Button)f.Controls.Find("cmdGuiLoi", true).Single()).PerformClick();
+            };
             screen.Run(() =>
             {
                 screen.Call("cmdTimKiem_Click");
                 var grid = screen.Get<DataGridView>("dgvDanhSachHoSoGPLX");
-                Assert.Equal(new[] { cho, duyet, tuChoi }.OrderBy(x => x), MaDKs(grid).OrderBy(x => x));
+                Assert.Equal(new[] { cho, duyet, tuChoi, loi }.OrderBy(x => x), MaDKs(grid).OrderBy(x => x));
                 // the detail panel shows the first row's application
                 Assert.Equal(MaDKs(grid)[0], screen.Get<TextBox>("txtMaDK_Detail").Text);
 
@@ -81,7 +88,10 @@ namespace GPLX.Tests.JaltavoHoSo
                 screen.Call("btnDuyetHoSo_Click");
                 Select(grid, tuChoi);
                 screen.Call("btnReject_Click");
-                // both left the list of applications awaiting approval
+                // "Gửi lỗi" sends the ticked rows (the grid's first column)
+                grid.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["MaDK"].Value == loi).Cells[0].Value = true;
+                screen.Call("cmdGuiLoi_Click");
+                // all three left the list of applications awaiting approval
                 Assert.Equal(new[] { cho }, MaDKs(grid));
             });
 
@@ -91,6 +101,9 @@ namespace GPLX.Tests.JaltavoHoSo
             Assert.Equal(new object[] { "00" }, Row("SELECT TT_XuLy FROM dbo.NguoiLX_HoSo WHERE MaDK = @p0", tuChoi));
             Assert.Equal(new object[] { 0, User }, Row("SELECT TT_Xuly, NguoiPheduyet FROM dbo.Nguoilx_PheduyetCapdoi WHERE MaDK = @p0", tuChoi));
             Assert.Equal(new object[] { "32" }, Row("SELECT TT_XuLy FROM dbo.NguoiLX_HoSo WHERE MaDK = @p0", cho));
+            Assert.Contains("Gửi thành công thông tin hồ sơ lỗi.", screen.Messages);
+            Assert.Equal(new object[] { "15", "Ảnh chân dung mờ" }, Row("SELECT TT_XuLy, GhiChu FROM dbo.NguoiLX_HoSo WHERE MaDK = @p0", loi));
+            Assert.Equal(new object[] { 15, User }, Row("SELECT TT_Xuly, NguoiPheduyet FROM dbo.Nguoilx_PheduyetCapdoi WHERE MaDK = @p0", loi));
         }
 
         [Fact]
@@ -267,7 +280,8 @@ namespace GPLX.Tests.JaltavoHoSo
         #endregion
 
         // The screen in a main window with the signed-in user in its footer, shown; message boxes are
-        // answered OK (their texts kept) and its file dialog is answered with the file given to ChooseFile.
+        // answered OK (their texts kept), its file dialog with the file given to ChooseFile and any other
+        // dialog, once, by OnDialog (run after the timer's tick, so the dialog's own message boxes are answered).
         private sealed class Screen
         {
             private readonly UserControl uc;
@@ -275,6 +289,8 @@ namespace GPLX.Tests.JaltavoHoSo
             private string file;
             private OpenFileDialog dialog;
             public readonly List<string> Messages = new List<string>();
+            public Action<Form> OnDialog;
+            private readonly HashSet<Form> answered = new HashSet<Form>();
 
             public Screen(UserControl uc, params Control[] others)
             {
@@ -314,6 +330,8 @@ namespace GPLX.Tests.JaltavoHoSo
                     Messages.Add(Field(f, "msgbox_text") as string ?? f.Text);
                     f.DialogResult = DialogResult.OK;
                 }
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && !f.GetType().Name.Contains("MessageBox") && OnDialog != null && answered.Add(f)).ToList())
+                    f.BeginInvoke((Action)(() => { try { OnDialog(f); } catch (Exception ex) { Messages.Add(ex.ToString()); f.Close(); } }));
                 // Mono's file dialog: type the name, press Open.
                 Form dlg = dialog == null ? null : Field(dialog, "form") as Form;
                 if (dlg != null && dlg.Visible)
