@@ -2,6 +2,7 @@ using System;
 using LORMETEC.GPLX.DAL.Common;
 using LORMETEC.GPLX.DAL.QTHT.BO;
 using LORMETEC.GPLX.DAL.QTHT.DTO;
+using LORMETEC.GPLX.DAL.SqliteLib;
 
 namespace GPLX.Start
 {
@@ -22,7 +23,11 @@ namespace GPLX.Start
             if (nguoiDung == null)
                 return null;
             string matKhauLuu = EncryptDecryptHelper.Decrypt(nguoiDung.Password);
-            return !String.IsNullOrEmpty(matKhauLuu) && matKhauLuu == matKhau ? nguoiDung : null;
+            if (String.IsNullOrEmpty(matKhauLuu) || matKhauLuu != matKhau)
+                return null;
+            // The modules read the signed-in user from SystemConfigParameter.db (AppConfigUtils.GetUserLogin).
+            new SystemConfigParameterBO().CreateOrUpdate(AppConfigUtils.USER_LOGIN, nguoiDung.UserName);
+            return nguoiDung;
         }
     }
 }

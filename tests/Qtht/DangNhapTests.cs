@@ -54,7 +54,11 @@ namespace GPLX.Tests.Qtht
 
             Assert.Equal(dangNhapDuoc, nguoiDung != null);
             if (dangNhapDuoc)
+            {
                 Assert.Equal(user, nguoiDung.UserName);
+                // handed on to the modules, which record it as the acting user
+                Assert.Equal(user, AppConfigUtils.GetUserLogin());
+            }
         }
 
         [Fact]
