@@ -24,6 +24,8 @@ namespace SqlServerStandIn
         public string Name;
         public List<(string name, string type, List<Tok> def, bool output)> Params = new List<(string, string, List<Tok>, bool)>();
         public Stmt Body;
+        /// <summary>The RETURNS type of a scalar function (CREATE FUNCTION), null for a procedure.</summary>
+        public string Returns;
     }
 
     /// <summary>All databases of the data folder, and the scripts of the Database folder.</summary>
@@ -58,6 +60,8 @@ namespace SqlServerStandIn
     {
         public string Name, Path;
         public System.Collections.Concurrent.ConcurrentDictionary<string, Proc> Procs = new System.Collections.Concurrent.ConcurrentDictionary<string, Proc>(StringComparer.OrdinalIgnoreCase);
+        /// <summary>Scalar functions of the scripts (CREATE FUNCTION ... RETURNS type): each connection has them as SQLite functions.</summary>
+        public System.Collections.Concurrent.ConcurrentDictionary<string, Proc> Funcs = new System.Collections.Concurrent.ConcurrentDictionary<string, Proc>(StringComparer.OrdinalIgnoreCase);
         public HashSet<string> TextColumns = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
         /// <summary>Declared type of each column name (null when tables declare it differently).</summary>
         public Dictionary<string, string> ColumnTypes = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
@@ -89,6 +93,7 @@ namespace SqlServerStandIn
                         {
                             i = 1; if (t[i].Is("OR")) i += 2;
                             if (t[i].Is("PROC") || t[i].Is("PROCEDURE")) { var p = ParseProc(t, i + 1); Procs[p.Name] = p; texts[p.Name] = chunk.Trim(); NoteOtherDbs(t); continue; }
+                            if (t[i].Is("FUNCTION")) { var f = ParseProc(t, i + 1); Funcs[f.Name] = f; continue; }
                             if (t[i].Is("TABLE")) { CreateTable(conn, t, i + 1); continue; }
                             if (t[0].Is("CREATE")) { CreateIndex(conn, t); continue; }
                         }
@@ -198,6 +203,11 @@ namespace SqlServerStandIn
             c.Open();
             using (var cmd = c.CreateCommand()) { cmd.CommandText = "PRAGMA journal_mode=WAL; PRAGMA foreign_keys=ON; PRAGMA busy_timeout=10000;"; cmd.ExecuteNonQuery(); }
             Functions.Register(c);
+            foreach (var f in Funcs.Values)
+            {
+                var fn = f;
+                c.CreateFunction(fn.Name, (object[] a) => new Interp(this, c, null).CallFunc(fn, a));
+            }
             using (var cmd = c.CreateCommand()) { cmd.CommandText = CatalogSql.Replace("{db}", Name.Replace("'", "''")); cmd.ExecuteNonQuery(); }
             return c;
         }
@@ -279,6 +289,7 @@ CREATE TEMP VIEW IF NOT EXISTS [__is_routines] AS
                 if (i < t.Count && t[i].IsOp(",")) i++;
             }
             if (i < t.Count && t[i].IsOp(")")) i++;
+            if (i < t.Count && t[i].Is("RETURNS")) { i++; p.Returns = TSql.TypeName(t, ref i); }
             while (i < t.Count && !t[i].Is("AS")) i++; // WITH RECOMPILE etc.
             i++;
             var body = new List<Stmt>();
@@ -664,7 +675,7 @@ CREATE TEMP VIEW IF NOT EXISTS [__is_routines] AS
     }
     #endregion
 
-    class ReturnSignal : Exception { public int Value; }
+    class ReturnSignal : Exception { public object Value; }
     class BreakSignal : Exception { public bool Continue; }
 
     /// <summary>Runs T-SQL batches and stored procedures against one SQLite connection.</summary>
@@ -759,13 +770,32 @@ CREATE TEMP VIEW IF NOT EXISTS [__is_routines] AS
             }
             int ret = 0;
             try { Run(proc.Body, sc); }
-            catch (ReturnSignal r) { ret = r.Value; }
+            catch (ReturnSignal r) { ret = (int)Values.ToLong(r.Value ?? 0L); }
             catch (SqlError e) { if (string.IsNullOrEmpty(e.Proc)) e.Proc = proc.Name; throw; }
             catch (SqliteException e) { var m = MapError(e); m.Proc = proc.Name; throw m; }
             finally { DropTemps(sc, true); }
             for (int k = 0; k < proc.Params.Count; k++)
                 if (bound[k] != null && bound[k].Output) bound[k].Value = vars[VarKey(proc.Params[k].name)].Value;
             return ret;
+        }
+
+        /// <summary>A scalar function called from SQL (registered on the connection by Database.Open): its
+        /// parameters by position, its body run, the value of its RETURN in its RETURNS type.</summary>
+        public object CallFunc(Proc f, object[] args)
+        {
+            var vars = new Dictionary<string, Var>(StringComparer.OrdinalIgnoreCase);
+            var sc = new Scope { Vars = vars, Db = db, Owner = this };
+            for (int k = 0; k < f.Params.Count; k++)
+            {
+                var p = f.Params[k];
+                object v = k < args.Length ? (args[k] is DBNull ? null : args[k]) : p.def != null && !(p.def.Count == 1 && p.def[0].Is("DEFAULT")) ? Eval(p.def, sc) : null;
+                vars[VarKey(p.name)] = new Var { TypeName = p.type, Value = Coerce(v, p.type) };
+            }
+            object ret = null;
+            try { Run(f.Body, sc); }
+            catch (ReturnSignal r) { ret = r.Value; }
+            finally { DropTemps(sc, true); }
+            return Coerce(ret, f.Returns) ?? DBNull.Value;
         }
 
         void DropTemps(Scope sc, bool all)
@@ -817,7 +847,7 @@ CREATE TEMP VIEW IF NOT EXISTS [__is_routines] AS
                         v.Value = Coerce(val, v.TypeName, v.Type);
                     }
                     break;
-                case ReturnStmt r: throw new ReturnSignal { Value = r.Expr == null ? 0 : (int)Values.ToLong(Eval(r.Expr, sc) ?? 0L) };
+                case ReturnStmt r: throw new ReturnSignal { Value = r.Expr == null ? null : Eval(r.Expr, sc) };
                 case BreakStmt br: throw new BreakSignal { Continue = br.Continue };
                 case ExecStmt e when e.Dynamic != null:
                     RunBatch(Values.ToText(Eval(e.Dynamic, sc)), new Dictionary<string, Var>(StringComparer.OrdinalIgnoreCase));
@@ -966,7 +996,7 @@ CREATE TEMP VIEW IF NOT EXISTS [__is_routines] AS
                 {
                     AssignSelect(toks, k, sc); return;
                 }
-                var hints = Hints(toks, sc);
+                var hints = HintsNamed(toks, sc);
                 using var c = Command(TSql.Translate(toks, sc), sc);
                 using var r = c.ExecuteReader();
                 if (r.FieldCount == 0) { sc.RowCount = r.RecordsAffected; output?.Count(sc.RowCount, !sc.NoCount); return; }
@@ -985,7 +1015,8 @@ CREATE TEMP VIEW IF NOT EXISTS [__is_routines] AS
                 System.Data.DataTable schema = null;
                 for (int i = 0; i < names.Count; i++)
                 {
-                    string hint = i < hints.Count ? hints[i] : null;
+                    // a t.* item stands for several columns: then the other items' hints go by name
+                    string hint = hints.Count == names.Count ? hints[i].hint : hints.FirstOrDefault(h => h.name != null && h.name.Equals(names[i], StringComparison.OrdinalIgnoreCase)).hint;
                     if (hint == null && decl[i] == "INTEGER")
                     {
                         // a rowid column (IDENTITY): the type its table declares
@@ -1131,9 +1162,6 @@ CREATE TEMP VIEW IF NOT EXISTS [__is_routines] AS
             sc.RowCount = n;
         }
 
-        /// <summary>T-SQL type names of the select list items that say their type (CAST/CONVERT, variables, COUNT).</summary>
-        List<string> Hints(List<Tok> toks, Scope sc) => HintsNamed(toks, sc).Select(h => h.hint).ToList();
-
         /// <summary>Select list items as (output name, type hint); items that only pass on a column of a
         /// derived table (SELECT ... FROM (SELECT ...) t) take the hint of that column.</summary>
         List<(string name, string hint)> HintsNamed(List<Tok> toks, Scope sc)
@@ -1150,13 +1178,15 @@ CREATE TEMP VIEW IF NOT EXISTS [__is_routines] AS
             }
             if (!toks[0].Is("SELECT")) return res;
             var derived = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+            List<(string name, string hint)> only = null; int tables = 0; // SELECT * FROM (SELECT ...) t: that one table's items
             d = 0;
             for (int j = end; j < toks.Count; j++)
             {
                 if (toks[j].IsOp("(") && d == 0 && j + 1 < toks.Count && toks[j + 1].Is("SELECT"))
                 {
                     int e = TSql.Match(toks, j);
-                    foreach (var h in HintsNamed(toks.GetRange(j + 1, e - j - 1), sc))
+                    only = HintsNamed(toks.GetRange(j + 1, e - j - 1), sc); tables++;
+                    foreach (var h in only)
                         if (h.name != null && h.hint != null) derived[h.name] = h.hint;
                     j = e; continue;
                 }
@@ -1164,6 +1194,7 @@ CREATE TEMP VIEW IF NOT EXISTS [__is_routines] AS
             }
             foreach (var it in SplitArgs(toks.GetRange(k, end - k)))
             {
+                if (it.Count == 1 && it[0].IsOp("*") && tables == 1) { res.AddRange(only); continue; }
                 var x = it; string h = null, name = null;
                 int asAt = x.FindLastIndex(t => t.Is("AS"));
                 if (asAt > 0 && asAt == x.Count - 2 && x[asAt + 1].IsName) { name = x[asAt + 1].V; x = x.Take(asAt).ToList(); }
@@ -1184,11 +1215,19 @@ CREATE TEMP VIEW IF NOT EXISTS [__is_routines] AS
                 else if (x.Count > 1 && (x[0].Is("COUNT")) && x[1].IsOp("(")) h = "int";
                 else if (x.Count > 1 && x[0].Is("COUNT_BIG") && x[1].IsOp("(")) h = "bigint";
                 else if (x.Count > 1 && x[0].K == TK.Word && x[1].IsOp("(") && FuncTypes.TryGetValue(x[0].V, out var ft)) h = ft;
+                else if (UdfAt(x) is Proc uf) h = uf.Returns;
                 else if (x.Count >= 1 && x[0].Is("CURRENT_TIMESTAMP")) h = "datetime";
                 else h = ExprHint(x, sc, true); // aggregates, ISNULL, CASE, arithmetic (SUM of decimal(p,s) is decimal(38,s))
                 res.Add((name, h));
             }
             return res;
+        }
+
+        /// <summary>The scalar function that expression x calls ([dbo.]name(...)), or null.</summary>
+        Proc UdfAt(List<Tok> x)
+        {
+            int k = x.Count > 2 && x[0].IsName && x[0].V.Equals("dbo", StringComparison.OrdinalIgnoreCase) && x[1].IsOp(".") ? 2 : 0;
+            return x.Count > k + 1 && x[k].IsName && x[k + 1].IsOp("(") && TSql.Match(x, k + 1) == x.Count - 1 && db.Funcs.TryGetValue(x[k].V, out var f) ? f : null;
         }
 
         /// <summary>The declared type of a column of a table (of this or an attached database), or null.</summary>

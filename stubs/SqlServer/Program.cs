@@ -13,7 +13,8 @@
 //
 // T-SQL understood (write schema scripts within it):
 // - scripts: CREATE TABLE (types kept as declared; IDENTITY on the primary key column; DEFAULT, CHECK,
-//   UNIQUE, PRIMARY KEY and inline REFERENCES constraints), CREATE INDEX, CREATE PROCEDURE ... AS ..., INSERT
+//   UNIQUE, PRIMARY KEY and inline REFERENCES constraints), CREATE INDEX, CREATE PROCEDURE ... AS ..., scalar
+//   CREATE FUNCTION ... RETURNS type AS BEGIN ... RETURN ... END (a SQLite function on each connection), INSERT
 //   of seed rows (run once, when the database file is made), GO between batches; ALTER TABLE t ADD column(s)
 //   (skipped when the table has the column already) and ADD CONSTRAINT (UNIQUE / PRIMARY KEY become a unique
 //   index; DEFAULT ... FOR, CHECK and FOREIGN KEY are not kept); other ALTER TABLE forms are not run.
@@ -24,7 +25,7 @@
 // - catalog of the connection's own database: INFORMATION_SCHEMA.TABLES and .ROUTINES (also [db].INFORMATION_SCHEMA.x;
 //   SqlConnection.GetSchema("Tables") reads the first), sysobjects, sys.objects / sys.tables / sys.procedures;
 //   OBJECT_ID of a table or procedure gives its sysobjects id. Not there: INFORMATION_SCHEMA.COLUMNS (so no
-//   GetSchema("Columns")), other catalog views, views of another database; CREATE VIEW / FUNCTION / TRIGGER.
+//   GetSchema("Columns")), other catalog views, views of another database; CREATE VIEW / TRIGGER, table-valued functions.
 // - statements: SELECT (TOP, DISTINCT, joins, subqueries, GROUP BY, UNION, ROW_NUMBER()/COUNT(*) OVER,
 //   WITH cte), SELECT @v = ..., INSERT/UPDATE/DELETE (also UPDATE t SET ... FROM t JOIN u ... and
 //   DELETE t FROM t JOIN u ...), DECLARE (also
