@@ -168,9 +168,10 @@ END
 GO
 
 -- Dossiers with a licence number for the export to the centre (ucDulieuDongboTW_Talvovik):
--- @p_TT_XuLy '1' not exported yet (Transfer_flag 0), '2' exported; @p_LoaiDanhSach '1' class A1,
--- '2' class A2, '3' foreigners, '' all; @p_MaHTCap '1' renewals (not CM), '2' new licences (CM);
--- the other filters when given.
+-- @p_TT_XuLy '1' not exported yet, '2' exported (TT_XuLy 34, what the screen's export sets);
+-- @p_LoaiDanhSach '1' classes A1, B1, B2, '2' A2 ... FE, '3' foreigners (the first two Vietnamese only),
+-- '' all; @p_MaHTCap '1' cấp đổi / cấp lại (hình thức cấp CD..., CL...), '2' the others (cấp mới, phục
+-- hồi); the other filters when given.
 CREATE PROCEDURE [dbo].[usp_BaBT_GetListForSendToTW]
 	@p_TT_XuLy [varchar](100),
 	@p_LoaiDanhSach [varchar](100),
@@ -203,12 +204,15 @@ BEGIN
 		LEFT JOIN [dbo].[DM_HangGPLX] g ON g.[MaHang] = hs.[HangGPLX]
 		LEFT JOIN [dbo].[NguoiLX_GPLX] x ON x.[MaDK] = hs.[MaDK]
 	WHERE ISNULL(hs.[SoGPLXTmp], '') <> ''
-		AND (ISNULL(@p_TT_XuLy, '') = '' OR (@p_TT_XuLy = '1' AND ISNULL(hs.[Transfer_flag], 0) = 0) OR (@p_TT_XuLy = '2' AND ISNULL(hs.[Transfer_flag], 0) <> 0))
-		AND (ISNULL(@p_LoaiDanhSach, '') = '' OR (@p_LoaiDanhSach = '1' AND hs.[HangGPLX] LIKE 'A1%') OR (@p_LoaiDanhSach = '2' AND hs.[HangGPLX] LIKE 'A2%')
+		AND (ISNULL(@p_TT_XuLy, '') = '' OR (@p_TT_XuLy = '1' AND ISNULL(hs.[TT_XuLy], '') <> '34') OR (@p_TT_XuLy = '2' AND hs.[TT_XuLy] = '34'))
+		AND (ISNULL(@p_LoaiDanhSach, '') = ''
+			OR (@p_LoaiDanhSach = '1' AND ISNULL(n.[MaQuocTich], 'VNM') = 'VNM' AND hs.[HangGPLX] IN ('A1', 'B1', 'B2', 'B11', 'B12', 'B13', 'B14', 'B15'))
+			OR (@p_LoaiDanhSach = '2' AND ISNULL(n.[MaQuocTich], 'VNM') = 'VNM' AND hs.[HangGPLX] IN ('A2', 'A3', 'A4', 'C', 'D', 'E', 'FB2', 'FC', 'FD', 'FE'))
 			OR (@p_LoaiDanhSach = '3' AND ISNULL(n.[MaQuocTich], 'VNM') <> 'VNM'))
 		AND (ISNULL(@p_SoGPLXTmp, '') = '' OR hs.[SoGPLXTmp] LIKE '%' + @p_SoGPLXTmp + '%')
 		AND (ISNULL(@p_MaKySH, '') = '' OR hs.[MaKySH] = @p_MaKySH)
-		AND (ISNULL(@p_MaHTCap, '') = '' OR (@p_MaHTCap = '1' AND ISNULL(hs.[MaHTCap], '') <> 'CM') OR (@p_MaHTCap = '2' AND hs.[MaHTCap] = 'CM'))
+		AND (ISNULL(@p_MaHTCap, '') = '' OR (@p_MaHTCap = '1' AND LEFT(ISNULL(hs.[MaHTCap], ''), 2) IN ('CD', 'CL'))
+			OR (@p_MaHTCap = '2' AND LEFT(ISNULL(hs.[MaHTCap], ''), 2) NOT IN ('CD', 'CL')))
 		AND (ISNULL(@p_HoVaTen, N'') = N'' OR n.[HoVaTen] LIKE N'%' + @p_HoVaTen + N'%')
 		AND (ISNULL(@p_SoCMT, '') = '' OR n.[SoCMT] = @p_SoCMT)
 		AND (ISNULL(@p_NgaySinh, '') = '' OR n.[NgaySinh] = @p_NgaySinh)
