@@ -15,7 +15,8 @@ namespace GPLX.Tests.JaltavoDb
 {
     /// <summary>
     /// PM5 jobs of 018 that run on the GPLX_JALTAVO procedures of jala_*.sql, against the SQL Server stand-in:
-    /// the test centre chosen for a new exam session in the planning screen.
+    /// the test centre chosen for a new exam session in the planning screen, and the blank's serial of a
+    /// printed licence corrected in PM6's sync screen.
     /// </summary>
     [Collection("SqlServer")]
     public class JaltavoDbJobsTests
@@ -37,7 +38,7 @@ namespace GPLX.Tests.JaltavoDb
         {
             string so = Ma(2), soKhac = Ma(2), tt = so + Ma(4), ds = so + Ma(4), csdt = so + Ma(4), ttKhac = soKhac + Ma(4);
             Sql("DELETE FROM QTHT_ThamSoHT WHERE TenTS = 'MA_SO_GTVT'; INSERT INTO QTHT_ThamSoHT (MaTS, TenTS, GiaTriTS, TrangThai) VALUES (@p0, 'MA_SO_GTVT', @p1, 1)", Guid.NewGuid().ToString(), so);
-            Sql("INSERT INTO DM_DVHC (MaDvhc, MaDVQL, TenDVHC, TenNganGon, TenDayDu, LoaiDvhc, TrangThai) VALUES (@p0, @p0, N'Tỉnh ' + @p0, N'Tỉnh ' + @p0, N'Tỉnh ' + @p0, 'TP', 1)", so);
+            Sql("INSERT INTO DM_DVHC (MaDvhc, MaDVQL, TenDVHC, TenNganGon, TenDayDu, LoaiDvhc, TrangThai, NgayTao, NgaySua) VALUES (@p0, @p0, N'Tỉnh ' + @p0, N'Tỉnh ' + @p0, N'Tỉnh ' + @p0, 'TP', 1, GETDATE(), GETDATE())", so);
             ThemDonVi(so, so, "SO");
             ThemDonVi(tt, so, "SH");
             ThemDonVi(ds, so, "DS");
@@ -65,6 +66,44 @@ namespace GPLX.Tests.JaltavoDb
             Assert.Equal(new[] { ds, tt }.OrderBy(m => m), cuaTinh.OrderBy(m => m));
         }
 
+        /// <summary>
+        /// "Đồng bộ thông tin GPLX đã in", "Sửa số phôi" on a printed licence: the new serial (prefix and
+        /// number of the dialog) goes on the printed card and the issued licence, and the card is to be sent
+        /// to the centre again.
+        /// </summary>
+        [Fact]
+        public void DongBo_SuaSoPhoi_TheDaInNhanSoPhoiMoiVaChoDongBoLai()
+        {
+            string maDK = "79" + Ma(12), soGplx = "79" + Ma(10), soMoi = (100000 + new Random(Guid.NewGuid().GetHashCode()).Next(800000)).ToString(), so = Ma(2);
+            // the installation's unit, named in the notice of the change
+            Sql("DELETE FROM QTHT_ThamSoHT WHERE TenTS = 'MA_DONVI_CAI_DAT'; INSERT INTO QTHT_ThamSoHT (MaTS, TenTS, GiaTriTS, TrangThai) VALUES (@p0, 'MA_DONVI_CAI_DAT', @p1, 1)", Guid.NewGuid().ToString(), so);
+            ThemDonVi(so, so, "SO");
+            Sql("INSERT INTO NguoiLX (MaDK, HoDemNLX, TenNLX, HoVaTen, NgaySinh, GioiTinh, SoCMT, MaQuocTich) VALUES (@p0, N'Vũ', N'Phôi', N'Vũ Phôi', '19900101', 'M', '079190000009', 'VNM')", maDK);
+            Sql("INSERT INTO NguoiLX_GPLX (MaDK, SoGPLX, HangGPLX, SoSeri, NgayTao) VALUES (@p0, @p1, 'B2', 'AB000001', GETDATE())", maDK, soGplx);
+            Sql("INSERT INTO InHangDoiGPLX_his (MaDK, SoHoSo, SoGPLX, SoSeri, HangGPLX, AnhChanDung, HoVaTen, NgaySinh, QuocTich, NoiCuTru1, NoiCuTru2, TinhTP, NgayKy, NguoiKy, " +
+                "NguoiKy_ChuVu, NgayHH, NgayTT, MoTaVN, MoTaEN, MaIn, TrangThaiIn, NgayIn, MaHTCap, MaDV, MaLo, TrangThaiDongBo) VALUES (@p0, @p0, @p1, 'AB000001', 'B2', 'anh.jpg', " +
+                "N'Vũ Phôi', '19900101', N'Việt Nam', N'Phường 1', N'Quận 1', N'TP', GETDATE(), N'Ký', N'Giám đốc', '20340301', '20240215', N'Ô tô', 'Car', 'M1', '04', GETDATE(), 'CM', '79', 'LO1', 1)",
+                maDK, soGplx);
+
+            var dongBo = new Screen<NORLELIO.GPLX.JALTAVO.ucQuanLyDongBo>(() => new NORLELIO.GPLX.JALTAVO.ucQuanLyDongBo());
+            dongBo.Run(() =>
+            {
+                // the licences already sent to the centre
+                dongBo.Get<ComboBox>("cbTrangThaiDB").SelectedIndex = 2;
+                dongBo.Get<TextBox>("txtSearch").Text = maDK;
+                dongBo.Call("btSearch_Click");
+                DataGridView grid = dongBo.Get<DataGridView>("grvDanhDachPhoiHong");
+                grid.ClearSelection();
+                Assert.Single(grid.Rows.Cast<DataGridViewRow>()).Selected = true;
+                // "Sửa số phôi" on the selected row, with the prefix and first number its dialog (frmNhapSoPhoi) hands on
+                typeof(NORLELIO.GPLX.JALTAVO.ucQuanLyDongBo).GetField("selectedRows", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(dongBo.Control, grid.SelectedRows);
+                typeof(NORLELIO.GPLX.JALTAVO.ucQuanLyDongBo).GetMethod("NhapSoPhoiThe", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(dongBo.Control, new object[] { "XY", soMoi });
+            });
+            Assert.True(dongBo.Messages.Count == 0, string.Join("\n", dongBo.Messages));
+            Assert.Equal("XY" + soMoi + "|0", Scalar("SELECT SoSeri + '|' + CAST(TrangThaiDongBo AS varchar(2)) FROM InHangDoiGPLX_his WHERE MaDK = @p0", maDK));
+            Assert.Equal("XY" + soMoi, Scalar("SELECT SoSeri FROM NguoiLX_GPLX WHERE MaDK = @p0", maDK));
+        }
+
         #region Data
         private static string Ma(int n)
         {
@@ -79,6 +118,11 @@ namespace GPLX.Tests.JaltavoDb
 
         private void Sql(string sql, params object[] values)
         {
+            Scalar(sql, values);
+        }
+
+        private object Scalar(string sql, params object[] values)
+        {
             using (var c = new SqlConnection(db.ConnectionString("GPLX_JALTAVO")))
             using (SqlCommand cmd = c.CreateCommand())
             {
@@ -86,7 +130,7 @@ namespace GPLX.Tests.JaltavoDb
                 cmd.CommandText = sql;
                 for (int i = 0; i < values.Length; i++)
                     cmd.Parameters.AddWithValue("@p" + i, values[i] ?? DBNull.Value);
-                cmd.ExecuteNonQuery();
+                return cmd.ExecuteScalar();
             }
         }
         #endregion
@@ -100,6 +144,7 @@ namespace GPLX.Tests.JaltavoDb
             private readonly Func<T> create;
             private T uc;
             public readonly List<string> Messages = new List<string>();
+            public T Control { get { return uc; } }
 
             public Screen(Func<T> create) { this.create = create; }
 
@@ -117,7 +162,7 @@ namespace GPLX.Tests.JaltavoDb
                         {
                             FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
                             Messages.Add(f.Text + ": " + (text != null ? text.GetValue(f) : ""));
-                            f.Close();
+                            if (text != null) f.DialogResult = DialogResult.OK; else f.Close();
                         }
                     };
                     System.Threading.ThreadExceptionEventHandler error = (s, e) => Messages.Add("Lỗi: " + e.Exception);
