@@ -1,31 +1,43 @@
 -- GPLX_CSDT (training-centre database): learner drivers (NguoiLX) and their driving-licence
--- files (NguoiLX_HoSo), with the procedures the CSDT DAL (014 src/CSDT) calls for them.
+-- files (NguoiLX_HoSo), with the procedures the CSDT DAL (014 src/CSDT) calls for them. Nullability as
+-- 014's GPLX_CSDTDataContext maps the columns; the other contexts map the same NOT NULL columns, except
+-- NguoiLX_HoSo.MaCSDT, which the VPDK context maps nullable and its intake screens leave empty. The rest
+-- of the CSDT context's procedures over these tables are in csdt_hoso.sql. The intake screens PM1 opens
+-- (ucMenuThuNhanHS) write the same tables through the VPDK context on this connection: its extra columns
+-- are here, and the procedures both contexts call by one name take its extra parameters as optional ones.
 
 CREATE TABLE [dbo].[NguoiLX] (
     [MaDK] VarChar(25) NOT NULL,
-    [DonViNhanHSo] VarChar(6) NULL,
-    [HoDemNLX] NVarChar(30) NULL,
-    [TenNLX] NVarChar(20) NULL,
-    [HoVaTen] NVarChar(50) NULL,
-    [MaQuocTich] VarChar(3) NULL,
-    [NgaySinh] VarChar(8) NULL,
-    [NoiTT] NVarChar(50) NULL,
-    [NoiTT_MaDVHC] VarChar(5) NULL,
-    [NoiTT_MaDVQL] VarChar(5) NULL,
-    [NoiCT] NVarChar(50) NULL,
-    [NoiCT_MaDVHC] VarChar(5) NULL,
-    [NoiCT_MaDVQL] VarChar(5) NULL,
-    [SoCMT] VarChar(20) NULL,
+    [DonViNhanHSo] VarChar(6) NOT NULL,
+    [HoDemNLX] NVarChar(30) NOT NULL,
+    [TenNLX] NVarChar(20) NOT NULL,
+    [HoVaTen] NVarChar(50) NOT NULL,
+    [MaQuocTich] VarChar(3) NOT NULL,
+    [NgaySinh] VarChar(8) NOT NULL,
+    [NoiTT] NVarChar(50) NOT NULL,
+    [NoiTT_MaDVHC] VarChar(5) NOT NULL,
+    [NoiTT_MaDVQL] VarChar(5) NOT NULL,
+    [NoiCT] NVarChar(50) NOT NULL,
+    [NoiCT_MaDVHC] VarChar(5) NOT NULL,
+    [NoiCT_MaDVQL] VarChar(5) NOT NULL,
+    [SoCMT] VarChar(20) NOT NULL,
     [NgayCapCMT] DateTime NULL,
     [NoiCapCMT] NVarChar(50) NULL,
     [GhiChu] NVarChar(255) NULL,
-    [TrangThai] Bit NULL,
+    [TrangThai] Bit NOT NULL,
     [NguoiTao] NVarChar(30) NULL,
     [NguoiSua] NVarChar(30) NULL,
-    [NgayTao] DateTime NULL,
-    [NgaySua] DateTime NULL,
-    [GioiTinh] Char(1) NULL,
-    [HoVaTenIn] NVarChar(25) NULL,
+    [NgayTao] DateTime NOT NULL DEFAULT (GETDATE()),
+    [NgaySua] DateTime NOT NULL DEFAULT (GETDATE()),
+    [GioiTinh] Char(1) NOT NULL,
+    [HoVaTenIn] NVarChar(25) NOT NULL,
+    [SO_CMND_CU] VarChar(20) NULL,
+    [MaDK_DVCC3] VarChar(25) NULL,
+    [IN_GPLX] Int NULL,
+    [MaDKOld] VarChar(25) NULL,
+    [HoVaTenOld] NVarChar(50) NULL,
+    [NgaySinhOld] VarChar(8) NULL,
+    [LOAI_CMND] VarChar(2) NULL,
     CONSTRAINT [PK_NguoiLX] PRIMARY KEY ([MaDK])
 );
 GO
@@ -34,13 +46,13 @@ CREATE TABLE [dbo].[NguoiLX_HoSo] (
     [MaDK] VarChar(25) NOT NULL,
     [SoHoSo] VarChar(18) NOT NULL,
     [MaCSDT] VarChar(6) NULL,
-    [MaJaltaVo] VarChar(6) NULL,
-    [MaDVNhanHSo] VarChar(6) NULL,
-    [NgayNhanHSo] DateTime NULL,
+    [MaJaltaVo] VarChar(6) NOT NULL,
+    [MaDVNhanHSo] VarChar(6) NOT NULL,
+    [NgayNhanHSo] DateTime NOT NULL,
     [NguoiNhanHSo] NVarChar(50) NULL,
     [NgayHenTra] DateTime NULL,
-    [MaLoaiHs] Int NULL,
-    [TT_XuLy] VarChar(2) NULL,
+    [MaLoaiHs] Int NOT NULL,
+    [TT_XuLy] VarChar(2) NOT NULL,
     [DuongDanAnh] NVarChar(255) NULL,
     [ChatLuongAnh] Int NULL,
     [NgayThuNhanAnh] DateTime NULL,
@@ -54,7 +66,7 @@ CREATE TABLE [dbo].[NguoiLX_HoSo] (
     [NgayTTGPLXDaCo] VarChar(100) NULL,
     [DonViHocLX] VarChar(6) NULL,
     [NamHocLX] Int NULL,
-    [HangGPLX] VarChar(3) NULL,
+    [HangGPLX] VarChar(3) NOT NULL,
     [SoNamLX] Int NULL,
     [SoKmLXAnToan] Int NULL,
     [GiayCNSK] Bit NULL,
@@ -89,8 +101,8 @@ CREATE TABLE [dbo].[NguoiLX_HoSo] (
     [GhiChu] NVarChar(255) NULL,
     [NguoiTao] NVarChar(30) NULL,
     [NguoiSua] NVarChar(30) NULL,
-    [NgayTao] DateTime NULL,
-    [NgaySua] DateTime NULL,
+    [NgayTao] DateTime NOT NULL DEFAULT (GETDATE()),
+    [NgaySua] DateTime NOT NULL DEFAULT (GETDATE()),
     [SoGPLXTmp] VarChar(20) NULL,
     [NgayKTBC1] DateTime NULL,
     [NguoiKTBC1] NVarChar(50) NULL,
@@ -106,7 +118,7 @@ CREATE TABLE [dbo].[NguoiLX_HoSo] (
     [TT_XuLy_Old] VarChar(2) NULL,
     [KQ_BC1] Bit NULL,
     [KQ_BC1_GhiChu] NVarChar(50) NULL,
-    [Transfer_flag] Int NULL,
+    [Transfer_flag] Int NOT NULL DEFAULT (0),
     [VaoSoCNNSo] NVarChar(150) NULL,
     [NgayVaoSoCNN] DateTime NULL,
     [XepLoaiTotNghiep] NVarChar(150) NULL,
@@ -120,6 +132,13 @@ CREATE TABLE [dbo].[NguoiLX_HoSo] (
     [MaTrichNgang] NVarChar(30) NULL,
     [CoQuanQuanLyGPLX] VarChar(100) NULL,
     [CHON_IN_GPLX] Int NULL,
+    [IN_GPLX] Int NULL,
+    [SOSERI_GPLX_DACO] VarChar(100) NULL,
+    [MaDKOld] VarChar(25) NULL,
+    [SoGplxOld] VarChar(20) NULL,
+    [LOAI_GPLX_DACO] VarChar(10) NULL,
+    [DiaChiTrenGplx] NVarChar(150) NULL,
+    [DiaChiTrenGplx_ChiTiet] NVarChar(150) NULL,
     CONSTRAINT [UQ_NguoiLX_HoSo] UNIQUE ([MaDK], [SoHoSo])
 );
 GO
@@ -150,7 +169,9 @@ CREATE PROCEDURE [dbo].[usp_NguoiLX_Insert2]
     @NgayTao DateTime,
     @NgaySua DateTime,
     @GioiTinh Char(1),
-    @HoVaTenIn NVarChar(25)
+    @HoVaTenIn NVarChar(25),
+    @MaDK_DVCC3 VarChar(25) = NULL,
+    @SO_CMND_CU VarChar(20) = NULL
 AS
 BEGIN
     SET NOCOUNT ON;
@@ -159,8 +180,8 @@ BEGIN
     SET @Prefix = ISNULL(@DonViNhanHSo, '') + CONVERT(VARCHAR(8), GETDATE(), 112);
     SELECT @So = ISNULL(MAX(CAST(RIGHT(MaDK, 5) AS INT)), 0) FROM [dbo].[NguoiLX] WHERE MaDK LIKE @Prefix + '%';
     SET @MaDK = @Prefix + RIGHT('00000' + CAST(@So + 1 AS VARCHAR(5)), 5);
-    INSERT INTO [dbo].[NguoiLX] ([MaDK], [DonViNhanHSo], [HoDemNLX], [TenNLX], [HoVaTen], [MaQuocTich], [NgaySinh], [NoiTT], [NoiTT_MaDVHC], [NoiTT_MaDVQL], [NoiCT], [NoiCT_MaDVHC], [NoiCT_MaDVQL], [SoCMT], [NgayCapCMT], [NoiCapCMT], [GhiChu], [TrangThai], [NguoiTao], [NguoiSua], [NgayTao], [NgaySua], [GioiTinh], [HoVaTenIn])
-    VALUES (@MaDK, @DonViNhanHSo, @HoDemNLX, @TenNLX, @HoVaTen, @MaQuocTich, @NgaySinh, @NoiTT, @NoiTT_MaDVHC, @NoiTT_MaDVQL, @NoiCT, @NoiCT_MaDVHC, @NoiCT_MaDVQL, @SoCMT, @NgayCapCMT, @NoiCapCMT, @GhiChu, @TrangThai, @NguoiTao, @NguoiSua, @NgayTao, @NgaySua, @GioiTinh, @HoVaTenIn);
+    INSERT INTO [dbo].[NguoiLX] ([MaDK], [DonViNhanHSo], [HoDemNLX], [TenNLX], [HoVaTen], [MaQuocTich], [NgaySinh], [NoiTT], [NoiTT_MaDVHC], [NoiTT_MaDVQL], [NoiCT], [NoiCT_MaDVHC], [NoiCT_MaDVQL], [SoCMT], [NgayCapCMT], [NoiCapCMT], [GhiChu], [TrangThai], [NguoiTao], [NguoiSua], [NgayTao], [NgaySua], [GioiTinh], [HoVaTenIn], [MaDK_DVCC3], [SO_CMND_CU])
+    VALUES (@MaDK, @DonViNhanHSo, @HoDemNLX, @TenNLX, @HoVaTen, @MaQuocTich, @NgaySinh, @NoiTT, @NoiTT_MaDVHC, @NoiTT_MaDVQL, @NoiCT, @NoiCT_MaDVHC, @NoiCT_MaDVQL, @SoCMT, @NgayCapCMT, @NoiCapCMT, @GhiChu, @TrangThai, @NguoiTao, @NguoiSua, @NgayTao, @NgaySua, @GioiTinh, @HoVaTenIn, @MaDK_DVCC3, @SO_CMND_CU);
 END
 GO
 
@@ -169,7 +190,7 @@ CREATE PROCEDURE [dbo].[usp_NguoiLX_Select]
 AS
 BEGIN
     SET NOCOUNT ON;
-    SELECT [MaDK], [DonViNhanHSo], [HoDemNLX], [TenNLX], [HoVaTen], [MaQuocTich], [NgaySinh], [NoiTT], [NoiTT_MaDVHC], [NoiTT_MaDVQL], [NoiCT], [NoiCT_MaDVHC], [NoiCT_MaDVQL], [SoCMT], [NgayCapCMT], [NoiCapCMT], [GhiChu], [TrangThai], [NguoiTao], [NguoiSua], [NgayTao], [NgaySua], [GioiTinh], [HoVaTenIn]
+    SELECT [MaDK], [DonViNhanHSo], [HoDemNLX], [TenNLX], [HoVaTen], [MaQuocTich], [NgaySinh], [NoiTT], [NoiTT_MaDVHC], [NoiTT_MaDVQL], [NoiCT], [NoiCT_MaDVHC], [NoiCT_MaDVQL], [SoCMT], [NgayCapCMT], [NoiCapCMT], [GhiChu], [TrangThai], [NguoiTao], [NguoiSua], [NgayTao], [NgaySua], [GioiTinh], [HoVaTenIn], [SO_CMND_CU]
     FROM [dbo].[NguoiLX]
     WHERE MaDK = @MaDK;
 END
@@ -248,25 +269,27 @@ CREATE PROCEDURE [dbo].[usp_NguoiLX_HoSo_Insert2]
     @ChuKy NVarChar(255),
     @TrangThai Bit,
     @MaHTCap VarChar(5),
-    @NguoiKy NVarChar(50)
+    @NguoiKy NVarChar(50),
+    @NamcapLandau VarChar(4) = NULL,
+    @IN_GPLX Int = NULL
 AS
 BEGIN
     SET NOCOUNT ON;
     DECLARE @So INT;
     SELECT @So = ISNULL(MAX(CAST(SoHoSo AS INT)), 0) FROM [dbo].[NguoiLX_HoSo] WHERE MaDK = @MaDK;
     SET @SoHoSo = RIGHT('00000' + CAST(@So + 1 AS VARCHAR(5)), 5);
-    INSERT INTO [dbo].[NguoiLX_HoSo] ([MaDK], [SoHoSo], [MaCSDT], [MaJaltaVo], [MaDVNhanHSo], [NgayNhanHSo], [NguoiNhanHSo], [NgayHenTra], [MaLoaiHs], [TT_XuLy], [DuongDanAnh], [ChatLuongAnh], [NgayThuNhanAnh], [NguoiThuNhanAnh], [SoGPLXDaCo], [HangGPLXDaCo], [DonViCapGPLXDaCo], [NoiCapGPLXDaCo], [NgayCapGPLXDaCo], [NgayHHGPLXDaCo], [NgayTTGPLXDaCo], [DonViHocLX], [NamHocLX], [HangGPLX], [SoNamLX], [SoKmLXAnToan], [GiayCNSK], [LyDoCapDoi], [MucDichCapDoi], [NoiDungSH], [MaKhoaHoc], [HangDaoTao], [SoGiayCNTN], [SoCCN], [MaBC1], [BC1_TuoiTS], [BC1_ThamNien], [MaBC2], [KetQuaBC2], [MaLyDoTCBC2], [MaKySH], [SoBD], [LanSH], [SoQDSH], [NgayQDSH], [KetQua_LyThuyet], [NhanXet_LyThuyet], [KetQua_Hinh], [NhanXet_Hinh], [KetQua_Duong], [NhanXet_Duong], [KetQuaSH], [SoQDTT], [NgayQDTT], [GhiChu], [NguoiTao], [NguoiSua], [NgayTao], [NgaySua], [SoGPLXTmp], [NgayKTBC1], [NguoiKTBC1], [NgayKTBC2], [NguoiKTBC2], [MaIn], [KetQuaDoiSanhTW], [GhiChuKQDSTW], [ChuKy], [TrangThai], [MaHTCap], [NguoiKy])
-    VALUES (@MaDK, @SoHoSo, @MaCSDT, @MaJaltaVo, @MaDVNhanHSo, @NgayNhanHSo, @NguoiNhanHSo, @NgayHenTra, @MaLoaiHs, @TT_XuLy, @DuongDanAnh, @ChatLuongAnh, @NgayThuNhanAnh, @NguoiThuNhanAnh, @SoGPLXDaCo, @HangGPLXDaCo, @DonViCapGPLXDaCo, @NoiCapGPLXDaCo, @NgayCapGPLXDaCo, @NgayHHGPLXDaCo, @NgayTTGPLXDaCo, @DonViHocLX, @NamHocLX, @HangGPLX, @SoNamLX, @SoKmLXAnToan, @GiayCNSK, @LyDoCapDoi, @MucDichCapDoi, @NoiDungSH, @MaKhoaHoc, @HangDaoTao, @SoGiayCNTN, @SoCCN, @MaBC1, @BC1_TuoiTS, @BC1_ThamNien, @MaBC2, @KetQuaBC2, @MaLyDoTCBC2, @MaKySH, @SoBD, @LanSH, @SoQDSH, @NgayQDSH, @KetQua_LyThuyet, @NhanXet_LyThuyet, @KetQua_Hinh, @NhanXet_Hinh, @KetQua_Duong, @NhanXet_Duong, @KetQuaSH, @SoQDTT, @NgayQDTT, @GhiChu, @NguoiTao, @NguoiSua, @NgayTao, @NgaySua, @SoGPLXTmp, @NgayKTBC1, @NguoiKTBC1, @NgayKTBC2, @NguoiKTBC2, @MaIn, @KetQuaDoiSanhTW, @GhiChuKQDSTW, @ChuKy, @TrangThai, @MaHTCap, @NguoiKy);
+    INSERT INTO [dbo].[NguoiLX_HoSo] ([MaDK], [SoHoSo], [MaCSDT], [MaJaltaVo], [MaDVNhanHSo], [NgayNhanHSo], [NguoiNhanHSo], [NgayHenTra], [MaLoaiHs], [TT_XuLy], [DuongDanAnh], [ChatLuongAnh], [NgayThuNhanAnh], [NguoiThuNhanAnh], [SoGPLXDaCo], [HangGPLXDaCo], [DonViCapGPLXDaCo], [NoiCapGPLXDaCo], [NgayCapGPLXDaCo], [NgayHHGPLXDaCo], [NgayTTGPLXDaCo], [DonViHocLX], [NamHocLX], [HangGPLX], [SoNamLX], [SoKmLXAnToan], [GiayCNSK], [LyDoCapDoi], [MucDichCapDoi], [NoiDungSH], [MaKhoaHoc], [HangDaoTao], [SoGiayCNTN], [SoCCN], [MaBC1], [BC1_TuoiTS], [BC1_ThamNien], [MaBC2], [KetQuaBC2], [MaLyDoTCBC2], [MaKySH], [SoBD], [LanSH], [SoQDSH], [NgayQDSH], [KetQua_LyThuyet], [NhanXet_LyThuyet], [KetQua_Hinh], [NhanXet_Hinh], [KetQua_Duong], [NhanXet_Duong], [KetQuaSH], [SoQDTT], [NgayQDTT], [GhiChu], [NguoiTao], [NguoiSua], [NgayTao], [NgaySua], [SoGPLXTmp], [NgayKTBC1], [NguoiKTBC1], [NgayKTBC2], [NguoiKTBC2], [MaIn], [KetQuaDoiSanhTW], [GhiChuKQDSTW], [ChuKy], [TrangThai], [MaHTCap], [NguoiKy], [NamcapLandau], [IN_GPLX])
+    VALUES (@MaDK, @SoHoSo, @MaCSDT, @MaJaltaVo, @MaDVNhanHSo, @NgayNhanHSo, @NguoiNhanHSo, @NgayHenTra, @MaLoaiHs, @TT_XuLy, @DuongDanAnh, @ChatLuongAnh, @NgayThuNhanAnh, @NguoiThuNhanAnh, @SoGPLXDaCo, @HangGPLXDaCo, @DonViCapGPLXDaCo, @NoiCapGPLXDaCo, @NgayCapGPLXDaCo, @NgayHHGPLXDaCo, @NgayTTGPLXDaCo, @DonViHocLX, @NamHocLX, @HangGPLX, @SoNamLX, @SoKmLXAnToan, @GiayCNSK, @LyDoCapDoi, @MucDichCapDoi, @NoiDungSH, @MaKhoaHoc, @HangDaoTao, @SoGiayCNTN, @SoCCN, @MaBC1, @BC1_TuoiTS, @BC1_ThamNien, @MaBC2, @KetQuaBC2, @MaLyDoTCBC2, @MaKySH, @SoBD, @LanSH, @SoQDSH, @NgayQDSH, @KetQua_LyThuyet, @NhanXet_LyThuyet, @KetQua_Hinh, @NhanXet_Hinh, @KetQua_Duong, @NhanXet_Duong, @KetQuaSH, @SoQDTT, @NgayQDTT, @GhiChu, @NguoiTao, @NguoiSua, @NgayTao, @NgaySua, @SoGPLXTmp, @NgayKTBC1, @NguoiKTBC1, @NgayKTBC2, @NguoiKTBC2, @MaIn, @KetQuaDoiSanhTW, @GhiChuKQDSTW, @ChuKy, @TrangThai, @MaHTCap, @NguoiKy, @NamcapLandau, @IN_GPLX);
 END
 GO
 
 CREATE PROCEDURE [dbo].[usp_NguoiLX_HoSo_Select]
     @MaDK VarChar(25),
-    @SoHoSo VarChar(5)
+    @SoHoSo VarChar(18)
 AS
 BEGIN
     SET NOCOUNT ON;
-    SELECT [MaDK], [SoHoSo], [MaCSDT], [MaJaltaVo], [MaDVNhanHSo], [NgayNhanHSo], [NguoiNhanHSo], [NgayHenTra], [MaLoaiHs], [TT_XuLy], [DuongDanAnh], [ChatLuongAnh], [NgayThuNhanAnh], [NguoiThuNhanAnh], [SoGPLXDaCo], [HangGPLXDaCo], [DonViCapGPLXDaCo], [NoiCapGPLXDaCo], [NgayCapGPLXDaCo], [NgayHHGPLXDaCo], [NgayTTGPLXDaCo], [DonViHocLX], [NamHocLX], [HangGPLX], [SoNamLX], [SoKmLXAnToan], [GiayCNSK], [LyDoCapDoi], [MucDichCapDoi], [NoiDungSH], [MaKhoaHoc], [HangDaoTao], [SoGiayCNTN], [SoCCN], [MaBC1], [BC1_TuoiTS], [BC1_ThamNien], [MaBC2], [KetQuaBC2], [MaLyDoTCBC2], [MaKySH], [SoBD], [LanSH], [SoQDSH], [NgayQDSH], [KetQua_LyThuyet], [NhanXet_LyThuyet], [KetQua_Hinh], [NhanXet_Hinh], [KetQua_Duong], [NhanXet_Duong], [KetQuaSH], [SoQDTT], [NgayQDTT], [GhiChu], [NguoiTao], [NguoiSua], [NgayTao], [NgaySua], [SoGPLXTmp], [NgayKTBC1], [NguoiKTBC1], [NgayKTBC2], [NguoiKTBC2], [MaIn], [KetQuaDoiSanhTW], [GhiChuKQDSTW], [ChuKy], [TrangThai], [MaHTCap], [NguoiKy]
+    SELECT [MaDK], [SoHoSo], [MaCSDT], [MaJaltaVo], [MaDVNhanHSo], [NgayNhanHSo], [NguoiNhanHSo], [NgayHenTra], [MaLoaiHs], [TT_XuLy], [DuongDanAnh], [ChatLuongAnh], [NgayThuNhanAnh], [NguoiThuNhanAnh], [SoGPLXDaCo], [HangGPLXDaCo], [DonViCapGPLXDaCo], [NoiCapGPLXDaCo], [NgayCapGPLXDaCo], [NgayHHGPLXDaCo], [NgayTTGPLXDaCo], [DonViHocLX], [NamHocLX], [HangGPLX], [SoNamLX], [SoKmLXAnToan], [GiayCNSK], [LyDoCapDoi], [MucDichCapDoi], [NoiDungSH], [MaKhoaHoc], [HangDaoTao], [SoGiayCNTN], [SoCCN], [MaBC1], [BC1_TuoiTS], [BC1_ThamNien], [MaBC2], [KetQuaBC2], [MaLyDoTCBC2], [MaKySH], [SoBD], [LanSH], [SoQDSH], [NgayQDSH], [KetQua_LyThuyet], [NhanXet_LyThuyet], [KetQua_Hinh], [NhanXet_Hinh], [KetQua_Duong], [NhanXet_Duong], [KetQuaSH], [SoQDTT], [NgayQDTT], [GhiChu], [NguoiTao], [NguoiSua], [NgayTao], [NgaySua], [SoGPLXTmp], [NgayKTBC1], [NguoiKTBC1], [NgayKTBC2], [NguoiKTBC2], [MaIn], [KetQuaDoiSanhTW], [GhiChuKQDSTW], [ChuKy], [TrangThai], [MaHTCap], [NguoiKy], [NamcapLandau], [IN_GPLX]
     FROM [dbo].[NguoiLX_HoSo]
     WHERE MaDK = @MaDK AND SoHoSo = @SoHoSo;
 END

@@ -142,7 +142,7 @@ GO
 CREATE TABLE [dbo].[LoiDongBoGPLXLenTW] (
 	[MaDK] VarChar(25) NOT NULL,
 	[NoiDungLoi] NVarChar(MAX) NULL,
-	[ThoiGianDongBo] DateTime NULL,
+	[ThoiGianDongBo] DateTime NOT NULL DEFAULT (GETDATE()),
 	[LoaiHinhDB] VarChar(2) NOT NULL,
 	CONSTRAINT [PK_LoiDongBoGPLXLenTW] PRIMARY KEY ([MaDK], [LoaiHinhDB])
 );
@@ -157,8 +157,8 @@ AS
 BEGIN
 	SET NOCOUNT ON;
 	SELECT [MaDV], ISNULL([MaDVQL], '') AS [MaDVQL], ISNULL([LoaiDV], '') AS [LoaiDV], ISNULL([TenDV], N'') AS [TenDV], [CoQuanQL], [LoaiTTSH], [CacHangGPLX],
-		[DienThoai], [Fax], [DiaChi], [LuuLuongDT], [SoGP], [NgayGP], [LanhDao], [GhiChu], CAST(ISNULL([TrangThai], 1) AS [bit]) AS [TrangThai], [NguoiTao], [NguoiSua],
-		CAST(ISNULL([NgayTao], GETDATE()) AS [datetime]) AS [NgayTao], CAST(ISNULL([NgaySua], GETDATE()) AS [datetime]) AS [NgaySua], [Website], [DienTichSanTap], [NgayHHGP], [DiaDiemDaoTao]
+		[DienThoai], [Fax], [DiaChi], [LuuLuongDT], [SoGP], [NgayGP], [LanhDao], [GhiChu], ISNULL([TrangThai], 1) AS [TrangThai], [NguoiTao], [NguoiSua],
+		ISNULL([NgayTao], GETDATE()) AS [NgayTao], ISNULL([NgaySua], GETDATE()) AS [NgaySua], [Website], [DienTichSanTap], [NgayHHGP], [DiaDiemDaoTao]
 	FROM [dbo].[DM_DonViGTVT]
 	WHERE [MaDVQL] = @MaJALTAVO AND [MaDV] <> @MaJALTAVO
 	ORDER BY [MaDV];
@@ -225,8 +225,8 @@ AS
 BEGIN
 	SET NOCOUNT ON;
 	SELECT [MaDV], ISNULL([MaDVQL], '') AS [MaDVQL], ISNULL([LoaiDV], '') AS [LoaiDV], ISNULL([TenDV], N'') AS [TenDV], [CoQuanQL], [LoaiTTSH], [CacHangGPLX],
-		[DienThoai], [Fax], [DiaChi], [LuuLuongDT], [SoGP], [NgayGP], [LanhDao], [GhiChu], CAST(ISNULL([TrangThai], 1) AS [bit]) AS [TrangThai], [NguoiTao], [NguoiSua],
-		CAST(ISNULL([NgayTao], GETDATE()) AS [datetime]) AS [NgayTao], CAST(ISNULL([NgaySua], GETDATE()) AS [datetime]) AS [NgaySua], [Website], [DienTichSanTap], [NgayHHGP], [DiaDiemDaoTao],
+		[DienThoai], [Fax], [DiaChi], [LuuLuongDT], [SoGP], [NgayGP], [LanhDao], [GhiChu], ISNULL([TrangThai], 1) AS [TrangThai], [NguoiTao], [NguoiSua],
+		ISNULL([NgayTao], GETDATE()) AS [NgayTao], ISNULL([NgaySua], GETDATE()) AS [NgaySua], [Website], [DienTichSanTap], [NgayHHGP], [DiaDiemDaoTao],
 		NULL AS [MaDvOld]
 	FROM [dbo].[DM_DonViGTVT]
 	WHERE [MaDV] LIKE @MaDV + '%'
@@ -354,7 +354,7 @@ CREATE PROCEDURE [dbo].[usp_LoiDongBoGPLXLenTW_Insert]
 	@LoaiHinhDB [varchar](2)
 AS
 BEGIN
-	INSERT INTO [dbo].[LoiDongBoGPLXLenTW] ([MaDK], [NoiDungLoi], [ThoiGianDongBo], [LoaiHinhDB]) VALUES (@MaDK, @NoiDungLoi, @ThoiGianDongBo, @LoaiHinhDB);
+	INSERT INTO [dbo].[LoiDongBoGPLXLenTW] ([MaDK], [NoiDungLoi], [ThoiGianDongBo], [LoaiHinhDB]) VALUES (@MaDK, @NoiDungLoi, ISNULL(@ThoiGianDongBo, GETDATE()), @LoaiHinhDB);
 END
 GO
 
@@ -365,7 +365,7 @@ CREATE PROCEDURE [dbo].[usp_LoiDongBoGPLXLenTW_Update]
 	@LoaiHinhDB [varchar](2)
 AS
 BEGIN
-	UPDATE [dbo].[LoiDongBoGPLXLenTW] SET [NoiDungLoi] = @NoiDungLoi, [ThoiGianDongBo] = @ThoiGianDongBo
+	UPDATE [dbo].[LoiDongBoGPLXLenTW] SET [NoiDungLoi] = @NoiDungLoi, [ThoiGianDongBo] = ISNULL(@ThoiGianDongBo, [ThoiGianDongBo])
 	WHERE [MaDK] = @MaDK AND [LoaiHinhDB] = @LoaiHinhDB;
 END
 GO

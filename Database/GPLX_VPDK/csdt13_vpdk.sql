@@ -37,9 +37,9 @@ CREATE TABLE [dbo].[DM_LoaiHSo_GiayTo] (
     [MaGT] Int NOT NULL,
     [MaLoaiHS] Int NOT NULL,
     [MaHangGPLX] VarChar(3) NOT NULL,
-    [TenGT] NVarChar(50) NULL,
+    [TenGT] NVarChar(50) NOT NULL,
     [GhiChu] NVarChar(255) NULL,
-    [TrangThai] Bit NULL,
+    [TrangThai] Bit NOT NULL,
     [NguoiTao] NVarChar(30) NULL,
     [NguoiSua] NVarChar(30) NULL,
     [NgayTao] DateTime NULL,
@@ -50,9 +50,9 @@ GO
 
 CREATE TABLE [dbo].[DM_DonViGTVT] (
     [MaDV] VarChar(6) NOT NULL,
-    [MaDVQL] VarChar(6) NULL,
-    [LoaiDV] VarChar(2) NULL,
-    [TenDV] NVarChar(50) NULL,
+    [MaDVQL] VarChar(6) NOT NULL,
+    [LoaiDV] VarChar(2) NOT NULL,
+    [TenDV] NVarChar(100) NOT NULL,
     [CoQuanQL] NVarChar(50) NULL,
     [LoaiTTSH] Int NULL,
     [CacHangGPLX] VarChar(50) NULL,
@@ -64,11 +64,11 @@ CREATE TABLE [dbo].[DM_DonViGTVT] (
     [NgayGP] DateTime NULL,
     [LanhDao] NVarChar(50) NULL,
     [GhiChu] NVarChar(255) NULL,
-    [TrangThai] Bit NULL,
+    [TrangThai] Bit NOT NULL,
     [NguoiTao] NVarChar(30) NULL,
     [NguoiSua] NVarChar(30) NULL,
-    [NgayTao] DateTime NULL,
-    [NgaySua] DateTime NULL,
+    [NgayTao] DateTime NOT NULL DEFAULT (GETDATE()),
+    [NgaySua] DateTime NOT NULL DEFAULT (GETDATE()),
     [Website] VarChar(100) NULL,
     [DienTichSanTap] Int NULL,
     [NgayHHGP] DateTime NULL,
@@ -85,11 +85,11 @@ CREATE TABLE [dbo].[DM_DVHC] (
     [TenDayDu] NVarChar(100) NULL,
     [LoaiDvhc] VarChar(7) NULL,
     [GhiChu] NVarChar(255) NULL,
-    [TrangThai] Bit NULL,
+    [TrangThai] Bit NOT NULL DEFAULT 1,
     [NguoiTao] NVarChar(30) NULL,
     [NguoiSua] NVarChar(30) NULL,
-    [NgayTao] DateTime NULL,
-    [NgaySua] DateTime NULL,
+    [NgayTao] DateTime NOT NULL DEFAULT (GETDATE()),
+    [NgaySua] DateTime NOT NULL DEFAULT (GETDATE()),
     [MaDV] VarChar(10) NULL,
     CONSTRAINT [PK_DM_DVHC] PRIMARY KEY ([MaDvhc], [MaDVQL])
 );
@@ -100,7 +100,7 @@ CREATE TABLE [dbo].[NguoiLXHS_GiayTo] (
     [MaDK] VarChar(25) NOT NULL,
     [SoHoSo] VarChar(18) NULL,
     [MaGT] Int NOT NULL,
-    [TenGT] NVarChar(150) NULL,
+    [TenGT] NVarChar(150) NOT NULL,
     [TrangThai] Bit NOT NULL,
     CONSTRAINT [PK_NguoiLXHS_GiayTo] PRIMARY KEY ([MaDK], [MaGT])
 );
@@ -145,6 +145,8 @@ GO
 CREATE TABLE [dbo].[NguoiLX_Hoso_Quocte] (
     [MaDK] VarChar(25) NOT NULL,
     [NOI_SINH] VarChar(10) NULL,
+    [SO_SERI] VarChar(50) NULL,
+    [ANH_CHU_KY] NVarChar(255) NULL,
     [LASTUPDATED] DateTime NULL,
     CONSTRAINT [PK_NguoiLX_Hoso_Quocte] PRIMARY KEY ([MaDK])
 );
@@ -168,7 +170,7 @@ GO
 -- Dossier types of a registration office for one group (Nhom) of the intake screen.
 CREATE PROCEDURE [dbo].[usp_DM_LoaiHSo_SelectByVPDK]
     @MaVPDK VarChar(6),
-    @Nhom Int
+    @Nhom Int = NULL
 AS
 BEGIN
     SET NOCOUNT ON;
@@ -259,9 +261,9 @@ CREATE PROCEDURE [dbo].[usp_NguoiLX_HoSo_Search]
     @HoVaTen NVarChar(50),
     @SoCMT VarChar(20),
     @NgaySinh VarChar(8),
-    @MaHangGPLX VarChar(3),
-    @NguoinhanHoso NVarChar(50),
-    @HosoOnline Int
+    @MaHangGPLX VarChar(3) = NULL,
+    @NguoinhanHoso NVarChar(50) = NULL,
+    @HosoOnline Int = NULL
 AS
 BEGIN
     SET NOCOUNT ON;
@@ -341,8 +343,8 @@ CREATE PROCEDURE [dbo].[usp_NguoiLX_HoSo_Search3]
     @MaKhoaHoc VarChar(13),
     @HangGPLX VarChar(3),
     @TT_XuLy VarChar(2),
-    @NgayNhanHS DateTime,
-    @NguoinhanHoso NVarChar(50)
+    @NgayNhanHS DateTime = NULL,
+    @NguoinhanHoso NVarChar(50) = NULL
 AS
 BEGIN
     SET NOCOUNT ON;

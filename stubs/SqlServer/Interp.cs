@@ -24,7 +24,7 @@ namespace SqlServerStandIn
         public string Name;
         public List<(string name, string type, List<Tok> def, bool output)> Params = new List<(string, string, List<Tok>, bool)>();
         public Stmt Body;
-        /// <summary>The RETURNS type of a scalar function (CREATE FUNCTION), null for a procedure.</summary>
+        /// <summary>The return type of a scalar function (CREATE FUNCTION ... RETURNS type); null for a procedure.</summary>
         public string Returns;
     }
 
@@ -60,9 +60,13 @@ namespace SqlServerStandIn
     {
         public string Name, Path;
         public System.Collections.Concurrent.ConcurrentDictionary<string, Proc> Procs = new System.Collections.Concurrent.ConcurrentDictionary<string, Proc>(StringComparer.OrdinalIgnoreCase);
-        /// <summary>Scalar functions of the scripts (CREATE FUNCTION ... RETURNS type): each connection has them as SQLite functions.</summary>
+        /// <summary>The scripts' scalar functions (CREATE FUNCTION ... RETURNS type AS BEGIN ... RETURN expr END): each is
+        /// an SQLite function on every connection whose calls run the body in the interpreter, as a procedure's.</summary>
         public System.Collections.Concurrent.ConcurrentDictionary<string, Proc> Funcs = new System.Collections.Concurrent.ConcurrentDictionary<string, Proc>(StringComparer.OrdinalIgnoreCase);
         public HashSet<string> TextColumns = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+        /// <summary>Column names that every table declaring them declares as a date type: "datetime" (also when the
+        /// tables differ in the kind), "smalldatetime", "date" or "datetime2".</summary>
+        public System.Collections.Concurrent.ConcurrentDictionary<string, string> DateColumns = new System.Collections.Concurrent.ConcurrentDictionary<string, string>(StringComparer.OrdinalIgnoreCase);
         /// <summary>Declared type of each column name (null when tables declare it differently).</summary>
         public Dictionary<string, string> ColumnTypes = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
         /// <summary>Declared T-SQL type of each column of each table, as the scripts write it (SQLite keeps
@@ -93,7 +97,7 @@ namespace SqlServerStandIn
                         {
                             i = 1; if (t[i].Is("OR")) i += 2;
                             if (t[i].Is("PROC") || t[i].Is("PROCEDURE")) { var p = ParseProc(t, i + 1); Procs[p.Name] = p; texts[p.Name] = chunk.Trim(); NoteOtherDbs(t); continue; }
-                            if (t[i].Is("FUNCTION")) { var f = ParseProc(t, i + 1); Funcs[f.Name] = f; continue; }
+                            if (t[i].Is("FUNCTION")) { var f = ParseProc(t, i + 1, true); if (f != null) { Funcs[f.Name] = f; NoteOtherDbs(t); } continue; }
                             if (t[i].Is("TABLE")) { CreateTable(conn, t, i + 1); continue; }
                             if (t[0].Is("CREATE")) { CreateIndex(conn, t); continue; }
                         }
@@ -104,6 +108,7 @@ namespace SqlServerStandIn
                     catch (Exception e) { throw new Exception(file + ": " + e.Message + "\n" + chunk.Trim().Split('\n')[0], e); }
                 }
             ReadTextColumns(conn);
+            RegisterFuncs(conn);
             foreach (var t in later) interp.RunTokens(t, new Dictionary<string, Var>());
             // the procedures table: the scripts' procedures (they win over a stored copy of the same name), then
             // those created at run time by earlier runs
@@ -203,11 +208,7 @@ namespace SqlServerStandIn
             c.Open();
             using (var cmd = c.CreateCommand()) { cmd.CommandText = "PRAGMA journal_mode=WAL; PRAGMA foreign_keys=ON; PRAGMA busy_timeout=10000;"; cmd.ExecuteNonQuery(); }
             Functions.Register(c);
-            foreach (var f in Funcs.Values)
-            {
-                var fn = f;
-                c.CreateFunction(fn.Name, (object[] a) => new Interp(this, c, null).CallFunc(fn, a));
-            }
+            RegisterFuncs(c);
             using (var cmd = c.CreateCommand()) { cmd.CommandText = CatalogSql.Replace("{db}", Name.Replace("'", "''")); cmd.ExecuteNonQuery(); }
             return c;
         }
@@ -236,6 +237,7 @@ CREATE TEMP VIEW IF NOT EXISTS [__is_routines] AS
         void ReadTextColumns(SqliteConnection c)
         {
             var numeric = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+            var nondate = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
             var tables = new List<string>();
             using (var cmd = c.CreateCommand())
             {
@@ -252,7 +254,9 @@ CREATE TEMP VIEW IF NOT EXISTS [__is_routines] AS
                         string name = r.GetString(1), type = r.GetString(2);
                         if (TableCols.TryGetValue(tb, out var declared) && declared.TryGetValue(name, out var dt)) type = dt;
                         (TSql.IsTextType(type) ? TextColumns : numeric).Add(name);
-                        ColumnTypes[name] = ColumnTypes.TryGetValue(name, out var had) && had != null && !had.Equals(type, StringComparison.OrdinalIgnoreCase) ? null : type;
+                        if (Values.DateKind(type) is string k) { if (!nondate.Contains(name)) DateColumns[name] = DateColumns.TryGetValue(name, out var hk) && hk != k ? "datetime" : k; }
+                        else { nondate.Add(name); DateColumns.TryRemove(name, out _); }
+                        ColumnTypes[name] = ColumnTypes.TryGetValue(name, out var had) && (had == null || !had.Equals(type, StringComparison.OrdinalIgnoreCase)) ? null : type;
                     }
                 }
             TextColumns.ExceptWith(numeric);
@@ -266,7 +270,17 @@ CREATE TEMP VIEW IF NOT EXISTS [__is_routines] AS
             return n;
         }
 
-        Proc ParseProc(List<Tok> t, int i)
+        /// <summary>The scalar functions as SQLite functions of connection c (any number of arguments).</summary>
+        void RegisterFuncs(SqliteConnection c)
+        {
+            foreach (var f in Funcs.Values)
+            {
+                string name = f.Name;
+                c.CreateFunction(name, (object[] a) => Interp.Of(this, c).CallFunc(name, a) ?? DBNull.Value);
+            }
+        }
+
+        Proc ParseProc(List<Tok> t, int i, bool function = false)
         {
             var p = new Proc { Name = Name1(t, ref i) };
             if (i < t.Count && t[i].IsOp("(")) i++;
@@ -289,8 +303,18 @@ CREATE TEMP VIEW IF NOT EXISTS [__is_routines] AS
                 if (i < t.Count && t[i].IsOp(",")) i++;
             }
             if (i < t.Count && t[i].IsOp(")")) i++;
-            if (i < t.Count && t[i].Is("RETURNS")) { i++; p.Returns = TSql.TypeName(t, ref i); }
-            while (i < t.Count && !t[i].Is("AS")) i++; // WITH RECOMPILE etc.
+            if (function)
+            {
+                if (i + 1 < t.Count && t[i].Is("RETURNS")) { i++; p.Returns = TSql.TypeName(t, ref i); }
+                if (p.Returns == null || p.Returns.Equals("TABLE", StringComparison.OrdinalIgnoreCase) || p.Returns.StartsWith("@"))
+                {
+                    Console.Error.WriteLine("function " + p.Name + ": only scalar functions are interpreted; skipped");
+                    return null;
+                }
+                while (i < t.Count && !t[i].Is("AS") && !t[i].Is("BEGIN")) i++; // WITH SCHEMABINDING etc.
+                if (i < t.Count && t[i].Is("BEGIN")) i--; // AS is optional before a function's BEGIN
+            }
+            else while (i < t.Count && !t[i].Is("AS")) i++; // WITH RECOMPILE etc.
             i++;
             var body = new List<Stmt>();
             var parser = new Parser(t, i);
@@ -318,6 +342,7 @@ CREATE TEMP VIEW IF NOT EXISTS [__is_routines] AS
             if (cur.Count > 0) cols.Add(cur);
             string identity = null;
             var defs = new List<string>();
+            var dates = new List<(string col, string kind)>();
             foreach (var col in cols)
             {
                 var x = Clean(col);
@@ -348,8 +373,34 @@ CREATE TEMP VIEW IF NOT EXISTS [__is_routines] AS
                 }
                 defs.Add(ColumnDef(x[0].V, type, rest));
                 if (!temp) Declare(table, x[0].V, type);
+                if (Values.DateKind(type) is string kind) dates.Add((x[0].V, kind));
             }
             Exec(c, "CREATE " + (temp ? "TEMP " : "") + "TABLE IF NOT EXISTS [" + table + "] (" + string.Join(", ", defs) + ")");
+            foreach (var dc in dates) DateTriggers(c, table, dc.col, dc.kind, temp);
+        }
+
+        /// <summary>A date column keeps its values as SQL Server does (see Values.RoundDt), as text "yyyy-MM-dd
+        /// HH:mm:ss.fff": whatever an INSERT or UPDATE writes into it (GETDATE(), '20240301', '2024-03-01 08:30', a
+        /// parameter) is converted by these triggers, and a string it cannot convert fails the statement (error 241).
+        /// Values stored before the triggers existed are converted once, when they are made.</summary>
+        static void DateTriggers(SqliteConnection c, string table, string col, string kind, bool temp)
+        {
+            string name = "__dt_" + table + "_" + col, q = "[" + table + "]", v = "tsql_dt('" + kind + "', NEW.[" + col + "])";
+            using (var cmd = c.CreateCommand())
+            {
+                cmd.CommandText = "SELECT COUNT(*) FROM " + (temp ? "temp" : "main") + ".sqlite_master WHERE type = 'trigger' AND name = @n";
+                cmd.Parameters.AddWithValue("@n", name + "_u");
+                if (Convert.ToInt64(cmd.ExecuteScalar()) > 0) return;
+            }
+            string body = " FOR EACH ROW WHEN NEW.[" + col + "] IS NOT " + v + " BEGIN UPDATE " + q + " SET [" + col + "] = " + v + " WHERE rowid = NEW.rowid; END";
+            string create = "CREATE " + (temp ? "TEMP " : "") + "TRIGGER IF NOT EXISTS [";
+            try
+            {
+                Exec(c, create + name + "_i] AFTER INSERT ON " + q + body);
+                Exec(c, create + name + "_u] AFTER UPDATE OF [" + col + "] ON " + q + body);
+                if (!temp) Exec(c, "UPDATE " + q + " SET [" + col + "] = tsql_dt('" + kind + "', [" + col + "]) WHERE [" + col + "] IS NOT tsql_dt('" + kind + "', [" + col + "])");
+            }
+            catch (SqliteException e) { Console.Error.WriteLine(table + "." + col + ": " + e.Message); } // a column the file's older table lacks; a value that is no date
         }
 
         static string ColumnDef(string name, string type, List<Tok> rest)
@@ -421,7 +472,12 @@ CREATE TEMP VIEW IF NOT EXISTS [__is_routines] AS
                     }
                     if (k > 0 || x[0].Is("CHECK") || x[0].Is("FOREIGN") || x[0].Is("DEFAULT")) continue; // not kept
                     int k2 = 1; string type = TSql.TypeName(x, ref k2).Replace("(max)", "(2147483647)").Replace("(MAX)", "(2147483647)");
-                    if (have.Contains(x[0].V)) { if (!table.StartsWith("#")) Declare(table, x[0].V, type); continue; }
+                    if (have.Contains(x[0].V))
+                    {
+                        if (!table.StartsWith("#")) Declare(table, x[0].V, type);
+                        if (Values.DateKind(type) is string had) DateTriggers(c, table, x[0].V, had, table.StartsWith("#"));
+                        continue;
+                    }
                     var rest = x.Skip(k2).ToList();
                     // SQLite adds no NOT NULL column without a default, and no UNIQUE / PRIMARY KEY column
                     bool hasDefault = rest.Any(y => y.Is("DEFAULT"));
@@ -429,6 +485,7 @@ CREATE TEMP VIEW IF NOT EXISTS [__is_routines] AS
                     rest.RemoveAll(y => y.Is("UNIQUE"));
                     Exec(c, "ALTER TABLE [" + table + "] ADD COLUMN " + ColumnDef(x[0].V, type, rest));
                     if (!table.StartsWith("#")) Declare(table, x[0].V, type);
+                    if (Values.DateKind(type) is string kind) DateTriggers(c, table, x[0].V, kind, table.StartsWith("#"));
                     have.Add(x[0].V);
                 }
             }
@@ -484,6 +541,7 @@ CREATE TEMP VIEW IF NOT EXISTS [__is_routines] AS
         public bool IsTextColumn(string name) => false;
         public string TableName(string key) => null;
         public string DatabaseSchema(string name) => null;
+        public string DateKind(string name, bool variable) => null;
     }
 
     #region statements
@@ -675,7 +733,7 @@ CREATE TEMP VIEW IF NOT EXISTS [__is_routines] AS
     }
     #endregion
 
-    class ReturnSignal : Exception { public object Value; }
+    class ReturnSignal : Exception { public int Value; public object Result; }
     class BreakSignal : Exception { public bool Continue; }
 
     /// <summary>Runs T-SQL batches and stored procedures against one SQLite connection.</summary>
@@ -683,16 +741,22 @@ CREATE TEMP VIEW IF NOT EXISTS [__is_routines] AS
     {
         readonly Database db; readonly SqliteConnection conn; readonly IOutput output;
         static long tableSeq;
-        public Interp(Database db, SqliteConnection conn, IOutput output) { this.db = db; this.conn = conn; this.output = output; }
+        public Interp(Database db, SqliteConnection conn, IOutput output) { this.db = db; this.conn = conn; this.output = output; owners.AddOrUpdate(conn, this); }
+
+        static readonly System.Runtime.CompilerServices.ConditionalWeakTable<SqliteConnection, Interp> owners = new System.Runtime.CompilerServices.ConditionalWeakTable<SqliteConnection, Interp>();
+        /// <summary>The interpreter running on connection c (its session's), for a function called from c's SQL.</summary>
+        public static Interp Of(Database db, SqliteConnection c) => owners.TryGetValue(c, out var i) ? i : new Interp(db, c, null);
 
         class Scope : TSql.IScope
         {
-            public Dictionary<string, Var> Vars; public Database Db; public bool NoCount; public long RowCount;
+            public Dictionary<string, Var> Vars; public Database Db; public bool NoCount; public long RowCount; public bool Function;
             public Dictionary<string, string> Tables = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
             public List<string> Temps = new List<string>();
             public string TableName(string key) => Tables.TryGetValue(key, out var t) ? t : null;
             public bool IsTextVar(string key) => Vars.TryGetValue(key, out var v) && (v.Value is string || (v.Type != null && v.Type.IsChar) || (v.TypeName != null && TSql.IsTextType(v.TypeName)));
             public bool IsTextColumn(string name) => Db.TextColumns.Contains(name);
+            public string DateKind(string name, bool variable) => variable ? (Vars.TryGetValue(name, out var v) ? Values.DateKind(VarType(v)) : null)
+                : Db.DateColumns.TryGetValue(name, out var k) ? k : null;
             public Interp Owner;
             public string DatabaseSchema(string name) => Owner.AttachDatabase(name);
         }
@@ -745,8 +809,9 @@ CREATE TEMP VIEW IF NOT EXISTS [__is_routines] AS
 
         public int CallProc(string name, List<Arg> args)
         {
-            string n = name; int dot = n.LastIndexOf('.'); if (dot >= 0) n = n.Substring(dot + 1);
-            n = n.Trim('[', ']');
+            // p, p_v1.0 (as EXEC names it), else dbo.p, [dbo].[p], dbo.[p_v1.0]: the last name (a bracketed name may hold dots)
+            string n = name.Trim('[', ']');
+            if (!db.Procs.ContainsKey(n)) n = TSql.Tokenize(name).LastOrDefault(x => x.IsName)?.V ?? name;
             if (!db.Procs.TryGetValue(n, out var proc)) throw new SqlError(2812, "Could not find stored procedure '" + name + "'.");
             var vars = new Dictionary<string, Var>(StringComparer.OrdinalIgnoreCase);
             var sc = new Scope { Vars = vars, Db = db, Owner = this };
@@ -770,7 +835,7 @@ CREATE TEMP VIEW IF NOT EXISTS [__is_routines] AS
             }
             int ret = 0;
             try { Run(proc.Body, sc); }
-            catch (ReturnSignal r) { ret = (int)Values.ToLong(r.Value ?? 0L); }
+            catch (ReturnSignal r) { ret = r.Value; }
             catch (SqlError e) { if (string.IsNullOrEmpty(e.Proc)) e.Proc = proc.Name; throw; }
             catch (SqliteException e) { var m = MapError(e); m.Proc = proc.Name; throw m; }
             finally { DropTemps(sc, true); }
@@ -779,23 +844,21 @@ CREATE TEMP VIEW IF NOT EXISTS [__is_routines] AS
             return ret;
         }
 
-        /// <summary>A scalar function called from SQL (registered on the connection by Database.Open): its
-        /// parameters by position, its body run, the value of its RETURN in its RETURNS type.</summary>
-        public object CallFunc(Proc f, object[] args)
+        /// <summary>Runs scalar function `name` with its arguments by position (from an SQLite function call); its
+        /// RETURN value in the declared type.</summary>
+        public object CallFunc(string name, object[] args)
         {
+            var f = db.Funcs[name];
+            if (args.Length != f.Params.Count)
+                throw new SqlError(313, "An insufficient number of arguments were supplied for the procedure or function " + f.Name + ".");
             var vars = new Dictionary<string, Var>(StringComparer.OrdinalIgnoreCase);
-            var sc = new Scope { Vars = vars, Db = db, Owner = this };
+            var sc = new Scope { Vars = vars, Db = db, Owner = this, Function = true };
             for (int k = 0; k < f.Params.Count; k++)
-            {
-                var p = f.Params[k];
-                object v = k < args.Length ? (args[k] is DBNull ? null : args[k]) : p.def != null && !(p.def.Count == 1 && p.def[0].Is("DEFAULT")) ? Eval(p.def, sc) : null;
-                vars[VarKey(p.name)] = new Var { TypeName = p.type, Value = Coerce(v, p.type) };
-            }
-            object ret = null;
+                vars[VarKey(f.Params[k].name)] = new Var { TypeName = f.Params[k].type, Value = Coerce(args[k] is DBNull ? null : args[k], f.Params[k].type) };
             try { Run(f.Body, sc); }
-            catch (ReturnSignal r) { ret = r.Value; }
+            catch (ReturnSignal r) { return Coerce(r.Result, f.Returns); }
             finally { DropTemps(sc, true); }
-            return Coerce(ret, f.Returns) ?? DBNull.Value;
+            return null;
         }
 
         void DropTemps(Scope sc, bool all)
@@ -847,7 +910,8 @@ CREATE TEMP VIEW IF NOT EXISTS [__is_routines] AS
                         v.Value = Coerce(val, v.TypeName, v.Type);
                     }
                     break;
-                case ReturnStmt r: throw new ReturnSignal { Value = r.Expr == null ? null : Eval(r.Expr, sc) };
+                case ReturnStmt r when sc.Function: throw new ReturnSignal { Result = r.Expr == null ? null : Eval(r.Expr, sc) };
+                case ReturnStmt r: throw new ReturnSignal { Value = r.Expr == null ? 0 : (int)Values.ToLong(Eval(r.Expr, sc) ?? 0L) };
                 case BreakStmt br: throw new BreakSignal { Continue = br.Continue };
                 case ExecStmt e when e.Dynamic != null:
                     RunBatch(Values.ToText(Eval(e.Dynamic, sc)), new Dictionary<string, Var>(StringComparer.OrdinalIgnoreCase));
@@ -996,7 +1060,7 @@ CREATE TEMP VIEW IF NOT EXISTS [__is_routines] AS
                 {
                     AssignSelect(toks, k, sc); return;
                 }
-                var hints = HintsNamed(toks, sc);
+                var hints = Hints(toks, sc);
                 using var c = Command(TSql.Translate(toks, sc), sc);
                 using var r = c.ExecuteReader();
                 if (r.FieldCount == 0) { sc.RowCount = r.RecordsAffected; output?.Count(sc.RowCount, !sc.NoCount); return; }
@@ -1015,8 +1079,7 @@ CREATE TEMP VIEW IF NOT EXISTS [__is_routines] AS
                 System.Data.DataTable schema = null;
                 for (int i = 0; i < names.Count; i++)
                 {
-                    // a t.* item stands for several columns: then the other items' hints go by name
-                    string hint = hints.Count == names.Count ? hints[i].hint : hints.FirstOrDefault(h => h.name != null && h.name.Equals(names[i], StringComparison.OrdinalIgnoreCase)).hint;
+                    string hint = i < hints.Count ? hints[i] : null;
                     if (hint == null && decl[i] == "INTEGER")
                     {
                         // a rowid column (IDENTITY): the type its table declares
@@ -1162,9 +1225,103 @@ CREATE TEMP VIEW IF NOT EXISTS [__is_routines] AS
             sc.RowCount = n;
         }
 
-        /// <summary>Select list items as (output name, type hint); items that only pass on a column of a
-        /// derived table (SELECT ... FROM (SELECT ...) t) take the hint of that column.</summary>
-        List<(string name, string hint)> HintsNamed(List<Tok> toks, Scope sc)
+        /// <summary>T-SQL type names of the select list items that say their type (CAST/CONVERT, variables, COUNT,
+        /// columns of the tables the query reads).</summary>
+        List<string> Hints(List<Tok> toks, Scope sc) => HintsNamed(toks, sc).Select(h => h.hint).ToList();
+
+        /// <summary>The row sources of one SELECT's FROM clause (tables of this or an attached database, #temp tables,
+        /// table variables, derived tables) by the name the query calls each (its alias, else the table's name), with
+        /// their columns' T-SQL types; Outer is the enclosing query's, whose columns a subquery also sees.</summary>
+        class FromScope
+        {
+            public List<(string name, List<(string name, string hint)> cols)> Sources = new List<(string, List<(string, string)>)>();
+            public FromScope Outer;
+
+            /// <summary>The type of column `col` of the source called `qualifier` (of any source when null), here or
+            /// in an enclosing query; found says whether a source has that column.</summary>
+            public string Type(string qualifier, string col, out bool found)
+            {
+                for (var f = this; f != null; f = f.Outer)
+                    foreach (var s in f.Sources)
+                        if (s.cols != null && (qualifier == null || qualifier.Equals(s.name, StringComparison.OrdinalIgnoreCase)))
+                            foreach (var c in s.cols)
+                                if (col.Equals(c.name, StringComparison.OrdinalIgnoreCase)) { found = true; return c.hint; }
+                found = false; return null;
+            }
+        }
+
+        static readonly HashSet<string> FromEnds = new HashSet<string>(StringComparer.OrdinalIgnoreCase)
+            { "WHERE", "GROUP", "ORDER", "HAVING", "UNION", "EXCEPT", "INTERSECT", "OPTION", "FOR", "INTO" };
+
+        /// <summary>The sources of the FROM clause whose keyword is toks[fromAt].</summary>
+        FromScope ParseFrom(List<Tok> toks, int fromAt, Scope sc, FromScope outer)
+        {
+            var f = new FromScope { Outer = outer };
+            bool starts = true, lateral = false; int d = 0;
+            for (int j = fromAt + 1; j < toks.Count; j++)
+            {
+                var x = toks[j];
+                if (d == 0 && (x.IsOp(";") || (x.K == TK.Word && FromEnds.Contains(x.V)))) break;
+                if (starts && d == 0 && (x.IsName || x.K == TK.Var || (x.IsOp("(") && j + 1 < toks.Count && toks[j + 1].Is("SELECT"))))
+                {
+                    starts = false;
+                    List<(string, string)> cols; string name; int e;
+                    if (x.IsOp("("))
+                    {
+                        // a derived table: sees the enclosing query's columns (APPLY: also the sources before it)
+                        e = TSql.Match(toks, j);
+                        cols = HintsNamed(toks.GetRange(j + 1, e - j - 1), sc, lateral ? f : outer, true);
+                        name = null; e++;
+                    }
+                    else
+                    {
+                        e = j + 1;
+                        while (e + 1 < toks.Count && toks[e].IsOp(".") && (toks[e + 1].IsName || toks[e + 1].IsOp("."))) e += toks[e + 1].IsOp(".") ? 1 : 2;
+                        cols = TableColumns(toks.GetRange(j, e - j), sc);
+                        name = toks[e - 1].V;
+                        if (e < toks.Count && toks[e].IsOp("(")) e = TSql.Match(toks, e) + 1; // t (NOLOCK)
+                    }
+                    if (e < toks.Count && toks[e].Is("AS")) e++;
+                    if (e < toks.Count && toks[e].IsName && !NotAlias.Contains(toks[e].V) && !FromEnds.Contains(toks[e].V)) name = toks[e++].V;
+                    f.Sources.Add((name, cols));
+                    j = e - 1;
+                    continue;
+                }
+                if (x.IsOp("(")) d++; else if (x.IsOp(")")) d--;
+                else if (d == 0 && (x.IsOp(",") || x.Is("JOIN") || x.Is("APPLY"))) { starts = true; lateral = x.Is("APPLY"); }
+            }
+            return f;
+        }
+
+        /// <summary>The columns of the table these tokens name (of this or an attached database, a #temp table, a
+        /// table variable) in order, with their declared T-SQL types; null when there is no such table.</summary>
+        List<(string name, string hint)> TableColumns(List<Tok> name, Scope sc)
+        {
+            string schema = "main", table;
+            if (name[0].K == TK.Var) { table = sc.TableName(VarKey(name[0].V)); schema = "temp"; }
+            else
+            {
+                var seg = new List<string> { "" };
+                foreach (var t in name) if (t.IsOp(".")) seg.Add(""); else seg[seg.Count - 1] = t.V;
+                table = seg[seg.Count - 1];
+                if (table.StartsWith("#")) schema = "temp";
+                else if (seg.Count == 3) try { schema = sc.DatabaseSchema(seg[0]) ?? "main"; } catch (SqlError) { return null; }
+            }
+            if (table == null) return null;
+            var cols = new List<(string, string)>();
+            using (var c = conn.CreateCommand())
+            {
+                c.CommandText = "PRAGMA [" + schema + "].table_info('" + table.Replace("'", "''") + "')";
+                using var r = c.ExecuteReader();
+                while (r.Read()) { string col = r.GetString(1); cols.Add((col, (schema == "temp" ? null : DeclaredType(schema, table, col)) ?? r.GetString(2))); }
+            }
+            return cols.Count > 0 ? cols : null;
+        }
+
+        /// <summary>Select list items as (output name, type hint); a column takes the type of the column of the
+        /// FROM clause's table (or derived table) that it reads, as SQL Server types it. Outside a derived table
+        /// or subquery (inner false), a column that no source of the query has is left to SQLite.</summary>
+        List<(string name, string hint)> HintsNamed(List<Tok> toks, Scope sc, FromScope outer = null, bool inner = false)
         {
             var res = new List<(string name, string hint)>();
             int k = 1;
@@ -1177,31 +1334,23 @@ CREATE TEMP VIEW IF NOT EXISTS [__is_routines] AS
                 else if (d == 0 && (toks[end].Is("FROM") || toks[end].Is("WHERE") || toks[end].Is("UNION") || toks[end].Is("ORDER") || toks[end].Is("INTO"))) break;
             }
             if (!toks[0].Is("SELECT")) return res;
-            var derived = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
-            List<(string name, string hint)> only = null; int tables = 0; // SELECT * FROM (SELECT ...) t: that one table's items
-            d = 0;
-            for (int j = end; j < toks.Count; j++)
-            {
-                if (toks[j].IsOp("(") && d == 0 && j + 1 < toks.Count && toks[j + 1].Is("SELECT"))
-                {
-                    int e = TSql.Match(toks, j);
-                    only = HintsNamed(toks.GetRange(j + 1, e - j - 1), sc); tables++;
-                    foreach (var h in only)
-                        if (h.name != null && h.hint != null) derived[h.name] = h.hint;
-                    j = e; continue;
-                }
-                if (toks[j].IsOp("(")) d++; else if (toks[j].IsOp(")")) d--;
-            }
+            int fromAt = end < toks.Count && toks[end].Is("INTO") ? TopLevel(toks, end, t => t.Is("FROM") || t.Is("WHERE") || t.Is("UNION") || t.Is("ORDER")) : end;
+            var from = fromAt >= 0 && fromAt < toks.Count && toks[fromAt].Is("FROM") ? ParseFrom(toks, fromAt, sc, outer) : new FromScope { Outer = outer };
             foreach (var it in SplitArgs(toks.GetRange(k, end - k)))
             {
-                if (it.Count == 1 && it[0].IsOp("*") && tables == 1) { res.AddRange(only); continue; }
                 var x = it; string h = null, name = null;
+                if (x.Count > 0 && x[x.Count - 1].IsOp("*") && (x.Count == 1 || (x.Count == 3 && x[1].IsOp(".") && x[0].IsName)))
+                {
+                    // * / t.*: the columns of those sources, in order
+                    var srcs = from.Sources.Where(s => x.Count == 1 || x[0].V.Equals(s.name, StringComparison.OrdinalIgnoreCase)).ToList();
+                    if (srcs.Count == 0 || srcs.Any(s => s.cols == null)) return res; // not known: no hints from here on
+                    foreach (var s in srcs) res.AddRange(s.cols);
+                    continue;
+                }
                 int asAt = x.FindLastIndex(t => t.Is("AS"));
                 if (asAt > 0 && asAt == x.Count - 2 && x[asAt + 1].IsName) { name = x[asAt + 1].V; x = x.Take(asAt).ToList(); }
                 else if (x.Count >= 2 && x[x.Count - 1].IsName && (x[x.Count - 2].IsName || x[x.Count - 2].IsOp(")"))) { name = x[x.Count - 1].V; x = x.Take(x.Count - 1).ToList(); }
-                string source = x.Count > 0 && x[x.Count - 1].IsName && x.All(t => t.IsName || t.IsOp(".")) ? x[x.Count - 1].V : null;
-                name ??= source;
-                if (source != null && derived.TryGetValue(source, out var dh)) { res.Add((name, dh)); continue; }
+                if (x.Count > 0 && x[x.Count - 1].IsName && x.All(t => t.IsName || t.IsOp("."))) { res.Add((name ?? x[x.Count - 1].V, ExprHint(x, sc, from, !inner))); continue; }
                 while (x.Count > 2 && x[0].IsOp("(") && TSql.Match(x, 0) == x.Count - 1) x = x.Skip(1).Take(x.Count - 2).ToList();
                 if (x.Count > 2 && (x[0].Is("CONVERT") || x[0].Is("TRY_CONVERT")) && x[1].IsOp("(")) { int j = 2; h = TSql.TypeName(x, ref j); }
                 else if (x.Count > 2 && (x[0].Is("CAST") || x[0].Is("TRY_CAST")) && x[1].IsOp("("))
@@ -1215,19 +1364,12 @@ CREATE TEMP VIEW IF NOT EXISTS [__is_routines] AS
                 else if (x.Count > 1 && (x[0].Is("COUNT")) && x[1].IsOp("(")) h = "int";
                 else if (x.Count > 1 && x[0].Is("COUNT_BIG") && x[1].IsOp("(")) h = "bigint";
                 else if (x.Count > 1 && x[0].K == TK.Word && x[1].IsOp("(") && FuncTypes.TryGetValue(x[0].V, out var ft)) h = ft;
-                else if (UdfAt(x) is Proc uf) h = uf.Returns;
                 else if (x.Count >= 1 && x[0].Is("CURRENT_TIMESTAMP")) h = "datetime";
-                else h = ExprHint(x, sc, true); // aggregates, ISNULL, CASE, arithmetic (SUM of decimal(p,s) is decimal(38,s))
+                else if (x.Count > 3 && x[0].IsName && x[0].V.Equals("dbo", StringComparison.OrdinalIgnoreCase) && x[1].IsOp(".") && x[3].IsOp("(") && db.Funcs.TryGetValue(x[2].V, out var uf) && TSql.Match(x, 3) == x.Count - 1) h = uf.Returns;
+                else h = ExprHint(x, sc, from, true); // aggregates, ISNULL, CASE, arithmetic (SUM of decimal(p,s) is decimal(38,s)), subqueries
                 res.Add((name, h));
             }
             return res;
-        }
-
-        /// <summary>The scalar function that expression x calls ([dbo.]name(...)), or null.</summary>
-        Proc UdfAt(List<Tok> x)
-        {
-            int k = x.Count > 2 && x[0].IsName && x[0].V.Equals("dbo", StringComparison.OrdinalIgnoreCase) && x[1].IsOp(".") ? 2 : 0;
-            return x.Count > k + 1 && x[k].IsName && x[k + 1].IsOp("(") && TSql.Match(x, k + 1) == x.Count - 1 && db.Funcs.TryGetValue(x[k].V, out var f) ? f : null;
         }
 
         /// <summary>The declared type of a column of a table (of this or an attached database), or null.</summary>
@@ -1261,14 +1403,23 @@ CREATE TEMP VIEW IF NOT EXISTS [__is_routines] AS
 
         static readonly string[] NumRank = { "bit", "tinyint", "smallint", "int", "bigint", "decimal", "float" };
 
-        /// <summary>The T-SQL type of an expression where the columns, variables and literals it is made of
-        /// say it: ISNULL/COALESCE, CASE, MIN/MAX/SUM/AVG, ABS/ROUND, arithmetic; null when unknown.</summary>
-        string ExprHint(List<Tok> x, Scope sc, bool top = false)
+        /// <summary>The T-SQL type of an expression where the columns (of the sources in `from`), variables and
+        /// literals it is made of say it: ISNULL/COALESCE, CASE, MIN/MAX/SUM/AVG, ABS/ROUND, arithmetic, a scalar
+        /// subquery; null when unknown.</summary>
+        string ExprHint(List<Tok> x, Scope sc, FromScope from, bool top = false)
         {
             while (x.Count > 2 && x[0].IsOp("(") && TSql.Match(x, 0) == x.Count - 1) x = x.Skip(1).Take(x.Count - 2).ToList();
             if (x.Count == 0) return null;
             if (x[x.Count - 1].IsName && x.All(t => t.IsName || t.IsOp(".")))
-                return top ? null : db.ColumnTypes.TryGetValue(x[x.Count - 1].V, out var ct) ? ct : null; // a bare column: SQLite gives its type
+            {
+                // a column: its type in the source that has it; one that no source has (a source the stand-in cannot
+                // read) takes the type that every table declaring that name gives it, else (top) SQLite's
+                bool found = false;
+                string h = from?.Type(x.Count >= 3 ? x[x.Count - 3].V : null, x[x.Count - 1].V, out found);
+                if (found) return h;
+                return top ? null : db.ColumnTypes.TryGetValue(x[x.Count - 1].V, out var ct) ? ct : null;
+            }
+            if (x[0].Is("SELECT")) return HintsNamed(x, sc, from, true).Select(hn => hn.hint).FirstOrDefault();
             if (x.Count == 1)
             {
                 var t = x[0];
@@ -1280,8 +1431,8 @@ CREATE TEMP VIEW IF NOT EXISTS [__is_routines] AS
             }
             if (x[0].Is("CASE"))
             {
-                // the first branch (THEN / ELSE) whose type is known
-                int d = 0, cs = 0, st = -1;
+                // the branches' (THEN / ELSE) type of highest precedence
+                int d = 0, cs = 0, st = -1; var branches = new List<string>();
                 for (int j = 1; j < x.Count; j++)
                 {
                     if (x[j].IsOp("(")) d++; else if (x[j].IsOp(")")) d--;
@@ -1291,12 +1442,12 @@ CREATE TEMP VIEW IF NOT EXISTS [__is_routines] AS
                     if (cs > 0) continue;
                     if (x[j].Is("WHEN") || x[j].Is("ELSE") || x[j].Is("END"))
                     {
-                        if (st >= 0 && ExprHint(x.GetRange(st, j - st), sc) is string h) return h;
+                        if (st >= 0) branches.Add(ExprHint(x.GetRange(st, j - st), sc, from));
                         st = -1;
                     }
                     if (x[j].Is("THEN") || x[j].Is("ELSE")) st = j + 1;
                 }
-                return null;
+                return Highest(branches);
             }
             // arithmetic / concatenation at depth 0
             var parts = new List<List<Tok>>(); var cur = new List<Tok>(); int dd = 0, cd = 0; bool mul = false;
@@ -1314,7 +1465,7 @@ CREATE TEMP VIEW IF NOT EXISTS [__is_routines] AS
                 string best = null; int rank = -1, scales = 0;
                 foreach (var part in parts)
                 {
-                    var h = ExprHint(part, sc);
+                    var h = ExprHint(part, sc, from);
                     if (h == null) return null;
                     if (TSql.IsTextType(h)) return "nvarchar(4000)";
                     var tt = TType.FromName(h);
@@ -1332,14 +1483,16 @@ CREATE TEMP VIEW IF NOT EXISTS [__is_routines] AS
                 string f = x[0].V.ToUpperInvariant();
                 switch (f)
                 {
-                    case "ISNULL": case "COALESCE": case "NULLIF":
-                        foreach (var a in args) if (ExprHint(a, sc) is string h) return h;
+                    case "ISNULL": case "NULLIF": // the first argument's type
+                        foreach (var a in args) if (ExprHint(a, sc, from) is string h) return h;
                         return null;
+                    case "COALESCE":
+                        return Highest(args.Select(a => ExprHint(a, sc, from)));
                     case "MIN": case "MAX": case "ABS": case "ROUND": case "CEILING": case "FLOOR":
-                        return args.Count > 0 ? ExprHint(args[0], sc) : null;
+                        return args.Count > 0 ? ExprHint(args[0], sc, from) : null;
                     case "SUM": case "AVG":
                         {
-                            var h = args.Count > 0 ? ExprHint(args[args.Count - 1], sc) : null;
+                            var h = args.Count > 0 ? ExprHint(args[args.Count - 1], sc, from) : null;
                             if (h == null) return null;
                             var tt = TType.FromName(h);
                             if (tt.Tds == 0x6A) return "decimal(38," + (f == "AVG" ? Math.Max(6, (int)tt.Scale) : tt.Scale) + ")";
@@ -1350,6 +1503,25 @@ CREATE TEMP VIEW IF NOT EXISTS [__is_routines] AS
                 return FuncTypes.TryGetValue(f, out var ft) ? ft : null;
             }
             return null;
+        }
+
+        static readonly string[] Precedence = { "binary", "varbinary", "char", "varchar", "nchar", "nvarchar", "uniqueidentifier", "timestamp", "image", "text", "ntext",
+            "bit", "tinyint", "smallint", "int", "bigint", "smallmoney", "money", "decimal", "real", "float", "time", "date", "smalldatetime", "datetime", "datetime2", "datetimeoffset" };
+
+        /// <summary>The type SQL Server gives a CASE or COALESCE over values of these types: the highest in its data
+        /// type precedence (of decimals, the larger scale); null when none is known.</summary>
+        static string Highest(IEnumerable<string> types)
+        {
+            string best = null; int rank = -2;
+            foreach (var h in types)
+            {
+                if (h == null) continue;
+                string b = h.ToLowerInvariant().Replace("[", "").Replace("]", "").Trim();
+                if (b.Contains('(')) b = b.Substring(0, b.IndexOf('(')).Trim();
+                int r = Array.IndexOf(Precedence, b == "numeric" ? "decimal" : b);
+                if (r > rank || (r == rank && (b == "decimal" || b == "numeric") && TType.FromName(h).Scale > TType.FromName(best).Scale)) { rank = r; best = h; }
+            }
+            return best;
         }
 
         static readonly Dictionary<string, string> FuncTypes = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase)
@@ -1405,7 +1577,8 @@ CREATE TEMP VIEW IF NOT EXISTS [__is_routines] AS
                     if (v is string s && t.Tds == 0x68) return s.Equals("true", StringComparison.OrdinalIgnoreCase) ? 1L : s.Equals("false", StringComparison.OrdinalIgnoreCase) ? 0L : (Values.ToLong(s) != 0 ? 1L : 0L);
                     return t.Tds == 0x68 ? (Values.ToLong(v) != 0 ? 1L : 0L) : Values.ToLong(v);
                 case 0x6D: case 0x6A: case 0x6C: case 0x6E: return Values.ToDouble(v);
-                case 0x6F: case 0x28: case 0x2A: return Values.DtText(Values.ParseDt(v).Value);
+                case 0x6F: case 0x28: case 0x2A:
+                    return Values.DtStore(v, Values.DateKind(typeName) ?? (t.Tds == 0x28 ? "date" : t.Tds == 0x2A ? "datetime2" : t.MaxLen == 4 ? "smalldatetime" : "datetime"));
                 case 0x24: return v is byte[] g ? new Guid(g).ToString().ToUpperInvariant() : Values.ToText(v).ToUpperInvariant();
                 case 0xA5: case 0xAD: case 0x22: return v;
                 default:
@@ -1434,6 +1607,7 @@ CREATE TEMP VIEW IF NOT EXISTS [__is_routines] AS
                 if (nm.Success && nm.Groups[1].Value == "column") return new SqlError(207, "Invalid column name '" + nm.Groups[2].Value.Trim() + "'.");
                 if (nm.Success) return new SqlError(195, "'" + nm.Groups[2].Value.Trim() + "' is not a recognized built-in function name.");
                 if (m.Contains("syntax error")) return new SqlError(102, "Incorrect syntax. " + m);
+                if (m.Contains("Conversion failed when converting date")) return new SqlError(241, "Conversion failed when converting date and/or time from character string.");
                 return new SqlError(50000, m);
             }
             if (e is ReturnSignal || e is BreakSignal) return new SqlError(50000, "Unexpected RETURN/BREAK");
@@ -1450,8 +1624,10 @@ CREATE TEMP VIEW IF NOT EXISTS [__is_routines] AS
 
         public static void Register(SqliteConnection c)
         {
-            c.CreateFunction("tsql_getdate", () => Values.DtText(DateTime.Now));
-            c.CreateFunction("tsql_getutcdate", () => Values.DtText(DateTime.UtcNow));
+            c.CreateFunction("tsql_getdate", () => Values.DtText(Values.RoundDt(DateTime.Now, "datetime")));
+            c.CreateFunction("tsql_getutcdate", () => Values.DtText(Values.RoundDt(DateTime.UtcNow, "datetime")));
+            // a value written into (or compared with) a date column or variable of that kind (see Database.DateTriggers)
+            c.CreateFunction("tsql_dt", (string kind, object v) => Values.DtStore(N(v), kind) ?? DBNull.Value, true);
             c.CreateFunction("tsql_newid", () => Guid.NewGuid().ToString().ToUpperInvariant());
             c.CreateFunction("tsql_len", (object v) => N(v) == null ? DBNull.Value : (object)(long)Values.ToText(v).TrimEnd(' ').Length, true);
             c.CreateFunction("tsql_datalength", (object v) => N(v) == null ? DBNull.Value : (object)(long)(v is byte[] b ? b.Length : Values.ToText(v).Length * 2), true);
@@ -1571,7 +1747,7 @@ CREATE TEMP VIEW IF NOT EXISTS [__is_routines] AS
                 case "hour": x = x.AddHours(i); break; case "minute": x = x.AddMinutes(i); break; case "second": x = x.AddSeconds(i); break;
                 default: x = x.AddMilliseconds(k); break;
             }
-            return Values.DtText(x);
+            return Values.DtText(Values.RoundDt(x, "datetime"));
         }
 
         static object DateDiff(string p, object a, object b)
@@ -1614,12 +1790,8 @@ CREATE TEMP VIEW IF NOT EXISTS [__is_routines] AS
                         else if (b == "decimal" || b == "numeric") x = Math.Round(x, MidpointRounding.AwayFromZero);
                         return x;
                     }
-                case "datetime": case "smalldatetime": case "datetime2":
-                    if (v is string ds && style != null) return Values.DtText(ParseStyled(ds, (int)Values.ToLong(style)));
-                    return Values.DtText(Values.ParseDt(v).Value);
-                case "date":
-                    if (v is string ds2 && style != null) return Values.DtText(ParseStyled(ds2, (int)Values.ToLong(style)).Date);
-                    return Values.DtText(Values.ParseDt(v).Value.Date);
+                case "datetime": case "smalldatetime": case "datetime2": case "date":
+                    return Values.DtText(Values.RoundDt(v is string ds && style != null ? ParseStyled(ds, (int)Values.ToLong(style)) : Values.ParseDt(v).Value, b));
                 case "uniqueidentifier": return Values.ToText(v).ToUpperInvariant();
                 case "varbinary": case "binary": case "image": return v is byte[] ? v : Encoding.UTF8.GetBytes(Values.ToText(v));
             }

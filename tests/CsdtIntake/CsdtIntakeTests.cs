@@ -5,6 +5,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using GPLX.Tests.Infrastructure;
+using GPLX.Tests.TraCuu;
 using NORLELIO.GPLX.COMMON;
 using NORLELIO.GPLX.Controls.TabView;
 using NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo;
@@ -18,15 +19,17 @@ namespace GPLX.Tests.CsdtIntake
     /// the screens' own classes, against the office's database GPLX_VPDK in the SQL Server stand-in.
     /// </summary>
     [Collection("SqlServer")]
-    public class CsdtIntakeTests
+    public class CsdtIntakeTests : IClassFixture<TraCuuSite>
     {
         private const string Db = "GPLX_VPDK";
         private const string User = "canbo1";
         private readonly SqlServerFixture db;
+        private readonly TraCuuSite site;
 
-        public CsdtIntakeTests(SqlServerFixture db)
+        public CsdtIntakeTests(SqlServerFixture db, TraCuuSite site)
         {
             this.db = db;
+            this.site = site;
             // The first web-service client Mono makes re-reads the .config; make one before pointing the settings.
             Activator.CreateInstance(typeof(NORLELIO.GPLX.CSDT.TracuuGplxSo.TraCuuGPLXSo));
             db.PointSetting("NORLELIO.GPLX.QTHT.Properties.Settings.GPLX_QTHTConnectionString", Db);
@@ -56,8 +59,49 @@ namespace GPLX.Tests.CsdtIntake
             Assert.Equal(truoc, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM NguoiLX")));
         }
 
-        private static readonly NORLELIO.GPLX.DAL.VPDK.Entities.DM_DVHCEntity Tinh = new NORLELIO.GPLX.DAL.VPDK.Entities.DM_DVHCEntity { MaDvhc = "99", MaDVQL = "00", TenDvhc = "Tỉnh Thử", TenNganGon = "Tỉnh Thử" };
-        private static readonly NORLELIO.GPLX.DAL.VPDK.Entities.DM_DVHCEntity Huyen = new NORLELIO.GPLX.DAL.VPDK.Entities.DM_DVHCEntity { MaDvhc = "99001", MaDVQL = "99", TenDvhc = "Huyện Thử", TenNganGon = "Huyện Thử" };
+        // The intake dialog, for a dossier that is examined ("Phải sát hạch"), lists the department's exam sessions
+        // (021's TraCuuKySatHachBySo at URL_TRACUU_JALTAVO).
+        [Fact]
+        public void ThuNhan_LietKeKySatHachCuaSo()
+        {
+            string k1 = "K" + Guid.NewGuid().ToString("N").Substring(0, 9), k2 = "K" + Guid.NewGuid().ToString("N").Substring(0, 9);
+            foreach (string k in new[] { k1, k2 })
+                TraCuuSite.Sql(db, "GPLX_JALTAVO", "INSERT INTO KySH (MaKySH, MaTTSH, NgaySH, NgayTao, NgaySua) VALUES (@p0, 'TT991', @p1, @p1, @p1)", k, new DateTime(2026, 12, 20));
+            ThamSo("URL_TRACUU_JALTAVO", site.Url(db) + "TraCuuGPLXSo.asmx");
+            List<string> ky = null;
+            var s = new Screen<frmThuNhanHSSo>(() => new frmThuNhanHSSo(User));
+            s.Run(() =>
+            {
+                s.Get<RadioButton>("rdbPhaiSH").Checked = true;
+                ky = ((IEnumerable<NORLELIO.GPLX.CSDT.TracuuGplxSo.ObjKySatHachSo>)s.Get<ComboBox>("cboMaKySH").DataSource)
+                    .Where(x => x.MaTTSH == "TT991").Select(x => x.MaKySH).ToList();
+            });
+            Assert.Equal(new[] { k1, k2 }.OrderBy(x => x), ky.OrderBy(x => x));
+        }
+
+        // The search screen's licence look-up "Cấp tại TW" finds a licence another province issued, which the
+        // centre holds (021's WSTraCuuGPLXTw.TraCuuCapDoiTW over GPLX_TW at URL_TRACUU_TW).
+        [Fact]
+        public void TraCuuGplxTW_TimThayGplxTinhKhac()
+        {
+            string maDK = "01" + Guid.NewGuid().ToString("N").Substring(0, 12), soGplx = "01" + DateTime.Now.ToString("HHmmssfff") + "5";
+            TraCuuSite.Sql(db, "GPLX_TW", "INSERT INTO GPLX (MaDangKy, SoGPLX, HangGPLX, SoHoSo, NoiCapGPLX, NgayCapGPLX, CoQuanQLGPLX, NgayHHGPLX, NgayTTGPLX, MoTaVN, MoTaEN, MaHTCap, " +
+                "HoTenDem, TenNLX, HoVaTen, NgaySinh, MaQuocTich, SoCMT, GioiTinh, SoSeri, NgayTao, NgaySua) VALUES (@p0, @p1, 'B2', '00001', '01', '20160301', '01', '20260301', " +
+                "'20160215', N'Ô tô', 'Car', 'CM', N'Đỗ Văn', N'Ngoại', N'Đỗ Văn Ngoại', '19800101', 'VNM', '001080000099', 'M', 'AB010101', '20160301', '20160301')", maDK, soGplx);
+            ThamSo("URL_TRACUU_TW", site.Url(db) + "WSTraCuuGPLXTw.asmx");
+            List<object[]> thay = null;
+            var t = new Screen<ucTimKiemHS>(() => new ucTimKiemHS());
+            t.Run(() =>
+            {
+                Button timGplx = t.Get<Button>("btnTK_GPLX");
+                t.Get<TabControl>("tabControl1").SelectedTab = t.Get<TabPage>("tbgTimKiemGPLX");
+                t.Get<RadioButton>("rdbCapTW").Checked = true;
+                t.Get<TextBox>("txtSoGPLX").Text = soGplx;
+                timGplx.PerformClick();
+                thay = t.Get<DataGridView>("dgvGplx").Rows.Cast<DataGridViewRow>().Select(r => new[] { r.Cells[1].Value, r.Cells[2].Value, r.Cells[4].Value, r.Cells[20].Value, r.Cells[18].Value }).ToList();
+            });
+            Assert.Equal(new object[] { maDK, soGplx, "Đỗ Văn Ngoại", "01", "15/02/2016" }, Assert.Single(thay));
+        }
 
         private void DanhMuc()
         {
@@ -69,6 +113,8 @@ namespace GPLX.Tests.CsdtIntake
             Sql("DELETE FROM DM_HangGPLX WHERE MaHang = 'B2'");
             Sql("INSERT INTO DM_HangGPLX (MaHang, TenHang, HanSuDung, TrangThai, NguoiTao, NguoiSua, NgayTao, NgaySua) VALUES ('B2', 'B2', 10, 1, 'ADMIN', 'ADMIN', GETDATE(), GETDATE())");
             Sql("IF NOT EXISTS (SELECT 1 FROM DM_QuocTich WHERE Ma = 'VN') INSERT INTO DM_QuocTich (Ma, TenEN, TenVN, TrangThai) VALUES ('VN', 'Viet Nam', N'Việt Nam', 1)");
+            Sql("DELETE FROM DM_DVHC WHERE MaDvhc IN ('99', '99001')");
+            Sql("INSERT INTO DM_DVHC (MaDvhc, MaDVQL, TenDVHC, TenNganGon, TenDayDu, LoaiDvhc) VALUES ('99', '00', N'Tỉnh Thử', N'Tỉnh Thử', N'Tỉnh Thử', 'TINH'), ('99001', '99', N'Huyện Thử', N'Huyện Thử', N'Huyện Thử, Tỉnh Thử', 'HUYEN')");
         }
 
         // Fills the intake screen as a clerk does for a renewal: the applicant, both addresses, the
@@ -86,8 +132,13 @@ namespace GPLX.Tests.CsdtIntake
             s.Get<NORLELIO.GPLX.Controls.DateTimePickerEx>("dtpexNgayCap").SetDateTimeNullableValue(new DateTime(2015, 3, 1));
             foreach (string d in new[] { "TT", "CT" })
             {
-                s.Get<NORLELIO.GPLX.Controls.AutoCompleteTextBox>("atxtTinh_TP" + d).Value = Tinh;
-                s.Get<NORLELIO.GPLX.Controls.AutoCompleteTextBox>("atxtQuan_Huyen" + d).Value = Huyen;
+                // the province from the screen's own list, then the districts its box loads on leaving it
+                var tinh = s.Get<NORLELIO.GPLX.Controls.AutoCompleteTextBox>("atxtTinh_TP" + d);
+                tinh.Value = ((IEnumerable<NORLELIO.GPLX.DAL.VPDK.Entities.DM_DVHCEntity>)tinh.DataSource).Single(x => x.MaDvhc == "99");
+                s.Call("atxtTinh_TP" + d + "_Leave");
+                var huyen = s.Get<NORLELIO.GPLX.Controls.AutoCompleteTextBox>("atxtQuan_Huyen" + d);
+                huyen.Value = ((IEnumerable<NORLELIO.GPLX.DAL.VPDK.Entities.DM_DVHCEntity>)huyen.DataSource).Single(x => x.MaDvhc == "99001");
+                s.Call("atxtQuan_Huyen" + d + "_Leave");
                 s.Get<TextBox>("txtDiaChi" + d).Text = "12 Đường Thử";
             }
             s.Get<ComboBox>("cboLoaiHS").SelectedValue = 96;
@@ -153,26 +204,189 @@ namespace GPLX.Tests.CsdtIntake
             Assert.Equal(new[] { maDK }, thay);
         }
 
-        // The intake menus, hosted as the start hosts them, open their screens as tabs of the main window:
-        // PM4's renewal search, and the intake menu's "Thêm mới hồ sơ" (the joined intake screen).
-        [Theory]
-        [InlineData(typeof(NORLELIO.GPLX.CSDT.PM4.ucMenuPM4), "btnTimkiemHosoCapdoi_Click", typeof(ucTimKiemHS))]
-        [InlineData(typeof(NORLELIO.GPLX.CSDT.ucMenuThuNhanHS), "btnCapDoiCapLai_Click", typeof(ucThuNhanHSSo))]
-        [InlineData(typeof(NORLELIO.GPLX.CSDT.ucMenuThuNhanHS), "btnTimKiemHS_Click", typeof(ucTimKiemHS))]
-        public void Menu_MoManHinhTrongTab(Type menu, string nut, Type manHinh)
+        // The training-course intake (frmThuNhanHS): a learner saved into a course is listed with the course,
+        // found by the search screen, goes to the Excel list, and is deleted from the list.
+        [Fact]
+        public void ThuNhanKhoaHoc_LuuTimThayXuatExcelXoa()
         {
             DanhMuc();
-            var m = new Screen<UserControl>(() => (UserControl)Activator.CreateInstance(menu));
-            bool moRa = false;
+            string maKH = "99001K" + DateTime.Now.ToString("HHmmss"), cmt = "1" + DateTime.Now.ToString("HHmmssfff");
+            Sql("DELETE FROM DM_HangDT WHERE MaHangDT = 'B2'; INSERT INTO DM_HangDT (MaHangDT, TenHangDT, HangGPLX, TuoiHV, ThamNien, KmLXAT, TrangThai) VALUES ('B2', N'Hạng B2', 'B2', 18, 0, 0, 1)");
+            Sql("DELETE FROM DM_GiayTo WHERE MaGT = 1; INSERT INTO DM_GiayTo (MaGT, TenGT, TrangThai) VALUES (1, N'Giấy khám sức khỏe', 1)");
+            Sql("INSERT INTO KhoaHoc (MaKH, MaCSDT, MaJaltaVo, TenKH, HangGPLX, HangDT, NgayKG, TrangThai) VALUES (@p0, '99001', '99', N'Khóa thử', 'B2', 'B2', GETDATE(), 1)", maKH);
+            string maDK = null;
+            List<string> dsHocVien = null;
+            var s = new Screen<NORLELIO.GPLX.CSDT.PM4.QLThuNhanHS.frmThuNhanHS>(() => new NORLELIO.GPLX.CSDT.PM4.QLThuNhanHS.frmThuNhanHS());
+            s.Run(() =>
+            {
+                s.Get<ComboBox>("cboKhoaHoc").SelectedValue = maKH;
+                Assert.Equal("B2", s.Get<ComboBox>("cboHangDT").SelectedValue);
+                s.Get<NumericUpDown>("ntxtSoHoSo").Value = 7;
+                s.Get<TextBox>("txtHoVaTen").Text = "Lê Văn Học";
+                s.Call("txtHoVaTen_KeyUp", null, new KeyEventArgs(Keys.G));
+                s.Get<NORLELIO.GPLX.Controls.DateTimePickerEx>("dtpNgaySinh").Value = new DateTime(1995, 4, 10);
+                s.Get<ComboBox>("cboQuocTich").SelectedValue = "VN";
+                s.Get<TextBox>("txtCMT").Text = cmt;
+                foreach (string o in new[] { "atxtTT_HC", "atxtCT_HC" })
+                {
+                    var a = s.Get<NORLELIO.GPLX.Controls.AutoCompleteTextBox>(o);
+                    var huyen = ((IEnumerable<NORLELIO.GPLX.DAL.CSDT.LINQDATA.DM_DVHC>)a.DataSource).Single(x => x.MaDvhc == "99001");
+                    a.Value = huyen;
+                    a.Text = huyen.TenDayDu;
+                }
+                s.Get<TextBox>("txtTT_ChiTiet").Text = "3 Đường Học";
+                s.Get<TextBox>("txtCT_ChiTiet").Text = "3 Đường Học";
+                s.Get<ComboBox>("cboInGplx").SelectedIndex = 1;
+                s.Get<NORLELIO.GPLX.Controls.DataGridViewStyle>("dgvsGiayTo").Rows[0].Cells[0].Value = true;
+                s.Call("btnLuu_Click");
+                // the saved learner stays on the form (its registration code and dossier number)
+                Assert.NotEqual("", s.Get<TextBox>("txtMaDK").Text);
+                Assert.Equal(7, s.Get<NumericUpDown>("ntxtSoHoSo").Value);
+                var grid = s.Get<NORLELIO.GPLX.Controls.DataGridViewStyle>("dgvsDSHocVien");
+                dsHocVien = grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["HoVaTen"].Value)).ToList();
+                maDK = Convert.ToString(grid.Rows[0].Cells["MaDK"].Value);
+
+                s.Click("tsbtnExportExcel");
+            });
+            Assert.Equal(new[] { "Lê Văn Học" }, dsHocVien);
+            Assert.DoesNotContain(s.Captions, c => c.StartsWith("Lỗi"));
+            Assert.Equal("007", Scalar("SELECT SoHoSo FROM NguoiLX_HoSo WHERE MaDK = @p0 AND MaKhoaHoc = @p1", maDK, maKH));
+            Assert.Equal("Học", Scalar("SELECT TenNLX FROM NguoiLX WHERE MaDK = @p0", maDK));
+            Assert.Equal(1, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM NguoiLXHS_GiayTo WHERE MaDK = @p0 AND MaGT = 1", maDK)));
+            Assert.Equal(new[] { maDK }, s.Exported.Rows.Cast<System.Data.DataRow>().Select(r => (string)r["MaDK"]));
+
+            // The search screen finds it among the dossiers the clerk received today.
+            var t = new Screen<ucTimKiemHS>(() => new ucTimKiemHS());
+            List<string> thay = null;
+            t.Run(() =>
+            {
+                t.Get<TextBox>("txtSoCM_HC").Text = cmt;
+                t.Get<ComboBox>("cboNguoinhanHoso").SelectedValue = "";
+                t.Get<ComboBox>("cboTTThuNhan").SelectedValue = "01";
+                t.Call("TimKiemHS_Click");
+                thay = t.Get<DataGridView>("dgvsHoSo").Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["MaDK"].Value)).ToList();
+            });
+            Assert.Equal(new[] { maDK }, thay);
+
+            // "Xóa" (confirmed) removes the learner from the course.
+            var x2 = new Screen<NORLELIO.GPLX.CSDT.PM4.QLThuNhanHS.frmThuNhanHS>(() => new NORLELIO.GPLX.CSDT.PM4.QLThuNhanHS.frmThuNhanHS());
+            x2.Run(() =>
+            {
+                x2.Get<ComboBox>("cboKhoaHoc").SelectedValue = maKH;
+                x2.Get<NORLELIO.GPLX.Controls.DataGridViewStyle>("dgvsDSHocVien").Rows[0].Selected = true;
+                x2.Click("tsbtnXoaHS");
+            });
+            Assert.Contains(x2.Captions, c => c.Contains("Xóa thành công"));
+            Assert.Equal(0, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM NguoiLX_HoSo WHERE MaKhoaHoc = @p0", maKH)));
+        }
+
+        // "Thêm mới Hồ sơ" of the intake menu opens the course-based intake screen (ucThuNhanHS); a new
+        // dossier saved there is written to the office's database.
+        [Fact]
+        public void ThuNhanHS_MoTuMenu_LuuHoSoMoi()
+        {
+            DanhMuc();
+            Sql("DELETE FROM DM_LoaiHSo WHERE MaLoaiHs = 1");
+            Sql("INSERT INTO DM_LoaiHSo (MaLoaiHs, TenLoaiHs, TrangThai, Nhom, NguoiTao, NguoiSua, NgayTao, NgaySua) VALUES (1, N'Cấp mới GPLX', 1, '1', 'ADMIN', 'ADMIN', GETDATE(), GETDATE())");
+            Sql("DELETE FROM DM_LoaiHSo_GiayTo WHERE MaLoaiHS = 1");
+            Sql("INSERT INTO DM_LoaiHSo_GiayTo (MaGT, MaLoaiHS, MaHangGPLX, TenGT, TrangThai) VALUES (1, 1, 'B2', N'Đơn đề nghị', 1)");
+            Sql("DELETE FROM KhoaHoc WHERE MaKH = '99001K26B2001'");
+            Sql("INSERT INTO KhoaHoc (MaKH, MaCSDT, MaJaltaVo, TenKH, HangGPLX, HangDT, NgayKG, NgayBG, TrangThai) VALUES ('99001K26B2001', '99001', '99', N'Khóa B2 thử', 'B2', 'B2', @p0, @p1, 1)", DateTime.Today.AddMonths(-1), DateTime.Today.AddMonths(2));
+            string cmt = "1" + DateTime.Now.ToString("HHmmssfff");
+            string maDK = null, soHS = null;
+            var m = new Screen<NORLELIO.GPLX.CSDT.ucMenuThuNhanHS>(() => new NORLELIO.GPLX.CSDT.ucMenuThuNhanHS());
             m.Run(() =>
             {
-                menu.GetMethod(nut, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(m.Uc, new object[] { null, EventArgs.Empty });
-                Application.DoEvents();
                 var tabs = (TabView)Utils.FindControlRecursive(m.Uc.ParentForm, "tabViewMain");
-                moRa = tabs.Controls.OfType<TabViewItem>().Any(i => i.Controls.Cast<Control>().Any(c => c.GetType() == manHinh));
+                m.Call("btnThemMoiHS_Click");
+                Application.DoEvents();
+                var uc = tabs.Controls.OfType<TabViewItem>().SelectMany(i => i.Controls.OfType<NORLELIO.GPLX.CSDT.PM4.QLThuNhanHS.ucThuNhanHS>()).FirstOrDefault();
+                Assert.NotNull(uc);
+                var s = new Screen<NORLELIO.GPLX.CSDT.PM4.QLThuNhanHS.ucThuNhanHS>(uc);
+                s.Get<TextBox>("txtHo").Text = "Lê Văn";
+                s.Get<TextBox>("txtTen").Text = "Cường";
+                s.Get<TextBox>("txtNgay").Text = "05";
+                s.Get<TextBox>("txtThang").Text = "09";
+                s.Get<TextBox>("txtNam").Text = "1992";
+                s.Get<ComboBox>("cboQuocTich").SelectedValue = "VN";
+                s.Get<ComboBox>("cboGioiTinh").SelectedValue = "M";
+                s.Get<TextBox>("txtSoCM_HC").Text = cmt;
+                s.Get<NORLELIO.GPLX.Controls.DateTimePickerEx>("dtpexNgayCap").SetDateTimeNullableValue(new DateTime(2015, 3, 1));
+                foreach (string d in new[] { "TT", "CT" })
+                {
+                    s.Get<NORLELIO.GPLX.Controls.AutoCompleteTextBox>("atxtTinh_TP" + d).Value = TinhCsdt;
+                    s.Get<NORLELIO.GPLX.Controls.AutoCompleteTextBox>("atxtQuan_Huyen" + d).Value = HuyenCsdt;
+                    s.Get<TextBox>("txtDiaChi" + d).Text = "12 Đường Thử";
+                }
+                s.Get<NORLELIO.GPLX.Controls.DateTimePickerEx>("dtpNgayNhanHS").SetDateTimeNullableValue(DateTime.Today);
+                s.Get<ComboBox>("cboLoaiHS").SelectedValue = 1;
+                s.Call("cboLoaiHS_DropDownClosed");
+                s.Get<ComboBox>("cboHangGPLX").SelectedValue = "B2";
+                s.Call("cboHangGPLX_DropDownClosed");
+                s.Get<ComboBox>("cboMaKhoaHoc").SelectedValue = "99001K26B2001";
+                s.Call("cmdLuuHS_Click");
+                maDK = s.Get<TextBox>("txtMaDK").Text;
+                soHS = s.Get<TextBox>("txtSoHS").Text;
             });
-            Assert.True(moRa);
-            Assert.DoesNotContain(m.Captions, c => c.Contains("Exception") || c.StartsWith("Lỗi:"));
+            Assert.False(string.IsNullOrEmpty(maDK), string.Join(" | ", m.Captions));
+            Assert.Equal(cmt, Scalar("SELECT SoCMT FROM NguoiLX WHERE MaDK = @p0", maDK));
+            Assert.Equal("B2", Scalar("SELECT HangGPLX FROM NguoiLX_HoSo WHERE MaDK = @p0 AND SoHoSo = @p1", maDK, soHS));
+        }
+
+        private static readonly NORLELIO.GPLX.DAL.CSDT.Entities.DM_DVHCEntity TinhCsdt = new NORLELIO.GPLX.DAL.CSDT.Entities.DM_DVHCEntity { MaDvhc = "99", MaDVQL = "00", TenDvhc = "Tỉnh Thử", TenNganGon = "Tỉnh Thử" };
+        private static readonly NORLELIO.GPLX.DAL.CSDT.Entities.DM_DVHCEntity HuyenCsdt = new NORLELIO.GPLX.DAL.CSDT.Entities.DM_DVHCEntity { MaDvhc = "99001", MaDVQL = "99", TenDvhc = "Huyện Thử", TenNganGon = "Huyện Thử" };
+
+        // ucMenuPM4 in the start's main window: every button it shows opens its screen, as a tab or a
+        // dialog. "Báo cáo thống kê" is left out: its screen (PM4.Reports.ucBaoCao) has nothing in the code
+        // to run on (README).
+        [Fact]
+        public void MenuPM4_MoiNutMoManHinh()
+        {
+            DanhMuc();
+            var thongBao = new List<string>();
+            Dictionary<string, string> moRa = GPLX.Tests.CsdtPm4.MenuPM4.BamMoiNut(db, Db, User, () => new NORLELIO.GPLX.CSDT.PM4.ucMenuPM4(), thongBao, "btnTKBC");
+
+            var mongDoi = new Dictionary<string, string>
+            {
+                ["btnTimkiemHosoCapdoi"] = typeof(ucTimKiemHS).FullName,
+                ["btnTimkiemHosoCapmoi"] = typeof(ucTimKiemHS).FullName,
+                ["btnTraGPLX"] = "NORLELIO.GPLX.CSDT.PM4.QLCapTraGPLX.ucTraGplx",
+                ["btnTraCuuThongTin"] = "NORLELIO.GPLX.CSDT.PM4.TraCuuThongTin.ucTraCuuThongTin",
+                ["btnImportDL"] = "NORLELIO.GPLX.CSDT.PM4.QLCapTraGPLX.ucImportDS",
+                ["btnBCTraGPLX"] = "NORLELIO.GPLX.CSDT.PM4.QLCapTraGPLX.uc_baocao_tra_gplx",
+                ["btnNhatkyTiepnhanHoso"] = "NORLELIO.GPLX.CSDT.PM4.DVCC3.frmDangKyOnline",
+                ["btnThunhanHosoCapdoi"] = typeof(frmThuNhanHSSo).FullName,
+                ["btnThunhanHosoCapmoi"] = "NORLELIO.GPLX.CSDT.PM4.QLThuNhanHS.frmThuNhanHS",
+                ["btnCauhinhThunhanAnh"] = "NORLELIO.GPLX.CSDT.PM2.frmCauHinh",
+            };
+            Assert.Equal(mongDoi.OrderBy(k => k.Key), moRa.OrderBy(k => k.Key));
+            Assert.True(!thongBao.Any(c => c.Contains("Exception") || c.Contains("→ Lỗi:")), string.Join(" | ", thongBao));
+        }
+
+        // ucMenuThuNhanHS in the start's main window, for a clerk holding every function its buttons are
+        // tagged with (the two the designer hides, "Thêm mới Hồ sơ" and "Cập nhật thông tin khóa học",
+        // then show): every button opens its screen.
+        [Fact]
+        public void MenuThuNhanHS_MoiNutMoManHinh()
+        {
+            DanhMuc();
+            var thongBao = new List<string>();
+            Dictionary<string, string> moRa = GPLX.Tests.CsdtPm4.MenuPM4.BamMoiNut(db, Db, User, () => new NORLELIO.GPLX.CSDT.ucMenuThuNhanHS(), thongBao);
+
+            var mongDoi = new Dictionary<string, string>
+            {
+                ["btnThemMoiHS"] = "NORLELIO.GPLX.CSDT.PM4.QLThuNhanHS.ucThuNhanHS",
+                ["btnCapDoiCapLai"] = typeof(ucThuNhanHSSo).FullName,
+                ["btnTimKiemHS"] = typeof(ucTimKiemHS).FullName,
+                ["btnTimKiemSo"] = typeof(ucTimKiemHS).FullName,
+                ["btn_InportTTKhoaHoc"] = "NORLELIO.GPLX.CSDT.PM4.QLThuNhanHS.ucInPortKhoaHoc",
+                ["btnCapSo"] = "NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER30.frmThuNhanHSSo",
+                ["button1"] = "NORLELIO.GPLX.CSDT.PM4.QLThuNhanHS.frmThuNhanHS",
+                ["button2"] = "NORLELIO.GPLX.CSDT.PM4.QLThuNhanHS.frmThuNhanHS",
+                ["cmdCauHinhThuNhanAnh"] = "NORLELIO.GPLX.CSDT.PM2.frmCauHinh",
+            };
+            Assert.Equal(mongDoi.OrderBy(k => k.Key), moRa.OrderBy(k => k.Key));
+            Assert.True(!thongBao.Any(c => c.Contains("Exception") || c.Contains("→ Lỗi:")), string.Join(" | ", thongBao));
         }
 
         #region Helpers
@@ -206,15 +420,18 @@ namespace GPLX.Tests.CsdtIntake
         }
 
         // A screen in a tab of a main window (footer with the signed-in user, TabView as the start
-        // builds it), shown; message boxes are closed as they open and their texts kept.
-        private sealed class Screen<T> where T : UserControl
+        // builds it), or a dialog the main window owns, shown; message boxes are closed as they open
+        // (a confirmation answered Yes) and their texts kept.
+        private sealed class Screen<T> where T : Control
         {
             private readonly Func<T> make;
             private T uc;
             public readonly List<string> Captions = new List<string>();
             public readonly List<string> Dialogs = new List<string>();
+            public System.Data.DataTable Exported;
 
             public Screen(Func<T> make) { this.make = make; }
+            public Screen(T opened) { uc = opened; }
 
             public void Run(Action steps)
             {
@@ -230,7 +447,7 @@ namespace GPLX.Tests.CsdtIntake
                     closer.Start();
                     form.Show();
                     uc = make();
-                    tabs.AddTab(new TabViewItem("Phân hệ", uc), true);
+                    if (uc is Form dialog) dialog.Show(form); else tabs.AddTab(new TabViewItem("Phân hệ", uc), true);
                     Application.DoEvents();
                     steps();
                 }
@@ -243,12 +460,16 @@ namespace GPLX.Tests.CsdtIntake
                     if (f.GetType().Name.Contains("MessageBox"))
                     {
                         Captions.Add(f.Text + ": " + string.Join(" ", f.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic).Where(x => x.FieldType == typeof(string)).Select(x => x.GetValue(f))));
+                        if (f.Text.StartsWith("Xác nhận")) f.DialogResult = DialogResult.Yes;
                         f.Close();
                     }
                     else if (f.Modal)
                     {
-                        // A report viewer (frmBaoCao): keep its title and the report text it shows.
+                        // A report viewer (frmBaoCao): keep its title and the report text it shows;
+                        // an Excel export (xlsExportUC): the rows it was handed.
                         var viewer = f.Controls.OfType<CrystalDecisions.Windows.Forms.CrystalReportViewer>().FirstOrDefault();
+                        var xls = f.Controls.OfType<xlsExportUC>().FirstOrDefault();
+                        if (xls != null) Exported = (System.Data.DataTable)typeof(xlsExportUC).GetField("_duLieu", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(xls);
                         Dialogs.Add(f.Text + "\n" + (viewer == null ? "" : viewer.ReportText));
                         f.Close();
                     }
@@ -260,6 +481,12 @@ namespace GPLX.Tests.CsdtIntake
             public TC Get<TC>(string name)
             {
                 return (TC)typeof(T).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(uc);
+            }
+
+            public void Click(string name)
+            {
+                Get<ToolStripItem>(name).PerformClick();
+                Application.DoEvents();
             }
 
             public object Call(string method, params object[] args)

@@ -42,6 +42,7 @@ namespace GPLX.Tests.CsdtVpdk
             Sql("INSERT INTO DM_LoaiHSo (MaLoaiHs, TenLoaiHs, TrangThai, Nhom, NgayTao, NgaySua) VALUES (4, N'Cấp đổi GPLX', 1, '1', GETDATE(), GETDATE())");
             Sql("INSERT INTO DM_LoaiHSo_GiayTo (MaLoaiHS, MaHangGPLX, MaGT, TenGT, TrangThai, NgayTao, NgaySua) VALUES (4, 'B2', 1, N'Giấy khám sức khỏe', 1, GETDATE(), GETDATE())");
             Sql("INSERT INTO DM_TrangThai (MaTT, TenTT, TrangThai, NgayTao, NgaySua) VALUES ('01', N'Tiếp nhận', 1, GETDATE(), GETDATE()), ('03', N'Đã thu nhận ảnh', 1, GETDATE(), GETDATE()), ('04', N'Đã gửi Sở', 1, GETDATE(), GETDATE())");
+            Sql("DELETE FROM DM_DVHC WHERE MaDvhc = '26734'; INSERT INTO DM_DVHC (MaDvhc, MaDVQL, MaDV, TenDVHC, TenNganGon, TenDayDu) VALUES ('26734', '760', '79760', N'Phường Bến Nghé', N'P. Bến Nghé', N'Phường Bến Nghé, Quận 1, TP Hồ Chí Minh')");
         }
 
         [Fact]
@@ -61,7 +62,12 @@ namespace GPLX.Tests.CsdtVpdk
                     Get<ComboBox>(frm, "cboGioiTinh").SelectedValue = "M";
                     Get<TextBox>(frm, "txtSoCM_HC").Text = "079085000123";
                     Get<DateTimePickerEx>(frm, "dtpNgayCapCMT").SetDateTimeValue(new DateTime(2015, 8, 10));
-                    DM_DVHCEntity xa = new DM_DVHCEntity { MaDV = "79760", MaDvhc = "26734", MaDVQL = "760", TenDvhc = "Phường Bến Nghé", TenNganGon = "P. Bến Nghé", TenDayDu = "Phường Bến Nghé, Quận 1" };
+                    // the ward typed into the residence box: its suggestions come from the office's catalogue
+                    AutoCompleteTextBox noiTT = Get<AutoCompleteTextBox>(frm, "atxMaNoiTT");
+                    noiTT.Text = "Bến Nghé";
+                    frm.GetType().GetMethod("atxtXa_PhuongTT_KeyUp", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(frm, new object[] { noiTT, new KeyEventArgs(Keys.H) });
+                    DM_DVHCEntity xa = ((IEnumerable<DM_DVHCEntity>)noiTT.DataSource).Single();
+                    Assert.Equal("79760", xa.MaDV);
                     foreach (string o in new[] { "atxMaNoiTT", "atxMaNoiCT", "atxNoiCapCMT" })
                     {
                         AutoCompleteTextBox a = Get<AutoCompleteTextBox>(frm, o);
@@ -110,38 +116,28 @@ namespace GPLX.Tests.CsdtVpdk
             Assert.Equal(new[] { maDK }, timThay);
         }
 
+        /// <summary>
+        /// ucMenuPM4Vpdk in the start's main window: every button it shows opens its screen, as a tab or a
+        /// dialog. "Báo cáo thống kê" is left out: its screen (PM4.Reports.ucBaoCao) has nothing in the code
+        /// to run on (README).
+        /// </summary>
         [Fact]
-        public void MenuVpdk_MoTimKiemVaFormThuNhan()
+        public void MenuVpdk_MoiNutMoManHinh()
         {
-            Type tab = null, hop = null;
-            List<string> thongBao = DongThongBao(delegate
-            {
-                using (Form main = MainWindow())
-                {
-                    TabView tabs = new TabView { Name = "tabViewMain", Dock = DockStyle.Fill };
-                    main.Controls.Add(tabs);
-                    NORLELIO.GPLX.CSDT.PM4.ucMenuPM4Vpdk menu = new NORLELIO.GPLX.CSDT.PM4.ucMenuPM4Vpdk();
-                    main.Controls.Add(menu);
-                    Application.DoEvents();
-                    Invoke(menu, "btnTimkiemHosoCapdoi_Click");
-                    tab = tabs.Controls.OfType<TabViewItem>().SelectMany(t => t.Controls.Cast<Control>()).Select(c => c.GetType()).FirstOrDefault();
-                    using (Timer dong = new Timer { Interval = 300 })
-                    {
-                        dong.Tick += delegate
-                        {
-                            Form f = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x is frmThuNhanHSSo);
-                            if (f != null) { hop = f.GetType(); f.Close(); }
-                        };
-                        dong.Start();
-                        Invoke(menu, "btnThunhanHosoCapdoi_Click");
-                    }
-                }
-            });
+            var thongBao = new List<string>();
+            Dictionary<string, string> moRa = GPLX.Tests.CsdtPm4.MenuPM4.BamMoiNut(db, "GPLX_VPDK", "tester", () => new NORLELIO.GPLX.CSDT.PM4.ucMenuPM4Vpdk(), thongBao, "btnTKBC");
 
-            string loi = string.Join(" | ", thongBao);
-            Assert.True(loi.Length == 0, loi);
-            Assert.Equal(typeof(ucTimKiemHS), tab);
-            Assert.Equal(typeof(frmThuNhanHSSo), hop);
+            var mongDoi = new Dictionary<string, string>
+            {
+                ["btnTimkiemHosoCapdoi"] = "NORLELIO.GPLX.CSDT.PM4.Vpdk.ucTimKiemHS",
+                ["btnTraGPLX"] = "NORLELIO.GPLX.CSDT.PM4.QLCapTraGPLX.ucCapTra",
+                ["btnTraCuuThongTin"] = "NORLELIO.GPLX.CSDT.PM4.TraCuuThongTin.ucTraCuuThongTin",
+                ["btnNhatkyTiepnhanHoso"] = "NORLELIO.GPLX.CSDT.PM4.DVCC3.frmDangKyOnline",
+                ["btnThunhanHosoCapdoi"] = "NORLELIO.GPLX.CSDT.PM4.Vpdk.frmThuNhanHSSo",
+                ["btnCauhinhThunhanAnh"] = "NORLELIO.GPLX.CSDT.PM2.frmCauHinh",
+            };
+            Assert.Equal(mongDoi.OrderBy(k => k.Key), moRa.OrderBy(k => k.Key));
+            Assert.True(!thongBao.Any(c => c.Contains("Exception") || c.Contains("→ Lỗi:")), string.Join(" | ", thongBao));
         }
 
         [Fact]

@@ -24,8 +24,8 @@ namespace GPLX.Tests.JaltavoHoSo
 {
     // PM5 issue/renewal applications of 018 (ucQLHoSoCapDoiGplx) against the SQL Server stand-in
     // (GPLX_JALTAVO): applications approved and rejected through the screen's own buttons, the approved
-    // list exported to Excel, an offline application file whose signature does not match refused, and the
-    // "Quản lý GPLX" submenu opening its screens.
+    // list exported to Excel, an offline application file received with its portrait or, when its signature
+    // does not match, refused, and the "Quản lý GPLX" submenu opening its screens.
     [Collection("SqlServer")]
     public class JaltavoHoSoTests : IDisposable
     {
@@ -149,6 +149,35 @@ namespace GPLX.Tests.JaltavoHoSo
         }
 
         [Fact]
+        public void OfflineApplicationFile_WithGoodSignature_IsReceivedWithItsPortrait()
+        {
+            string maDK = Ma();
+            string xml = Path.Combine(dir, "vpdk-" + maDK + ".xml");
+            string err = "";
+            byte[] anh = { 0xFF, 0x4F, 0xFF, 0x51, 9, 8, 7 };
+            var hoso = new VpdkAndJaltaVoEntity
+            {
+                MaDK = maDK, DonViNhanHSo = MaVp, HoDemNLX = "Vũ Văn", TenNLX = "Hải", HoVaTen = "Vũ Văn Hải", HoVaTenIn = "VU VAN HAI",
+                MaQuocTich = "VNM", NgaySinh = "19900101", GioiTinh = "M", SoCMT = "012345678901", SoHoSo = maDK.Substring(0, 10),
+                MaJaltaVo = MaSo, MaDVNhanHSo = MaVp, NgayNhanHSo = DateTime.Today.ToString("yyyyMMdd"), MaLoaiHs = "12", HangGPLX = "B2",
+                AnhChanDung = Convert.ToBase64String(anh),
+            };
+            Assert.True(VpdkAndJaltaVoDAL.WriteDataVpdk2JaltaVo(xml, new List<VpdkAndJaltaVoEntity> { hoso }, ref err), err);
+
+            var screen = new Screen(new ucQLHoSoCapDoiGplx());
+            screen.Run(() =>
+            {
+                screen.ChooseFile("openFileDialog1", xml);
+                screen.Call("tsbImportOffline_Click");
+            });
+
+            Assert.Contains("Tiếp nhận dữ liệu thành công!", screen.Messages);
+            Assert.Equal(new object[] { "32", MaVp, Path.Combine(dir, maDK + ".jp2") }, Row("SELECT TT_XuLy, MaDVNhanHSo, DuongDanAnh FROM dbo.NguoiLX_HoSo WHERE MaDK = @p0", maDK));
+            Assert.Equal(anh, File.ReadAllBytes(Path.Combine(dir, maDK + ".jp2")));
+            Assert.Equal(new object[] { "Vũ Văn Hải" }, Row("SELECT HoVaTen FROM dbo.NguoiLX WHERE MaDK = @p0", maDK));
+        }
+
+        [Fact]
         public void MenusQLGPLXAndQLDT_OpenAndQLGPLXOpensItsScreensAsTabs()
         {
             var qldt = new Screen(new ucMenuQLDT());
@@ -177,7 +206,8 @@ namespace GPLX.Tests.JaltavoHoSo
             return MaSo + Guid.NewGuid().ToString("N").Substring(0, 16).ToUpperInvariant();
         }
 
-        /// <summary>An issue/renewal application received today by the unit, at the given step.</summary>
+        /// <summary>An issue/renewal application received today by the unit (the date written as a literal), put
+        /// at the given step by the program's procedure, which stamps NgaySua with GETDATE().</summary>
         private string HoSo(string hoVaTen, string ttXuLy = "32")
         {
             string maDK = Ma();
@@ -186,8 +216,9 @@ namespace GPLX.Tests.JaltavoHoSo
                 "VALUES (@p0, @p1, @p2, @p3, @p4, @p4, 'VNM', '19900101', N'Hà Nội', '001', '01', N'Hà Nội', '001', '01', '012345678901', 'M', 1, GETDATE(), GETDATE()); SELECT 1",
                 maDK, MaVp, string.Join(" ", ten.Take(ten.Length - 1)), ten.Last(), hoVaTen);
             Row("INSERT INTO dbo.NguoiLX_HoSo (MaDK, SoHoSo, MaCSDT, MaJaltaVo, MaDVNhanHSo, NgayNhanHSo, NguoiNhanHSo, MaLoaiHs, TT_XuLy, HangGPLX, SoGPLXDaCo, HangGPLXDaCo, NgayTTGPLXDaCo, NgayCapGPLXDaCo, NgayHHGPLXDaCo) " +
-                "VALUES (@p0, @p1, '', @p2, @p3, @p4, N'nv_tiepnhan', 12, @p5, 'B2', '680123456789', 'B2', '20150101', '20150101', '20250101'); SELECT 1",
-                maDK, maDK.Substring(0, 10), MaSo, MaVp, DateTime.Now, ttXuLy);
+                "VALUES (@p0, @p1, '', @p2, @p3, '" + DateTime.Today.ToString("yyyyMMdd") + "', N'nv_tiepnhan', 12, '', 'B2', '680123456789', 'B2', '20150101', '20150101', '20250101'); SELECT 1",
+                maDK, maDK.Substring(0, 10), MaSo, MaVp);
+            Row("EXEC dbo.usp_NguoiLX_HoSo_GuiLoiHSGPLX @p0, @p1, @p2, NULL; SELECT 1", maDK, maDK.Substring(0, 10), ttXuLy);
             return maDK;
         }
 

@@ -29,9 +29,9 @@ namespace GPLX.Tests.TraCuu
             string maDK = donVi + Guid.NewGuid().ToString("N").Substring(0, 12);
             Sql(db, "GPLX_JALTAVO", "INSERT INTO NguoiLX (MaDK, DonViNhanHSo, HoVaTen, HoVaTenIn, NgaySinh, GioiTinh, SoCMT, MaQuocTich, NoiCT) " +
                 "VALUES (@p0, @p1, @p2, @p3, @p4, 'M', @p5, 'VNM', N'Hà Nội')", maDK, donVi, hoVaTen, hoVaTen.ToUpperInvariant(), ngaySinh, soGplx.Substring(0, 9));
-            Sql(db, "GPLX_JALTAVO", "INSERT INTO NguoiLX_HoSo (MaDK, SoHoSo, MaDVNhanHSo, TT_XuLy) VALUES (@p0, @p1, @p2, '10')", maDK, maDK, donVi);
-            Sql(db, "GPLX_JALTAVO", "INSERT INTO NguoiLX_GPLX (MaDK, SoGPLX, HangGPLX, NoiCapGPLX, NgayCapGPLX, CoQuanQLGPLX, NgayHHGPLX, NgayTTGPLX, MaHTCap, SoSeri, NgayIn) " +
-                "VALUES (@p0, @p1, 'B2', '01', @p2, '01', @p3, @p4, 'CM', @p5, @p6)",
+            Sql(db, "GPLX_JALTAVO", "INSERT INTO NguoiLX_HoSo (MaDK, SoHoSo, MaDVNhanHSo, TT_XuLy, HangGPLX) VALUES (@p0, @p1, @p2, '10', 'B2')", maDK, maDK, donVi);
+            Sql(db, "GPLX_JALTAVO", "INSERT INTO NguoiLX_GPLX (MaDK, SoGPLX, HangGPLX, NoiCapGPLX, NgayCapGPLX, CoQuanQLGPLX, NgayHHGPLX, NgayTTGPLX, MaHTCap, SoSeri, NgayIn, GioiTinh) " +
+                "VALUES (@p0, @p1, 'B2', '01', @p2, '01', @p3, @p4, 'CM', @p5, @p6, 'M')",
                 maDK, soGplx, new DateTime(2015, 6, 1), new DateTime(2025, 6, 1), new DateTime(2015, 5, 20), "AB" + soGplx.Substring(6), (object)ngayIn);
             return maDK;
         }
@@ -65,7 +65,7 @@ namespace GPLX.Tests.TraCuu
             Assert.Equal(soGplx, (string)row.Element(Tns + "SoGPLX"));
             Assert.Equal(hoTen, (string)row.Element(Tns + "HoVaTen"));
             Assert.Equal(new DateTime(2025, 6, 1), (DateTime)row.Element(Tns + "NgayHHGPLX"));
-            Assert.Equal("20/05/2015", (string)row.Element(Tns + "NgayTTGPLX"));
+            Assert.Equal("20150520", (string)row.Element(Tns + "NgayTTGPLX"));
         }
 
         [Fact]
@@ -119,6 +119,29 @@ namespace GPLX.Tests.TraCuu
             Assert.Equal(maDK, (string)row.Element(Tns + "MaDangKy"));
             Assert.Equal(hoTen, (string)row.Element(Tns + "HoVaTen"));
             Assert.Equal("AB123456", (string)row.Element(Tns + "SoSeri"));
+        }
+
+        /// <summary>
+        /// The printed class of a licence sent to the centre through 010's client (UpdateHangGplxPrinted):
+        /// the class dates sent are stored, those left out are cleared.
+        /// </summary>
+        [Fact]
+        public void UpdateHangGplxPrinted_NgayHangKhongGui_DeTrong()
+        {
+            string maDK = "79" + Guid.NewGuid().ToString("N").Substring(0, 12);
+            Sql(db, "GPLX_TW", "INSERT INTO GPLX (MaDangKy, SoGPLX, HangGPLX, SoHoSo, NoiCapGPLX, NgayCapGPLX, CoQuanQLGPLX, NgayTTGPLX, MoTaVN, MoTaEN, MaHTCap, " +
+                "HoTenDem, TenNLX, HoVaTen, NgaySinh, MaQuocTich, SoCMT, NgayTao, NgaySua, NgayTT_A1) VALUES (@p0, @p1, 'A1', '00001', '79', '20240301', '79', '20240215', " +
+                "N'Mô tô', 'Motorcycle', 'CM', N'Đào Văn', N'In', N'Đào Văn In', '19900101', 'VNM', '079190000077', '20240301', '20240301', '20100101')", maDK, SoGplxMoi());
+            var client = new NORLELIO.GPLX.BO.ServiceTW.DongBoDuLieuIn { Url = site.Url(db) + "DongBoDuLieuIn.asmx" };
+            string loi = "";
+
+            bool ok = client.UpdateHangGplxPrinted(new NORLELIO.GPLX.BO.ServiceTW.HangGplxPrint { MaDK = maDK, HangGplxIn = "B2", NgayTTIn = "15/02/2024", NgayTT_B2 = "2024-02-15" },
+                ref loi, "79", "");
+
+            Assert.True(ok, loi);
+            Assert.Equal("B2", Sql(db, "GPLX_TW", "SELECT HangGplxIn FROM GPLX WHERE MaDangKy = @p0", maDK));
+            Assert.Equal(new DateTime(2024, 2, 15), Sql(db, "GPLX_TW", "SELECT NgayTT_B2 FROM GPLX WHERE MaDangKy = @p0", maDK));
+            Assert.Equal(DBNull.Value, Sql(db, "GPLX_TW", "SELECT NgayTT_A1 FROM GPLX WHERE MaDangKy = @p0", maDK));
         }
 
         /// <summary>
