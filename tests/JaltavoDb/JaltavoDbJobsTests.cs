@@ -8,6 +8,7 @@ using System.Windows.Forms;
 using GPLX.Tests.Infrastructure;
 using NORLELIO.GPLX.Controls;
 using NORLELIO.GPLX.DAL.JALTAVO.Entities;
+using NORLELIO.GPLX.JALTAVO.PM5.Controls.QLGiayPhep;
 using NORLELIO.GPLX.JALTAVO.PM5.Controls.QLSatHach.v30;
 using Xunit;
 
@@ -15,8 +16,8 @@ namespace GPLX.Tests.JaltavoDb
 {
     /// <summary>
     /// PM5 jobs of 018 that run on the GPLX_JALTAVO procedures of jala_*.sql, against the SQL Server stand-in:
-    /// the test centre chosen for a new exam session in the planning screen, and the blank's serial of a
-    /// printed licence corrected in PM6's sync screen.
+    /// the test centre chosen for a new exam session in the planning screen, the dossiers the export to the
+    /// centre (TW) offers, and the blank's serial of a printed licence corrected in PM6's sync screen.
     /// </summary>
     [Collection("SqlServer")]
     public class JaltavoDbJobsTests
@@ -79,7 +80,7 @@ namespace GPLX.Tests.JaltavoDb
             Sql("DELETE FROM QTHT_ThamSoHT WHERE TenTS = 'MA_DONVI_CAI_DAT'; INSERT INTO QTHT_ThamSoHT (MaTS, TenTS, GiaTriTS, TrangThai) VALUES (@p0, 'MA_DONVI_CAI_DAT', @p1, 1)", Guid.NewGuid().ToString(), so);
             ThemDonVi(so, so, "SO");
             Sql("INSERT INTO NguoiLX (MaDK, HoDemNLX, TenNLX, HoVaTen, NgaySinh, GioiTinh, SoCMT, MaQuocTich) VALUES (@p0, N'Vũ', N'Phôi', N'Vũ Phôi', '19900101', 'M', '079190000009', 'VNM')", maDK);
-            Sql("INSERT INTO NguoiLX_GPLX (MaDK, SoGPLX, HangGPLX, SoSeri, NgayTao) VALUES (@p0, @p1, 'B2', 'AB000001', GETDATE())", maDK, soGplx);
+            Sql("INSERT INTO NguoiLX_GPLX (MaDK, SoGPLX, HangGPLX, SoSeri, NgayCapGPLX, NgayTTGPLX, GioiTinh) VALUES (@p0, @p1, 'B2', 'AB000001', GETDATE(), GETDATE(), 'M')", maDK, soGplx);
             Sql("INSERT INTO InHangDoiGPLX_his (MaDK, SoHoSo, SoGPLX, SoSeri, HangGPLX, AnhChanDung, HoVaTen, NgaySinh, QuocTich, NoiCuTru1, NoiCuTru2, TinhTP, NgayKy, NguoiKy, " +
                 "NguoiKy_ChuVu, NgayHH, NgayTT, MoTaVN, MoTaEN, MaIn, TrangThaiIn, NgayIn, MaHTCap, MaDV, MaLo, TrangThaiDongBo) VALUES (@p0, @p0, @p1, 'AB000001', 'B2', 'anh.jpg', " +
                 "N'Vũ Phôi', '19900101', N'Việt Nam', N'Phường 1', N'Quận 1', N'TP', GETDATE(), N'Ký', N'Giám đốc', '20340301', '20240215', N'Ô tô', 'Car', 'M1', '04', GETDATE(), 'CM', '79', 'LO1', 1)",
@@ -104,6 +105,35 @@ namespace GPLX.Tests.JaltavoDb
             Assert.Equal("XY" + soMoi, Scalar("SELECT SoSeri FROM NguoiLX_GPLX WHERE MaDK = @p0", maDK));
         }
 
+        /// <summary>
+        /// "Kết xuất dữ liệu đồng bộ Trung ương", "Tìm kiếm" with the screen's first choices (classes A1, B1,
+        /// B2; cấp đổi / cấp lại; not exported yet): the renewal with a licence number is listed; one of
+        /// class C, one without a number, one already exported (34) and a new licence are not.
+        /// </summary>
+        [Fact]
+        public void KetXuatDongBoTW_TimKiem_HoSoCapDoiCoSoGplxChuaKetXuat()
+        {
+            string so = Ma(2), ten = "Tên " + Ma(8);
+            Sql("DELETE FROM QTHT_ThamSoHT WHERE TenTS = 'MA_SO_GTVT'; INSERT INTO QTHT_ThamSoHT (MaTS, TenTS, GiaTriTS, TrangThai) VALUES (@p0, 'MA_SO_GTVT', @p1, 1)", Guid.NewGuid().ToString(), so);
+            ThemDonVi(so, so, "SO");
+            string doi = HoSo(so, ten, "B2", "CD_VN", "28", true);
+            HoSo(so, ten, "C", "CD_VN", "28", true);
+            HoSo(so, ten, "B2", "CL_VN", "28", false);
+            HoSo(so, ten, "B2", "CD_VN", "34", true);
+            HoSo(so, ten, "B2", "CM_VN", "28", true);
+
+            string[] ds = null;
+            var kx = new Screen<ucDulieuDongboTW_Talvovik>(() => new ucDulieuDongboTW_Talvovik());
+            kx.Run(() =>
+            {
+                kx.Get<TextBox>("txtHoVaTen").Text = ten;
+                kx.Call("cmdTimKiem_Click");
+                ds = kx.Get<DataGridView>("dgvDanhSachHoSoGPLX").Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells["MaDK"].Value).ToArray();
+            });
+            Assert.True(kx.Messages.Count == 0, string.Join("\n", kx.Messages));
+            Assert.Equal(new[] { doi }, ds);
+        }
+
         #region Data
         private static string Ma(int n)
         {
@@ -114,6 +144,23 @@ namespace GPLX.Tests.JaltavoDb
         {
             Sql("DELETE FROM DM_DonViGTVT WHERE MaDV = @p0; INSERT INTO DM_DonViGTVT (MaDV, MaDVQL, LoaiDV, TenDV, TrangThai, NgayTao, NgaySua) VALUES (@p0, @p1, @p2, N'Đơn vị ' + @p0, 1, GETDATE(), GETDATE())",
                 maDV, maDVQL, loaiDV);
+        }
+
+        /// <summary>A dossier of the Sở at processing step ttXuLy, given its licence number or not.</summary>
+        private string HoSo(string so, string hoVaTen, string hang, string maHTCap, string ttXuLy, bool coSo)
+        {
+            string maDK = so + Ma(12), anh = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "gplx-jala-anh.png");
+            if (!System.IO.File.Exists(anh))
+                using (var bmp = new System.Drawing.Bitmap(4, 4)) bmp.Save(anh, System.Drawing.Imaging.ImageFormat.Png);
+            string phuong = Ma(5);
+            Sql("IF NOT EXISTS (SELECT 1 FROM DM_QuocTich WHERE Ma = 'VNM') INSERT INTO DM_QuocTich (Ma, TenEN, TenVN, TrangThai) VALUES ('VNM', 'Vietnam', N'Việt Nam', 1)");
+            Sql("INSERT INTO DM_DVHC (MaDvhc, MaDVQL, TenDVHC, TenNganGon, TenDayDu, LoaiDvhc, TrangThai) VALUES (@p0, @p1, N'Phường ' + @p0, N'Phường ' + @p0, N'Phường ' + @p0, 'PH', 1)", phuong, so);
+            Sql("INSERT INTO NguoiLX (MaDK, HoDemNLX, TenNLX, HoVaTen, NgaySinh, SoCMT, GioiTinh, MaQuocTich, NoiCT, NoiCT_MaDVHC, NoiCT_MaDVQL) " +
+                "VALUES (@p0, N'Nguyễn', @p1, @p1, '19900102', '001090000001', 'M', 'VNM', N'1 Lê Lợi', @p2, @p3)", maDK, hoVaTen, phuong, so);
+            Sql("INSERT INTO NguoiLX_HoSo (MaDK, SoHoSo, MaJaltaVo, MaDVNhanHSo, NgayNhanHSo, MaLoaiHs, TT_XuLy, DuongDanAnh, HangGPLX, MaHTCap, SoGPLXTmp, NgayTao, NgaySua) " +
+                "VALUES (@p0, @p1, @p2, @p2, GETDATE(), 12, @p3, @p7, @p4, @p5, @p6, GETDATE(), GETDATE())",
+                maDK, maDK.Substring(0, 10), so, ttXuLy, hang, maHTCap, coSo ? so + "0" + Ma(9) : null, anh);
+            return maDK;
         }
 
         private void Sql(string sql, params object[] values)
