@@ -301,7 +301,7 @@ CREATE PROCEDURE [dbo].[DanhSachHoSoDaDuyet]
 AS
 BEGIN
 	SET NOCOUNT ON;
-	SELECT CAST(ISNULL(h.[TT_XuLy], '') AS [varchar](2)) AS [TT_XuLy], h.[MaDK], ISNULL(h.[SoHoSo], '') AS [SoHoSo], h.[MaKhoaHoc], ISNULL(k.[TenKH], N'') AS [TenKH], h.[MaBC1], h.[MaBC2],
+	SELECT ISNULL(h.[TT_XuLy], '') AS [TT_XuLy], h.[MaDK], ISNULL(h.[SoHoSo], '') AS [SoHoSo], h.[MaKhoaHoc], ISNULL(k.[TenKH], N'') AS [TenKH], h.[MaBC1], h.[MaBC2],
 		ISNULL(n.[HoVaTen], N'') AS [HoVaTen], n.[NgaySinh], ISNULL(n.[SoCMT], '') AS [SoCMT], ISNULL(n.[NoiTT], N'') AS [NoiTT], k.[NgayKG], k.[NgayBG], h.[HangDaoTao],
 		CAST(d.[TenNoiDungSH] AS [nvarchar](17)) AS [NoiDungSH]
 	FROM [dbo].[NguoiLX_HoSo] h

@@ -38,7 +38,7 @@ AS
 BEGIN
 	SET NOCOUNT ON;
 	SELECT [MaDV], ISNULL([MaDVQL], '') AS [MaDVQL], ISNULL([LoaiDV], '') AS [LoaiDV], ISNULL([TenDV], N'') AS [TenDV], [CoQuanQL], [LoaiTTSH], [CacHangGPLX],
-		[DienThoai], [Fax], [DiaChi], [LuuLuongDT], [LanhDao], [GhiChu], CAST(ISNULL([TrangThai], 1) AS [bit]) AS [TrangThai], [NguoiTao], [NguoiSua],
+		[DienThoai], [Fax], [DiaChi], [LuuLuongDT], [LanhDao], [GhiChu], ISNULL([TrangThai], 1) AS [TrangThai], [NguoiTao], [NguoiSua],
 		ISNULL([NgayTao], GETDATE()) AS [NgayTao], ISNULL([NgaySua], GETDATE()) AS [NgaySua]
 	FROM [dbo].[DM_DonViGTVT]
 	WHERE [LoaiDV] = @LoaiDV
@@ -53,7 +53,7 @@ AS
 BEGIN
 	SET NOCOUNT ON;
 	SELECT [MaDV], ISNULL([MaDVQL], '') AS [MaDVQL], ISNULL([LoaiDV], '') AS [LoaiDV], ISNULL([TenDV], N'') AS [TenDV], [CoQuanQL], [LoaiTTSH], [CacHangGPLX],
-		[DienThoai], [Fax], [DiaChi], [LuuLuongDT], [SoGP], [NgayGP], [LanhDao], [GhiChu], CAST(ISNULL([TrangThai], 1) AS [bit]) AS [TrangThai], [NguoiTao], [NguoiSua],
+		[DienThoai], [Fax], [DiaChi], [LuuLuongDT], [SoGP], [NgayGP], [LanhDao], [GhiChu], ISNULL([TrangThai], 1) AS [TrangThai], [NguoiTao], [NguoiSua],
 		ISNULL([NgayTao], GETDATE()) AS [NgayTao], ISNULL([NgaySua], GETDATE()) AS [NgaySua]
 	FROM [dbo].[DM_DonViGTVT]
 	WHERE [MaDV] LIKE ISNULL(@MaDV, '') + '%'
@@ -115,7 +115,7 @@ AS
 BEGIN
 	SET NOCOUNT ON;
 	SELECT x.[MaDvhc], ISNULL(x.[MaDVQL], '') AS [MaDVQL], ISNULL(x.[TenDVHC], N'') AS [TenDvhc], ISNULL(x.[TenNganGon], N'') AS [TenNganGon], x.[TenDayDu],
-		ISNULL(x.[LoaiDvhc], '') AS [LoaiDvhc], x.[GhiChu], CAST(ISNULL(x.[TrangThai], 1) AS [bit]) AS [TrangThai], x.[NguoiTao], x.[NguoiSua],
+		ISNULL(x.[LoaiDvhc], '') AS [LoaiDvhc], x.[GhiChu], ISNULL(x.[TrangThai], 1) AS [TrangThai], x.[NguoiTao], x.[NguoiSua],
 		ISNULL(x.[NgayTao], GETDATE()) AS [NgayTao], ISNULL(x.[NgaySua], GETDATE()) AS [NgaySua], x.[MaDV]
 	FROM [dbo].[DM_DVHC] x
 	WHERE x.[LoaiDvhc] IN ('PH', 'XA', 'TT')

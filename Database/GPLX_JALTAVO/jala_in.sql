@@ -83,7 +83,7 @@ BEGIN
 		@p_NgayKy AS [NgayKy], ISNULL(n.[NgaySinh], '') AS [NgaySinh],
 		CONVERT([varchar](8), ISNULL(hs.[NgayQDTT], ISNULL(@p_NgayKy, GETDATE())), 112) AS [NgayTT],
 		n.[NoiCT], n.[NoiCT_MaDVHC], n.[NoiCT_MaDVQL], ISNULL(n.[SoCMT], '') AS [SoCMT], hs.[SoGPLXTmp], ISNULL(hs.[SoHoSo], '') AS [SoHoSo],
-		CAST(ISNULL(hs.[TT_XuLy], '') AS [varchar](2)) AS [TT_XuLy], ISNULL(n.[TenNLX], N'') AS [TenNLX], q.[TenVN] AS [TenQuocTich]
+		ISNULL(hs.[TT_XuLy], '') AS [TT_XuLy], ISNULL(n.[TenNLX], N'') AS [TenNLX], q.[TenVN] AS [TenQuocTich]
 	FROM [dbo].[NguoiLX_HoSo] hs
 		INNER JOIN [dbo].[NguoiLX] n ON n.[MaDK] = hs.[MaDK]
 		LEFT JOIN [dbo].[DM_QuocTich] q ON q.[Ma] = n.[MaQuocTich]
@@ -186,7 +186,7 @@ BEGIN
 	SET NOCOUNT ON;
 	SELECT ROW_NUMBER() OVER (ORDER BY hs.[NgayNhanHSo], hs.[MaDK]) AS [STT], hs.[MaDK], ISNULL(hs.[SoHoSo], '') AS [SoHoSo], hs.[MaCSDT], ISNULL(hs.[MaJaltaVo], '') AS [MaJaltaVo],
 		ISNULL(hs.[MaDVNhanHSo], '') AS [MaDVNhanHSo], ISNULL(hs.[NgayNhanHSo], hs.[NgayTao]) AS [NgayNhanHSo], hs.[NguoiNhanHSo], hs.[NgayHenTra], ISNULL(hs.[MaLoaiHs], 0) AS [MaLoaiHs],
-		CAST(ISNULL(hs.[TT_XuLy], '') AS [varchar](2)) AS [TT_XuLy], ISNULL(hs.[DuongDanAnh], N'') AS [DuongDanAnh], hs.[ChatLuongAnh], hs.[NgayThuNhanAnh], hs.[NguoiThuNhanAnh], hs.[SoGPLXDaCo],
+		ISNULL(hs.[TT_XuLy], '') AS [TT_XuLy], ISNULL(hs.[DuongDanAnh], N'') AS [DuongDanAnh], hs.[ChatLuongAnh], hs.[NgayThuNhanAnh], hs.[NguoiThuNhanAnh], hs.[SoGPLXDaCo],
 		hs.[HangGPLXDaCo], hs.[DonViCapGPLXDaCo], hs.[NoiCapGPLXDaCo], hs.[NgayCapGPLXDaCo], hs.[NgayHHGPLXDaCo], hs.[DonViHocLX], hs.[NamHocLX], ISNULL(hs.[HangGPLX], '') AS [HangGPLX],
 		hs.[SoNamLX], hs.[SoKmLXAnToan], hs.[GiayCNSK], hs.[LyDoCapDoi], hs.[MucDichCapDoi], hs.[NoiDungSH], hs.[MaKhoaHoc], hs.[HangDaoTao], hs.[SoGiayCNTN], hs.[SoCCN],
 		hs.[MaBC1], hs.[BC1_TuoiTS], hs.[BC1_ThamNien], hs.[MaBC2], hs.[KetQuaBC2], hs.[MaLyDoTCBC2], hs.[MaKySH], hs.[SoBD], hs.[LanSH], hs.[SoQDSH], hs.[NgayQDSH],
