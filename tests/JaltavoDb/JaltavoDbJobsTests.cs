@@ -1,0 +1,238 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Data.SqlClient;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using GPLX.Tests.Infrastructure;
+using NORLELIO.GPLX.Controls;
+using NORLELIO.GPLX.DAL.JALTAVO.Entities;
+using NORLELIO.GPLX.JALTAVO.PM5.Controls.QLGiayPhep;
+using NORLELIO.GPLX.JALTAVO.PM5.Controls.QLSatHach.v30;
+using Xunit;
+
+namespace GPLX.Tests.JaltavoDb
+{
+    /// <summary>
+    /// PM5 jobs of 018 that run on the GPLX_JALTAVO procedures of jala_*.sql, against the SQL Server stand-in:
+    /// the test centre chosen for a new exam session in the planning screen, the dossiers the export to the
+    /// centre (TW) offers, and the blank's serial of a printed licence corrected in PM6's sync screen.
+    /// </summary>
+    [Collection("SqlServer")]
+    public class JaltavoDbJobsTests
+    {
+        private readonly SqlServerFixture db;
+
+        public JaltavoDbJobsTests(SqlServerFixture db)
+        {
+            this.db = db;
+            db.PointSetting("NORLELIO.GPLX.QTHT.Properties.Settings.GPLX_QTHTConnectionString", "GPLX_JALTAVO");
+        }
+
+        /// <summary>
+        /// "Lập kỳ sát hạch", new session: the province box offers the provinces, the test-centre box the
+        /// test centres and yards (SH, DS) and no school; once the Sở's province is chosen, only its own.
+        /// </summary>
+        [Fact]
+        public void LapKySH_ThemMoi_ChonTrungTamSatHachCuaTinh()
+        {
+            string so = Ma(2), soKhac = Ma(2), tt = so + Ma(4), ds = so + Ma(4), csdt = so + Ma(4), ttKhac = soKhac + Ma(4);
+            Sql("DELETE FROM QTHT_ThamSoHT WHERE TenTS = 'MA_SO_GTVT'; INSERT INTO QTHT_ThamSoHT (MaTS, TenTS, GiaTriTS, TrangThai) VALUES (@p0, 'MA_SO_GTVT', @p1, 1)", Guid.NewGuid().ToString(), so);
+            Sql("INSERT INTO DM_DVHC (MaDvhc, MaDVQL, TenDVHC, TenNganGon, TenDayDu, LoaiDvhc, TrangThai, NgayTao, NgaySua) VALUES (@p0, @p0, N'Tỉnh ' + @p0, N'Tỉnh ' + @p0, N'Tỉnh ' + @p0, 'TP', 1, GETDATE(), GETDATE())", so);
+            ThemDonVi(so, so, "SO");
+            ThemDonVi(tt, so, "SH");
+            ThemDonVi(ds, so, "DS");
+            ThemDonVi(csdt, so, "DT");
+            ThemDonVi(ttKhac, soKhac, "SH");
+
+            string[] tinh = null, tatCa = null, cuaTinh = null;
+            var lap = new Screen<ucQLSatHachLapKySatHach_MainNew>(() => new ucQLSatHachLapKySatHach_MainNew());
+            lap.Run(() =>
+            {
+                lap.Call("tsbThemMoiKySH_Click");
+                var thanhPho = lap.Get<AutoCompleteTextBox>("atxtThanhPho");
+                var trungTam = lap.Get<AutoCompleteTextBox>("atxtTTSH_KySH");
+                tinh = ((IEnumerable)thanhPho.DataSource).Cast<DM_DVHCEntity>().Select(d => d.MaDvhc).ToArray();
+                tatCa = ((IEnumerable)trungTam.DataSource).Cast<DM_DonViGTVTEntity>().Select(d => d.MaDV).ToArray();
+                thanhPho.Value = so;
+                lap.Call("atxtThanhPho_Leave");
+                cuaTinh = ((IEnumerable)trungTam.DataSource).Cast<DM_DonViGTVTEntity>().Select(d => d.MaDV).ToArray();
+            });
+            Assert.True(lap.Messages.Count == 0, string.Join("\n", lap.Messages));
+            Assert.Contains(so, tinh);
+            Assert.Contains(tt, tatCa);
+            Assert.Contains(ttKhac, tatCa);
+            Assert.DoesNotContain(csdt, tatCa);
+            Assert.Equal(new[] { ds, tt }.OrderBy(m => m), cuaTinh.OrderBy(m => m));
+        }
+
+        /// <summary>
+        /// "Đồng bộ thông tin GPLX đã in", "Sửa số phôi" on a printed licence: the new serial (prefix and
+        /// number of the dialog) goes on the printed card and the issued licence, and the card is to be sent
+        /// to the centre again.
+        /// </summary>
+        [Fact]
+        public void DongBo_SuaSoPhoi_TheDaInNhanSoPhoiMoiVaChoDongBoLai()
+        {
+            string maDK = "79" + Ma(12), soGplx = "79" + Ma(10), soMoi = (100000 + new Random(Guid.NewGuid().GetHashCode()).Next(800000)).ToString(), so = Ma(2);
+            // the installation's unit, named in the notice of the change
+            Sql("DELETE FROM QTHT_ThamSoHT WHERE TenTS = 'MA_DONVI_CAI_DAT'; INSERT INTO QTHT_ThamSoHT (MaTS, TenTS, GiaTriTS, TrangThai) VALUES (@p0, 'MA_DONVI_CAI_DAT', @p1, 1)", Guid.NewGuid().ToString(), so);
+            ThemDonVi(so, so, "SO");
+            Sql("INSERT INTO NguoiLX (MaDK, HoDemNLX, TenNLX, HoVaTen, NgaySinh, GioiTinh, SoCMT, MaQuocTich) VALUES (@p0, N'Vũ', N'Phôi', N'Vũ Phôi', '19900101', 'M', '079190000009', 'VNM')", maDK);
+            Sql("INSERT INTO NguoiLX_GPLX (MaDK, SoGPLX, HangGPLX, SoSeri, NgayCapGPLX, NgayTTGPLX, GioiTinh) VALUES (@p0, @p1, 'B2', 'AB000001', GETDATE(), GETDATE(), 'M')", maDK, soGplx);
+            Sql("INSERT INTO InHangDoiGPLX_his (MaDK, SoHoSo, SoGPLX, SoSeri, HangGPLX, AnhChanDung, HoVaTen, NgaySinh, QuocTich, NoiCuTru1, NoiCuTru2, TinhTP, NgayKy, NguoiKy, " +
+                "NguoiKy_ChuVu, NgayHH, NgayTT, MoTaVN, MoTaEN, MaIn, TrangThaiIn, NgayIn, MaHTCap, MaDV, MaLo, TrangThaiDongBo) VALUES (@p0, @p0, @p1, 'AB000001', 'B2', 'anh.jpg', " +
+                "N'Vũ Phôi', '19900101', N'Việt Nam', N'Phường 1', N'Quận 1', N'TP', GETDATE(), N'Ký', N'Giám đốc', '20340301', '20240215', N'Ô tô', 'Car', 'M1', '04', GETDATE(), 'CM', '79', 'LO1', 1)",
+                maDK, soGplx);
+
+            var dongBo = new Screen<NORLELIO.GPLX.JALTAVO.ucQuanLyDongBo>(() => new NORLELIO.GPLX.JALTAVO.ucQuanLyDongBo());
+            dongBo.Run(() =>
+            {
+                // the licences already sent to the centre
+                dongBo.Get<ComboBox>("cbTrangThaiDB").SelectedIndex = 2;
+                dongBo.Get<TextBox>("txtSearch").Text = maDK;
+                dongBo.Call("btSearch_Click");
+                DataGridView grid = dongBo.Get<DataGridView>("grvDanhDachPhoiHong");
+                grid.ClearSelection();
+                Assert.Single(grid.Rows.Cast<DataGridViewRow>()).Selected = true;
+                // "Sửa số phôi" on the selected row, with the prefix and first number its dialog (frmNhapSoPhoi) hands on
+                typeof(NORLELIO.GPLX.JALTAVO.ucQuanLyDongBo).GetField("selectedRows", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(dongBo.Control, grid.SelectedRows);
+                typeof(NORLELIO.GPLX.JALTAVO.ucQuanLyDongBo).GetMethod("NhapSoPhoiThe", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(dongBo.Control, new object[] { "XY", soMoi });
+            });
+            Assert.True(dongBo.Messages.Count == 0, string.Join("\n", dongBo.Messages));
+            Assert.Equal("XY" + soMoi + "|0", Scalar("SELECT SoSeri + '|' + CAST(TrangThaiDongBo AS varchar(2)) FROM InHangDoiGPLX_his WHERE MaDK = @p0", maDK));
+            Assert.Equal("XY" + soMoi, Scalar("SELECT SoSeri FROM NguoiLX_GPLX WHERE MaDK = @p0", maDK));
+        }
+
+        /// <summary>
+        /// "Kết xuất dữ liệu đồng bộ Trung ương", "Tìm kiếm" with the screen's first choices (classes A1, B1,
+        /// B2; cấp đổi / cấp lại; not exported yet): the renewal with a licence number is listed; one of
+        /// class C, one without a number, one already exported (34) and a new licence are not.
+        /// </summary>
+        [Fact]
+        public void KetXuatDongBoTW_TimKiem_HoSoCapDoiCoSoGplxChuaKetXuat()
+        {
+            string so = Ma(2), ten = "Tên " + Ma(8);
+            Sql("DELETE FROM QTHT_ThamSoHT WHERE TenTS = 'MA_SO_GTVT'; INSERT INTO QTHT_ThamSoHT (MaTS, TenTS, GiaTriTS, TrangThai) VALUES (@p0, 'MA_SO_GTVT', @p1, 1)", Guid.NewGuid().ToString(), so);
+            ThemDonVi(so, so, "SO");
+            string doi = HoSo(so, ten, "B2", "CD_VN", "28", true);
+            HoSo(so, ten, "C", "CD_VN", "28", true);
+            HoSo(so, ten, "B2", "CL_VN", "28", false);
+            HoSo(so, ten, "B2", "CD_VN", "34", true);
+            HoSo(so, ten, "B2", "CM_VN", "28", true);
+
+            string[] ds = null;
+            var kx = new Screen<ucDulieuDongboTW_Talvovik>(() => new ucDulieuDongboTW_Talvovik());
+            kx.Run(() =>
+            {
+                kx.Get<TextBox>("txtHoVaTen").Text = ten;
+                kx.Call("cmdTimKiem_Click");
+                ds = kx.Get<DataGridView>("dgvDanhSachHoSoGPLX").Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells["MaDK"].Value).ToArray();
+            });
+            Assert.True(kx.Messages.Count == 0, string.Join("\n", kx.Messages));
+            Assert.Equal(new[] { doi }, ds);
+        }
+
+        #region Data
+        private static string Ma(int n)
+        {
+            return Guid.NewGuid().ToString("N").Substring(0, n).ToUpperInvariant();
+        }
+
+        private void ThemDonVi(string maDV, string maDVQL, string loaiDV)
+        {
+            Sql("DELETE FROM DM_DonViGTVT WHERE MaDV = @p0; INSERT INTO DM_DonViGTVT (MaDV, MaDVQL, LoaiDV, TenDV, TrangThai, NgayTao, NgaySua) VALUES (@p0, @p1, @p2, N'Đơn vị ' + @p0, 1, GETDATE(), GETDATE())",
+                maDV, maDVQL, loaiDV);
+        }
+
+        /// <summary>A dossier of the Sở at processing step ttXuLy, given its licence number or not.</summary>
+        private string HoSo(string so, string hoVaTen, string hang, string maHTCap, string ttXuLy, bool coSo)
+        {
+            string maDK = so + Ma(12), anh = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "gplx-jala-anh.png");
+            if (!System.IO.File.Exists(anh))
+                using (var bmp = new System.Drawing.Bitmap(4, 4)) bmp.Save(anh, System.Drawing.Imaging.ImageFormat.Png);
+            string phuong = Ma(5);
+            Sql("IF NOT EXISTS (SELECT 1 FROM DM_QuocTich WHERE Ma = 'VNM') INSERT INTO DM_QuocTich (Ma, TenEN, TenVN, TrangThai) VALUES ('VNM', 'Vietnam', N'Việt Nam', 1)");
+            Sql("INSERT INTO DM_DVHC (MaDvhc, MaDVQL, TenDVHC, TenNganGon, TenDayDu, LoaiDvhc, TrangThai) VALUES (@p0, @p1, N'Phường ' + @p0, N'Phường ' + @p0, N'Phường ' + @p0, 'PH', 1)", phuong, so);
+            Sql("INSERT INTO NguoiLX (MaDK, HoDemNLX, TenNLX, HoVaTen, NgaySinh, SoCMT, GioiTinh, MaQuocTich, NoiCT, NoiCT_MaDVHC, NoiCT_MaDVQL) " +
+                "VALUES (@p0, N'Nguyễn', @p1, @p1, '19900102', '001090000001', 'M', 'VNM', N'1 Lê Lợi', @p2, @p3)", maDK, hoVaTen, phuong, so);
+            Sql("INSERT INTO NguoiLX_HoSo (MaDK, SoHoSo, MaJaltaVo, MaDVNhanHSo, NgayNhanHSo, MaLoaiHs, TT_XuLy, DuongDanAnh, HangGPLX, MaHTCap, SoGPLXTmp, NgayTao, NgaySua) " +
+                "VALUES (@p0, @p1, @p2, @p2, GETDATE(), 12, @p3, @p7, @p4, @p5, @p6, GETDATE(), GETDATE())",
+                maDK, maDK.Substring(0, 10), so, ttXuLy, hang, maHTCap, coSo ? so + "0" + Ma(9) : null, anh);
+            return maDK;
+        }
+
+        private void Sql(string sql, params object[] values)
+        {
+            Scalar(sql, values);
+        }
+
+        private object Scalar(string sql, params object[] values)
+        {
+            using (var c = new SqlConnection(db.ConnectionString("GPLX_JALTAVO")))
+            using (SqlCommand cmd = c.CreateCommand())
+            {
+                c.Open();
+                cmd.CommandText = sql;
+                for (int i = 0; i < values.Length; i++)
+                    cmd.Parameters.AddWithValue("@p" + i, values[i] ?? DBNull.Value);
+                return cmd.ExecuteScalar();
+            }
+        }
+        #endregion
+
+        /// <summary>
+        /// The screen in a main window (signed-in user in tsFooter), its handlers called while a timer answers
+        /// the message boxes they open, keeping their texts.
+        /// </summary>
+        private sealed class Screen<T> where T : UserControl
+        {
+            private readonly Func<T> create;
+            private T uc;
+            public readonly List<string> Messages = new List<string>();
+            public T Control { get { return uc; } }
+
+            public Screen(Func<T> create) { this.create = create; }
+
+            public void Run(Action steps)
+            {
+                using (var form = new Form())
+                using (var t = new Timer { Interval = 100 })
+                {
+                    var footer = new ToolStrip { Name = "tsFooter" };
+                    footer.Items.Add(new ToolStripLabel("admin") { Name = "tsplblDangNhap" });
+                    form.Controls.Add(footer);
+                    t.Tick += delegate
+                    {
+                        foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f != form).ToList())
+                        {
+                            FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                            Messages.Add(f.Text + ": " + (text != null ? text.GetValue(f) : ""));
+                            if (text != null) f.DialogResult = DialogResult.OK; else f.Close();
+                        }
+                    };
+                    System.Threading.ThreadExceptionEventHandler error = (s, e) => Messages.Add("Lỗi: " + e.Exception);
+                    Application.ThreadException += error;
+                    t.Start();
+                    uc = create();
+                    form.Controls.Add(uc);
+                    form.Show();
+                    Application.DoEvents();
+                    try { steps(); }
+                    finally { Application.ThreadException -= error; }
+                }
+            }
+
+            public TC Get<TC>(string name)
+            {
+                return (TC)typeof(T).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(uc);
+            }
+
+            public void Call(string method)
+            {
+                typeof(T).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(uc, new object[] { null, EventArgs.Empty });
+            }
+        }
+    }
+}
