@@ -62,6 +62,7 @@ CREATE TABLE [dbo].[NguoiLX_GPLX] (
     [NgayTT_FC] DateTime NULL,
     [NgayTT_FD] DateTime NULL,
     [NgayTT_FE] DateTime NULL,
+    [HangGplxIn] NVarChar(150) NULL,
     CONSTRAINT [PK_NguoiLX_GPLX] PRIMARY KEY ([MaDK])
 );
 GO

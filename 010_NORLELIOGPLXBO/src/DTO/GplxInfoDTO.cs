@@ -2,7 +2,7 @@
 #endregion
 
 #region NORLELIO
-using NORLELIO.GPLX.DAL.Version20;
+using NORLELIO.GPLX.DAL.VPDK.LINQDATA;
 #endregion
 
 namespace NORLELIO.GPLX.BO.DTO
@@ -157,7 +157,7 @@ namespace NORLELIO.GPLX.BO.DTO
                 // domain, not an empty one. Callers must check the result.
                 if (dto == null) return null;
                 // IDs text is parsed back into a 64-bit number by GetInt64FromString.
-                domain.IDs = StringUtils.GetInt64FromString(dto.IDs);
+                domain.IDs = StringUtils.GetInt64FromString(dto.IDs).ToString();
                 domain.MaDK = dto.MaDK;
                 // When a lookup DTO is null, the code field is stored as an empty string rather
                 // than null.

@@ -673,6 +673,34 @@ namespace NORLELIO.GPLX.DAL.JALTAVO.LINQDATA
 		public System.Nullable<bool> TrangThai { get; set; }
 		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Char(1) NOT NULL")]
 		public char GioiTinh { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="DateTime")]
+		public System.Nullable<System.DateTime> NgayTT_A1 { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="DateTime")]
+		public System.Nullable<System.DateTime> NgayTT_A2 { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="DateTime")]
+		public System.Nullable<System.DateTime> NgayTT_A3 { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="DateTime")]
+		public System.Nullable<System.DateTime> NgayTT_A4 { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="DateTime")]
+		public System.Nullable<System.DateTime> NgayTT_B1 { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="DateTime")]
+		public System.Nullable<System.DateTime> NgayTT_B2 { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="DateTime")]
+		public System.Nullable<System.DateTime> NgayTT_C { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="DateTime")]
+		public System.Nullable<System.DateTime> NgayTT_D { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="DateTime")]
+		public System.Nullable<System.DateTime> NgayTT_E { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="DateTime")]
+		public System.Nullable<System.DateTime> NgayTT_FB2 { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="DateTime")]
+		public System.Nullable<System.DateTime> NgayTT_FC { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="DateTime")]
+		public System.Nullable<System.DateTime> NgayTT_FD { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="DateTime")]
+		public System.Nullable<System.DateTime> NgayTT_FE { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="NVarChar(150)")]
+		public string HangGplxIn { get; set; }
 	}
 
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.NguoiLX_GplxDaco")]
