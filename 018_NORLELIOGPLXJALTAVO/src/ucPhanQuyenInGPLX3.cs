@@ -99,9 +99,9 @@ namespace NORLELIO.GPLX.JALTAVO
 
         private void UpdatePrintUserInfo()
         {
-            // Mono's grid has no current row while rows are being added or rebound (it raises
-            // SelectionChanged then too); there is no user to show yet.
-            if (dataGridViewVistaUser.CurrentRow == null) return;
+            // Mono's grid raises SelectionChanged while a row is being added or rebound, before the
+            // new row holds its values (or with no current row at all); there is no user to show yet.
+            if (dataGridViewVistaUser.CurrentRow == null || dataGridViewVistaUser.CurrentRow.Cells["grvUserName"].Value == null) return;
             // Every call reloads all rights from the store, including on each change of user
             // selection.
             lstQuyenIn = QuyenInGPLXBO.SelectAll();
