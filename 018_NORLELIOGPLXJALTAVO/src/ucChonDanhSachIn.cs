@@ -1,0 +1,254 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using LORMETEC.GPLX.DAL.Common;
+using NORLELIO.GPLX.BO.JALTAVO;
+using NORLELIO.GPLX.DAL.JALTAVO;
+using NORLELIO.GPLX.DAL.JALTAVO.Entities;
+
+namespace NORLELIO.GPLX.JALTAVO
+{
+    /// <summary>
+    /// Chọn danh sách in GPLX (ucMenuPM6 "Quản lý in GPLX"): the licences waiting in the print queue are
+    /// chosen into a named print list (InDanhSachGPLX and its children); a list is printed on the card
+    /// printer through frmInGPLXSR300 and the card renderer; the printed cards are approved, which
+    /// finishes them in the queue and moves them to its history.
+    /// </summary>
+    public class ucChonDanhSachIn : UserControl
+    {
+        private const int PAGE_SIZE = 1000;
+        private TabControl tabIn;
+        private TextBox txtHoTen;
+        private TextBox txtTenDanhSach;
+        private Button btnTimKiem;
+        private Button btnTaoDanhSach;
+        private DataGridView dgvChoIn;
+        private DataGridView dgvDanhSach;
+        private Button btnInGPLX;
+        private DataGridView dgvDuyet;
+        private Button btnDuyetIn;
+
+        public ucChonDanhSachIn()
+        {
+            InitializeComponent();
+        }
+
+        #region Event
+        private void ucChonDanhSachIn_Load(object sender, EventArgs e)
+        {
+            this.Dock = DockStyle.Fill;
+            try
+            {
+                NapChoIn();
+                NapDanhSach();
+                NapDuyet();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("Lỗi khi tải danh sách in: " + ex.Message, "Lỗi", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+        }
+
+        private void btnTimKiem_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                NapChoIn();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("Lỗi khi tìm kiếm: " + ex.Message, "Lỗi", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+        }
+
+        /// <summary>
+        /// The ticked licences become a new print list: its number is the next free one, its code "DS"
+        /// and that number.
+        /// </summary>
+        private void btnTaoDanhSach_Click(object sender, EventArgs e)
+        {
+            List<string> lstMaDK = DongDuocChon(dgvChoIn).Select(r => ((InDanhSachChoInGPLXEntity)r.DataBoundItem).MaDK).ToList();
+            if (lstMaDK.Count == 0)
+            {
+                MessageBox.Show("Chọn ít nhất một GPLX để tạo danh sách in.", "Thông báo", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return;
+            }
+            if (txtTenDanhSach.Text.Trim() == "")
+            {
+                MessageBox.Show("Nhập tên danh sách in.", "Thông báo", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                txtTenDanhSach.Focus();
+                return;
+            }
+            try
+            {
+                IList<InDanhSachGPLXEntity> lstDS = InDanhSachGPLXBO.SelectAll();
+                int id = lstDS.Count == 0 ? 1 : lstDS.Max(x => x.IDDanhsach) + 1;
+                InDanhSachGPLXEntity ds = new InDanhSachGPLXEntity();
+                ds.IDDanhsach = id;
+                ds.MaDanhsach = "DS" + id.ToString("D8");
+                ds.TenDanhsach = txtTenDanhSach.Text.Trim();
+                ds.Ngaytao = DateTime.Now;
+                ds.Nguoinhap = AppConfigUtils.GetUserLogin();
+                InDanhSachGPLXBO.InsertRecord(ds);
+                IList<InDanhSachGPLXChildEntity> lstCon = InDanhSachGPLXChildBO.SelectAll();
+                int idCon = lstCon.Count == 0 ? 0 : lstCon.Max(x => x.ID);
+                foreach (string maDK in lstMaDK)
+                {
+                    InDanhSachGPLXChildEntity con = new InDanhSachGPLXChildEntity();
+                    con.ID = ++idCon;
+                    con.IDDanhsach = id;
+                    con.MaThisinh = maDK;
+                    InDanhSachGPLXChildBO.InsertRecord(con);
+                }
+                txtTenDanhSach.Text = "";
+                NapChoIn();
+                NapDanhSach();
+                MessageBox.Show("Đã tạo danh sách in " + ds.MaDanhsach + " gồm " + lstMaDK.Count + " GPLX.", "Thông báo", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("Lỗi khi tạo danh sách in: " + ex.Message, "Lỗi", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+        }
+
+        /// <summary>
+        /// The chosen list's licences, read whole from the queue, go to the card printer form.
+        /// </summary>
+        private void btnInGPLX_Click(object sender, EventArgs e)
+        {
+            if (dgvDanhSach.CurrentRow == null)
+            {
+                MessageBox.Show("Chọn danh sách cần in.", "Thông báo", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return;
+            }
+            try
+            {
+                InDanhSachGPLXEntity ds = (InDanhSachGPLXEntity)dgvDanhSach.CurrentRow.DataBoundItem;
+                List<hoSoInGPLX> lstHoSo = new List<hoSoInGPLX>();
+                foreach (InDanhSachCacTruongInGPLXEntity item in new InDanhSachGPLXDAL().InDanhSach_InInGPLX_Paging(ds.MaDanhsach.Trim(), PAGE_SIZE, 1))
+                {
+                    hoSoInGPLX hoSo = HangDoiInGPLXBO.usp_InGPLX_SelectItem(item.MaDK);
+                    if (hoSo != null)
+                        lstHoSo.Add(hoSo);
+                }
+                if (lstHoSo.Count == 0)
+                {
+                    MessageBox.Show("Danh sách không còn GPLX chờ in.", "Thông báo", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    return;
+                }
+                using (frmInGPLXSR300 frm = new frmInGPLXSR300(lstHoSo, AppConfigUtils.GetUserLogin()))
+                {
+                    frm.ShowDialog(this);
+                }
+                NapDanhSach();
+                NapDuyet();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("Lỗi khi in GPLX: " + ex.Message, "Lỗi", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+        }
+
+        /// <summary>
+        /// The ticked printed cards are approved: finished ("05") in the queue, then moved to its history.
+        /// </summary>
+        private void btnDuyetIn_Click(object sender, EventArgs e)
+        {
+            List<InDanhSachChoInGPLXEntity> lst = DongDuocChon(dgvDuyet).Select(r => (InDanhSachChoInGPLXEntity)r.DataBoundItem).ToList();
+            if (lst.Count == 0)
+            {
+                MessageBox.Show("Chọn ít nhất một GPLX đã in để duyệt.", "Thông báo", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return;
+            }
+            try
+            {
+                foreach (InDanhSachChoInGPLXEntity item in lst)
+                {
+                    InDanhSachGPLXDAL.InUpdateInHangDoiGPLX_HoanThanh(item.SoGPLX);
+                    HangDoiInGPLXBO.InGPLX_MoveHangDoiInToHistory(item.MaDK);
+                }
+                NapDuyet();
+                MessageBox.Show("Đã duyệt in " + lst.Count + " GPLX.", "Thông báo", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("Lỗi khi duyệt in: " + ex.Message, "Lỗi", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+        }
+        #endregion
+
+        #region Ham tu viet
+        private void NapChoIn()
+        {
+            dgvChoIn.DataSource = new InDanhSachGPLXDAL().InDSChoInGPLX_PagingNew("", "", "", "", txtHoTen.Text.Trim(), "", "", PAGE_SIZE, 1).ToList();
+        }
+
+        private void NapDanhSach()
+        {
+            dgvDanhSach.DataSource = new InDanhSachGPLXDAL().In_DSDuocInGPLX_PagingNew("", "", "", "", "", PAGE_SIZE, 1).ToList();
+        }
+
+        private void NapDuyet()
+        {
+            dgvDuyet.DataSource = new InDanhSachGPLXDAL().InDuyetDanhSach_InGPLX_Paging("", "", "", "", "", PAGE_SIZE, 1).ToList();
+        }
+
+        private static IEnumerable<DataGridViewRow> DongDuocChon(DataGridView dgv)
+        {
+            dgv.EndEdit();
+            return dgv.Rows.Cast<DataGridViewRow>().Where(r => Convert.ToBoolean(r.Cells["Chon"].Value)).ToList();
+        }
+
+        private static DataGridView TaoLuoi(bool coChon, params string[] cot)
+        {
+            DataGridView dgv = new DataGridView { Dock = DockStyle.Fill, AutoGenerateColumns = false, AllowUserToAddRows = false, RowHeadersVisible = false, SelectionMode = DataGridViewSelectionMode.FullRowSelect };
+            if (coChon)
+                dgv.Columns.Add(new DataGridViewCheckBoxColumn { Name = "Chon", HeaderText = "Chọn", Width = 50 });
+            for (int i = 0; i < cot.Length; i += 2)
+                dgv.Columns.Add(new DataGridViewTextBoxColumn { Name = cot[i], DataPropertyName = cot[i], HeaderText = cot[i + 1], ReadOnly = true, Width = 140 });
+            return dgv;
+        }
+        #endregion
+
+        private void InitializeComponent()
+        {
+            this.tabIn = new TabControl { Dock = DockStyle.Fill };
+            this.txtHoTen = new TextBox { Left = 70, Top = 8, Width = 200 };
+            this.btnTimKiem = new Button { Left = 280, Top = 6, Width = 90, Text = "Tìm kiếm", Name = "btnTimKiem" };
+            this.txtTenDanhSach = new TextBox { Left = 480, Top = 8, Width = 200 };
+            this.btnTaoDanhSach = new Button { Left = 690, Top = 6, Width = 140, Text = "Tạo danh sách in", Name = "btnTaoDanhSach" };
+            this.dgvChoIn = TaoLuoi(true, "SoGPLX", "Số GPLX", "MaDK", "Mã đăng ký", "HoVaTen", "Họ và tên", "NgaySinh", "Ngày sinh", "HangGPLX", "Hạng", "HinhThucCap", "Hình thức cấp");
+            this.btnInGPLX = new Button { Left = 6, Top = 6, Width = 120, Text = "In GPLX", Name = "btnInGPLX" };
+            this.dgvDanhSach = TaoLuoi(false, "MaDanhsach", "Mã danh sách", "TenDanhsach", "Tên danh sách", "sNgayTao", "Ngày tạo", "Nguoinhap", "Người tạo", "CountID", "Số GPLX");
+            this.btnDuyetIn = new Button { Left = 6, Top = 6, Width = 120, Text = "Duyệt in", Name = "btnDuyetIn" };
+            this.dgvDuyet = TaoLuoi(true, "SoGPLX", "Số GPLX", "MaDK", "Mã đăng ký", "HoVaTen", "Họ và tên", "HangGPLX", "Hạng", "TrangThaiIn", "Trạng thái in");
+            this.btnTimKiem.Click += new EventHandler(this.btnTimKiem_Click);
+            this.btnTaoDanhSach.Click += new EventHandler(this.btnTaoDanhSach_Click);
+            this.btnInGPLX.Click += new EventHandler(this.btnInGPLX_Click);
+            this.btnDuyetIn.Click += new EventHandler(this.btnDuyetIn_Click);
+
+            Panel pnChoIn = new Panel { Dock = DockStyle.Top, Height = 36 };
+            pnChoIn.Controls.AddRange(new Control[] { new Label { Left = 6, Top = 10, Width = 60, Text = "Họ tên" }, txtHoTen, btnTimKiem,
+                new Label { Left = 380, Top = 10, Width = 100, Text = "Tên danh sách" }, txtTenDanhSach, btnTaoDanhSach });
+            TabPage tpChoIn = new TabPage("Lựa chọn danh sách in");
+            tpChoIn.Controls.Add(dgvChoIn);
+            tpChoIn.Controls.Add(pnChoIn);
+            Panel pnDanhSach = new Panel { Dock = DockStyle.Top, Height = 36 };
+            pnDanhSach.Controls.Add(btnInGPLX);
+            TabPage tpDanhSach = new TabPage("Chọn và in danh sách");
+            tpDanhSach.Controls.Add(dgvDanhSach);
+            tpDanhSach.Controls.Add(pnDanhSach);
+            Panel pnDuyet = new Panel { Dock = DockStyle.Top, Height = 36 };
+            pnDuyet.Controls.Add(btnDuyetIn);
+            TabPage tpDuyet = new TabPage("Duyệt in GPLX");
+            tpDuyet.Controls.Add(dgvDuyet);
+            tpDuyet.Controls.Add(pnDuyet);
+            this.tabIn.TabPages.AddRange(new TabPage[] { tpChoIn, tpDanhSach, tpDuyet });
+            this.Controls.Add(this.tabIn);
+            this.Name = "ucChonDanhSachIn";
+            this.Size = new System.Drawing.Size(1000, 600);
+            this.Load += new EventHandler(this.ucChonDanhSachIn_Load);
+        }
+    }
+}
