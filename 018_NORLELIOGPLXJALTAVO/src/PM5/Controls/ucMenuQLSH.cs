@@ -97,7 +97,8 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls
             if (ctr != null)
             {
                 TabView objTabView = (TabView)ctr;
-                object obj = System.Activator.CreateInstance("NORLELIO.GPLX.JALTAVO", "NORLELIO.GPLX.JALTAVO.PM5.Controls.QLSatHach.ucQLSatHachDSThiSinh").Unwrap();
+                // The session's results summary is the built BBKySH.ucTongHopKQSH_ChiTiet (no ucQLSatHachDSThiSinh exists).
+                object obj = System.Activator.CreateInstance("NORLELIO.GPLX.JALTAVO", "NORLELIO.GPLX.JALTAVO.PM5.Controls.QLSatHach.BBKySH.ucTongHopKQSH_ChiTiet").Unwrap();
                 TabViewItem tabItem = new TabViewItem("Tổng hợp kết quả sát hạch", (Control)(UserControl)obj);
                 objTabView.AddTab(tabItem, true);
             }
