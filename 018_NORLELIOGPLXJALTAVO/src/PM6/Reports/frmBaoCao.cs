@@ -3,14 +3,15 @@ using System.Windows.Forms;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Windows.Forms;
 using NORLELIO.GPLX.COMMON;
+using NORLELIO.GPLX.DAL.JALTAVO;
 
 namespace NORLELIO.GPLX.JALTAVO.PM6.Reports
 {
     /// <summary>
     /// Xem báo cáo PM6: opens the report named by its code with the parameters given as
     /// "a;b;c;" (in the report's parameter order), connected to the GPLX_JALTAVO database.
-    /// "PHANPHOI" is rptInTinhHinhPhanPhoi; no report of this folder is "INBIENNHAN" (the viewer
-    /// stays empty for it).
+    /// "PHANPHOI" is rptInTinhHinhPhanPhoi; "INBIENNHAN" (the delivery receipt of a distribution,
+    /// "code;sender;receiver;") is PM6\Reports\rptInBienNhan.rpt over that distribution's licences.
     /// </summary>
     public class frmBaoCao : Form
     {
@@ -31,6 +32,12 @@ namespace NORLELIO.GPLX.JALTAVO.PM6.Reports
                 case "PHANPHOI":
                     rpt = new rptInTinhHinhPhanPhoi();
                     arrTenThamSo = new string[] { "DateFrom", "DateTo", "NguoiBanGiao", "NguoiNhan", "NguoiLap", "NguoiKy" };
+                    break;
+                case "INBIENNHAN":
+                    rpt = Globals.LoadReportDoc(appConfig.GetCurrentPath() + "PM6\\Reports\\rptInBienNhan.rpt");
+                    arrTenThamSo = new string[] { "MaPhanPhoi", "NguoiChuyen", "NguoiNhan" };
+                    if (rpt != null)
+                        rpt.SetDataSource(new InDanhSachGPLXDAL().InDSPhanPhoi_InGPLX_Paging(arrThamSo[0], int.MaxValue, 1));
                     break;
             }
             if (rpt == null)
