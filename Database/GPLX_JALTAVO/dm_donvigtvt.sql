@@ -27,6 +27,7 @@ CREATE TABLE [dbo].[DM_DonViGTVT] (
 	[DienTichSanTap] [int] NULL,
 	[NgayHHGP] [datetime] NULL,
 	[DiaDiemDaoTao] [nvarchar](300) NULL,
+	[MaDvOld] [varchar](6) NULL,
 	CONSTRAINT [PK_DM_DonViGTVT] PRIMARY KEY ([MaDV])
 );
 GO

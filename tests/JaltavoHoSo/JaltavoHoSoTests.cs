@@ -149,10 +149,26 @@ namespace GPLX.Tests.JaltavoHoSo
         }
 
         [Fact]
-        public void MenusQLGPLXAndQLDT_OpenAndQLGPLXOpensItsScreensAsTabs()
+        public void MenusQLGPLXAndQLDT_OpenTheirScreensAsTabs()
         {
-            var qldt = new Screen(new ucMenuQLDT());
-            qldt.Run(() => Assert.Equal(6, qldt.Get<Button>("cmdMatching").Parent.Controls.OfType<Button>().Count()));
+            // ucMenuQLDT: the signed-in user holds its functions; each of its six buttons opens its screen.
+            string nhom = "N" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            Sql("INSERT INTO QTHT_NSD_NhomNSD (IdUser, IdGroup) VALUES ('" + User + "', '" + nhom + "')");
+            foreach (string cn in new[] { "05", "0501", "050101", "050102", "050103", "050104", "05010" })
+                Sql("INSERT INTO QTHT_NhomCN (IdGroup, IdFunction) VALUES ('" + nhom + "', '" + cn + "')");
+            var tabQldt = new TabView { Name = "tabViewMain", Dock = DockStyle.Fill };
+            var qldt = new Screen(new ucMenuQLDT(), tabQldt);
+            qldt.Run(() =>
+            {
+                List<Button> nut = qldt.Get<Button>("cmdMatching").Parent.Controls.OfType<Button>().ToList();
+                Assert.Equal(6, nut.Count(b => b.Visible));
+                foreach (Button b in nut)
+                    b.PerformClick();
+                Application.DoEvents();
+                Assert.Equal(new[] { "uQuanLyLichHoc", "ucQuanLyBaoCao1", "ucQuanlyRpt1", "ucTiepNhanBC1", "ucTiepNhanBC2", "uc_MatchingReport1ToReport2" },
+                    tabQldt.Items.Select(i => i.Controls[0].GetType().Name).OrderBy(x => x, StringComparer.Ordinal).ToArray());
+            });
+            Assert.Empty(qldt.Messages);
 
             var tabViewMain = new TabView { Name = "tabViewMain", Dock = DockStyle.Fill };
             var screen = new Screen(new ucMenuQLGPLX(), tabViewMain);

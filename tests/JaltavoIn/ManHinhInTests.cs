@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Linq;
 using System.Windows.Forms;
@@ -80,6 +81,43 @@ namespace GPLX.Tests.JaltavoIn
             Assert.True(mh.ThongBao.Count == 0, string.Join("\n", mh.ThongBao));
             Assert.Equal(9, Convert.ToInt32(Sql("SELECT COUNT(*) FROM QuyenInGPLX WHERE UserName = @p0 AND MaDonViGTVT = @p1 AND HangGPLX NOT LIKE 'A%'", user, maDV)));
             Assert.Equal(9, Convert.ToInt32(Sql("SELECT COUNT(*) FROM QuyenInGPLX WHERE UserName = @p0", user)));
+        }
+
+        /// <summary>
+        /// ucMenuPM6 in the main window of a Sở "01" user holding its functions: each visible button opens its
+        /// screen as a tab ("Phân quyền in GPLX" shown for "01"), "Báo cáo" puts ucBaoCao in the function panel,
+        /// and each of that submenu's buttons opens its report screen.
+        /// </summary>
+        [Fact]
+        public void MenuPM6VaBaoCao_MoiNutMoManHinh()
+        {
+            DatThamSo("MA_SO_GTVT", "01");
+            ThemDonVi("01", "00", "Sở GTVT Hà Nội");
+            string user = "u" + Ma(8), nhom = "N" + Ma(8);
+            Sql("INSERT INTO QTHT_NSD_NhomNSD (IdUser, IdGroup) VALUES (@p0, @p1)", user, nhom);
+            foreach (string cn in new[] { "06", "0601", "0602", "0603", "0604", "0605", "0606", "0607", "0608", "060401", "060402", "060403" })
+                Sql("INSERT INTO QTHT_NhomCN (IdGroup, IdFunction) VALUES (@p0, @p1)", nhom, cn);
+            var tabView = new NORLELIO.GPLX.Controls.TabView.TabView { Name = "tabViewMain", Dock = DockStyle.Fill };
+            var pnFunction = new Panel { Name = "pnFunction", Dock = DockStyle.Left, Width = 260 };
+            var pm6 = new ManHinh<NORLELIO.GPLX.JALTAVO.PM6.ucMenuPM6>(() => new NORLELIO.GPLX.JALTAVO.PM6.ucMenuPM6(), tabView, pnFunction) { User = user };
+            string[] manHinh = null;
+            pm6.Run(() =>
+            {
+                List<Button> nut = pm6.Control.Controls.OfType<Button>().Where(b => b.Visible).Reverse().ToList();
+                Assert.Equal(8, nut.Count);
+                foreach (Button b in nut)
+                    b.PerformClick();
+                Application.DoEvents();
+                Control baoCao = pnFunction.Controls.Cast<Control>().Single();
+                Assert.IsType<NORLELIO.GPLX.JALTAVO.PM6.ucBaoCao>(baoCao);
+                foreach (Button b in baoCao.Controls.OfType<Button>().Where(b => b.Visible).Reverse().ToList())
+                    b.PerformClick();
+                Application.DoEvents();
+                manHinh = tabView.Items.Select(i => i.Controls.Cast<Control>().Single().GetType().Name).ToArray();
+            });
+            Assert.True(pm6.ThongBao.Count == 0, string.Join("\n", pm6.ThongBao));
+            Assert.Equal(new[] { "ucList", "ucChonDanhSachIn", "ucQuanLyPhoiInHong", "uc_TELVIREX_MaLo_DonVi", "uc_JALTAVO_InPhieuBanGiaoGPLX", "ucPhanQuyenInGPLX3",
+                "ucQuanLyDongBo", "ucBaoCaoInGPLX", "uc_TELVIREX_TinhHinhPhanPhoi", "ucBangKeDSGPLX" }, manHinh);
         }
     }
 }

@@ -315,6 +315,7 @@ namespace GPLX.Tests.JaltavoSatHach
         /// The PM5 module menu in the main window, as the start shows it: "Quản lý sát hạch" puts the exam
         /// submenu in the function panel, whose buttons open their screens as tabs ("Biên bản đi kèm kỳ sát
         /// hạch" its own submenu, whose buttons open the two slips); a function the user lacks stays hidden.
+        /// Every button of the exam submenu is clicked.
         /// </summary>
         [Fact]
         public void MenuPM5_QuanLySatHach_MoCacManHinhSatHach()
@@ -322,10 +323,10 @@ namespace GPLX.Tests.JaltavoSatHach
             string so = Ma(2);
             DatThamSo("MA_SO_GTVT", so);
             ThemDonVi(so, so, "SO", "Sở GTVT " + so);
-            // The signed-in user's group holds the exam functions except "Quản lý sát hạch viên" (050203).
+            // The signed-in user's group holds the exam functions, not "Quản lý GPLX" (0503).
             string user = "u" + Ma(8), nhom = "N" + Ma(8);
             Sql("INSERT INTO QTHT_NSD_NhomNSD (IdUser, IdGroup) VALUES (@p0, @p1)", user, nhom);
-            foreach (string cn in new[] { "05", "0502", "050201", "050202", "050204", "050205", "050206" })
+            foreach (string cn in new[] { "05", "0502", "050201", "050202", "050203", "050204", "050205", "050206", "050207" })
                 Sql("INSERT INTO QTHT_NhomCN (IdGroup, IdFunction) VALUES (@p0, @p1)", nhom, cn);
             var tabView = new NORLELIO.GPLX.Controls.TabView.TabView { Name = "tabViewMain", Dock = DockStyle.Fill };
             var pnFunction = new Panel { Name = "pnFunction", Dock = DockStyle.Left, Width = 220 };
@@ -339,8 +340,8 @@ namespace GPLX.Tests.JaltavoSatHach
                 Control qlsh = pnFunction.Controls.Cast<Control>().Single();
                 Assert.IsType<NORLELIO.GPLX.JALTAVO.PM5.Controls.ucMenuQLSH>(qlsh);
                 Func<string, Button> nut = ten => (Button)qlsh.Controls[ten];
-                Assert.False(nut("cmdQLSatHachVien").Visible);
-                foreach (string ten in new[] { "cmdQLSatHachDK", "cmdLapKySatHach", "cmdCapNhatKQSH", "cmdPheDuyetKSH" })
+                Assert.False(pm5.Get<Button>("cmdQuanLyGPLX").Visible);
+                foreach (string ten in new[] { "cmdQLSatHachDK", "cmdLapKySatHach", "cmdCapNhatKQSH", "cmdPheDuyetKSH", "cmdTongHopKQSH", "cmdQLSatHachVien" })
                     nut(ten).PerformClick();
                 nut("cmdBienBanKemKSH").PerformClick();
                 Control sub = pnFunction.Controls.Cast<Control>().Single();
@@ -354,7 +355,8 @@ namespace GPLX.Tests.JaltavoSatHach
             });
             Assert.True(pm5.ThongBao.Count == 0, string.Join("\n", pm5.ThongBao));
             Assert.Equal(new[] { "Phiếu dự sát hạch, giấy hẹn trả GPLX", "Tổng hợp kết quả sát hạch chi tiết" }, bbsh.ToArray());
-            Assert.Equal(new[] { "ucQLSatHachLapKySatHach_MainNew", "ucQDToChucKySH", "ucQLSatHachCapNhatKetQuaSH", "ucQLPheDuyetKySatHach", "ucGiayHenSH", "ucTongHopKQSH_ChiTiet" },
+            Assert.Equal(new[] { "ucQLSatHachLapKySatHach_MainNew", "ucQDToChucKySH", "ucQLSatHachCapNhatKetQuaSH", "ucQLPheDuyetKySatHach", "ucTongHopKQSH_ChiTiet",
+                "ucQLSatHachVienList", "ucGiayHenSH", "ucTongHopKQSH_ChiTiet" },
                 manHinh);
         }
     }

@@ -1048,7 +1048,7 @@ namespace NORLELIO.GPLX.DAL.JALTAVO.LINQDATA
 
 	public partial class usp_GPLX_PhoiHong_Search2Result
 	{
-		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Bit NOT NULL")]
 		public bool DaDongBo { get; set; }
 		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="NVarChar(255)")]
 		public string GhiChu { get; set; }
@@ -1064,7 +1064,7 @@ namespace NORLELIO.GPLX.DAL.JALTAVO.LINQDATA
 
 	public partial class usp_GPLX_PhoiHong_SearchResult
 	{
-		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Bit NOT NULL")]
 		public bool DaDongBo { get; set; }
 		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="NVarChar(255)")]
 		public string GhiChu { get; set; }
