@@ -10,10 +10,11 @@ using NORLELIO.GPLX.DAL.JALTAVO.Entities;
 namespace NORLELIO.GPLX.JALTAVO
 {
     /// <summary>
-    /// Chọn danh sách in GPLX (ucMenuPM6 "Quản lý in GPLX"): the licences waiting in the print queue are
-    /// chosen into a named print list (InDanhSachGPLX and its children); a list is printed on the card
-    /// printer through frmInGPLXSR300 and the card renderer; the printed cards are approved, which
-    /// finishes them in the queue and moves them to its history.
+    /// Chọn danh sách in GPLX (ucMenuPM6 "Quản lý in GPLX"): the approved (signed) licences of the print
+    /// queue that no list holds yet are chosen into a named print list (InDanhSachGPLX, its children by
+    /// licence number); a list is printed on the card printer through frmInGPLXSR300 and the card
+    /// renderer; its printed cards ("04") are approved, which finishes them in the queue and moves them
+    /// to its history.
     /// </summary>
     public class ucChonDanhSachIn : UserControl
     {
@@ -26,7 +27,7 @@ namespace NORLELIO.GPLX.JALTAVO
         private DataGridView dgvChoIn;
         private DataGridView dgvDanhSach;
         private Button btnInGPLX;
-        private DataGridView dgvDuyet;
+        private DataGridView dgvChiTiet;
         private Button btnDuyetIn;
 
         public ucChonDanhSachIn()
@@ -42,7 +43,6 @@ namespace NORLELIO.GPLX.JALTAVO
             {
                 NapChoIn();
                 NapDanhSach();
-                NapDuyet();
             }
             catch (Exception ex)
             {
@@ -68,8 +68,8 @@ namespace NORLELIO.GPLX.JALTAVO
         /// </summary>
         private void btnTaoDanhSach_Click(object sender, EventArgs e)
         {
-            List<string> lstMaDK = DongDuocChon(dgvChoIn).Select(r => ((InDanhSachChoInGPLXEntity)r.DataBoundItem).MaDK).ToList();
-            if (lstMaDK.Count == 0)
+            List<string> lstSoGPLX = DongDuocChon(dgvChoIn).Select(r => ((InDanhSachChoInGPLXEntity)r.DataBoundItem).SoGPLX).ToList();
+            if (lstSoGPLX.Count == 0)
             {
                 MessageBox.Show("Chọn ít nhất một GPLX để tạo danh sách in.", "Thông báo", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return;
@@ -93,18 +93,18 @@ namespace NORLELIO.GPLX.JALTAVO
                 InDanhSachGPLXBO.InsertRecord(ds);
                 IList<InDanhSachGPLXChildEntity> lstCon = InDanhSachGPLXChildBO.SelectAll();
                 int idCon = lstCon.Count == 0 ? 0 : lstCon.Max(x => x.ID);
-                foreach (string maDK in lstMaDK)
+                foreach (string soGPLX in lstSoGPLX)
                 {
                     InDanhSachGPLXChildEntity con = new InDanhSachGPLXChildEntity();
                     con.ID = ++idCon;
                     con.IDDanhsach = id;
-                    con.MaThisinh = maDK;
+                    con.MaThisinh = soGPLX;
                     InDanhSachGPLXChildBO.InsertRecord(con);
                 }
                 txtTenDanhSach.Text = "";
                 NapChoIn();
                 NapDanhSach();
-                MessageBox.Show("Đã tạo danh sách in " + ds.MaDanhsach + " gồm " + lstMaDK.Count + " GPLX.", "Thông báo", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                MessageBox.Show("Đã tạo danh sách in " + ds.MaDanhsach + " gồm " + lstSoGPLX.Count + " GPLX.", "Thông báo", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
             catch (Exception ex)
             {
@@ -113,7 +113,7 @@ namespace NORLELIO.GPLX.JALTAVO
         }
 
         /// <summary>
-        /// The chosen list's licences, read whole from the queue, go to the card printer form.
+        /// The chosen list's licences not printed yet, read whole from the queue, go to the card printer form.
         /// </summary>
         private void btnInGPLX_Click(object sender, EventArgs e)
         {
@@ -126,8 +126,10 @@ namespace NORLELIO.GPLX.JALTAVO
             {
                 InDanhSachGPLXEntity ds = (InDanhSachGPLXEntity)dgvDanhSach.CurrentRow.DataBoundItem;
                 List<hoSoInGPLX> lstHoSo = new List<hoSoInGPLX>();
-                foreach (InDanhSachCacTruongInGPLXEntity item in new InDanhSachGPLXDAL().InDanhSach_InInGPLX_Paging(ds.MaDanhsach.Trim(), PAGE_SIZE, 1))
+                foreach (InDanhSachChoInGPLXEntity item in new InDanhSachGPLXDAL().InDanhSach_InGPLX_Chitiet_Paging(ds.MaDanhsach.Trim(), PAGE_SIZE, 1))
                 {
+                    if (item.TrangThaiIn == "04")
+                        continue;
                     hoSoInGPLX hoSo = HangDoiInGPLXBO.usp_InGPLX_SelectItem(item.MaDK);
                     if (hoSo != null)
                         lstHoSo.Add(hoSo);
@@ -142,7 +144,6 @@ namespace NORLELIO.GPLX.JALTAVO
                     frm.ShowDialog(this);
                 }
                 NapDanhSach();
-                NapDuyet();
             }
             catch (Exception ex)
             {
@@ -151,11 +152,12 @@ namespace NORLELIO.GPLX.JALTAVO
         }
 
         /// <summary>
-        /// The ticked printed cards are approved: finished ("05") in the queue, then moved to its history.
+        /// The ticked cards of the list that are printed ("04") are approved: finished ("05") in the queue,
+        /// then moved to its history.
         /// </summary>
         private void btnDuyetIn_Click(object sender, EventArgs e)
         {
-            List<InDanhSachChoInGPLXEntity> lst = DongDuocChon(dgvDuyet).Select(r => (InDanhSachChoInGPLXEntity)r.DataBoundItem).ToList();
+            List<InDanhSachChoInGPLXEntity> lst = DongDuocChon(dgvChiTiet).Select(r => (InDanhSachChoInGPLXEntity)r.DataBoundItem).Where(x => x.TrangThaiIn == "04").ToList();
             if (lst.Count == 0)
             {
                 MessageBox.Show("Chọn ít nhất một GPLX đã in để duyệt.", "Thông báo", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -168,7 +170,7 @@ namespace NORLELIO.GPLX.JALTAVO
                     InDanhSachGPLXDAL.InUpdateInHangDoiGPLX_HoanThanh(item.SoGPLX);
                     HangDoiInGPLXBO.InGPLX_MoveHangDoiInToHistory(item.MaDK);
                 }
-                NapDuyet();
+                NapDanhSach();
                 MessageBox.Show("Đã duyệt in " + lst.Count + " GPLX.", "Thông báo", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
             catch (Exception ex)
@@ -181,17 +183,20 @@ namespace NORLELIO.GPLX.JALTAVO
         #region Ham tu viet
         private void NapChoIn()
         {
-            dgvChoIn.DataSource = new InDanhSachGPLXDAL().InDSChoInGPLX_PagingNew("", "", "", "", txtHoTen.Text.Trim(), "", "", PAGE_SIZE, 1).ToList();
+            dgvChoIn.DataSource = new InDanhSachGPLXDAL().InDuyetDanhSach_InGPLX_Paging("", "", "", "", txtHoTen.Text.Trim(), PAGE_SIZE, 1).ToList();
         }
 
         private void NapDanhSach()
         {
             dgvDanhSach.DataSource = new InDanhSachGPLXDAL().In_DSDuocInGPLX_PagingNew("", "", "", "", "", PAGE_SIZE, 1).ToList();
+            dgvDanhSach_SelectionChanged(dgvDanhSach, EventArgs.Empty);
         }
 
-        private void NapDuyet()
+        /// <summary>The chosen list's cards with their print status.</summary>
+        private void dgvDanhSach_SelectionChanged(object sender, EventArgs e)
         {
-            dgvDuyet.DataSource = new InDanhSachGPLXDAL().InDuyetDanhSach_InGPLX_Paging("", "", "", "", "", PAGE_SIZE, 1).ToList();
+            InDanhSachGPLXEntity ds = dgvDanhSach.CurrentRow == null ? null : dgvDanhSach.CurrentRow.DataBoundItem as InDanhSachGPLXEntity;
+            dgvChiTiet.DataSource = ds == null ? null : new InDanhSachGPLXDAL().InDanhSach_InGPLX_Chitiet_Paging(ds.MaDanhsach.Trim(), PAGE_SIZE, 1).ToList();
         }
 
         private static IEnumerable<DataGridViewRow> DongDuocChon(DataGridView dgv)
@@ -220,13 +225,17 @@ namespace NORLELIO.GPLX.JALTAVO
             this.btnTaoDanhSach = new Button { Left = 690, Top = 6, Width = 140, Text = "Tạo danh sách in", Name = "btnTaoDanhSach" };
             this.dgvChoIn = TaoLuoi(true, "SoGPLX", "Số GPLX", "MaDK", "Mã đăng ký", "HoVaTen", "Họ và tên", "NgaySinh", "Ngày sinh", "HangGPLX", "Hạng", "HinhThucCap", "Hình thức cấp");
             this.btnInGPLX = new Button { Left = 6, Top = 6, Width = 120, Text = "In GPLX", Name = "btnInGPLX" };
-            this.dgvDanhSach = TaoLuoi(false, "MaDanhsach", "Mã danh sách", "TenDanhsach", "Tên danh sách", "sNgayTao", "Ngày tạo", "Nguoinhap", "Người tạo", "CountID", "Số GPLX");
-            this.btnDuyetIn = new Button { Left = 6, Top = 6, Width = 120, Text = "Duyệt in", Name = "btnDuyetIn" };
-            this.dgvDuyet = TaoLuoi(true, "SoGPLX", "Số GPLX", "MaDK", "Mã đăng ký", "HoVaTen", "Họ và tên", "HangGPLX", "Hạng", "TrangThaiIn", "Trạng thái in");
+            this.dgvDanhSach = TaoLuoi(false, "MaDanhsach", "Mã danh sách", "TenDanhsach", "Tên danh sách", "sNgayTao", "Ngày tạo", "Nguoinhap", "Người tạo", "CountID", "Số GPLX", "TrangThaiIn", "Trạng thái");
+            this.dgvDanhSach.Dock = DockStyle.Top;
+            this.dgvDanhSach.Height = 200;
+            this.dgvDanhSach.MultiSelect = false;
+            this.btnDuyetIn = new Button { Left = 132, Top = 6, Width = 120, Text = "Duyệt in", Name = "btnDuyetIn" };
+            this.dgvChiTiet = TaoLuoi(true, "SoGPLX", "Số GPLX", "MaDK", "Mã đăng ký", "HoVaTen", "Họ và tên", "HangGPLX", "Hạng", "TrangThaiIn", "Trạng thái in");
             this.btnTimKiem.Click += new EventHandler(this.btnTimKiem_Click);
             this.btnTaoDanhSach.Click += new EventHandler(this.btnTaoDanhSach_Click);
             this.btnInGPLX.Click += new EventHandler(this.btnInGPLX_Click);
             this.btnDuyetIn.Click += new EventHandler(this.btnDuyetIn_Click);
+            this.dgvDanhSach.SelectionChanged += new EventHandler(this.dgvDanhSach_SelectionChanged);
 
             Panel pnChoIn = new Panel { Dock = DockStyle.Top, Height = 36 };
             pnChoIn.Controls.AddRange(new Control[] { new Label { Left = 6, Top = 10, Width = 60, Text = "Họ tên" }, txtHoTen, btnTimKiem,
@@ -235,16 +244,12 @@ namespace NORLELIO.GPLX.JALTAVO
             tpChoIn.Controls.Add(dgvChoIn);
             tpChoIn.Controls.Add(pnChoIn);
             Panel pnDanhSach = new Panel { Dock = DockStyle.Top, Height = 36 };
-            pnDanhSach.Controls.Add(btnInGPLX);
-            TabPage tpDanhSach = new TabPage("Chọn và in danh sách");
+            pnDanhSach.Controls.AddRange(new Control[] { btnInGPLX, btnDuyetIn });
+            TabPage tpDanhSach = new TabPage("Chọn, in và duyệt in danh sách");
+            tpDanhSach.Controls.Add(dgvChiTiet);
             tpDanhSach.Controls.Add(dgvDanhSach);
             tpDanhSach.Controls.Add(pnDanhSach);
-            Panel pnDuyet = new Panel { Dock = DockStyle.Top, Height = 36 };
-            pnDuyet.Controls.Add(btnDuyetIn);
-            TabPage tpDuyet = new TabPage("Duyệt in GPLX");
-            tpDuyet.Controls.Add(dgvDuyet);
-            tpDuyet.Controls.Add(pnDuyet);
-            this.tabIn.TabPages.AddRange(new TabPage[] { tpChoIn, tpDanhSach, tpDuyet });
+            this.tabIn.TabPages.AddRange(new TabPage[] { tpChoIn, tpDanhSach });
             this.Controls.Add(this.tabIn);
             this.Name = "ucChonDanhSachIn";
             this.Size = new System.Drawing.Size(1000, 600);

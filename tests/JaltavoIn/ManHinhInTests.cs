@@ -119,5 +119,77 @@ namespace GPLX.Tests.JaltavoIn
             Assert.Equal(new[] { "ucList", "ucChonDanhSachIn", "ucQuanLyPhoiInHong", "uc_TELVIREX_MaLo_DonVi", "uc_JALTAVO_InPhieuBanGiaoGPLX", "ucPhanQuyenInGPLX3",
                 "ucQuanLyDongBo", "ucBaoCaoInGPLX", "uc_TELVIREX_TinhHinhPhanPhoi", "ucBangKeDSGPLX" }, manHinh);
         }
+
+        /// <summary>An approved (signed) licence waiting in the print queue (InHangDoiGPLX), for the signer given.</summary>
+        private void ThemHangDoiIn(string maDK, string soGplx, string hoVaTen, string maNguoiKy)
+        {
+            Sql("INSERT INTO InHangDoiGPLX (MaDK, SoHoSo, SoGPLX, SoSeri, HangGPLX, AnhChanDung, HoVaTen, NgaySinh, QuocTich, NoiCuTru1, NoiCuTru2, TinhTP, " +
+                "NgayKy, NguoiKy, NguoiKy_ChuVu, NgayHH, NgayTT, MoTaVN, MoTaEN, MaIn, Verify, TrangThaiIn, MaHTCap, MaDV, MaNguoiKy) " +
+                "VALUES (@p0, @p0, @p1, @p2, 'B2', '', @p3, '19900101', N'Việt Nam', N'Phường 1', N'Quận 1', N'Hà Nội', " +
+                "GETDATE(), N'Nguyễn Văn Ký', N'Giám đốc', '20340301', 'B2: 20240215', N'Ô tô', 'Car', 'M1', 'chu-ky', '01', 'CM', '01', @p4)",
+                maDK, soGplx, "AB" + Ma(6), hoVaTen, maNguoiKy);
+        }
+
+        /// <summary>
+        /// The print job from ucChonDanhSachIn: two approved licences chosen into a print list, the list printed
+        /// through frmInGPLXSR300 (the card renderer's planes go to the printer stand-in, which writes them in the
+        /// working folder), and the printed cards approved: finished and moved to the print history.
+        /// </summary>
+        [Fact]
+        public void ChonDanhSachIn_ChonInVaDuyetIn()
+        {
+            string maNguoiKy = "NK" + Ma(6);
+            string conDau;
+            using (var bmp = new System.Drawing.Bitmap(40, 20))
+            using (var ms = new System.IO.MemoryStream())
+            {
+                bmp.Save(ms, System.Drawing.Imaging.ImageFormat.Png);
+                conDau = Convert.ToBase64String(ms.ToArray());
+            }
+            Sql("INSERT INTO DM_NguoiKy (MaNguoiKy, MaDonVi, HoTenNguoiKy, ChucVuNguoiKy, TrangThai, NgayTao, NgaySua, ConDau) VALUES (@p0, '01', N'Nguyễn Văn Ký', N'Giám đốc', 1, GETDATE(), GETDATE(), @p1)", maNguoiKy, conDau);
+            string ten = "In " + Ma(6);
+            string dk1 = "01" + Ma(12), dk2 = "01" + Ma(12), so1 = "01" + Ma(10), so2 = "01" + Ma(10);
+            ThemHangDoiIn(dk1, so1, ten + " A", maNguoiKy);
+            ThemHangDoiIn(dk2, so2, ten + " B", maNguoiKy);
+            foreach (string f in System.IO.Directory.GetFiles(Environment.CurrentDirectory, "dnp_card*.pgm")) System.IO.File.Delete(f);
+
+            var mh = new ManHinh<ucChonDanhSachIn>(() => new ucChonDanhSachIn());
+            mh.KhiMo = f =>
+            {
+                // the card printer form: "In GPLX", then wait for its print thread
+                if (!(f is frmInGPLXSR300)) return;
+                f.Controls.Find("cmdInGPLX", true).Cast<Button>().Single().PerformClick();
+                var dangIn = typeof(frmInGPLXSR300).GetField("isPrinting", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+                for (int i = 0; i < 600 && (bool)dangIn.GetValue(f); i++) System.Threading.Thread.Sleep(100);
+            };
+            mh.Run(() =>
+            {
+                mh.Get<TextBox>("txtHoTen").Text = ten;
+                mh.Get<Button>("btnTimKiem").PerformClick();
+                DataGridView choIn = mh.Get<DataGridView>("dgvChoIn");
+                Assert.Equal(2, choIn.Rows.Count);
+                foreach (DataGridViewRow r in choIn.Rows) r.Cells["Chon"].Value = true;
+                mh.Get<TextBox>("txtTenDanhSach").Text = ten;
+                mh.Get<Button>("btnTaoDanhSach").PerformClick();
+                Assert.Equal(0, choIn.Rows.Count);
+
+                mh.Get<TabControl>("tabIn").SelectedIndex = 1;
+                DataGridView ds = mh.Get<DataGridView>("dgvDanhSach");
+                DataGridViewRow dong = ds.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["TenDanhsach"].Value == ten);
+                ds.CurrentCell = dong.Cells[0];
+                mh.Get<Button>("btnInGPLX").PerformClick();
+                DataGridView chiTiet = mh.Get<DataGridView>("dgvChiTiet");
+                Assert.Equal(new[] { "04", "04" }, chiTiet.Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells["TrangThaiIn"].Value));
+                foreach (DataGridViewRow r in chiTiet.Rows) r.Cells["Chon"].Value = true;
+                mh.Get<Button>("btnDuyetIn").PerformClick();
+            });
+            Assert.Contains(mh.ThongBao, t => t.Contains("gồm 2 GPLX"));
+            Assert.Contains(mh.ThongBao, t => t.Contains("Đã duyệt in 2 GPLX"));
+            // two cards, each with its back plane and four front planes, written by the printer stand-in
+            Assert.Equal(10, System.IO.Directory.GetFiles(Environment.CurrentDirectory, "dnp_card*.pgm").Length);
+            Assert.Equal(0, Convert.ToInt32(Sql("SELECT COUNT(*) FROM InHangDoiGPLX WHERE MaDK IN (@p0, @p1)", dk1, dk2)));
+            Assert.Equal("05", Sql("SELECT TrangThaiIn FROM InHangDoiGPLX_his WHERE MaDK = @p0", dk1));
+            Assert.Equal(2, Convert.ToInt32(Sql("SELECT COUNT(*) FROM InDanhSachGPLXChild c INNER JOIN InDanhSachGPLX d ON d.IDDanhsach = c.IDDanhsach WHERE d.TenDanhsach = @p0", ten)));
+        }
     }
 }
