@@ -105,7 +105,7 @@ namespace NORLELIO.GPLX.JALTAVO
                     phoi.SoSeri = item.SoSeri;
                     phoi.MaJaltaVo = maSo;
                     phoi.NgayIn = item.NgayIn;
-                    phoi.ThangIn = item.NgayIn == null ? "" : item.NgayIn.Value.ToString("MM/yyyy");
+                    phoi.ThangIn = item.NgayIn == null ? "" : item.NgayIn.Value.ToString("yyyyMM");
                     phoi.GhiChu = item.GhiChu;
                     string strMsg = "";
                     if (client.SyncDataPhoiHong(phoi, ref strMsg, maSo, Utils.EncodeTo64(maSo)))

@@ -251,5 +251,32 @@ namespace GPLX.Tests.JaltavoIn
             Assert.Equal(maDK, (string)gplx.Element(Tns + "MaDangKy"));
             Assert.Equal(soSeri, (string)gplx.Element(Tns + "SoSeri"));
         }
+
+        /// <summary>
+        /// "Quản lý phôi hỏng": a blank spoiled in printing recorded through the screen, then "Đồng bộ lên TW"
+        /// sends it to the centre (021's DongBoDuLieuIn at UrlDongBoPhoi), which keeps it under the Sở's code,
+        /// and the blank is listed as synced.
+        /// </summary>
+        [Fact]
+        public void PhoiHong_GhiNhanVaDongBoLenTW()
+        {
+            DatThamSo("UrlDongBoPhoi", site.Url(db) + "DongBoDuLieuIn.asmx");
+            DatThamSo("MA_SO_GTVT", "79");
+            string soPhoi = "PH" + Ma(8);
+            var mh = new ManHinh<ucQuanLyPhoiInHong>(() => new ucQuanLyPhoiInHong());
+            mh.Run(() =>
+            {
+                mh.Get<TextBox>("txtSoPhoi").Text = soPhoi;
+                mh.Get<TextBox>("txtSoGPLX").Text = "790000000123";
+                mh.Get<TextBox>("txtGhiChu").Text = "Kẹt phôi";
+                mh.Get<Button>("btnThem").PerformClick();
+                mh.Get<Button>("btnDongBo").PerformClick();
+                DataGridViewRow dong = Assert.Single(mh.Get<DataGridView>("dgvPhoiHong").Rows.Cast<DataGridViewRow>());
+                Assert.Equal(true, dong.Cells["DaDongBo"].Value);
+            });
+            Assert.Contains(mh.ThongBao, t => t.Contains("Đã đồng bộ 1/1 phôi hỏng"));
+            Assert.Equal("790000000123", TraCuuSite.Sql(db, "GPLX_TW", "SELECT SoGPLX FROM GPLX_PhoiHong WHERE MaJaltaVo = '79' AND SoSeri = @p0", soPhoi));
+            Assert.Equal(true, Sql("SELECT DaDongBo FROM GPLX_PhoiHong WHERE SoSeri = @p0", soPhoi));
+        }
     }
 }

@@ -1,8 +1,11 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.Data.SqlClient;
 using System.Linq;
 using System.Windows.Forms;
+using CrystalDecisions.CrystalReports.Engine;
+using CrystalDecisions.Windows.Forms;
 using GPLX.Tests.Infrastructure;
 using NORLELIO.GPLX.JALTAVO;
 using Xunit;
@@ -190,6 +193,99 @@ namespace GPLX.Tests.JaltavoIn
             Assert.Equal(0, Convert.ToInt32(Sql("SELECT COUNT(*) FROM InHangDoiGPLX WHERE MaDK IN (@p0, @p1)", dk1, dk2)));
             Assert.Equal("05", Sql("SELECT TrangThaiIn FROM InHangDoiGPLX_his WHERE MaDK = @p0", dk1));
             Assert.Equal(2, Convert.ToInt32(Sql("SELECT COUNT(*) FROM InDanhSachGPLXChild c INNER JOIN InDanhSachGPLX d ON d.IDDanhsach = c.IDDanhsach WHERE d.TenDanhsach = @p0", ten)));
+        }
+
+        /// <summary>A card of a batch for a unit: still in the print queue, or approved into its history.</summary>
+        private void ThemThe(string bang, string maDK, string soGplx, string maLo, string maDV, string hoVaTen, DateTime ngayIn)
+        {
+            Sql("INSERT INTO " + bang + " (MaDK, SoHoSo, SoGPLX, SoSeri, HangGPLX, AnhChanDung, HoVaTen, NgaySinh, QuocTich, NoiCuTru1, NoiCuTru2, TinhTP, " +
+                "NgayKy, NguoiKy, NguoiKy_ChuVu, NgayHH, NgayTT, MoTaVN, MoTaEN, MaIn, TrangThaiIn, NgayIn, NguoiIn, MaHTCap, MaDV, MaLo) " +
+                "VALUES (@p0, @p0, @p1, @p2, 'B2', '', @p3, '19900101', N'Việt Nam', N'Phường 1', N'Quận 1', N'Hà Nội', " +
+                "@p4, N'Nguyễn Văn Ký', N'Giám đốc', '20340301', '20240215', N'Ô tô', 'Car', 'M1', '05', @p4, 'in', 'CM', @p5, @p6)",
+                maDK, soGplx, "AB" + Ma(6), hoVaTen, ngayIn, maDV, maLo);
+        }
+
+        /// <summary>
+        /// "In mã lô": the batches of the queue with their unit listed; the chosen batch's approved cards shown and
+        /// its label printed through InMaLo.rpt with the batch and unit codes.
+        /// </summary>
+        [Fact]
+        public void InMaLo_ChonLoVaInNhan()
+        {
+            string maLo = "LO" + Ma(8), maDV = "01" + Ma(4);
+            ThemThe("InHangDoiGPLX", "01" + Ma(12), "01" + Ma(10), maLo, maDV, "Chờ duyệt", DateTime.Today);
+            ThemThe("InHangDoiGPLX_his", "01" + Ma(12), "010000000001", maLo, maDV, "Đã in A", DateTime.Today);
+            ThemThe("InHangDoiGPLX_his", "01" + Ma(12), "010000000002", maLo, maDV, "Đã in B", DateTime.Today);
+            var mh = new ManHinh<NORLELIO.GPLX.JALTAVO.PM6.QuanLyIn.uc_TELVIREX_MaLo_DonVi>(() => new NORLELIO.GPLX.JALTAVO.PM6.QuanLyIn.uc_TELVIREX_MaLo_DonVi());
+            ReportDocument rpt = null;
+            mh.Run(() =>
+            {
+                DataGridView lo = mh.Get<DataGridView>("dgvLo");
+                lo.CurrentCell = lo.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["MaLo"].Value == maLo).Cells[0];
+                Assert.Equal(2, mh.Get<DataGridView>("dgvChiTiet").Rows.Count);
+                mh.Get<Button>("btnInMaLo").PerformClick();
+                rpt = (ReportDocument)mh.Get<CrystalReportViewer>("crvMaLo").ReportSource;
+            });
+            Assert.True(mh.ThongBao.Count == 0, string.Join("\n", mh.ThongBao));
+            Assert.EndsWith("InMaLo.rpt", rpt.FileName);
+            Assert.Equal(new[] { "010000000001", "010000000002" }, Assert.Single(rpt.DataSourceTables).Rows.Cast<DataRow>().Select(r => (string)r["SoGPLX"]).OrderBy(x => x));
+            Assert.Equal(maLo, Param(rpt, "MaLo"));
+            Assert.Equal(maDV, Param(rpt, "MaDV"));
+        }
+
+        /// <summary>
+        /// "Báo cáo tình trạng in GPLX": the cards printed in the period for a unit, shown in rptTinhHinhIn with
+        /// the filters as parameters; another unit's card and one printed before the period are left out.
+        /// </summary>
+        [Fact]
+        public void BaoCaoInGPLX_XemBaoCaoTheoDonVi()
+        {
+            string maDV = "01" + Ma(4);
+            ThemThe("InHangDoiGPLX_his", "01" + Ma(12), "010000000011", "LO" + Ma(8), maDV, "Trong kỳ", DateTime.Today);
+            ThemThe("InHangDoiGPLX_his", "01" + Ma(12), "010000000012", "LO" + Ma(8), maDV, "Trước kỳ", DateTime.Today.AddMonths(-3));
+            ThemThe("InHangDoiGPLX_his", "01" + Ma(12), "010000000013", "LO" + Ma(8), "01" + Ma(4), "Đơn vị khác", DateTime.Today);
+            var mh = new ManHinh<NORLELIO.GPLX.JALTAVO.PM6.BaoCaoCT.ucBaoCaoInGPLX>(() => new NORLELIO.GPLX.JALTAVO.PM6.BaoCaoCT.ucBaoCaoInGPLX());
+            ReportDocument rpt = null;
+            mh.Run(() =>
+            {
+                mh.Get<TextBox>("txtMaDV").Text = maDV;
+                mh.Get<Button>("btnXemBaoCao").PerformClick();
+                rpt = (ReportDocument)mh.Get<CrystalReportViewer>("crvBaoCao").ReportSource;
+            });
+            Assert.True(mh.ThongBao.Count == 0, string.Join("\n", mh.ThongBao));
+            Assert.IsType<NORLELIO.GPLX.JALTAVO.PM6.Reports.rptTinhHinhIn>(rpt);
+            Assert.Equal(new[] { "010000000011" }, Assert.Single(rpt.DataSourceTables).Rows.Cast<DataRow>().Select(r => (string)r["SoGPLX"]));
+            Assert.Equal(maDV, Param(rpt, "DonVi"));
+        }
+
+        /// <summary>
+        /// "Bảng kê danh sách GPLX": the unit's cards printed in the period listed, and "In bảng kê" printing the
+        /// list through rptInTinhHinhIn.
+        /// </summary>
+        [Fact]
+        public void BangKeDSGPLX_TimVaInBangKe()
+        {
+            string maDV = "01" + Ma(4);
+            ThemThe("InHangDoiGPLX_his", "01" + Ma(12), "010000000021", "LO" + Ma(8), maDV, "Bảng kê A", DateTime.Today);
+            ThemThe("InHangDoiGPLX_his", "01" + Ma(12), "010000000022", "LO" + Ma(8), maDV, "Bảng kê B", DateTime.Today.AddDays(-1));
+            var mh = new ManHinh<NORLELIO.GPLX.JALTAVO.PM6.BaoCaoCT.ucBangKeDSGPLX>(() => new NORLELIO.GPLX.JALTAVO.PM6.BaoCaoCT.ucBangKeDSGPLX());
+            ReportDocument rpt = null;
+            mh.Run(() =>
+            {
+                mh.Get<TextBox>("txtMaDV").Text = maDV;
+                mh.Get<Button>("btnTimKiem").PerformClick();
+                Assert.Equal(2, mh.Get<DataGridView>("dgvDanhSach").Rows.Count);
+                mh.Get<Button>("btnInBangKe").PerformClick();
+                rpt = (ReportDocument)mh.Get<CrystalReportViewer>("crvBangKe").ReportSource;
+            });
+            Assert.True(mh.ThongBao.Count == 0, string.Join("\n", mh.ThongBao));
+            Assert.IsType<NORLELIO.GPLX.JALTAVO.PM6.Reports.rptInTinhHinhIn>(rpt);
+            Assert.Equal(2, Assert.Single(rpt.DataSourceTables).Rows.Count);
+        }
+
+        private static object Param(ReportDocument rpt, string name)
+        {
+            return rpt.DataDefinition.ParameterFields.Cast<ParameterFieldDefinition>().Single(p => p.Name == name).Value;
         }
     }
 }
