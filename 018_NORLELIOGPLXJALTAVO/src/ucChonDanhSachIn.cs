@@ -63,8 +63,7 @@ namespace NORLELIO.GPLX.JALTAVO
         }
 
         /// <summary>
-        /// The ticked licences become a new print list: its number is the next free one, its code "DS"
-        /// and that number.
+        /// The ticked licences become a new print list, its children holding their licence numbers.
         /// </summary>
         private void btnTaoDanhSach_Click(object sender, EventArgs e)
         {
@@ -82,21 +81,19 @@ namespace NORLELIO.GPLX.JALTAVO
             }
             try
             {
+                // The list's number is given by the table; its code comes from a number above every
+                // number given so far, and the new list is read back by that code.
                 IList<InDanhSachGPLXEntity> lstDS = InDanhSachGPLXBO.SelectAll();
-                int id = lstDS.Count == 0 ? 1 : lstDS.Max(x => x.IDDanhsach) + 1;
                 InDanhSachGPLXEntity ds = new InDanhSachGPLXEntity();
-                ds.IDDanhsach = id;
-                ds.MaDanhsach = "DS" + id.ToString("D8");
+                ds.MaDanhsach = "DS" + ((lstDS.Count == 0 ? 0 : lstDS.Max(x => x.IDDanhsach)) + 1).ToString("D8");
                 ds.TenDanhsach = txtTenDanhSach.Text.Trim();
                 ds.Ngaytao = DateTime.Now;
                 ds.Nguoinhap = AppConfigUtils.GetUserLogin();
                 InDanhSachGPLXBO.InsertRecord(ds);
-                IList<InDanhSachGPLXChildEntity> lstCon = InDanhSachGPLXChildBO.SelectAll();
-                int idCon = lstCon.Count == 0 ? 0 : lstCon.Max(x => x.ID);
+                int id = new InDanhSachGPLXDAL().In_DSDuocInGPLX_PagingNew(ds.MaDanhsach, "", "", "", "", 1, 1).Single().IDDanhsach;
                 foreach (string soGPLX in lstSoGPLX)
                 {
                     InDanhSachGPLXChildEntity con = new InDanhSachGPLXChildEntity();
-                    con.ID = ++idCon;
                     con.IDDanhsach = id;
                     con.MaThisinh = soGPLX;
                     InDanhSachGPLXChildBO.InsertRecord(con);
