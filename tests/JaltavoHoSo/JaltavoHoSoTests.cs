@@ -187,6 +187,31 @@ namespace GPLX.Tests.JaltavoHoSo
             Assert.Empty(screen.Messages);
         }
 
+        /// <summary>
+        /// "In danh sách hồ sơ" of the applications screen opens frmInDSHSCapDoi, which prints the office's
+        /// applications awaiting approval through rptDSHoSoCapDoiChoPheDuyet; an approved one is left out.
+        /// </summary>
+        [Fact]
+        public void InDanhSachHoSo_InHoSoChoPheDuyetCuaNoiNhan()
+        {
+            string cho = HoSo("Ngô Thị Hà"), duyet = HoSo("Lý Văn Ích", "36");
+            CrystalDecisions.CrystalReports.Engine.ReportDocument rpt = null;
+            var mh = new ManHinh<ucQLHoSoCapDoiGplx>(() => new ucQLHoSoCapDoiGplx()) { User = User };
+            mh.KhiMo = f =>
+            {
+                if (!(f is frmInDSHSCapDoi)) return;
+                ((ComboBox)f.Controls.Find("cboDonviNhanHoso", true).Single()).SelectedValue = MaVp;
+                f.Controls.Find("btnIn", true).Cast<Button>().Single().PerformClick();
+                rpt = (CrystalDecisions.CrystalReports.Engine.ReportDocument)f.Controls.Find("crvDanhSach", true).Cast<CrystalDecisions.Windows.Forms.CrystalReportViewer>().Single().ReportSource;
+            };
+            mh.Run(() => mh.Call("btnInDanhSachHoso_Click"));
+            Assert.Equal(new[] { "In danh sách hồ sơ cấp đổi" }, mh.ThongBao.Select(t => t.Substring(0, t.IndexOf(':'))));
+            Assert.IsType<NORLELIO.GPLX.JALTAVO.PM5.Reports.rptDSHoSoCapDoiChoPheDuyet>(rpt);
+            var maDKs = Assert.Single(rpt.DataSourceTables).Rows.Cast<System.Data.DataRow>().Select(r => (string)r["MaDK"]).ToList();
+            Assert.Contains(cho, maDKs);
+            Assert.DoesNotContain(duyet, maDKs);
+        }
+
         #region Data
         private static string Ma()
         {

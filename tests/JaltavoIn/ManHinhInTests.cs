@@ -287,5 +287,26 @@ namespace GPLX.Tests.JaltavoIn
         {
             return rpt.DataDefinition.ParameterFields.Cast<ParameterFieldDefinition>().Single(p => p.Name == name).Value;
         }
+
+        /// <summary>
+        /// The delivery receipt ("In giấy biên nhận" of fr_ThemMoiPhanPhoi: frmBaoCao "INBIENNHAN"): rptInBienNhan.rpt
+        /// over the licences of the distribution's print lists, with its code, sender and receiver.
+        /// </summary>
+        [Fact]
+        public void BienNhanPhanPhoi_BaoCaoCacGPLXPhanPhoi()
+        {
+            string maPP = "PP" + Ma(8), maDS = "DS" + Ma(8), so = "01" + Ma(10);
+            ThemThe("InHangDoiGPLX_his", "01" + Ma(12), so, "LO" + Ma(8), "01" + Ma(4), "Phân phối A", DateTime.Today);
+            Sql("INSERT INTO InDanhSachGPLX (MaDanhsach, TenDanhsach, Ngaytao, Nguoinhap) VALUES (@p0, N'Phân phối', GETDATE(), 'in')", maDS);
+            Sql("INSERT INTO InDanhSachGPLXChild (IDDanhsach, MaThisinh) SELECT IDDanhsach, @p1 FROM InDanhSachGPLX WHERE MaDanhsach = @p0", maDS, so);
+            Sql("INSERT INTO InPhanPhoiGPLXChild (MaPhanPhoi, MaPhanPhoiChild) VALUES (@p0, @p1)", maPP, maDS);
+            using (var frm = new NORLELIO.GPLX.JALTAVO.PM6.Reports.frmBaoCao("INBIENNHAN", maPP + ";Nguyễn Chuyển;Trần Nhận;"))
+            {
+                var rpt = (ReportDocument)frm.Controls.OfType<CrystalReportViewer>().Single().ReportSource;
+                Assert.EndsWith("rptInBienNhan.rpt", rpt.FileName);
+                Assert.Equal(new[] { so }, Assert.Single(rpt.DataSourceTables).Rows.Cast<DataRow>().Select(r => (string)r["SoGPLX"]));
+                Assert.Equal("Trần Nhận", Param(rpt, "NguoiNhan"));
+            }
+        }
     }
 }

@@ -81,13 +81,13 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.QLCapDoi
 
         private void InitializeComponent()
         {
-            this.cboDonviNhanHoso = new ComboBox { Left = 110, Top = 8, Width = 220, DropDownStyle = ComboBoxStyle.DropDownList };
+            this.cboDonviNhanHoso = new ComboBox { Left = 110, Top = 8, Width = 220, DropDownStyle = ComboBoxStyle.DropDownList, Name = "cboDonviNhanHoso" };
             this.cboBuocXuLyHoSo = new ComboBox { Left = 110, Top = 38, Width = 220, DropDownStyle = ComboBoxStyle.DropDownList };
             this.cboBuocXuLyHoSo.Items.AddRange(new object[] { "Chờ phê duyệt", "Đã phê duyệt", "Bị lỗi", "Bị từ chối" });
             this.dtpTuNgay = new DateTimePicker { Left = 410, Top = 8, Width = 110, Format = DateTimePickerFormat.Short, Value = DateTime.Today.AddMonths(-1) };
             this.dtpDenNgay = new DateTimePicker { Left = 410, Top = 38, Width = 110, Format = DateTimePickerFormat.Short };
             this.btnIn = new Button { Left = 530, Top = 36, Width = 120, Text = "In danh sách", Name = "btnIn" };
-            this.crvDanhSach = new CrystalReportViewer { Dock = DockStyle.Fill, DisplayGroupTree = false };
+            this.crvDanhSach = new CrystalReportViewer { Dock = DockStyle.Fill, DisplayGroupTree = false, Name = "crvDanhSach" };
             this.btnIn.Click += new EventHandler(this.btnIn_Click);
             Panel pn = new Panel { Dock = DockStyle.Top, Height = 70 };
             pn.Controls.AddRange(new Control[] { new Label { Left = 6, Top = 10, Width = 100, Text = "Nơi nhận hồ sơ" }, cboDonviNhanHoso, new Label { Left = 6, Top = 40, Width = 100, Text = "Bước xử lý" }, cboBuocXuLyHoSo,
