@@ -418,5 +418,32 @@ namespace GPLX.Tests.JaltavoSatHach
                 "ucQLSatHachVienList", "ucGiayHenSH", "ucTongHopKQSH_ChiTiet" },
                 manHinh);
         }
+
+        /// <summary>
+        /// "Quản lý sát hạch viên": an examiner added through the screen gets a code under the Sở's and is
+        /// listed; deleted, it is gone.
+        /// </summary>
+        [Fact]
+        public void SatHachVien_ThemVaXoa()
+        {
+            string so = Ma(2), ten = "SHV " + Ma(8);
+            DatThamSo("MA_SO_GTVT", so);
+            var mh = new ManHinh<ucQLSatHachVienList>(() => new ucQLSatHachVienList());
+            string ma = null;
+            mh.Run(() =>
+            {
+                mh.Get<TextBox>("txtHoTen").Text = ten;
+                mh.Get<TextBox>("txtChucVu").Text = "Sát hạch viên";
+                mh.Get<Button>("btnThem").PerformClick();
+                DataGridView g = mh.Get<DataGridView>("dgvSHV");
+                Assert.True(g.Rows.Count == 1, string.Join("\n", mh.ThongBao));
+                ma = (string)g.Rows[0].Cells["MaSHV"].Value;
+                mh.Get<Button>("btnXoa").PerformClick();
+                Assert.Empty(g.Rows.Cast<DataGridViewRow>());
+            });
+            Assert.StartsWith(so, ma);
+            Assert.Contains(mh.ThongBao, t => t.Contains("Đã thêm sát hạch viên " + ma));
+            Assert.Equal(0, Convert.ToInt32(Sql("SELECT COUNT(*) FROM SatHachVien WHERE HoTen = @p0", ten)));
+        }
     }
 }
