@@ -106,8 +106,8 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.QLDaoTao
             this.nudTuan = new NumericUpDown { Left = 190, Top = 40, Width = 50, Minimum = 1, Maximum = 53, Value = 1 };
             this.dtpTuNgay = new DateTimePicker { Left = 310, Top = 40, Width = 110, Format = DateTimePickerFormat.Short };
             this.dtpDenNgay = new DateTimePicker { Left = 490, Top = 40, Width = 110, Format = DateTimePickerFormat.Short, Value = DateTime.Today.AddDays(6) };
-            this.txtGiaiDoan = new TextBox { Left = 680, Top = 40, Width = 120 };
-            this.txtKiemTra = new TextBox { Left = 880, Top = 40, Width = 100 };
+            this.txtGiaiDoan = new TextBox { Left = 680, Top = 40, Width = 40, MaxLength = 2 };
+            this.txtKiemTra = new TextBox { Left = 880, Top = 40, Width = 40, MaxLength = 2 };
             this.btnThem = new Button { Left = 6, Top = 72, Width = 90, Text = "Thêm mới", Name = "btnThem" };
             this.btnXoa = new Button { Left = 100, Top = 72, Width = 90, Text = "Xóa", Name = "btnXoa" };
             this.dgvLichHoc = new DataGridView { Dock = DockStyle.Fill, AutoGenerateColumns = false, AllowUserToAddRows = false, ReadOnly = true, RowHeadersVisible = false, SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false };

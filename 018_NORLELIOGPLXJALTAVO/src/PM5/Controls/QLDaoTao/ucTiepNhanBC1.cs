@@ -89,7 +89,8 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.QLDaoTao
                 bc.NgayTiepNhan = DateTime.Now;
                 bc.NguoiTiepNhan = user;
                 bc.GhiChu = khoaHoc.GhiChu;
-                bc.TrangThai = 1;
+                // Received: the status the report 1 search (frmTimKiemBC1) lists.
+                bc.TrangThai = 3;
                 bc.NguoiTao = bc.NguoiSua = user;
                 bc.NgayTao = bc.NgaySua = DateTime.Now;
                 BaoCaoIBO.InsertRecord(bc);

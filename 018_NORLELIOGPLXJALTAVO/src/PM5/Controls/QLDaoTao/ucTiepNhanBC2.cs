@@ -96,7 +96,7 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.QLDaoTao
                 {
                     XMLNguoiLXHoSo hs = ts.HoSo ?? new XMLNguoiLXHoSo();
                     dal.NguoiLX_HoSo_Update_KhiTiepNhanBC2(baoCao2.MaBC2, ts.MaDK, hs.SoHoso, hs.SoGPLXDaco, hs.HangGPLXDaco, So(hs.NamHocLaixe), So(hs.SoNamLaixe),
-                        So(hs.SoKmLaixeAntoan), hs.GiayCNSK == "1" || string.Equals(hs.GiayCNSK, "true", StringComparison.OrdinalIgnoreCase), hs.SoGiayCNTN, hs.SoCCN, 0, "");
+                        So(hs.SoKmLaixeAntoan), hs.GiayCNSK == "1" || string.Equals(hs.GiayCNSK, "true", StringComparison.OrdinalIgnoreCase), hs.SoGiayCNTN, hs.SoCCN, 0, null);
                 }
                 MessageBox.Show("Đã tiếp nhận báo cáo 2 " + bc.MaBCII + " gồm " + lstThiSinh.Count + " thí sinh.", "Thông báo", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 baoCao2 = null;
