@@ -160,7 +160,7 @@ BEGIN
     SET NOCOUNT ON;
     SELECT t.[RN] AS [RowNumber], t.[MaKH], t.[TenKH], t.[HangGPLX], t.[HangDT], t.[SoQD_KhaiGiang],
         t.[NgayQD_KhaiGiang], t.[NgayKG], t.[NgayBG], t.[NgayThi], t.[NgaySH], t.[TongSoHV],
-        t.[Tong] AS [TotalRows]
+        CAST(t.[Tong] AS BigInt) AS [TotalRows]
     FROM (SELECT t.*, ROW_NUMBER() OVER (ORDER BY t.[NgayKG] DESC, t.[MaKH]) AS [RN], COUNT(*) OVER () AS [Tong]
           FROM [dbo].[KhoaHoc] t
           WHERE ISNULL(@MaCSDT, '') = '' OR t.[MaCSDT] = @MaCSDT) t
@@ -191,7 +191,7 @@ BEGIN
     SET NOCOUNT ON;
     SELECT t.[RN] AS [RowNumber], t.[MaKH], t.[TenKH], t.[HangGPLX], t.[HangDT], t.[SoQD_KhaiGiang],
         t.[NgayQD_KhaiGiang], t.[NgayKG], t.[NgayBG], t.[NgayThi], t.[NgaySH], t.[TongSoHV],
-        t.[Tong] AS [TotalRows]
+        CAST(t.[Tong] AS BigInt) AS [TotalRows]
     FROM (SELECT t.*, ROW_NUMBER() OVER (ORDER BY t.[NgayKG] DESC, t.[MaKH]) AS [RN], COUNT(*) OVER () AS [Tong]
           FROM [dbo].[KhoaHoc] t
           WHERE (ISNULL(@MaKH, '') = '' OR t.[MaKH] LIKE '%' + @MaKH + '%')

@@ -891,7 +891,7 @@ AS
 BEGIN
     SET NOCOUNT ON;
     SELECT t.[ChucVu], t.[GhiChu], t.[HoTen], t.[MaSHV], t.[NgaySinh], t.[NgaySua], t.[NgayTao], t.[NguoiSua],
-        t.[NguoiTao], t.[RN] AS [RowNumber], ISNULL(t.[SoCMT], '') AS [SoCMT], t.[Tong] AS [TotalRows],
+        t.[NguoiTao], CAST(t.[RN] AS BigInt) AS [RowNumber], ISNULL(t.[SoCMT], '') AS [SoCMT], CAST(t.[Tong] AS BigInt) AS [TotalRows],
         t.[TrangThai]
     FROM (SELECT t.*, ROW_NUMBER() OVER (ORDER BY t.[MaSHV]) AS [RN], COUNT(*) OVER () AS [Tong]
           FROM [dbo].[SatHachVien] t

@@ -49,6 +49,7 @@ CREATE TABLE [dbo].[BaoCaoII] (
     [NguoiSua] NVarChar(30) NULL,
     [NgayTao] DateTime NOT NULL DEFAULT (GETDATE()),
     [NgaySua] DateTime NOT NULL DEFAULT (GETDATE()),
+    [TT_Xuly] Int NULL,
     CONSTRAINT [PK_BaoCaoII] PRIMARY KEY ([MaBCII], [MaCSDT])
 );
 GO
