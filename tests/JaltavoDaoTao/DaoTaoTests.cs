@@ -173,7 +173,7 @@ namespace GPLX.Tests.JaltavoDaoTao
             mh.KhiMo = f =>
             {
                 if (!(f is NORLELIO.GPLX.JALTAVO.PM5.Forms.QLDaoTao.frmMatchingReport1toReport2)) return;
-                soDong = new[] { "grvListValid", "grvListInValid" }.Select(n => ((DataGridView)f.Controls.Find(n, true).Single()).Rows.Count).ToArray();
+                soDong = new[] { "grvListValid", "grvListInValid" }.Select(n => ((DataGridView)f.Controls.Find(n, true).Single()).Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow)).ToArray();
                 f.Controls.Find("cmdPheduyet", true).Cast<Button>().Single().PerformClick();
             };
             mh.Run(() =>
@@ -186,7 +186,7 @@ namespace GPLX.Tests.JaltavoDaoTao
                 mh.Get<Button>("btnDoiSanh").PerformClick();
             });
             Assert.Equal(new[] { 1, 1 }, soDong);
-            Assert.Contains(mh.ThongBao, t => t.Contains("Đã phê duyệt 1 hồ sơ, từ chối 1 hồ sơ"));
+            Assert.Contains(mh.ThongBao, t => t.Contains("Báo cáo 2 " + maBC2 + ": Đã phê duyệt 1 hồ sơ, từ chối 1 hồ sơ"));
             Assert.Equal("24", Sql("SELECT TT_XuLy FROM NguoiLX_HoSo WHERE MaDK = @p0", hopLe));
             Assert.Equal("28", Sql("SELECT TT_XuLy FROM NguoiLX_HoSo WHERE MaDK = @p0", khongHopLe));
         }

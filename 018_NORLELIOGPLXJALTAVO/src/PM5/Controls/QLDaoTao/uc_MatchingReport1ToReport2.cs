@@ -64,7 +64,8 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.QLDaoTao
             {
                 using (frmMatchingReport1toReport2 frm = new frmMatchingReport1toReport2(bc2.MaBCII, bc2.MaCSDT))
                 {
-                    frm.ShowDialog(this);
+                    if (frm.ShowDialog(this) == DialogResult.OK)
+                        MessageBox.Show("Báo cáo 2 " + bc2.MaBCII + ": " + frm.KetQua, "Thông báo", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
             }
             catch (Exception ex)

@@ -17,6 +17,9 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Forms.QLDaoTao
         private readonly List<string> lstMaDKHopLe = new List<string>();
         private readonly List<string> lstMaDKKhongHopLe = new List<string>();
 
+        /// <summary>What "Phê duyệt" did, for the caller to show once the dialog has closed.</summary>
+        public string KetQua { get; private set; }
+
         public frmMatchingReport1toReport2(string sMaBC2, string sMaCSDT)
             : this()
         {
@@ -40,7 +43,7 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Forms.QLDaoTao
             {
                 DoiSanhBc1Bc2BO.ThemHoSoChoDuyetBaoCao2(lstMaDKHopLe);
                 DoiSanhBc1Bc2BO.TuChoiPheDuyetHoSoBaoCao2(lstMaDKKhongHopLe);
-                MessageBox.Show("Đã phê duyệt " + lstMaDKHopLe.Count + " hồ sơ, từ chối " + lstMaDKKhongHopLe.Count + " hồ sơ.", "Thông báo", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                KetQua = "Đã phê duyệt " + lstMaDKHopLe.Count + " hồ sơ, từ chối " + lstMaDKKhongHopLe.Count + " hồ sơ.";
                 DialogResult = DialogResult.OK;
                 Close();
             }
