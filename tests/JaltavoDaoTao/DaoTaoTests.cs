@@ -212,6 +212,7 @@ namespace GPLX.Tests.JaltavoDaoTao
                 ((ComboBox)t.GetField("cboKhoaHoc", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f)).SelectedValue = maKH;
                 t.GetMethod("cmdTimKiem_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { null, EventArgs.Empty });
                 var g = (DataGridView)t.GetField("dgvsBaoCao1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f);
+                if (g.Rows.Count == 0) return;
                 g.Rows[0].Selected = true;
                 t.GetMethod("dgvsBaoCao1_MouseDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { g, null });
             };
