@@ -191,10 +191,26 @@ namespace GPLX.Tests.JaltavoHoSo
         }
 
         [Fact]
-        public void MenusQLGPLXAndQLDT_OpenAndQLGPLXOpensItsScreensAsTabs()
+        public void MenusQLGPLXAndQLDT_OpenTheirScreensAsTabs()
         {
-            var qldt = new Screen(new ucMenuQLDT());
-            qldt.Run(() => Assert.Equal(6, qldt.Get<Button>("cmdMatching").Parent.Controls.OfType<Button>().Count()));
+            // ucMenuQLDT: the signed-in user holds its functions; each of its six buttons opens its screen.
+            string nhom = "N" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            Sql("INSERT INTO QTHT_NSD_NhomNSD (IdUser, IdGroup) VALUES ('" + User + "', '" + nhom + "')");
+            foreach (string cn in new[] { "05", "0501", "050101", "050102", "050103", "050104", "05010" })
+                Sql("INSERT INTO QTHT_NhomCN (IdGroup, IdFunction) VALUES ('" + nhom + "', '" + cn + "')");
+            var tabQldt = new TabView { Name = "tabViewMain", Dock = DockStyle.Fill };
+            var qldt = new Screen(new ucMenuQLDT(), tabQldt);
+            qldt.Run(() =>
+            {
+                List<Button> nut = qldt.Get<Button>("cmdMatching").Parent.Controls.OfType<Button>().ToList();
+                Assert.Equal(6, nut.Count(b => b.Visible));
+                foreach (Button b in nut)
+                    b.PerformClick();
+                Application.DoEvents();
+                Assert.Equal(new[] { "uQuanLyLichHoc", "ucQuanLyBaoCao1", "ucQuanlyRpt1", "ucTiepNhanBC1", "ucTiepNhanBC2", "uc_MatchingReport1ToReport2" },
+                    tabQldt.Items.Select(i => i.Controls[0].GetType().Name).OrderBy(x => x, StringComparer.Ordinal).ToArray());
+            });
+            Assert.Empty(qldt.Messages);
 
             var tabViewMain = new TabView { Name = "tabViewMain", Dock = DockStyle.Fill };
             var screen = new Screen(new ucMenuQLGPLX(), tabViewMain);
@@ -211,6 +227,31 @@ namespace GPLX.Tests.JaltavoHoSo
                     tabViewMain.Items.Select(i => i.Controls[0].GetType()).ToArray());
             });
             Assert.Empty(screen.Messages);
+        }
+
+        /// <summary>
+        /// "In danh sách hồ sơ" of the applications screen opens frmInDSHSCapDoi, which prints the office's
+        /// applications awaiting approval through rptDSHoSoCapDoiChoPheDuyet; an approved one is left out.
+        /// </summary>
+        [Fact]
+        public void InDanhSachHoSo_InHoSoChoPheDuyetCuaNoiNhan()
+        {
+            string cho = HoSo("Ngô Thị Hà"), duyet = HoSo("Lý Văn Ích", "36");
+            CrystalDecisions.CrystalReports.Engine.ReportDocument rpt = null;
+            var mh = new ManHinh<ucQLHoSoCapDoiGplx>(() => new ucQLHoSoCapDoiGplx()) { User = User };
+            mh.KhiMo = f =>
+            {
+                if (!(f is frmInDSHSCapDoi)) return;
+                ((ComboBox)f.Controls.Find("cboDonviNhanHoso", true).Single()).SelectedValue = MaVp;
+                f.Controls.Find("btnIn", true).Cast<Button>().Single().PerformClick();
+                rpt = (CrystalDecisions.CrystalReports.Engine.ReportDocument)f.Controls.Find("crvDanhSach", true).Cast<CrystalDecisions.Windows.Forms.CrystalReportViewer>().Single().ReportSource;
+            };
+            mh.Run(() => mh.Call("btnInDanhSachHoso_Click"));
+            Assert.Equal(new[] { "In danh sách hồ sơ cấp đổi" }, mh.ThongBao.Select(t => t.Substring(0, t.IndexOf(':'))));
+            Assert.IsType<NORLELIO.GPLX.JALTAVO.PM5.Reports.rptDSHoSoCapDoiChoPheDuyet>(rpt);
+            var maDKs = Assert.Single(rpt.DataSourceTables).Rows.Cast<System.Data.DataRow>().Select(r => (string)r["MaDK"]).ToList();
+            Assert.Contains(cho, maDKs);
+            Assert.DoesNotContain(duyet, maDKs);
         }
 
         #region Data
