@@ -281,7 +281,7 @@ namespace GPLX.Tests.CsdtIntake
         }
 
         // "Thêm mới Hồ sơ" of the intake menu opens the course-based intake screen (ucThuNhanHS); a new
-        // dossier saved there is written to the office's database.
+        // dossier saved there is written to the office's database and the activity log.
         [Fact]
         public void ThuNhanHS_MoTuMenu_LuuHoSoMoi()
         {
@@ -331,6 +331,8 @@ namespace GPLX.Tests.CsdtIntake
             Assert.False(string.IsNullOrEmpty(maDK), string.Join(" | ", m.Captions));
             Assert.Equal(cmt, Scalar("SELECT SoCMT FROM NguoiLX WHERE MaDK = @p0", maDK));
             Assert.Equal("B2", Scalar("SELECT HangGPLX FROM NguoiLX_HoSo WHERE MaDK = @p0 AND SoHoSo = @p1", maDK, soHS));
+            // the save is written to the activity log under the signed-in clerk
+            Assert.Equal("thành công", Scalar("SELECT TOP 1 ThongBaoLoi FROM QTHT_NhatKyLoi WHERE NguoiSuDung = @p0 AND TenChucNang = N'Thu nhận Hồ sơ: Thêm mới thông tin Hồ sơ' ORDER BY NgayThucHien DESC", User));
         }
 
         private static readonly NORLELIO.GPLX.DAL.CSDT.Entities.DM_DVHCEntity TinhCsdt = new NORLELIO.GPLX.DAL.CSDT.Entities.DM_DVHCEntity { MaDvhc = "99", MaDVQL = "00", TenDvhc = "Tỉnh Thử", TenNganGon = "Tỉnh Thử" };

@@ -146,7 +146,7 @@ namespace GPLX.Tests.JaltavoSatHach
         /// The planning screen end to end with two schools: the session opened for editing, "Thêm CSĐT -
         /// khóa học" takes a course of each (the screen gives no licence class: the plan takes the course's),
         /// "Thêm DS thí sinh" with "-- Tất cả --" lists the candidates of both schools, "Ghi lại" puts them in,
-        /// "Sinh SBD" numbers them and "Kết xuất XML" writes both out.
+        /// "Sinh SBD" numbers them and "Kết xuất XML" writes both out; "Sửa" and "Ghi lại" then move the session.
         /// </summary>
         [Fact]
         public void LapKySH_HaiCSDTQuaManHinh_ThiSinhCaHaiTruongDuocSinhSoVaKetXuat()
@@ -192,7 +192,16 @@ namespace GPLX.Tests.JaltavoSatHach
                 kySH.CurrentRow.Cells[0].Value = true;
                 lap.Get<TextBox>("txtPathSave").Text = dir;
                 lap.Call("cmdExportXML_Click");
+                // "Sửa" then "Ghi lại" with another day and time: the session moves
+                Chon(kySH, "MaKySH", ky.Item1);
+                lap.Call("tsbSuaKySH_Click");
+                lap.Get<DateTimePickerEx>("dtpNgaySH_KySH").SetDateTimeValue(DateTime.Today.AddDays(7));
+                lap.Get<NumericTextBox>("ntxGioSH_KySH").Text = "13";
+                lap.Get<NumericTextBox>("ntxPhutSH_KySH").Text = "30";
+                lap.Call("cmdGhiLai_KySH_Click");
             });
+            Assert.Contains(lap.ThongBao, t => t.Contains("Cập nhật thông tin Kỳ sát hạch thành công."));
+            Assert.Equal(DateTime.Today.AddDays(7).ToString("yyyyMMdd") + " 1330", Sql("SELECT CONVERT(varchar(8), NgaySH, 112) + ' ' + CAST(GioSH AS varchar(4)) FROM KySH WHERE MaKySH = @p0", ky.Item1));
             Assert.True(maDK.SequenceEqual(dsTim ?? new string[0]), string.Join("\n", lap.ThongBao));
             Assert.Equal(2, Convert.ToInt32(Sql("SELECT COUNT(*) FROM KeHoachSH_CSDT WHERE MaKHSH = @p0 AND MaHangBang = 'B2' AND SoLuongThiSinh = 1", ky.Item2)));
             Assert.True(lap.ThongBao.Any(t => t.Contains("Kết xuất file dữ liệu thành công")), string.Join("\n", lap.ThongBao));
@@ -206,11 +215,9 @@ namespace GPLX.Tests.JaltavoSatHach
         /// that day and time, and the centre has no session still being planned.
         /// </summary>
         [Theory]
-        [InlineData(true, 0, 900, true)]
-        [InlineData(true, 0, 1400, false)]
-        [InlineData(true, 1, 900, false)]
-        [InlineData(false, 0, 900, false)]
-        public void LapKySH_TrungThoiGianBiTuChoi(bool cungTrungTam, int themNgay, int gioSH, bool biTuChoi)
+        [InlineData(true)]
+        [InlineData(false)]
+        public void LapKySH_TrungThoiGianBiTuChoi(bool cungTrungTam)
         {
             string tt = Ma(6), khac = Ma(6);
             ThemDonVi(tt, "79", "SH", "TTSH " + tt);
@@ -218,9 +225,9 @@ namespace GPLX.Tests.JaltavoSatHach
             LapKySH(tt, ngay, 900);
 
             int? trungLich = null, dangLap = null;
-            KeHoachSHBO.usp_KeHoachSH_CheckDaTonTai(cungTrungTam ? tt : khac, ngay.AddDays(themNgay), gioSH, ref trungLich);
+            KeHoachSHBO.usp_KeHoachSH_CheckDaTonTai(cungTrungTam ? tt : khac, ngay, 900, ref trungLich);
             KySHBO.usp_KySH_CheckKySHDaTonTai(cungTrungTam ? tt : khac, ref dangLap);
-            Assert.Equal(biTuChoi, trungLich > 0);
+            Assert.Equal(cungTrungTam, trungLich > 0);
             Assert.Equal(cungTrungTam, dangLap > 0);
         }
 

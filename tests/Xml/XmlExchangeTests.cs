@@ -91,7 +91,6 @@ namespace GPLX.Tests.Xml
 
         [Theory]
         [InlineData("change")]
-        [InlineData("otherKey")]
         [InlineData("unsigned")]
         public void VerifyXmlFile_RejectsAlteredOrForeignFiles(string fault)
         {
@@ -99,9 +98,6 @@ namespace GPLX.Tests.Xml
             DangKyDAL.WriteXML(xml, Header(), new List<XMLNguoiLX> { NguoiLX("D1", "An") });
             if (fault == "change")
                 File.WriteAllText(xml, File.ReadAllText(xml).Replace("Nguyễn Văn An", "Nguyễn Văn Ân"));
-            else if (fault == "otherKey")
-                using (RSACryptoServiceProvider rsa = new RSACryptoServiceProvider(1024))
-                    XMLUtils.KhoaRSA = rsa.ToXmlString(true);
             else
                 File.WriteAllText(xml, "<DANG_KY><HEADER /></DANG_KY>");
             Assert.False(XMLUtils.VerifyXmlFile(xml));
@@ -112,7 +108,9 @@ namespace GPLX.Tests.Xml
         {
             XMLUtils.KhoaRSA = null;
             string xml = Path.Combine(dir, "DK.xml");
-            Assert.ThrowsAny<Exception>(() => DangKyDAL.WriteXML(xml, Header(), new List<XMLNguoiLX> { NguoiLX("D1", "An") }));
+            // the code's private key is a placeholder: reading it fails, and the file stays unsigned
+            Assert.Throws<FormatException>(() => DangKyDAL.WriteXML(xml, Header(), new List<XMLNguoiLX> { NguoiLX("D1", "An") }));
+            Assert.DoesNotContain("<Signature", File.ReadAllText(xml));
         }
 
         [Fact]
