@@ -4,19 +4,14 @@ using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
-using System.Text;
 using System.Reflection;
 using System.Windows.Forms;
 using Timer = System.Windows.Forms.Timer;
 using Emgu.CV;
 using Emgu.CV.Structure;
 using GPLX.Tests.Infrastructure;
-using GPLX.Tests.TraCuu;
 using LORMETEC.GPLX.DAL.Common;
 using LORMETEC.GPLX.DAL.SqliteLib;
-using NORLELIO.GPLX.CSDT.GplxServices;
 using NORLELIO.GPLX.CSDT.PM2;
 using Xunit;
 using static GPLX.Tests.TraCuu.TraCuuSite;
@@ -24,24 +19,19 @@ using static GPLX.Tests.TraCuu.TraCuuSite;
 namespace GPLX.Tests.CsdtPm1
 {
     /// <summary>
-    /// 013's look-ups and syncs (the department's services: 021 hosted by xsp4 over GPLX_JALTAVO; the DVCC3
-    /// portal stand-in), PM2's portrait import and PM1's learner correction, with the office's database
-    /// (GPLX_VPDK) and the department's (GPLX_JALTAVO) in the SQL Server stand-in.
+    /// PM2's portrait import and PM1's learner correction (which the department's PM5 screens open), with
+    /// the office's database (GPLX_VPDK) and the department's (GPLX_JALTAVO) in the SQL Server stand-in.
     /// </summary>
     [Collection("SqlServer")]
-    public class CsdtPm1Tests : IClassFixture<TraCuuSite>, IDisposable
+    public class CsdtPm1Tests : IDisposable
     {
         private readonly SqlServerFixture db;
-        private readonly TraCuuSite site;
         private readonly string dir = Path.Combine(Path.GetTempPath(), "gplx-csdt13-" + Guid.NewGuid().ToString("N"));
 
-        public CsdtPm1Tests(SqlServerFixture db, TraCuuSite site)
+        public CsdtPm1Tests(SqlServerFixture db)
         {
             this.db = db;
-            this.site = site;
             Directory.CreateDirectory(dir);
-            // The first web-service client Mono makes re-reads the .config; make one before pointing the setting.
-            Activator.CreateInstance(typeof(NORLELIO.GPLX.CSDT.TracuuGplxSo.TraCuuGPLXSo));
             db.PointSetting("NORLELIO.GPLX.QTHT.Properties.Settings.GPLX_QTHTConnectionString", "GPLX_VPDK");
         }
 
@@ -51,14 +41,7 @@ namespace GPLX.Tests.CsdtPm1
             try { Directory.Delete(dir, true); } catch (IOException) { }
         }
 
-        private void ThamSo(string database, string ten, string giaTri)
-        {
-            Sql(db, database, "DELETE FROM QTHT_ThamSoHT WHERE TenTS = @p0", ten);
-            Sql(db, database, "INSERT INTO QTHT_ThamSoHT (MaTS, TenTS, GiaTriTS, TrangThai, NgayTao, NgaySua) VALUES (@p0, @p1, @p2, 1, GETDATE(), GETDATE())",
-                Guid.NewGuid().ToString(), ten, giaTri);
-        }
-
-        /// <summary>A dossier of the registration office waiting to be sent to the department (TT_XuLy 03).</summary>
+        /// <summary>A dossier of the registration office with its portrait taken (TT_XuLy 03).</summary>
         private string HoSoPm4(string hoVaTen, string duongDanAnh)
         {
             string maDK = "79003" + Guid.NewGuid().ToString("N").Substring(0, 12);
@@ -68,108 +51,6 @@ namespace GPLX.Tests.CsdtPm1
             Sql(db, "GPLX_VPDK", "INSERT INTO NguoiLX_HoSo (MaDK, SoHoSo, MaJaltaVo, MaDVNhanHSo, NgayNhanHSo, MaLoaiHs, TT_XuLy, DuongDanAnh, HangGPLX, NgayTao, NgaySua) " +
                 "VALUES (@p0, '00001', '79', '79003', @p1, 4, '03', @p2, 'B2', GETDATE(), GETDATE())", maDK, DateTime.Today, (object)duongDanAnh);
             return maDK;
-        }
-
-        /// <summary>
-        /// J29: the renewal look-up of a licence held in the same province (GplxServiceBO, over the
-        /// TraCuuGPLXSo proxy at URL_TRACUU_JALTAVO) finds the licence the department holds.
-        /// </summary>
-        [Fact]
-        public void TraCuuGplxCungTinh_TimThayGplxSoDangGiu()
-        {
-            string hoTen = "Đỗ Văn " + Guid.NewGuid().ToString("N").Substring(0, 8);
-            string soGplx = new Random(Guid.NewGuid().GetHashCode()).Next(100000000, 999999999) + "013";
-            string maDK = "01" + Guid.NewGuid().ToString("N").Substring(0, 12);
-            Sql(db, "GPLX_JALTAVO", "INSERT INTO NguoiLX (MaDK, DonViNhanHSo, HoVaTen, HoVaTenIn, NgaySinh, GioiTinh, SoCMT, MaQuocTich, NoiCT) " +
-                "VALUES (@p0, '01', @p1, @p2, '19800101', 'M', '001080000013', 'VNM', N'Hà Nội')", maDK, hoTen, hoTen.ToUpperInvariant());
-            Sql(db, "GPLX_JALTAVO", "INSERT INTO NguoiLX_HoSo (MaDK, SoHoSo, MaDVNhanHSo, TT_XuLy, HangGPLX) VALUES (@p0, @p0, '01', '10', 'B2')", maDK);
-            Sql(db, "GPLX_JALTAVO", "INSERT INTO NguoiLX_GPLX (MaDK, SoGPLX, HangGPLX, NoiCapGPLX, NgayCapGPLX, CoQuanQLGPLX, NgayHHGPLX, NgayTTGPLX, MaHTCap, SoSeri, GioiTinh) " +
-                "VALUES (@p0, @p1, 'B2', '01', @p2, '01', @p3, @p4, 'CM', 'AB013013', 'M')", maDK, soGplx, new DateTime(2016, 3, 1), new DateTime(2026, 3, 1), new DateTime(2016, 2, 15));
-            ThamSo("GPLX_VPDK", "URL_TRACUU_JALTAVO", site.Url(db) + "TraCuuGPLXSo.asmx");
-
-            var found = (List<GplxDacoViewModel>)typeof(GplxServiceBO).GetMethod("SearchGplxDacoInTelvirex", BindingFlags.Static | BindingFlags.NonPublic)
-                .Invoke(null, new object[] { "", "SO", "01", hoTen, "19800101", "" });
-
-            GplxDacoViewModel gplx = Assert.Single(found);
-            Assert.Equal(maDK, gplx.MaDKOld);
-            Assert.Equal(soGplx, gplx.SoGPLX);
-            Assert.Equal("M", gplx.GioiTinh);
-            Assert.Equal("01/03/2016", gplx.NgayCapGPLX);
-            Assert.Equal("01/03/2026", gplx.NgayHHGPLX);
-            Assert.Equal("NEW", gplx.LoaiGplx);
-        }
-
-        /// <summary>
-        /// J19/J29 online: the registrations the DVCC3 portal (stand-in) holds for this office and day range
-        /// are downloaded (HosoGplxBO.Json2List from URL_TRACUU_DVCC3) and stored (InsertRecord); the
-        /// renewal look-up "Hồ sơ đăng ký Online" (GplxServiceBO) then finds the licence one declares.
-        /// </summary>
-        [Fact]
-        public void DangKyOnline_TaiVeLuuVaTraCuuDuoc()
-        {
-            string soGplx = new Random(Guid.NewGuid().GetHashCode()).Next(100000000, 999999999) + "033";
-            string hoTen = "Ngô Thị " + Guid.NewGuid().ToString("N").Substring(0, 6);
-            string maDK = "DV" + Guid.NewGuid().ToString("N").Substring(0, 16);
-            var l = new TcpListener(IPAddress.Loopback, 0);
-            l.Start();
-            int port = ((IPEndPoint)l.LocalEndpoint).Port;
-            l.Stop();
-            using (var portal = new Dvcc3Portal.PortalServer(port))
-            {
-                portal.Start();
-                string json = "[{\"maDK\":\"" + maDK + "\",\"donViNhanHSo\":\"79003\",\"hoVaTen\":\"" + hoTen + "\",\"ngaySinh\":\"19870909\"," +
-                    "\"gioiTinh\":1,\"soCMT\":\"079187000033\",\"maQuocTich\":\"VNM\",\"ngayNhanHSo\":\"2026-12-10\",\"soGPLXDaCo\":\"" + soGplx + "\"," +
-                    "\"hangGPLXDaCo\":\"B2\",\"donViCapGPLXDaCo\":\"79\",\"ngayCapGPLXDaCo\":\"15/01/2017\",\"ngayHHGPLXDaCo\":\"15/01/2027\"}," +
-                    "{\"maDK\":\"" + maDK + "X\",\"donViNhanHSo\":\"01002\",\"hoVaTen\":\"" + hoTen + "\",\"ngaySinh\":\"19870909\",\"ngayNhanHSo\":\"2026-12-10\"}]";
-                using (var wc = new WebClient { Encoding = Encoding.UTF8 })
-                    wc.UploadString(portal.BaseAddress + "/admin/dangky", json);
-                ThamSo("GPLX_VPDK", "URL_TRACUU_DVCC3", portal.BaseAddress);
-
-                var dangKy = NORLELIO.GPLX.CSDT.PM4.DVCC3.HosoGplxBO.Json2List("20261201", "20261231", "79003");
-                Assert.Equal(maDK, Assert.Single(dangKy).maDK);
-                Assert.True(NORLELIO.GPLX.CSDT.PM4.DVCC3.HosoGplxBO.InsertRecord(dangKy));
-            }
-
-            var found = (List<GplxDacoViewModel>)typeof(GplxServiceBO).GetMethod("SearchGplxRegisOnline", BindingFlags.Static | BindingFlags.NonPublic)
-                .Invoke(null, new object[] { soGplx, "ONLINE", hoTen, "19870909", "" });
-            GplxDacoViewModel gplx = Assert.Single(found);
-            Assert.Equal(maDK, gplx.MaDKOld);
-            Assert.Equal("B2", gplx.HangGPLX);
-            Assert.Equal("09/09/1987", gplx.NgaySinh);
-            Assert.Equal("15/01/2027", gplx.NgayHHGPLX);
-        }
-
-        /// <summary>
-        /// J30: "Đồng bộ dữ liệu" on the chosen dossiers (ucTimKiemHS hands their codes joined by commas)
-        /// sends each with its portrait to the department's InsertHoSo (021 over GPLX_JALTAVO), which stores
-        /// it with the portrait in its folder, and marks it sent; a waiting dossier that was not chosen is
-        /// neither sent nor marked.
-        /// </summary>
-        [Fact]
-        public void DongBoHoSoDaChon_GuiLenSoVaDanhDauDaGui()
-        {
-            string anh = Path.Combine(dir, "anh.jpg");
-            byte[] jpeg = { 0xFF, 0xD8, 0xFF, 0xE0, 7, 7, 7, 0xFF, 0xD9 };
-            File.WriteAllBytes(anh, jpeg);
-            string chon = HoSoPm4("Phạm Thị Lan", anh);
-            string khongChon = HoSoPm4("Phạm Thị Lan Hai", anh);
-            string soAnh = Path.Combine(dir, "so");
-            Directory.CreateDirectory(soAnh);
-            ThamSo("GPLX_JALTAVO", "IMG_PATH_JALTAVO_CD", soAnh);
-            ThamSo("GPLX_JALTAVO", "DUONGDAN_ANH_CHUKY", soAnh);
-            ThamSo("GPLX_JALTAVO", "GPLX_QUOC_TE", "0");
-            ThamSo("GPLX_VPDK", "URL_TRACUU_JALTAVO", site.Url(db) + "TraCuuGPLXSo.asmx");
-
-            string thongBao = "";
-            Assert.True(NORLELIO.GPLX.BO.CSDT.NguoiLXBO.SyncDataFromPm4ToPm5Option(ref thongBao, "," + chon), thongBao);
-
-            Assert.True("04" == (string)Sql(db, "GPLX_VPDK", "SELECT TT_XuLy FROM NguoiLX_HoSo WHERE MaDK = @p0", chon), thongBao);
-            Assert.Equal("Phạm Thị Lan", Sql(db, "GPLX_JALTAVO", "SELECT HoVaTen FROM NguoiLX WHERE MaDK = @p0", chon));
-            string duongDan = (string)Sql(db, "GPLX_JALTAVO", "SELECT DuongDanAnh FROM NguoiLX_HoSo WHERE MaDK = @p0", chon);
-            Assert.StartsWith(soAnh, duongDan);
-            Assert.Equal(jpeg, File.ReadAllBytes(duongDan.Replace('\\', '/')));
-            Assert.Equal("03", Sql(db, "GPLX_VPDK", "SELECT TT_XuLy FROM NguoiLX_HoSo WHERE MaDK = @p0", khongChon));
-            Assert.Equal(0, Convert.ToInt32(Sql(db, "GPLX_JALTAVO", "SELECT COUNT(*) FROM NguoiLX_HoSo WHERE MaDK = @p0", khongChon)));
         }
 
         /// <summary>

@@ -48,15 +48,15 @@ namespace GPLX.Tests.CsdtPm4
             try { Directory.Delete(dir, true); } catch (IOException) { }
         }
 
-        /// <summary>A dossier the office received today, waiting for its portrait.</summary>
-        private string HoSo(string hoVaTen)
+        /// <summary>A dossier the office received today, waiting for its portrait, or with its portrait taken (03).</summary>
+        private string HoSo(string hoVaTen, string soCMT = "099188000001", string anh = null)
         {
             string maDK = "99101" + Guid.NewGuid().ToString("N").Substring(0, 12);
             Sql(db, Db, "INSERT INTO NguoiLX (MaDK, DonViNhanHSo, HoDemNLX, TenNLX, HoVaTen, HoVaTenIn, MaQuocTich, NgaySinh, NoiTT, NoiTT_MaDVHC, NoiTT_MaDVQL, " +
                 "NoiCT, NoiCT_MaDVHC, NoiCT_MaDVQL, SoCMT, TrangThai, NgayTao, NgaySua, GioiTinh) VALUES (@p0, '991', N'Đỗ Văn', N'Thử', @p1, @p1, 'VN', '19880420', " +
-                "N'Huyện Thử', '99001', '99', N'Huyện Thử', '99001', '99', '099188000001', 1, GETDATE(), GETDATE(), 'M')", maDK, hoVaTen);
-            Sql(db, Db, "INSERT INTO NguoiLX_HoSo (MaDK, SoHoSo, MaJaltaVo, MaDVNhanHSo, NgayNhanHSo, NguoiNhanHSo, MaLoaiHs, TT_XuLy, HangGPLX, NgayTao, NgaySua) " +
-                "VALUES (@p0, '00001', '99', '991', @p1, 'canbo1', 96, '01', 'B2', GETDATE(), GETDATE())", maDK, DateTime.Today);
+                "N'Huyện Thử', '99001', '99', N'Huyện Thử', '99001', '99', @p2, 1, GETDATE(), GETDATE(), 'M')", maDK, hoVaTen, soCMT);
+            Sql(db, Db, "INSERT INTO NguoiLX_HoSo (MaDK, SoHoSo, MaJaltaVo, MaDVNhanHSo, NgayNhanHSo, NguoiNhanHSo, MaLoaiHs, TT_XuLy, DuongDanAnh, HangGPLX, NgayTao, NgaySua) " +
+                "VALUES (@p0, '00001', '99', '991', @p1, 'canbo1', 96, @p2, @p3, 'B2', GETDATE(), GETDATE())", maDK, DateTime.Today, anh == null ? "01" : "03", anh);
             return maDK;
         }
 
@@ -156,12 +156,14 @@ namespace GPLX.Tests.CsdtPm4
 
         /// <summary>
         /// "Hồ sơ đăng ký Online" (DVCC3.frmDangKyOnline): "Tải hồ sơ" lists the office's registrations the
-        /// portal holds for the days chosen, "Lưu" stores them in the office's database.
+        /// portal holds for the days chosen, "Lưu" stores them in the office's database; "Tra cứu thông tin"
+        /// (ucTraCuuThongTin, "Hồ sơ đăng ký online") then finds the licence one declares.
         /// </summary>
         [Fact]
         public void DangKyOnline_TaiVaLuuHoSo()
         {
-            string maDK = "DV" + Guid.NewGuid().ToString("N").Substring(0, 16);
+            string maDK = "DV" + Guid.NewGuid().ToString("N").Substring(0, 16), hoTen = "Lý Thị " + Guid.NewGuid().ToString("N").Substring(0, 6);
+            string soGplx = new Random(Guid.NewGuid().GetHashCode()).Next(100000000, 999999999) + "033";
             var l = new TcpListener(IPAddress.Loopback, 0);
             l.Start();
             int port = ((IPEndPoint)l.LocalEndpoint).Port;
@@ -169,13 +171,12 @@ namespace GPLX.Tests.CsdtPm4
             using (var portal = new Dvcc3Portal.PortalServer(port))
             {
                 portal.Start();
-                string json = "[{\"maDK\":\"" + maDK + "\",\"donViNhanHSo\":\"99102\",\"hoVaTen\":\"Lý Thị Mạng\",\"ngaySinh\":\"19910101\",\"ngayNhanHSo\":\"2026-11-03\"}," +
+                string json = "[{\"maDK\":\"" + maDK + "\",\"donViNhanHSo\":\"99102\",\"hoVaTen\":\"" + hoTen + "\",\"ngaySinh\":\"19910101\",\"ngayNhanHSo\":\"2026-11-03\"," +
+                    "\"soGPLXDaCo\":\"" + soGplx + "\",\"hangGPLXDaCo\":\"B2\",\"donViCapGPLXDaCo\":\"79\",\"ngayCapGPLXDaCo\":\"15/01/2017\",\"ngayHHGPLXDaCo\":\"15/01/2027\"}," +
                     "{\"maDK\":\"" + maDK + "K\",\"donViNhanHSo\":\"99102\",\"hoVaTen\":\"Lý Thị Khác\",\"ngaySinh\":\"19910101\",\"ngayNhanHSo\":\"2026-10-03\"}]";
                 using (var wc = new WebClient { Encoding = Encoding.UTF8 })
                     wc.UploadString(portal.BaseAddress + "/admin/dangky", json);
-                Sql(db, Db, "DELETE FROM QTHT_ThamSoHT WHERE TenTS = 'URL_TRACUU_DVCC3'");
-                Sql(db, Db, "INSERT INTO QTHT_ThamSoHT (MaTS, TenTS, GiaTriTS, TrangThai, NgayTao, NgaySua) VALUES (@p0, 'URL_TRACUU_DVCC3', @p1, 1, GETDATE(), GETDATE())",
-                    Guid.NewGuid().ToString(), portal.BaseAddress);
+                ThamSo("URL_TRACUU_DVCC3", portal.BaseAddress);
 
                 List<string> thay = null;
                 Run(() =>
@@ -193,7 +194,20 @@ namespace GPLX.Tests.CsdtPm4
                 });
                 Assert.Equal(new[] { maDK }, thay);
             }
-            Assert.Equal("Lý Thị Mạng", Sql(db, Db, "SELECT HoVaTen FROM GplxDvcc3 WHERE MaDK = @p0", maDK));
+            Assert.Equal(hoTen, Sql(db, Db, "SELECT HoVaTen FROM GplxDvcc3 WHERE MaDK = @p0", maDK));
+
+            List<string[]> gplx = null;
+            List<string> hop = RunScreen(new NORLELIO.GPLX.CSDT.PM4.TraCuuThongTin.ucTraCuuThongTin(), uc =>
+            {
+                ((RadioButton)uc.Controls.Find("rdbOnline", true)[0]).Checked = true;
+                uc.Controls.Find("txtHoTen", true)[0].Text = hoTen;
+                uc.Controls.Find("txtSoGPLX", true)[0].Text = soGplx;
+                Call(uc, "btnTimKiem_Click");
+                gplx = ((DataGridView)uc.Controls.Find("dgvGplx", true)[0]).Rows.Cast<DataGridViewRow>()
+                    .Select(r => new[] { "MaDKOld", "HangGPLX", "NgayHHGPLX" }.Select(c => Convert.ToString(r.Cells[c].Value)).ToArray()).ToList();
+            });
+            Assert.Empty(hop);
+            Assert.Equal(new[] { maDK, "B2", "15/01/2027" }, Assert.Single(gplx));
         }
 
         /// <summary>"In danh sách Hồ sơ" (frmDSHS): the dossiers received on the day chosen, printed through the report viewer.</summary>
@@ -285,6 +299,52 @@ namespace GPLX.Tests.CsdtPm4
                 thay = ((DataGridView)uc.Controls.Find("dgvGplx", true)[0]).Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells["dgvGplx_MaDK"].Value).ToList();
             });
             Assert.Equal(new[] { maDK }, thay);
+        }
+
+        /// <summary>
+        /// J30: "Đồng bộ dữ liệu" of the search screen (QLThuNhanHSSo.ucTimKiemHS) on the dossier chosen in its
+        /// list sends it with its portrait to the department's InsertHoSo (021 over GPLX_JALTAVO), which keeps
+        /// the portrait in its folder, and marks it sent; the waiting dossier not chosen stays.
+        /// </summary>
+        [Fact]
+        public void DongBoHoSoDaChon_GuiLenSoVaDanhDauDaGui()
+        {
+            string anh = Path.Combine(dir, "anh.jpg"), soAnh = Path.Combine(dir, "so"), cmt = "079" + DateTime.Now.ToString("HHmmssfff");
+            byte[] jpeg = { 0xFF, 0xD8, 0xFF, 0xE0, 7, 7, 7, 0xFF, 0xD9 };
+            File.WriteAllBytes(anh, jpeg);
+            Directory.CreateDirectory(soAnh);
+            string chon = HoSo("Phạm Thị Lan", cmt, anh), khongChon = HoSo("Phạm Thị Lan Hai", cmt, anh);
+            foreach (var ts in new[] { new[] { "IMG_PATH_JALTAVO_CD", soAnh }, new[] { "DUONGDAN_ANH_CHUKY", soAnh }, new[] { "GPLX_QUOC_TE", "0" } })
+                Sql(db, "GPLX_JALTAVO", "DELETE FROM QTHT_ThamSoHT WHERE TenTS = @p0; INSERT INTO QTHT_ThamSoHT (MaTS, TenTS, GiaTriTS, TrangThai, NgayTao, NgaySua) VALUES (@p1, @p0, @p2, 1, GETDATE(), GETDATE())",
+                    ts[0], Guid.NewGuid().ToString(), ts[1]);
+            ThamSo("URL_TRACUU_JALTAVO", site.Url(db) + "TraCuuGPLXSo.asmx");
+            Sql(db, Db, "IF NOT EXISTS (SELECT 1 FROM DM_TrangThai WHERE MaTT = '03') INSERT INTO DM_TrangThai (MaTT, TenTT, TrangThai, NgayTao, NgaySua) VALUES ('03', N'Đã thu nhận ảnh', 1, GETDATE(), GETDATE())");
+            // the signed-in clerk, whom the search offers as the receiving clerk
+            Sql(db, Db, "IF NOT EXISTS (SELECT 1 FROM QTHT_NguoiDung WHERE UserName = 'canbo1') INSERT INTO QTHT_NguoiDung (UserName, Password, HoTen) VALUES ('canbo1', 'x', N'Cán bộ một')");
+
+            List<string> hop = RunScreen(new NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.ucTimKiemHS(), uc =>
+            {
+                uc.Controls.Find("txtSoCM_HC", true)[0].Text = cmt;
+                ((ComboBox)uc.Controls.Find("cboNguoinhanHoso", true)[0]).SelectedValue = "";
+                ((ComboBox)uc.Controls.Find("cboTTThuNhan", true)[0]).SelectedValue = "03";
+                Call(uc, "TimKiemHS_Click");
+                var luoi = (DataGridView)uc.Controls.Find("dgvsHoSo", true)[0];
+                luoi.ClearSelection();
+                luoi.Rows.Cast<DataGridViewRow>().Single(r => chon.Equals(r.Cells["MaDK"].Value)).Selected = true;
+                Call(uc, "btnDongBoChon_Click");
+                var bw = (System.ComponentModel.BackgroundWorker)uc.GetType().GetField("backgroundWorker1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(uc);
+                for (DateTime het = DateTime.Now.AddSeconds(60); bw.IsBusy && DateTime.Now < het; )
+                    Application.DoEvents();
+            });
+
+            Assert.True("04" == (string)Sql(db, Db, "SELECT TT_XuLy FROM NguoiLX_HoSo WHERE MaDK = @p0", chon), string.Join(" | ", hop));
+            Assert.DoesNotContain(hop, t => t.Contains("Exception"));
+            Assert.Equal("Phạm Thị Lan", Sql(db, "GPLX_JALTAVO", "SELECT HoVaTen FROM NguoiLX WHERE MaDK = @p0", chon));
+            string duongDan = (string)Sql(db, "GPLX_JALTAVO", "SELECT DuongDanAnh FROM NguoiLX_HoSo WHERE MaDK = @p0", chon);
+            Assert.StartsWith(soAnh, duongDan);
+            Assert.Equal(jpeg, File.ReadAllBytes(duongDan.Replace('\\', '/')));
+            Assert.Equal("03", Sql(db, Db, "SELECT TT_XuLy FROM NguoiLX_HoSo WHERE MaDK = @p0", khongChon));
+            Assert.Equal(0, Convert.ToInt32(Sql(db, "GPLX_JALTAVO", "SELECT COUNT(*) FROM NguoiLX_HoSo WHERE MaDK = @p0", khongChon)));
         }
 
         /// <summary>
