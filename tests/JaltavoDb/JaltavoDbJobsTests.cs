@@ -1,9 +1,7 @@
 using System;
 using System.Collections;
-using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using GPLX.Tests.Infrastructure;
 using NORLELIO.GPLX.Controls;
@@ -47,7 +45,7 @@ namespace GPLX.Tests.JaltavoDb
             ThemDonVi(ttKhac, soKhac, "SH");
 
             string[] tinh = null, tatCa = null, cuaTinh = null;
-            var lap = new Screen<ucQLSatHachLapKySatHach_MainNew>(() => new ucQLSatHachLapKySatHach_MainNew());
+            var lap = new ManHinh<ucQLSatHachLapKySatHach_MainNew>(() => new ucQLSatHachLapKySatHach_MainNew());
             lap.Run(() =>
             {
                 lap.Call("tsbThemMoiKySH_Click");
@@ -59,7 +57,7 @@ namespace GPLX.Tests.JaltavoDb
                 lap.Call("atxtThanhPho_Leave");
                 cuaTinh = ((IEnumerable)trungTam.DataSource).Cast<DM_DonViGTVTEntity>().Select(d => d.MaDV).ToArray();
             });
-            Assert.True(lap.Messages.Count == 0, string.Join("\n", lap.Messages));
+            Assert.True(lap.ThongBao.Count == 0, string.Join("\n", lap.ThongBao));
             Assert.Contains(so, tinh);
             Assert.Contains(tt, tatCa);
             Assert.Contains(ttKhac, tatCa);
@@ -86,7 +84,15 @@ namespace GPLX.Tests.JaltavoDb
                 "N'Vũ Phôi', '19900101', N'Việt Nam', N'Phường 1', N'Quận 1', N'TP', GETDATE(), N'Ký', N'Giám đốc', '20340301', '20240215', N'Ô tô', 'Car', 'M1', '04', GETDATE(), 'CM', '79', 'LO1', 1)",
                 maDK, soGplx);
 
-            var dongBo = new Screen<NORLELIO.GPLX.JALTAVO.ucQuanLyDongBo>(() => new NORLELIO.GPLX.JALTAVO.ucQuanLyDongBo());
+            var dongBo = new ManHinh<NORLELIO.GPLX.JALTAVO.ucQuanLyDongBo>(() => new NORLELIO.GPLX.JALTAVO.ucQuanLyDongBo());
+            // the dialog of "Sửa số phôi" (frmNhapSoPhoi): the prefix and first number, "Đồng ý"
+            dongBo.KhiMo = f =>
+            {
+                if (!(f is NORLELIO.GPLX.JALTAVO.frmNhapSoPhoi)) return;
+                f.Controls.Find("txtSoPhoi1", true)[0].Text = "XY";
+                f.Controls.Find("txtSoPhoi2", true)[0].Text = soMoi;
+                f.Controls.Find("cmdDongY", true).Cast<Button>().Single().PerformClick();
+            };
             dongBo.Run(() =>
             {
                 // the licences already sent to the centre
@@ -96,11 +102,9 @@ namespace GPLX.Tests.JaltavoDb
                 DataGridView grid = dongBo.Get<DataGridView>("grvDanhDachPhoiHong");
                 grid.ClearSelection();
                 Assert.Single(grid.Rows.Cast<DataGridViewRow>()).Selected = true;
-                // "Sửa số phôi" on the selected row, with the prefix and first number its dialog (frmNhapSoPhoi) hands on
-                typeof(NORLELIO.GPLX.JALTAVO.ucQuanLyDongBo).GetField("selectedRows", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(dongBo.Control, grid.SelectedRows);
-                typeof(NORLELIO.GPLX.JALTAVO.ucQuanLyDongBo).GetMethod("NhapSoPhoiThe", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(dongBo.Control, new object[] { "XY", soMoi });
+                dongBo.Call("sửaSốPhôiToolStripMenuItem_Click");
             });
-            Assert.True(dongBo.Messages.Count == 0, string.Join("\n", dongBo.Messages));
+            Assert.True(dongBo.ThongBao.All(t => t.StartsWith("Nhập số phôi:")), string.Join("\n", dongBo.ThongBao));
             Assert.Equal("XY" + soMoi + "|0", Scalar("SELECT SoSeri + '|' + CAST(TrangThaiDongBo AS varchar(2)) FROM InHangDoiGPLX_his WHERE MaDK = @p0", maDK));
             Assert.Equal("XY" + soMoi, Scalar("SELECT SoSeri FROM NguoiLX_GPLX WHERE MaDK = @p0", maDK));
         }
@@ -123,14 +127,14 @@ namespace GPLX.Tests.JaltavoDb
             HoSo(so, ten, "B2", "CM_VN", "28", true);
 
             string[] ds = null;
-            var kx = new Screen<ucDulieuDongboTW_Talvovik>(() => new ucDulieuDongboTW_Talvovik());
+            var kx = new ManHinh<ucDulieuDongboTW_Talvovik>(() => new ucDulieuDongboTW_Talvovik());
             kx.Run(() =>
             {
                 kx.Get<TextBox>("txtHoVaTen").Text = ten;
                 kx.Call("cmdTimKiem_Click");
                 ds = kx.Get<DataGridView>("dgvDanhSachHoSoGPLX").Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells["MaDK"].Value).ToArray();
             });
-            Assert.True(kx.Messages.Count == 0, string.Join("\n", kx.Messages));
+            Assert.True(kx.ThongBao.Count == 0, string.Join("\n", kx.ThongBao));
             Assert.Equal(new[] { doi }, ds);
         }
 
@@ -181,58 +185,5 @@ namespace GPLX.Tests.JaltavoDb
             }
         }
         #endregion
-
-        /// <summary>
-        /// The screen in a main window (signed-in user in tsFooter), its handlers called while a timer answers
-        /// the message boxes they open, keeping their texts.
-        /// </summary>
-        private sealed class Screen<T> where T : UserControl
-        {
-            private readonly Func<T> create;
-            private T uc;
-            public readonly List<string> Messages = new List<string>();
-            public T Control { get { return uc; } }
-
-            public Screen(Func<T> create) { this.create = create; }
-
-            public void Run(Action steps)
-            {
-                using (var form = new Form())
-                using (var t = new Timer { Interval = 100 })
-                {
-                    var footer = new ToolStrip { Name = "tsFooter" };
-                    footer.Items.Add(new ToolStripLabel("admin") { Name = "tsplblDangNhap" });
-                    form.Controls.Add(footer);
-                    t.Tick += delegate
-                    {
-                        foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f != form).ToList())
-                        {
-                            FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
-                            Messages.Add(f.Text + ": " + (text != null ? text.GetValue(f) : ""));
-                            if (text != null) f.DialogResult = DialogResult.OK; else f.Close();
-                        }
-                    };
-                    System.Threading.ThreadExceptionEventHandler error = (s, e) => Messages.Add("Lỗi: " + e.Exception);
-                    Application.ThreadException += error;
-                    t.Start();
-                    uc = create();
-                    form.Controls.Add(uc);
-                    form.Show();
-                    Application.DoEvents();
-                    try { steps(); }
-                    finally { Application.ThreadException -= error; }
-                }
-            }
-
-            public TC Get<TC>(string name)
-            {
-                return (TC)typeof(T).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(uc);
-            }
-
-            public void Call(string method)
-            {
-                typeof(T).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(uc, new object[] { null, EventArgs.Empty });
-            }
-        }
     }
 }

@@ -106,31 +106,42 @@ namespace GPLX.Tests.JaltavoHoSo
             Assert.Equal(new object[] { 15, User }, Row("SELECT TT_Xuly, NguoiPheduyet FROM dbo.Nguoilx_PheduyetCapdoi WHERE MaDK = @p0", loi));
         }
 
+        /// <summary>
+        /// The screen's export of approved applications (frmExportHosoDaDuyet: type and receiving unit; the
+        /// folder picker closed, so the file goes to the working folder) writes only the approved one.
+        /// </summary>
         [Fact]
         public void ApprovedList_ExportedToExcel_ReadsBackOnlyApprovedApplications()
         {
             string duyet = HoSo("Phạm Thị Dung", "36"), tuChoi = HoSo("Hoàng Văn Em", "00"), cho = HoSo("Đỗ Thị Giang", "32");
-            string file = Path.Combine(dir, "da_duyet.xlsx");
-            var model = new QuanlyHosoCapdoiSearchConditionModel
+            var mh = new ManHinh<ucQLHoSoCapDoiGplx>(() => new ucQLHoSoCapDoiGplx()) { User = User };
+            mh.KhiMo = f =>
             {
-                NgayNhanHSTu = DateTime.Today.ToString("yyyyMMdd"),
-                NgayNhanHSDen = DateTime.Today.ToString("yyyyMMdd"),
-                MaLoaiHs = 12,
-                MaDVNhanHSo = MaVp,
+                if (!(f is frmExportHosoDaDuyet)) return;
+                ((ComboBox)f.Controls.Find("cboLoaiHoso", true).Single()).SelectedValue = 12;
+                ((ComboBox)f.Controls.Find("cboVpdk", true).Single()).SelectedValue = MaVp;
+                f.Controls.Find("cmdKetXuat", true).Cast<Button>().Single().PerformClick();
             };
+            mh.Run(() => mh.Call("button1_Click"));
 
-            string ret = (string)typeof(QuanlyHosoCapdoiBO).GetMethod("ExportToExcelHoSoDaDuyet", BindingFlags.Static | BindingFlags.NonPublic)
-                .Invoke(null, new object[] { file, model });
-
-            Assert.Equal("", ret);
-            using (var wb = new XLWorkbook(file))
+            string thongBao = string.Join("\n", mh.ThongBao);
+            string file = System.Text.RegularExpressions.Regex.Match(thongBao, "Kết xuất file '(.*)' thành công!").Groups[1].Value;
+            Assert.True(File.Exists(file), thongBao);
+            try
             {
-                var ws = wb.Worksheet(1);
-                Assert.Equal("Mã đăng ký", ws.Cell(1, 2).GetString());
-                var rows = ws.RowsUsed().Skip(1).ToList();
-                Assert.Equal(new[] { duyet }, rows.Select(r => r.Cell(2).GetString()).ToArray());
-                Assert.Equal("Phạm Thị Dung", rows[0].Cell(3).GetString());
-                Assert.Equal("12 - GPLX đến hạn đổi", rows[0].Cell(19).GetString());
+                using (var wb = new XLWorkbook(file))
+                {
+                    var ws = wb.Worksheet(1);
+                    Assert.Equal("Mã đăng ký", ws.Cell(1, 2).GetString());
+                    var rows = ws.RowsUsed().Skip(1).ToList();
+                    Assert.Equal(new[] { duyet }, rows.Select(r => r.Cell(2).GetString()).ToArray());
+                    Assert.Equal("Phạm Thị Dung", rows[0].Cell(3).GetString());
+                    Assert.Equal("12 - GPLX đến hạn đổi", rows[0].Cell(19).GetString());
+                }
+            }
+            finally
+            {
+                File.Delete(file);
             }
         }
 

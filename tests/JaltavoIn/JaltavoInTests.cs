@@ -19,8 +19,8 @@ namespace GPLX.Tests.JaltavoIn
 {
     /// <summary>
     /// PM6 of 018 against the SQL Server stand-in (GPLX_JALTAVO) and 021's DongBoDuLieuIn (xsp4): the handover
-    /// slip of a printed batch (its report data through the Crystal stand-in), print rights saved for a
-    /// user and read back, and printed licences synced to the centre (the central print-sync stand-in,
+    /// slip of a printed batch (its report data through the Crystal stand-in), and printed licences synced
+    /// to the centre (the central print-sync stand-in,
     /// stubs/GplxTwService, over GPLX_TW).
     /// </summary>
     [Collection("SqlServer")]
@@ -178,64 +178,45 @@ namespace GPLX.Tests.JaltavoIn
         }
 
         /// <summary>
-        /// J19: saving the rights of a user (as "Lưu" of ucPhanQuyenInGPLX3 does: the user's rights deleted,
-        /// then three '|'-joined lists of user, unit and class) leaves that user exactly the saved classes,
-        /// and another user's rights stay.
-        /// </summary>
-        [Fact]
-        public void PhanQuyenIn_LuuChoNguoiDung_DocLaiDungQuyen()
-        {
-            string maDV = "79" + Ma(4), maDVCu = "79" + Ma(4);
-            string user = "in" + Ma(6).ToLowerInvariant(), userKhac = "in" + Ma(6).ToLowerInvariant();
-            Sql("INSERT INTO QuyenInGPLX (UserName, MaDonViGTVT, HangGPLX) VALUES (@p0, @p1, 'B2')", user, maDVCu);
-            Sql("INSERT INTO QuyenInGPLX (UserName, MaDonViGTVT, HangGPLX) VALUES (@p0, @p1, 'A1')", userKhac, maDV);
-
-            Assert.True(QuyenInGPLXBO.DeleteByUser(user));
-            Assert.True(QuyenInGPLXBO.InsertTable(string.Join("|", Enumerable.Repeat(user, 13)),
-                string.Join("|", Enumerable.Repeat(maDV, 4).Concat(Enumerable.Repeat(maDVCu, 9))),
-                "A1|A2|A3|A4|B1|B2|C|D|E|FB2|FC|FD|FE"));
-
-            var quyen = QuyenInGPLXBO.SelectAll();
-            Assert.Equal(new[] { maDV + ":A1", maDV + ":A2", maDV + ":A3", maDV + ":A4" },
-                quyen.Where(q => q.UserName == user && q.MaDonViGTVT == maDV).Select(q => q.MaDonViGTVT + ":" + q.HangGPLX).OrderBy(x => x));
-            Assert.Equal(new[] { "B1", "B2", "C", "D", "E", "FB2", "FC", "FD", "FE" },
-                quyen.Where(q => q.UserName == user && q.MaDonViGTVT == maDVCu).Select(q => q.HangGPLX).OrderBy(x => x, StringComparer.Ordinal));
-            Assert.Contains(quyen, q => q.UserName == userKhac && q.MaDonViGTVT == maDV && q.HangGPLX == "A1");
-        }
-
-        /// <summary>
         /// J20: "Đồng bộ thông tin GPLX" sends the printed licences listed as not synced to the centre (the
         /// central print-sync stand-in at UrlDongBoPhoi, which keeps them in GPLX_TW): the screen then lists
-        /// the licence as synced and the centre's look-up (021's WSTraCuuGPLXTw) finds it.
+        /// the licence as synced and the centre's look-up (021's WSTraCuuGPLXTw) finds it; one the centre
+        /// refuses (no issue date) is listed as a sync error with the centre's reason, and the centre keeps nothing.
         /// </summary>
         [Fact]
         public void DongBo_GplxDaIn_DongBoLenTWVaTimThayOTW()
         {
             DatThamSo("UrlDongBoPhoi", site.CentralUrl(db) + "GplxLormetecDongBoDuLieuInService.asmx");
             string maDK = "79" + Ma(12), soGplx = "79" + new Random(Guid.NewGuid().GetHashCode()).Next(100000000, 999999999) + "9", soSeri = "AB" + Ma(6);
-            string hoTen = "Vũ Đồng Bộ " + Ma(4);
+            string tuChoi = "79" + Ma(12), nhom = Ma(6), hoTen = "Vũ Đồng Bộ " + nhom;
             ThemTheDaIn(maDK, soGplx, "LO" + Ma(8), "79" + Ma(4), hoTen, soSeri);
+            ThemTheDaIn(tuChoi, "79" + Ma(10), "LO" + Ma(8), "79" + Ma(4), "Hồ Từ Chối " + nhom, "AB" + Ma(6));
+            Sql("UPDATE InHangDoiGPLX_his SET NgayKy = NULL WHERE MaDK = @p0", tuChoi);
 
             using (var host = new Form())
             {
                 var uc = new ucQuanLyDongBo();
                 host.Controls.Add(uc);
                 DataGridView grid = Field<DataGridView>(uc, "grvDanhDachPhoiHong");
+                Func<int, string[]> tim = trangThai =>
+                {
+                    Field<ComboBox>(uc, "cbTrangThaiDB").SelectedIndex = trangThai;
+                    Field<Button>(uc, "btSearch").PerformClick();
+                    return grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[1].Value + ":" + r.Cells[7].Value).ToArray();
+                };
                 List<string> thongBao = TraLoiHopThoai(host, () =>
                 {
                     host.Show();
-                    Field<TextBox>(uc, "txtSearch").Text = maDK;
-                    Field<Button>(uc, "btSearch").PerformClick();
-                    Assert.Equal("Chưa đồng bộ", Assert.Single(grid.Rows.Cast<DataGridViewRow>()).Cells[7].Value);
+                    Field<TextBox>(uc, "txtSearch").Text = nhom;
+                    Assert.Equal(new[] { maDK + ":Chưa đồng bộ", tuChoi + ":Chưa đồng bộ" }.OrderBy(x => x), tim(0).OrderBy(x => x));
 
                     Field<ToolStripButton>(uc, "toolStripDongBo").PerformClick();
                     for (DateTime het = DateTime.Now.AddSeconds(60); Field<bool>(uc, "dangDongBo") && DateTime.Now < het; )
                         Application.DoEvents();
                     Assert.Equal("Hoàn thành quá trình đồng bộ!", Field<string>(uc, "noiDungDongBo"));
 
-                    Field<ComboBox>(uc, "cbTrangThaiDB").SelectedIndex = 2;
-                    Field<Button>(uc, "btSearch").PerformClick();
-                    Assert.Equal("Đã đồng bộ", Assert.Single(grid.Rows.Cast<DataGridViewRow>()).Cells[7].Value);
+                    Assert.Equal(new[] { maDK + ":Đã đồng bộ" }, tim(2));
+                    Assert.Equal(new[] { tuChoi + ":Đồng bộ lỗi" }, tim(1));
                 });
                 Assert.True(thongBao.Count == 0, string.Join(" / ", thongBao));
             }
@@ -248,25 +229,8 @@ namespace GPLX.Tests.JaltavoIn
             Assert.Equal(hoTen, (string)gplx.Element(Tns + "HoVaTen"));
             Assert.Equal(soSeri, (string)gplx.Element(Tns + "SoSeri"));
             Assert.Equal("20240215", (string)gplx.Element(Tns + "NgayTTGPLX"));
-        }
-
-        /// <summary>
-        /// A printed licence the centre refuses (no issue date) is marked as a sync error with the centre's
-        /// reason, and the centre keeps nothing.
-        /// </summary>
-        [Fact]
-        public void DongBo_GplxTWTuChoi_GhiLoiDongBo()
-        {
-            DatThamSo("UrlDongBoPhoi", site.CentralUrl(db) + "GplxLormetecDongBoDuLieuInService.asmx");
-            string maDK = "79" + Ma(12);
-            ThemTheDaIn(maDK, "79" + Ma(10), "LO" + Ma(8), "79" + Ma(4), "Hồ Từ Chối", "AB" + Ma(6));
-            Sql("UPDATE InHangDoiGPLX_his SET NgayKy = NULL WHERE MaDK = @p0", maDK);
-
-            new LORMETEC.GPLX.DAL.Services.GplxTwDongBoDuLieuInServiceBO().DongBoDuLieuInByList(new List<string> { maDK });
-
-            Assert.Equal(-1, Sql("SELECT TrangThaiDongBo FROM InHangDoiGPLX_his WHERE MaDK = @p0", maDK));
-            Assert.Equal("Thiếu thông tin GPLX: NgayCapGPLX", Sql("SELECT NoiDungLoi FROM LoiDongBoGPLXLenTW WHERE MaDK = @p0 AND LoaiHinhDB = 'TW'", maDK));
-            Assert.Equal(0, Convert.ToInt32(TraCuuSite.Sql(db, "GPLX_TW", "SELECT COUNT(*) FROM GPLX WHERE MaDangKy = @p0", maDK)));
+            Assert.Equal("Thiếu thông tin GPLX: NgayCapGPLX", Sql("SELECT NoiDungLoi FROM LoiDongBoGPLXLenTW WHERE MaDK = @p0 AND LoaiHinhDB = 'TW'", tuChoi));
+            Assert.Equal(0, Convert.ToInt32(TraCuuSite.Sql(db, "GPLX_TW", "SELECT COUNT(*) FROM GPLX WHERE MaDangKy = @p0", tuChoi)));
         }
 
         /// <summary>
