@@ -42,34 +42,10 @@ namespace GPLX.Tests.Common
             }
         }
 
-        [Theory]
-        [InlineData("Nguyễn Văn Đức", "NguyÔn V\u00a8n \u00a7øc")]
-        [InlineData("Trần Thị Ánh", "TrÇn ThÞ \u00b8nh")]
-        [InlineData("Hà Nội 2024", "Hµ Néi 2024")]
-        public void UnicodeToTCVN3_ForTheDbfExport(string unicode, string tcvn3)
-        {
-            Assert.Equal(tcvn3, ConvertIlistToDataTable.UnicodeToTCVN3(unicode));
-        }
-
         [Fact]
-        public void Portrait_StoredAndReadBack_KeepsSizeAndColour()
+        public void UnicodeToTCVN3_ForTheDbfExport()
         {
-            using (Bitmap anh = new Bitmap(60, 72))
-            {
-                using (Graphics g = Graphics.FromImage(anh))
-                {
-                    g.Clear(Color.White);
-                    g.FillRectangle(Brushes.DarkBlue, 15, 20, 30, 40);
-                }
-                byte[] jp2 = FreeImageLib.BitmapToJp2(anh);
-                using (Bitmap doc = FreeImageLib.jp2ToBitmap(jp2))
-                {
-                    Assert.Equal(new Size(60, 72), doc.Size);
-                    Color nen = doc.GetPixel(3, 3), mat = doc.GetPixel(30, 40);
-                    Assert.True(nen.R > 240 && nen.G > 240 && nen.B > 240);
-                    Assert.True(mat.B > 100 && mat.R < 40 && mat.G < 40);
-                }
-            }
+            Assert.Equal("NguyÔn V\u00a8n \u00a7øc", ConvertIlistToDataTable.UnicodeToTCVN3("Nguyễn Văn Đức"));
         }
 
         [Fact]

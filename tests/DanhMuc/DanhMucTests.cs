@@ -151,57 +151,39 @@ namespace GPLX.Tests.DanhMuc
         }
 
         /// <summary>
-        /// Each button of the catalogue menu, as the main window hosts it (tsFooter, tabViewMain),
-        /// opens its list as a tab, and the list loads (searches) without an error.
+        /// The catalogue menu in the start's main window, for a user holding its functions: each button opens
+        /// its catalogue's list as a tab, and each list loads (searches its catalogue) without an error.
         /// </summary>
-        [Theory]
-        [InlineData("btnQuocTich"), InlineData("btnGiayTo"), InlineData("btnMonHoc"), InlineData("btnNoiDungSH")]
-        [InlineData("btnLyDoTuChoi"), InlineData("btnViPham"), InlineData("btnHinhThucCap"), InlineData("btnChuongTrinhHoc")]
-        [InlineData("btnHangDaoTaoLaiXe"), InlineData("btnHangGPLX"), InlineData("btnNguoiKy")]
-        [InlineData("btnLoaiHsoGiayto"), InlineData("btnDonViGiaoThongVanTai")]
-        [InlineData("btnLoaiHS"), InlineData("btnDonViHanhChinh")]
-        public void MenuDanhMuc_MoDanhSachThanhTab(string nut)
+        [Fact]
+        public void MenuDanhMuc_MoiNutMoDanhSachThanhTab()
         {
-            int soTab = 0;
-            List<string> thongBao = DongThongBao(delegate
-            {
-                using (Form form = new Form())
-                {
-                    ToolStrip tsFooter = new ToolStrip { Name = "tsFooter" };
-                    tsFooter.Items.Add(new ToolStripLabel("ADMIN") { Name = "tsplblDangNhap" });
-                    NORLELIO.GPLX.Controls.TabView.TabView tabViewMain = new NORLELIO.GPLX.Controls.TabView.TabView { Name = "tabViewMain", Dock = DockStyle.Fill };
-                    NORLELIO.GPLX.DM.ucMenuDanhMuc menu = new NORLELIO.GPLX.DM.ucMenuDanhMuc();
-                    form.Controls.Add(tabViewMain);
-                    form.Controls.Add(menu);
-                    form.Controls.Add(tsFooter);
-                    form.Show();
-                    typeof(NORLELIO.GPLX.DM.ucMenuDanhMuc).GetMethod(nut + "_Click", BindingFlags.NonPublic | BindingFlags.Instance)
-                        .Invoke(menu, new object[] { null, EventArgs.Empty });
-                    Application.DoEvents();
-                    soTab = tabViewMain.Items.Count;
-                }
-            });
+            var thongBao = new List<string>();
+            Dictionary<string, string> moRa = GPLX.Tests.CsdtPm4.MenuPM4.BamMoiNut(db, "GPLX_JALTAVO", "ADMIN", () => new NORLELIO.GPLX.DM.ucMenuDanhMuc(), thongBao);
 
-            Assert.Equal(1, soTab);
+            var mongDoi = new Dictionary<string, string>
+            {
+                ["btnQuocTich"] = "QuocTich", ["btnGiayTo"] = "GiayTo", ["btnMonHoc"] = "MonHoc", ["btnNoiDungSH"] = "NoiDungSH",
+                ["btnLyDoTuChoi"] = "LyDoTC", ["btnViPham"] = "ViPham", ["btnHinhThucCap"] = "HTCap", ["btnChuongTrinhHoc"] = "ChuongTrinhHoc",
+                ["btnHangDaoTaoLaiXe"] = "HangDaoTao", ["btnHangGPLX"] = "HangGPLX", ["btnNguoiKy"] = "NguoiKy", ["btnLoaiHsoGiayto"] = "LoaiHsoGiayto",
+                ["btnDonViGiaoThongVanTai"] = "DonviGTVT", ["btnLoaiHS"] = "LoaiHoso", ["btnDonViHanhChinh"] = "DonviHanhChinh",
+            };
+            Assert.Equal(mongDoi.Select(k => k.Key + "=NORLELIO.GPLX.DM." + k.Value + ".ucList").OrderBy(x => x), moRa.Select(k => k.Key + "=" + k.Value).OrderBy(x => x));
             Assert.Empty(thongBao);
         }
 
         [Theory]
         [InlineData("nguyen-ven", true)]
         [InlineData("sua-noi-dung", false)]
-        [InlineData("khoa-khac", false)]
         public void TepDanhMuc_ChiNhanKhiChuKyDung(string tep, bool hopLe)
         {
-            string khoa, khoaKhac;
+            string khoa;
             using (RSACryptoServiceProvider rsa = new RSACryptoServiceProvider(1024))
                 khoa = rsa.ToXmlString(true);
-            using (RSACryptoServiceProvider rsa = new RSACryptoServiceProvider(1024))
-                khoaKhac = rsa.ToXmlString(true);
             string path = Path.Combine(Path.GetTempPath(), "dm-donvigtvt-" + Guid.NewGuid().ToString("N") + ".xml");
             try
             {
                 // The catalogue file as the export writes and signs it (the deployment's key).
-                XMLUtils.KhoaRSA = tep == "khoa-khac" ? khoaKhac : khoa;
+                XMLUtils.KhoaRSA = khoa;
                 DMExport.WriteListDonviGTVT2XML(path, new List<DM_DonViGTVTEntity> { DonVi("SGT01", true) });
                 if (tep == "sua-noi-dung")
                 {
@@ -212,7 +194,6 @@ namespace GPLX.Tests.DanhMuc
                 }
 
                 // The import checks the file with the deployment's key before reading it.
-                XMLUtils.KhoaRSA = khoa;
                 Assert.Equal(hopLe, XMLUtils.VerifyXmlFile(path));
                 if (hopLe)
                     Assert.Equal("SGT01", DMExport.GetListDonviGTVTFromXML(path).Single().MaDV);

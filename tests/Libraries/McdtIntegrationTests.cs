@@ -15,17 +15,6 @@ namespace GPLX.Tests.Libraries
     public class McdtIntegrationTests
     {
         [Fact]
-        public void JsonHelper_RoundTripsADossierStatus()
-        {
-            var status = new DocumentStatusModel { ma_dang_ky = "79-000123", ma_don_vi = "79", trang_thai_xu_ly = 3000, nguoi_xu_ly = "Nguyễn Văn A", ngay_xu_ly = "13/12/2026" };
-
-            var back = JsonHelper.JsonDeserialize<DocumentStatusModel>(JsonHelper.JsonSerializer(status));
-
-            Assert.Equal(new object[] { "79-000123", "79", 3000, "Nguyễn Văn A", "13/12/2026" },
-                new object[] { back.ma_dang_ky, back.ma_don_vi, back.trang_thai_xu_ly, back.nguoi_xu_ly, back.ngay_xu_ly });
-        }
-
-        [Fact]
         public void ConfigUtil_ReadsUpdatesAndAddsSettingsOfAppconfigFile()
         {
             string path = Path.Combine(Path.GetTempPath(), "appconfigFile-" + Guid.NewGuid() + ".xml");

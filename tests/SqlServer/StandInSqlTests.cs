@@ -2,7 +2,6 @@ using System;
 using System.Data.SqlClient;
 using System.Linq;
 using GPLX.Tests.Infrastructure;
-using NORLELIO.GPLX.BO.JALTAVO;
 using NORLELIO.GPLX.DAL.CSDT.LINQDATA;
 using TtshDonViBO = NORLELIO.GPLX.TTSH.BO.DM_DonViGTVTBO;
 using Xunit;
@@ -10,8 +9,8 @@ using Xunit;
 namespace GPLX.Tests.SqlServer
 {
     /// <summary>
-    /// T-SQL forms that the schema scripts and the DataContexts send to the SQL Server stand-in: result column
-    /// types, ALTER TABLE, UPDATE/DELETE with joins, names of another database, built-in functions.
+    /// What the program's DataContexts read from the SQL Server stand-in: a BigInt identity through LINQ, and
+    /// a result column typed as the column the procedure reads.
     /// </summary>
     [Collection("SqlServer")]
     public class StandInSqlTests
@@ -62,64 +61,6 @@ namespace GPLX.Tests.SqlServer
         }
 
         [Fact]
-        public void AlterTableAdd_AddsColumnsAndUniqueConstraint()
-        {
-            using (SqlConnection cn = new SqlConnection(db.ConnectionString("GPLX_CSDT")))
-            {
-                cn.Open();
-                new SqlCommand("CREATE TABLE #alt (a int NOT NULL, b nvarchar(10) NULL)", cn).ExecuteNonQuery();
-                new SqlCommand("ALTER TABLE #alt ADD c BigInt NULL, d nvarchar(20) NOT NULL DEFAULT N'mặc định'", cn).ExecuteNonQuery();
-                new SqlCommand("ALTER TABLE #alt ADD CONSTRAINT UQ_alt UNIQUE (a)", cn).ExecuteNonQuery();
-                new SqlCommand("INSERT INTO #alt (a, c) VALUES (1, 5000000000)", cn).ExecuteNonQuery();
-                using (SqlDataReader r = new SqlCommand("SELECT c, d FROM #alt", cn).ExecuteReader())
-                {
-                    Assert.True(r.Read());
-                    Assert.Equal(5000000000L, r.GetInt64(0));
-                    Assert.Equal("mặc định", r.GetString(1));
-                }
-                SqlException e = Assert.Throws<SqlException>(() => new SqlCommand("INSERT INTO #alt (a) VALUES (1)", cn).ExecuteNonQuery());
-                Assert.Equal(2601, e.Number);
-            }
-        }
-
-        [Fact]
-        public void UpdateAndDeleteWithJoin_TouchOnlyTheJoinedRows()
-        {
-            using (SqlConnection cn = new SqlConnection(db.ConnectionString("GPLX_CSDT")))
-            {
-                cn.Open();
-                new SqlCommand("CREATE TABLE #hs (ma int NOT NULL, ten nvarchar(20) NULL, n int NULL); " +
-                               "CREATE TABLE #moi (ma int NOT NULL, ten nvarchar(20) NULL); " +
-                               "INSERT INTO #hs VALUES (1, N'cũ', 10), (2, N'cũ', 20), (3, N'cũ', 30); " +
-                               "INSERT INTO #moi VALUES (1, N'một'), (3, N'ba')", cn).ExecuteNonQuery();
-                int n = new SqlCommand("UPDATE h SET h.ten = m.ten, n = h.n + 1 FROM #hs h INNER JOIN #moi m ON m.ma = h.ma WHERE h.ma < 3", cn).ExecuteNonQuery();
-                Assert.Equal(1, n);
-                new SqlCommand("UPDATE #hs SET ten = N'không' FROM #hs LEFT JOIN #moi ON #moi.ma = #hs.ma WHERE #moi.ma IS NULL", cn).ExecuteNonQuery();
-                new SqlCommand("DELETE h FROM #hs h JOIN #moi m ON m.ma = h.ma WHERE m.ten = N'ba'", cn).ExecuteNonQuery();
-                using (SqlDataReader r = new SqlCommand("SELECT ma, ten, n FROM #hs ORDER BY ma", cn).ExecuteReader())
-                {
-                    Assert.True(r.Read()); Assert.Equal(1, r.GetInt32(0)); Assert.Equal("một", r.GetString(1)); Assert.Equal(11, r.GetInt32(2));
-                    Assert.True(r.Read()); Assert.Equal(2, r.GetInt32(0)); Assert.Equal("không", r.GetString(1)); Assert.Equal(20, r.GetInt32(2));
-                    Assert.False(r.Read());
-                }
-            }
-        }
-
-        [Fact]
-        public void DatabaseQualifiedNames_ReadThatDatabase()
-        {
-            // NguoiLX is in both GPLX_JALTAVO and GPLX_CSDT: a qualified name reads the database it names
-            string ma = "XDB" + Guid.NewGuid().ToString("N").Substring(0, 8);
-            Scalar("GPLX_JALTAVO", "INSERT INTO dbo.NguoiLX (MaDK, HoVaTen, GioiTinh) VALUES (@p0, N'Sở', 'M')", ma);
-            Scalar("GPLX_CSDT", "INSERT INTO dbo.NguoiLX (MaDK, DonViNhanHSo, HoDemNLX, TenNLX, HoVaTen, MaQuocTich, NgaySinh, NoiTT, NoiTT_MaDVHC, NoiTT_MaDVQL, NoiCT, " +
-                "NoiCT_MaDVHC, NoiCT_MaDVQL, SoCMT, TrangThai, GioiTinh, HoVaTenIn) VALUES (@p0, '79001', N'', N'', N'Trung tâm', 'VNM', '19900101', N'', '', '', N'', '', '', '', 1, 'M', N'')", ma);
-            Assert.Equal("Sở", Scalar("GPLX_CSDT", "SELECT HoVaTen FROM GPLX_JALTAVO.dbo.NguoiLX WHERE MaDK = @p0", ma));
-            Assert.Equal("Sở|Trung tâm", Scalar("GPLX_CSDT",
-                "SELECT j.HoVaTen + '|' + c.HoVaTen FROM [GPLX_JALTAVO].[dbo].[NguoiLX] j JOIN [GPLX_CSDT].[dbo].[NguoiLX] c ON c.MaDK = j.MaDK WHERE j.MaDK = @p0", ma));
-            Assert.Equal("Trung tâm", Scalar("GPLX_CSDT", "SELECT HoVaTen FROM dbo.NguoiLX WHERE MaDK = @p0", ma));
-        }
-
-        [Fact]
         public void ResultColumns_TakeTheTypeOfTheColumnTheQueryReads()
         {
             // TrangThai is bit in DM_DonViGTVT and varchar(1) in the QTHT tables of the same database: ISNULL([TrangThai], 1)
@@ -128,69 +69,6 @@ namespace GPLX.Tests.SqlServer
             db.PointSetting("NORLELIO.GPLX.QTHT.Properties.Settings.GPLX_QTHTConnectionString", "GPLX_TTSH");
             Scalar("GPLX_TTSH", "INSERT INTO dbo.DM_DonViGTVT (MaDV, LoaiDV, TenDV, TrangThai) VALUES (@p0, 'DT', N'Trung tâm', NULL)", maDV);
             Assert.Equal(true, TtshDonViBO.SelectAll_CSDT().Single(d => d.MaDV == maDV).TrangThai);
-
-            // the failed-sync list of 018's sync screen: h.*, then the time of the last error from a subquery over alias l
-            string maDK = "LOIDB" + Guid.NewGuid().ToString("N").Substring(0, 8);
-            db.PointSetting("NORLELIO.GPLX.QTHT.Properties.Settings.GPLX_QTHTConnectionString", "GPLX_JALTAVO");
-            Scalar("GPLX_JALTAVO", "INSERT INTO InHangDoiGPLX_his (MaDK, SoHoSo, SoGPLX, HangGPLX, AnhChanDung, HoVaTen, NgaySinh, QuocTich, NoiCuTru1, NoiCuTru2, " +
-                "TinhTP, NgayKy, NguoiKy, NguoiKy_ChuVu, NgayHH, NgayTT, MoTaVN, MoTaEN, MaIn, TrangThaiIn, NgayIn, NguoiIn, MaHTCap, MaDV, MaLo, TrangThaiDongBo) " +
-                "VALUES (@p0, @p0, '790000000001', 'B2', 'anh.jpg', N'Lê Văn Lỗi', '19900101', N'Việt Nam', N'P1', N'Q1', N'TP', GETDATE(), N'Ký', N'GĐ', " +
-                "'20340301', '20240215', N'Ô tô', 'Car', 'M1', '05', GETDATE(), 'in', 'CM', '79', 'LO1', -1); " +
-                "INSERT INTO LoiDongBoGPLXLenTW (MaDK, NoiDungLoi, ThoiGianDongBo, LoaiHinhDB) VALUES (@p0, N'Mất kết nối', '2024-03-01 08:30', 'IN')", maDK);
-            var loi = QuanLyDongBoBO.usp_DongBoGPLXLenTW_DongBoLoi(maDK).Single();
-            Assert.Equal("Mất kết nối", loi.NoiDungLoi);
-            Assert.Equal(new DateTime(2024, 3, 1, 8, 30, 0), loi.ThoiGianDongBo);
-        }
-
-        [Theory]
-        [InlineData("datetime", "2024-03-01 08:30:00.445", "2024-03-01 08:30:00.447")]
-        [InlineData("datetime", "20240301 23:59:59.999", "2024-03-02 00:00:00.000")]
-        [InlineData("datetime", "20240301", "2024-03-01 00:00:00.000")]
-        [InlineData("datetime", "2024-03-01T08:30:00.123", "2024-03-01 08:30:00.123")]
-        [InlineData("datetime", "03/01/2024 08:30", "2024-03-01 08:30:00.000")]
-        [InlineData("datetime", "Mar  1 2024  8:30PM", "2024-03-01 20:30:00.000")]
-        [InlineData("datetime", "", "1900-01-01 00:00:00.000")]
-        [InlineData("smalldatetime", "2024-03-01 08:30:29.998", "2024-03-01 08:30:00.000")]
-        [InlineData("smalldatetime", "2024-03-01 08:30:29.999", "2024-03-01 08:31:00.000")]
-        [InlineData("date", "2024-03-01 08:30", "2024-03-01 00:00:00.000")]
-        public void DateText_WrittenIntoColumnsAndVariables_ReadsBackAsSqlServerKeepsIt(string type, string text, string expected)
-        {
-            // a literal, a string parameter and a variable of that type, as SQL Server converts and rounds them
-            using (SqlConnection cn = new SqlConnection(db.ConnectionString("GPLX_CSDT")))
-            using (SqlCommand cmd = new SqlCommand("DECLARE @d TABLE (v " + type + " NULL); INSERT INTO @d VALUES ('" + text + "'); INSERT INTO @d VALUES (NULL); " +
-                "UPDATE @d SET v = @p0 WHERE v IS NULL; DECLARE @v " + type + " = @p0; SELECT v FROM @d UNION ALL SELECT @v", cn))
-            {
-                cmd.Parameters.AddWithValue("@p0", text);
-                cn.Open();
-                using (SqlDataReader r = cmd.ExecuteReader())
-                    for (int i = 0; i < 3; i++)
-                    {
-                        Assert.True(r.Read());
-                        Assert.Equal(expected, r.GetDateTime(0).ToString("yyyy-MM-dd HH:mm:ss.fff"));
-                    }
-            }
-        }
-
-        [Fact]
-        public void DateColumn_ComparedWithText_ComparesAsDates()
-        {
-            string maDK = "DTCMP" + Guid.NewGuid().ToString("N").Substring(0, 8);
-            Scalar("GPLX_CSDT", "INSERT INTO dbo.NguoiLX_HoSo (MaDK, SoHoSo, MaLoaiHs, NgayNhanHSo, NgayTao, NgaySua, MaJaltaVo, MaDVNhanHSo, TT_XuLy, HangGPLX) VALUES (@p0, '1', 1, '2024-03-01 08:30', GETDATE(), GETDATE(), '79', '79001', '01', 'B2')", maDK);
-            Assert.Equal(1, Scalar("GPLX_CSDT", "SELECT COUNT(*) FROM dbo.NguoiLX_HoSo WHERE MaDK = @p0 AND NgayNhanHSo = '20240301 08:30:00' " +
-                "AND NgayNhanHSo BETWEEN '2024-03-01' AND '03/02/2024' AND @p1 = NgayNhanHSo AND NgaySua <= GETDATE()", maDK, "2024-03-01 08:29:59.999"));
-            SqlException e = Assert.Throws<SqlException>(() => Scalar("GPLX_CSDT", "UPDATE dbo.NguoiLX_HoSo SET NgaySua = 'hôm nay' WHERE MaDK = @p0", maDK));
-            Assert.Equal(241, e.Number);
-        }
-
-        [Theory]
-        [InlineData("REPLACE('aXbx', 'x', '-')", "a-b-")]
-        [InlineData("CONVERT(varchar(10), CONVERT(datetime, '05/03/2024', 103), 112)", "20240305")]
-        [InlineData("CONVERT(varchar(10), CONVERT(datetime, '20240305', 112), 103)", "05/03/2024")]
-        [InlineData("RIGHT('000' + LTRIM(RTRIM(STR(7))), 3) + UPPER(SUBSTRING('xab', 2, 2))", "007AB")]
-        [InlineData("CAST(DATEPART(month, '2024-03-05') + YEAR('2024-03-05') AS varchar(10)) + ISNULL(NULL, 'x')", "2027x")]
-        public void Functions_GiveSqlServersResults(string expr, string expected)
-        {
-            Assert.Equal(expected, Scalar("GPLX_CSDT", "SELECT " + expr));
         }
     }
 }

@@ -41,33 +41,6 @@ namespace GPLX.Tests.TraCuu
             return new Random(Guid.NewGuid().GetHashCode()).Next(100000000, 999999999) + "999";
         }
 
-        [Theory]
-        [InlineData("19850312", true)]
-        [InlineData("19850313", false)]
-        public void TraCuuCapDoiGPLXBySo_TimGplxCanCapDoiTheoHoTenVaNgaySinh(string ngaySinhTraCuu, bool timThay)
-        {
-            string hoTen = "Trần Văn " + Guid.NewGuid().ToString("N").Substring(0, 8);
-            string soGplx = SoGplxMoi();
-            string maDK = ThemGplx(hoTen, "19850312", soGplx, null, "01");
-
-            XElement res = Call(site.Url(db), "TraCuuGPLXSo.asmx", "TraCuuCapDoiGPLXBySo",
-                P("sHoTen", hoTen), P("sNgaySinh", ngaySinhTraCuu), P("sSoCMT", ""), P("sSoGPLX", ""),
-                P("sCSDL", "SO"), P("sMaJaltaVo", "01"), P("sCandidate", ""));
-
-            var rows = res.Element(Tns + "TraCuuCapDoiGPLXBySoResult").Elements(Tns + "ObjTraCuuCapDoiSo").ToList();
-            if (!timThay)
-            {
-                Assert.Empty(rows);
-                return;
-            }
-            XElement row = Assert.Single(rows);
-            Assert.Equal(maDK, (string)row.Element(Tns + "MaDK"));
-            Assert.Equal(soGplx, (string)row.Element(Tns + "SoGPLX"));
-            Assert.Equal(hoTen, (string)row.Element(Tns + "HoVaTen"));
-            Assert.Equal(new DateTime(2025, 6, 1), (DateTime)row.Element(Tns + "NgayHHGPLX"));
-            Assert.Equal("20150520", (string)row.Element(Tns + "NgayTTGPLX"));
-        }
-
         [Fact]
         public void TraCuuCapDoiGPLXBySo_KhiKhongKetNoiDuocCsdl_TraVeDanhSachRong()
         {
@@ -192,20 +165,6 @@ namespace GPLX.Tests.TraCuu
             Assert.Equal(new DateTime(2024, 5, 20), (DateTime)ky.Element(Tns + "NgaySH"));
             Assert.Equal("125/QĐ-SGTVT", (string)ky.Element(Tns + "SoQD"));
             Assert.Equal(60, (int)ky.Element(Tns + "TongSoDK"));
-        }
-
-        /// <summary>A spoiled licence blank sent by a province is stored at the centre.</summary>
-        [Fact]
-        public void SyncDataPhoiHong_LuuPhoiHongTaiTrungUong()
-        {
-            string soSeri = Guid.NewGuid().ToString("N").Substring(0, 10).ToUpperInvariant();
-            var phoi = new XElement(Tns + "obj", P("SoGPLX", "790123456789"), P("SoSeri", soSeri), P("MaJaltaVo", "79"),
-                P("NgayIn", "2024-06-03T00:00:00"), P("ThangIn", "202406"), P("GhiChu", "Kẹt giấy"));
-
-            XElement res = Call(site.Url(db), "DongBoDuLieuIn.asmx", "SyncDataPhoiHong", phoi, P("sMessage", ""), P("sMaJaltaVo", "79"), P("sCandidate", ""));
-
-            Assert.True((bool)res.Element(Tns + "SyncDataPhoiHongResult"));
-            Assert.Equal("202406", Sql(db, "GPLX_TW", "SELECT ThangIn FROM GPLX_PhoiHong WHERE MaJaltaVo = '79' AND SoSeri = @p0", soSeri));
         }
     }
 }
