@@ -62,17 +62,21 @@ namespace GPLX.Tests.Ttsh
         [Fact]
         public void ImportSignedCandidateList_FromZip_SavesSessionAndCandidates()
         {
+            // a centre with no session yet this year: the list opens with an empty session box
+            Sql("DELETE FROM dbo.ThiSinh_KQSH; DELETE FROM dbo.ThiSinh; DELETE FROM dbo.KySH_BBTH; DELETE FROM dbo.KySH");
             string maKySH = NewKySH();
             string zip = CandidateList(maKySH, ".zip");
 
             var screen = new Screen<uc_TTSH_QLDanhSachSH>(new uc_TTSH_QLDanhSachSH());
             screen.Run(() =>
             {
+                Assert.Equal(new[] { "" }, ((IEnumerable<KySatHachModel>)screen.Get<ComboBox>("cboKySh").DataSource).Select(k => k.MaKySH).ToArray());
                 screen.ChooseFile("openFileDialog1", zip);
                 screen.Call("btnBrown_Click");
                 Assert.Equal(Path.ChangeExtension(zip, ".xml"), screen.Get<TextBox>("txtPathImport").Text);
                 screen.Call("btnImport_Click");
                 // the screen then lists the imported session
+                Assert.Equal(maKySH, screen.Get<ComboBox>("cboKySh").SelectedValue);
                 Assert.Equal(new[] { "001", "002" }, ((IEnumerable<ThiSinhEntity>)screen.Get<DataGridView>("dgvDSThiSinh").DataSource).Select(t => t.SoBaoDanh).ToArray());
             });
 
@@ -91,41 +95,6 @@ namespace GPLX.Tests.Ttsh
                     Assert.False(r.Read());
                 }
             }
-        }
-
-        [Fact]
-        public void FirstSessionOfTheYear_ListOpensImportsAndItsResultsExport()
-        {
-            // a centre with no session yet this year
-            Sql("DELETE FROM dbo.ThiSinh_KQSH; DELETE FROM dbo.ThiSinh; DELETE FROM dbo.KySH_BBTH; DELETE FROM dbo.KySH");
-            string maKySH = NewKySH();
-            string zip = CandidateList(maKySH, ".zip");
-
-            var list = new Screen<uc_TTSH_QLDanhSachSH>(new uc_TTSH_QLDanhSachSH());
-            list.Run(() =>
-            {
-                Assert.Equal(new[] { "" }, ((IEnumerable<KySatHachModel>)list.Get<ComboBox>("cboKySh").DataSource).Select(k => k.MaKySH).ToArray());
-                list.ChooseFile("openFileDialog1", zip);
-                list.Call("btnBrown_Click");
-                list.Call("btnImport_Click");
-                Assert.Equal(maKySH, list.Get<ComboBox>("cboKySh").SelectedValue);
-            });
-            Assert.Equal(new[] { "Thông báo" }, list.Captions);
-
-            Result(maKySH, "001", "L", 28, 30);
-            Result(maKySH, "002", "L", 20, 30);
-            var export = new Screen<uc_TTSH_KetXuatXML>(new uc_TTSH_KetXuatXML());
-            export.Run(() =>
-            {
-                export.Get<TextBox>("txtDuongDan").Text = dir;
-                DataGridView grid = export.Get<DataGridView>("dgvDSThiSinh");
-                Assert.Equal(maKySH, grid.Rows[0].Cells["MaKySH"].Value);
-                grid.Rows[0].Selected = true;
-                export.Call("btnXuatBC1_Click");
-            });
-            Assert.Equal(new[] { "Thông báo" }, export.Captions);
-            string xml = Directory.GetFiles(dir, "KQSH_" + MaTTSH + "_79_*.xml").Single();
-            Assert.Equal(new[] { "DK" + maKySH + "001", "DK" + maKySH + "002" }, DuLieuSHDAL.GetListKetQuaSHNguoiLX(xml).Select(n => n.MaDK).ToArray());
         }
 
         [Fact]
@@ -194,7 +163,10 @@ namespace GPLX.Tests.Ttsh
             screen.Run(() =>
             {
                 screen.Get<TextBox>("txtDuongDan").Text = dir;
-                screen.Call("CreateBC1_XML", maKySH);
+                DataGridView grid = screen.Get<DataGridView>("dgvDSThiSinh");
+                grid.ClearSelection();
+                grid.Rows.Cast<DataGridViewRow>().Single(r => maKySH.Equals(r.Cells["MaKySH"].Value)).Selected = true;
+                screen.Call("btnXuatBC1_Click");
             });
 
             Assert.Equal(new[] { "Thông báo" }, screen.Captions);
@@ -421,10 +393,9 @@ namespace GPLX.Tests.Ttsh
                 return (TC)Field(uc, name);
             }
 
-            public void Call(string method, params object[] args)
+            public void Call(string method)
             {
-                MethodInfo m = typeof(T).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic);
-                m.Invoke(uc, args.Length == 0 ? new object[] { null, EventArgs.Empty } : args);
+                typeof(T).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(uc, new object[] { null, EventArgs.Empty });
             }
         }
     }
