@@ -274,6 +274,51 @@ namespace GPLX.Tests.CsdtVpdk
             Assert.Contains(maDK, duLieu.Rows.Cast<System.Data.DataRow>().Select(r => (string)r["Mã đăng ký"]));
         }
 
+        /// <summary>
+        /// "Thu nhận chữ ký" of an international dossier in each intake form (ucMenuPM4Vpdk's, ucMenuPM4's,
+        /// ucMenuThuNhanHS's): the pad (stand-in) writes the signature into DUONGDAN_ANH_CHUKY's folder of the
+        /// day, which the form makes, and the form shows it and keeps its path.
+        /// </summary>
+        [Theory]
+        [InlineData(typeof(frmThuNhanHSSo))]
+        [InlineData(typeof(NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.frmThuNhanHSSo))]
+        [InlineData(typeof(NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER30.frmThuNhanHSSo))]
+        public void AnhChuKy_ThuNhanChoHoSoQuocTe_LuuVaHienThi(Type form)
+        {
+            string maDK = HoSo("01"), goc = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "gplx-chuky-" + Guid.NewGuid().ToString("N"));
+            Sql("INSERT INTO NguoiLX_Hoso_Quocte (MaDK) VALUES (@p0)", maDK);
+            DatThamSo("DUONGDAN_ANH_CHUKY", goc);
+            System.Drawing.Image hienThi = null;
+            ViettelSig.SigDialog.StandInSignature = new System.Drawing.Bitmap(40, 20);
+            try
+            {
+                List<string> thongBao = DongThongBao(delegate
+                {
+                    using (Form main = MainWindow())
+                    {
+                        Form frm = (Form)Activator.CreateInstance(form, "tester");
+                        frm.Show(main);
+                        Application.DoEvents();
+                        Get<TextBox>(frm, "txtMaDK").Text = maDK;
+                        Get<RadioButton>(frm, "rdbQuocTe").Checked = true;
+                        Click(frm, "btnThunhanAnhChukyNguoiLx");
+                        hienThi = Get<PictureBox>(frm, "picAnhChuKy").Image;
+                        frm.Close();
+                    }
+                });
+
+                Assert.True(thongBao.Count == 0, string.Join(" | ", thongBao));
+                string anh = (string)Sql("SELECT ANH_CHU_KY FROM NguoiLX_Hoso_Quocte WHERE MaDK = @p0", maDK);
+                Assert.Equal(System.IO.Path.Combine(goc, DateTime.Today.ToString("yyyyMMdd"), maDK + ".jpg"), System.IO.Path.GetFullPath(anh));
+                Assert.NotNull(hienThi);
+            }
+            finally
+            {
+                ViettelSig.SigDialog.StandInSignature = null;
+                try { System.IO.Directory.Delete(goc, true); } catch (System.IO.IOException) { }
+            }
+        }
+
         #region helpers
         private string HoSo(string trangThai)
         {

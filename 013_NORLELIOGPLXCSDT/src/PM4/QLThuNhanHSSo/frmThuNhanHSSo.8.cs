@@ -133,7 +133,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo
 
         private void btnThunhanAnhChukyNguoiLx_Click(object sender, EventArgs e)
         {
-            char chrPathNet = '\\';
+            char chrPathNet = Path.DirectorySeparatorChar;
             try
             {
                 // A record code and international mode are both required. Otherwise no capture

@@ -265,7 +265,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.Vpdk
         private void btnThunhanAnhChukyNguoiLx_Click(object sender, EventArgs e)
         {
 			//Create new file Anh_chu_ky\<Ngày hệ thống>\<ma_dk>.jpg
-			string divideSep = "\\";
+			string divideSep = Path.DirectorySeparatorChar.ToString();
 			try
 			{
 				if (!string.IsNullOrEmpty(this.txtMaDK.Text) && this.rdbQuocTe.Checked)

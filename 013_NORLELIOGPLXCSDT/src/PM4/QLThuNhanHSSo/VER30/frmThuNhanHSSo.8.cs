@@ -92,7 +92,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER30
 
         private void btnThunhanAnhChukyNguoiLx_Click(object sender, EventArgs e)
         {
-            const string DIRECTORY_SEPARATOR_CHARACTER = "\\";
+            string DIRECTORY_SEPARATOR_CHARACTER = Path.DirectorySeparatorChar.ToString();
             try
             {
                 #region Check dieu kien
