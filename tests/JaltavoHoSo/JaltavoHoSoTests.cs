@@ -23,7 +23,8 @@ using Xunit;
 namespace GPLX.Tests.JaltavoHoSo
 {
     // PM5 issue/renewal applications of 018 (ucQLHoSoCapDoiGplx) against the SQL Server stand-in
-    // (GPLX_JALTAVO): applications approved and rejected through the screen's own buttons, the approved
+    // (GPLX_JALTAVO): applications approved, rejected and sent back with an error (ticked, with the reason
+    // typed in the "Gửi lỗi" list) through the screen's own buttons, the approved
     // list exported to Excel, an offline application file received with its portrait or, when its signature
     // does not match, refused, and the "Quản lý GPLX" submenu opening its screens.
     [Collection("SqlServer")]
@@ -64,16 +65,22 @@ namespace GPLX.Tests.JaltavoHoSo
         }
 
         [Fact]
-        public void ApproveAndReject_ThroughTheScreen_ChangeStatusAndLogTheStep()
+        public void ApproveRejectAndSendBack_ThroughTheScreen_ChangeStatusAndLogTheStep()
         {
-            string duyet = HoSo("Nguyễn Văn An"), tuChoi = HoSo("Trần Thị Bình"), cho = HoSo("Lê Văn Cường");
+            string duyet = HoSo("Nguyễn Văn An"), tuChoi = HoSo("Trần Thị Bình"), cho = HoSo("Lê Văn Cường"), loi = HoSo("Phan Văn Lộc");
 
             var screen = new Screen(new ucQLHoSoCapDoiGplx());
+            screen.OnDialog = f =>
+            {
+                var list = (DataGridView)f.Controls.Find("dgvDanhSachHoSoGuiLoi", true).Single();
+                list.Rows[0].Cells["NoiDungLoi"].Value = "Ảnh chân dung mờ";
+                ((Button)f.Controls.Find("cmdGuiLoi", true).Single()).PerformClick();
+            };
             screen.Run(() =>
             {
                 screen.Call("cmdTimKiem_Click");
                 var grid = screen.Get<DataGridView>("dgvDanhSachHoSoGPLX");
-                Assert.Equal(new[] { cho, duyet, tuChoi }.OrderBy(x => x), MaDKs(grid).OrderBy(x => x));
+                Assert.Equal(new[] { cho, duyet, tuChoi, loi }.OrderBy(x => x), MaDKs(grid).OrderBy(x => x));
                 // the detail panel shows the first row's application
                 Assert.Equal(MaDKs(grid)[0], screen.Get<TextBox>("txtMaDK_Detail").Text);
 
@@ -81,7 +88,10 @@ namespace GPLX.Tests.JaltavoHoSo
                 screen.Call("btnDuyetHoSo_Click");
                 Select(grid, tuChoi);
                 screen.Call("btnReject_Click");
-                // both left the list of applications awaiting approval
+                // "Gửi lỗi" sends the ticked rows (the grid's first column)
+                grid.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["MaDK"].Value == loi).Cells[0].Value = true;
+                screen.Call("cmdGuiLoi_Click");
+                // all three left the list of applications awaiting approval
                 Assert.Equal(new[] { cho }, MaDKs(grid));
             });
 
@@ -91,6 +101,9 @@ namespace GPLX.Tests.JaltavoHoSo
             Assert.Equal(new object[] { "00" }, Row("SELECT TT_XuLy FROM dbo.NguoiLX_HoSo WHERE MaDK = @p0", tuChoi));
             Assert.Equal(new object[] { 0, User }, Row("SELECT TT_Xuly, NguoiPheduyet FROM dbo.Nguoilx_PheduyetCapdoi WHERE MaDK = @p0", tuChoi));
             Assert.Equal(new object[] { "32" }, Row("SELECT TT_XuLy FROM dbo.NguoiLX_HoSo WHERE MaDK = @p0", cho));
+            Assert.Contains("Gửi thành công thông tin hồ sơ lỗi.", screen.Messages);
+            Assert.Equal(new object[] { "15", "Ảnh chân dung mờ" }, Row("SELECT TT_XuLy, GhiChu FROM dbo.NguoiLX_HoSo WHERE MaDK = @p0", loi));
+            Assert.Equal(new object[] { 15, User }, Row("SELECT TT_Xuly, NguoiPheduyet FROM dbo.Nguoilx_PheduyetCapdoi WHERE MaDK = @p0", loi));
         }
 
         [Fact]
@@ -178,10 +191,26 @@ namespace GPLX.Tests.JaltavoHoSo
         }
 
         [Fact]
-        public void MenusQLGPLXAndQLDT_OpenAndQLGPLXOpensItsScreensAsTabs()
+        public void MenusQLGPLXAndQLDT_OpenTheirScreensAsTabs()
         {
-            var qldt = new Screen(new ucMenuQLDT());
-            qldt.Run(() => Assert.Equal(6, qldt.Get<Button>("cmdMatching").Parent.Controls.OfType<Button>().Count()));
+            // ucMenuQLDT: the signed-in user holds its functions; each of its six buttons opens its screen.
+            string nhom = "N" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            Sql("INSERT INTO QTHT_NSD_NhomNSD (IdUser, IdGroup) VALUES ('" + User + "', '" + nhom + "')");
+            foreach (string cn in new[] { "05", "0501", "050101", "050102", "050103", "050104", "05010" })
+                Sql("INSERT INTO QTHT_NhomCN (IdGroup, IdFunction) VALUES ('" + nhom + "', '" + cn + "')");
+            var tabQldt = new TabView { Name = "tabViewMain", Dock = DockStyle.Fill };
+            var qldt = new Screen(new ucMenuQLDT(), tabQldt);
+            qldt.Run(() =>
+            {
+                List<Button> nut = qldt.Get<Button>("cmdMatching").Parent.Controls.OfType<Button>().ToList();
+                Assert.Equal(6, nut.Count(b => b.Visible));
+                foreach (Button b in nut)
+                    b.PerformClick();
+                Application.DoEvents();
+                Assert.Equal(new[] { "uQuanLyLichHoc", "ucQuanLyBaoCao1", "ucQuanlyRpt1", "ucTiepNhanBC1", "ucTiepNhanBC2", "uc_MatchingReport1ToReport2" },
+                    tabQldt.Items.Select(i => i.Controls[0].GetType().Name).OrderBy(x => x, StringComparer.Ordinal).ToArray());
+            });
+            Assert.Empty(qldt.Messages);
 
             var tabViewMain = new TabView { Name = "tabViewMain", Dock = DockStyle.Fill };
             var screen = new Screen(new ucMenuQLGPLX(), tabViewMain);
@@ -198,6 +227,31 @@ namespace GPLX.Tests.JaltavoHoSo
                     tabViewMain.Items.Select(i => i.Controls[0].GetType()).ToArray());
             });
             Assert.Empty(screen.Messages);
+        }
+
+        /// <summary>
+        /// "In danh sách hồ sơ" of the applications screen opens frmInDSHSCapDoi, which prints the office's
+        /// applications awaiting approval through rptDSHoSoCapDoiChoPheDuyet; an approved one is left out.
+        /// </summary>
+        [Fact]
+        public void InDanhSachHoSo_InHoSoChoPheDuyetCuaNoiNhan()
+        {
+            string cho = HoSo("Ngô Thị Hà"), duyet = HoSo("Lý Văn Ích", "36");
+            CrystalDecisions.CrystalReports.Engine.ReportDocument rpt = null;
+            var mh = new ManHinh<ucQLHoSoCapDoiGplx>(() => new ucQLHoSoCapDoiGplx()) { User = User };
+            mh.KhiMo = f =>
+            {
+                if (!(f is frmInDSHSCapDoi)) return;
+                ((ComboBox)f.Controls.Find("cboDonviNhanHoso", true).Single()).SelectedValue = MaVp;
+                f.Controls.Find("btnIn", true).Cast<Button>().Single().PerformClick();
+                rpt = (CrystalDecisions.CrystalReports.Engine.ReportDocument)f.Controls.Find("crvDanhSach", true).Cast<CrystalDecisions.Windows.Forms.CrystalReportViewer>().Single().ReportSource;
+            };
+            mh.Run(() => mh.Call("btnInDanhSachHoso_Click"));
+            Assert.Equal(new[] { "In danh sách hồ sơ cấp đổi" }, mh.ThongBao.Select(t => t.Substring(0, t.IndexOf(':'))));
+            Assert.IsType<NORLELIO.GPLX.JALTAVO.PM5.Reports.rptDSHoSoCapDoiChoPheDuyet>(rpt);
+            var maDKs = Assert.Single(rpt.DataSourceTables).Rows.Cast<System.Data.DataRow>().Select(r => (string)r["MaDK"]).ToList();
+            Assert.Contains(cho, maDKs);
+            Assert.DoesNotContain(duyet, maDKs);
         }
 
         #region Data
@@ -267,7 +321,8 @@ namespace GPLX.Tests.JaltavoHoSo
         #endregion
 
         // The screen in a main window with the signed-in user in its footer, shown; message boxes are
-        // answered OK (their texts kept) and its file dialog is answered with the file given to ChooseFile.
+        // answered OK (their texts kept), its file dialog with the file given to ChooseFile and any other
+        // dialog, once, by OnDialog (run after the timer's tick, so the dialog's own message boxes are answered).
         private sealed class Screen
         {
             private readonly UserControl uc;
@@ -275,6 +330,8 @@ namespace GPLX.Tests.JaltavoHoSo
             private string file;
             private OpenFileDialog dialog;
             public readonly List<string> Messages = new List<string>();
+            public Action<Form> OnDialog;
+            private readonly HashSet<Form> answered = new HashSet<Form>();
 
             public Screen(UserControl uc, params Control[] others)
             {
@@ -314,6 +371,8 @@ namespace GPLX.Tests.JaltavoHoSo
                     Messages.Add(Field(f, "msgbox_text") as string ?? f.Text);
                     f.DialogResult = DialogResult.OK;
                 }
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && !f.GetType().Name.Contains("MessageBox") && OnDialog != null && answered.Add(f)).ToList())
+                    f.BeginInvoke((Action)(() => { try { OnDialog(f); } catch (Exception ex) { Messages.Add(ex.ToString()); f.Close(); } }));
                 // Mono's file dialog: type the name, press Open.
                 Form dlg = dialog == null ? null : Field(dialog, "form") as Form;
                 if (dlg != null && dlg.Visible)

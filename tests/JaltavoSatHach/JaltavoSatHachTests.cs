@@ -374,6 +374,7 @@ namespace GPLX.Tests.JaltavoSatHach
         /// The PM5 module menu in the main window, as the start shows it: "Quản lý sát hạch" puts the exam
         /// submenu in the function panel, whose buttons open their screens as tabs ("Biên bản đi kèm kỳ sát
         /// hạch" its own submenu, whose buttons open the two slips); a function the user lacks stays hidden.
+        /// Every button of the exam submenu is clicked.
         /// </summary>
         [Fact]
         public void MenuPM5_QuanLySatHach_MoCacManHinhSatHach()
@@ -381,10 +382,10 @@ namespace GPLX.Tests.JaltavoSatHach
             string so = Ma(2);
             DatThamSo("MA_SO_GTVT", so);
             ThemDonVi(so, so, "SO", "Sở GTVT " + so);
-            // The signed-in user's group holds the exam functions except "Quản lý sát hạch viên" (050203).
+            // The signed-in user's group holds the exam functions, not "Quản lý GPLX" (0503).
             string user = "u" + Ma(8), nhom = "N" + Ma(8);
             Sql("INSERT INTO QTHT_NSD_NhomNSD (IdUser, IdGroup) VALUES (@p0, @p1)", user, nhom);
-            foreach (string cn in new[] { "05", "0502", "050201", "050202", "050204", "050205", "050206" })
+            foreach (string cn in new[] { "05", "0502", "050201", "050202", "050203", "050204", "050205", "050206", "050207" })
                 Sql("INSERT INTO QTHT_NhomCN (IdGroup, IdFunction) VALUES (@p0, @p1)", nhom, cn);
             var tabView = new NORLELIO.GPLX.Controls.TabView.TabView { Name = "tabViewMain", Dock = DockStyle.Fill };
             var pnFunction = new Panel { Name = "pnFunction", Dock = DockStyle.Left, Width = 220 };
@@ -398,8 +399,8 @@ namespace GPLX.Tests.JaltavoSatHach
                 Control qlsh = pnFunction.Controls.Cast<Control>().Single();
                 Assert.IsType<NORLELIO.GPLX.JALTAVO.PM5.Controls.ucMenuQLSH>(qlsh);
                 Func<string, Button> nut = ten => (Button)qlsh.Controls[ten];
-                Assert.False(nut("cmdQLSatHachVien").Visible);
-                foreach (string ten in new[] { "cmdQLSatHachDK", "cmdLapKySatHach", "cmdCapNhatKQSH", "cmdPheDuyetKSH" })
+                Assert.False(pm5.Get<Button>("cmdQuanLyGPLX").Visible);
+                foreach (string ten in new[] { "cmdQLSatHachDK", "cmdLapKySatHach", "cmdCapNhatKQSH", "cmdPheDuyetKSH", "cmdTongHopKQSH", "cmdQLSatHachVien" })
                     nut(ten).PerformClick();
                 nut("cmdBienBanKemKSH").PerformClick();
                 Control sub = pnFunction.Controls.Cast<Control>().Single();
@@ -413,92 +414,36 @@ namespace GPLX.Tests.JaltavoSatHach
             });
             Assert.True(pm5.ThongBao.Count == 0, string.Join("\n", pm5.ThongBao));
             Assert.Equal(new[] { "Phiếu dự sát hạch, giấy hẹn trả GPLX", "Tổng hợp kết quả sát hạch chi tiết" }, bbsh.ToArray());
-            Assert.Equal(new[] { "ucQLSatHachLapKySatHach_MainNew", "ucQDToChucKySH", "ucQLSatHachCapNhatKetQuaSH", "ucQLPheDuyetKySatHach", "ucGiayHenSH", "ucTongHopKQSH_ChiTiet" },
+            Assert.Equal(new[] { "ucQLSatHachLapKySatHach_MainNew", "ucQDToChucKySH", "ucQLSatHachCapNhatKetQuaSH", "ucQLPheDuyetKySatHach", "ucTongHopKQSH_ChiTiet",
+                "ucQLSatHachVienList", "ucGiayHenSH", "ucTongHopKQSH_ChiTiet" },
                 manHinh);
         }
 
         /// <summary>
-        /// A screen of the program in a main window (signed-in user in tsFooter), its handlers called while a
-        /// timer answers the message boxes they open ("OK"/"Yes"), keeping their texts.
+        /// "Quản lý sát hạch viên": an examiner added through the screen gets a code under the Sở's and is
+        /// listed; deleted, it is gone.
         /// </summary>
-        private sealed class ManHinh<T> where T : UserControl
+        [Fact]
+        public void SatHachVien_ThemVaXoa()
         {
-            private readonly Func<T> tao;
-            private readonly Control[] khac;
-            private T uc;
-            public readonly List<string> ThongBao = new List<string>();
-
-            public ManHinh(Func<T> tao, params Control[] khac) { this.tao = tao; this.khac = khac; }
-
-            public T Control { get { return uc; } }
-
-            public string User = "admin";
-
-            /// <summary>Called with each other window (not a message box) before it is closed.</summary>
-            public Action<Form> KhiMo;
-
-            public void Run(Action buoc)
+            string so = Ma(2), ten = "SHV " + Ma(8);
+            DatThamSo("MA_SO_GTVT", so);
+            var mh = new ManHinh<ucQLSatHachVienList>(() => new ucQLSatHachVienList());
+            string ma = null;
+            mh.Run(() =>
             {
-                using (var form = new Form())
-                using (var t = new Timer { Interval = 100 })
-                {
-                    var footer = new ToolStrip { Name = "tsFooter" };
-                    footer.Items.Add(new ToolStripLabel(User) { Name = "tsplblDangNhap" });
-                    form.Controls.Add(footer);
-                    form.Controls.AddRange(khac);
-                    t.Tick += delegate { TraLoi(form); };
-                    // An error a screen lets out of an event (its Load) is kept instead of ending the program.
-                    System.Threading.ThreadExceptionEventHandler loi = (s, e) => ThongBao.Add("Lỗi: " + e.Exception);
-                    Application.ThreadException += loi;
-                    t.Start();
-                    uc = tao();
-                    form.Controls.Add(uc);
-                    form.Show();
-                    Application.DoEvents();
-                    try { buoc(); }
-                    finally { Application.ThreadException -= loi; }
-                }
-            }
-
-            private void TraLoi(Form host)
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f != host).ToList())
-                {
-                    // Mono's message box draws its text (field msgbox_text) instead of holding a Label.
-                    FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
-                    ThongBao.Add(f.Text + ": " + (text != null ? text.GetValue(f) : string.Join(" ", Tat(f).OfType<Label>().Select(l => l.Text))));
-                    FieldInfo buttons = f.GetType().GetField("msgbox_buttons", BindingFlags.Instance | BindingFlags.NonPublic);
-                    if (buttons != null)
-                    {
-                        MessageBoxButtons b = (MessageBoxButtons)buttons.GetValue(f);
-                        f.DialogResult = b == MessageBoxButtons.YesNo || b == MessageBoxButtons.YesNoCancel ? DialogResult.Yes : DialogResult.OK;
-                    }
-                    else
-                    {
-                        if (KhiMo != null) KhiMo(f);
-                        f.Close();
-                    }
-                }
-            }
-
-            private static IEnumerable<Control> Tat(Control c)
-            {
-                foreach (Control x in c.Controls)
-                {
-                    yield return x;
-                    foreach (Control y in Tat(x)) yield return y;
-                }
-            }
-
-            public TC Get<TC>(string name)
-            {
-                return (TC)typeof(T).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(uc);
-            }
-
-            public void Call(string method)
-            {
-                typeof(T).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(uc, new object[] { null, EventArgs.Empty });
-            }
+                mh.Get<TextBox>("txtHoTen").Text = ten;
+                mh.Get<TextBox>("txtChucVu").Text = "Sát hạch viên";
+                mh.Get<Button>("btnThem").PerformClick();
+                DataGridView g = mh.Get<DataGridView>("dgvSHV");
+                Assert.True(g.Rows.Count == 1, string.Join("\n", mh.ThongBao));
+                ma = (string)g.Rows[0].Cells["MaSHV"].Value;
+                mh.Get<Button>("btnXoa").PerformClick();
+                Assert.Empty(g.Rows.Cast<DataGridViewRow>());
+            });
+            Assert.StartsWith(so, ma);
+            Assert.Contains(mh.ThongBao, t => t.Contains("Đã thêm sát hạch viên " + ma));
+            Assert.Equal(0, Convert.ToInt32(Sql("SELECT COUNT(*) FROM SatHachVien WHERE HoTen = @p0", ten)));
         }
     }
 }
