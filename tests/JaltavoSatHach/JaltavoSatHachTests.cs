@@ -23,7 +23,7 @@ namespace GPLX.Tests.JaltavoSatHach
 {
     /// <summary>
     /// PM5 exam management of 018 against the SQL Server stand-in (GPLX_JALTAVO): a session planned with
-    /// a school's course, its candidates and their numbers; the session exported by the planning screen
+    /// schools' courses, their candidates and their numbers; the session exported by the planning screen
     /// to the exam centre's XML and the centre's results file read back and saved by the results screen;
     /// and the session times the planning checks refuse.
     /// </summary>
@@ -126,27 +126,12 @@ namespace GPLX.Tests.JaltavoSatHach
             return Tuple.Create(ky.Item1, csdt, maDK);
         }
 
-        [Fact]
-        public void LapKySH_ThiSinhCuaKhoaHocVaoKySHVaDuocSinhSoBaoDanh()
-        {
-            string tt = Ma(6);
-            ThemDonVi(tt, "79", "SH", "TTSH " + tt);
-            var ky = KySHCoThiSinh(tt, DateTime.Today.AddDays(3));
-
-            Assert.StartsWith("KSH", ky.Item1);
-            var daChon = new NguoiLX_HoSoBO().usp_NguoiLX_HoSo_SelectDanhSachThiSinh_LapKySH_DaChon(ky.Item1, "29");
-            Assert.Equal(new[] { ky.Item3[0] + "=001", ky.Item3[1] + "=002" }, daChon.Select(h => h.MaDK + "=" + h.SoBD).ToArray());
-            Assert.Equal(2, Convert.ToInt32(Sql("SELECT TongSoDK FROM KySH WHERE MaKySH = @p0", ky.Item1)));
-            // The other course's candidate stays out, still offered to a later session.
-            var conLai = new NguoiLX_HoSoBO().usp_NguoiLX_HoSo_SelectDanhSachThiSinh_LapKySH(0, ky.Item2, "", "", "", null);
-            Assert.Equal(new[] { ky.Item3[2] }, conLai.Select(h => h.MaDK).ToArray());
-        }
-
         /// <summary>
         /// The planning screen end to end with two schools: the session opened for editing, "Thêm CSĐT -
         /// khóa học" takes a course of each (the screen gives no licence class: the plan takes the course's),
-        /// "Thêm DS thí sinh" with "-- Tất cả --" lists the candidates of both schools, "Ghi lại" puts them in,
-        /// "Sinh SBD" numbers them and "Kết xuất XML" writes both out; "Sửa" and "Ghi lại" then move the session.
+        /// "Thêm DS thí sinh" with "-- Tất cả --" lists the candidates of both courses (not of another course),
+        /// "Ghi lại" puts them in, "Sinh SBD" numbers them and "Kết xuất XML" writes both out; "Sửa" and "Ghi lại"
+        /// then move the session.
         /// </summary>
         [Fact]
         public void LapKySH_HaiCSDTQuaManHinh_ThiSinhCaHaiTruongDuocSinhSoVaKetXuat()
@@ -161,6 +146,9 @@ namespace GPLX.Tests.JaltavoSatHach
                 ThemDonVi(csdt[i], so, "DT", "CSĐT " + csdt[i]);
                 ThemThiSinh(maDK[i], csdt[i], khoa[i], i == 0 ? "An" : "Bình");
             }
+            // a candidate of another course of the first school, not taken into this session
+            string khac = "C" + Ma(12);
+            ThemThiSinh(khac, csdt[0], Ma(10), "Cường");
             var ky = LapKySH(tt, DateTime.Today, 900);
 
             var lap = new ManHinh<ucQLSatHachLapKySatHach_MainNew>(() => new ucQLSatHachLapKySatHach_MainNew());
@@ -203,6 +191,7 @@ namespace GPLX.Tests.JaltavoSatHach
             Assert.Contains(lap.ThongBao, t => t.Contains("Cập nhật thông tin Kỳ sát hạch thành công."));
             Assert.Equal(DateTime.Today.AddDays(7).ToString("yyyyMMdd") + " 1330", Sql("SELECT CONVERT(varchar(8), NgaySH, 112) + ' ' + CAST(GioSH AS varchar(4)) FROM KySH WHERE MaKySH = @p0", ky.Item1));
             Assert.True(maDK.SequenceEqual(dsTim ?? new string[0]), string.Join("\n", lap.ThongBao));
+            Assert.Equal("28", Sql("SELECT TT_XuLy FROM NguoiLX_HoSo WHERE MaDK = @p0 AND MaKySH IS NULL", khac));
             Assert.Equal(2, Convert.ToInt32(Sql("SELECT COUNT(*) FROM KeHoachSH_CSDT WHERE MaKHSH = @p0 AND MaHangBang = 'B2' AND SoLuongThiSinh = 1", ky.Item2)));
             Assert.True(lap.ThongBao.Any(t => t.Contains("Kết xuất file dữ liệu thành công")), string.Join("\n", lap.ThongBao));
             List<XMLNguoiLX> thiSinh = DuLieuSHDAL.GetListNguoiLX(Directory.GetFiles(dir, "*.xml").Single());
