@@ -89,17 +89,13 @@ namespace GPLX.Tests.Xml
             Assert.Equal(new[] { "Đơn đề nghị", "Giấy khám sức khỏe" }, list[0].ListGiayTo.ConvertAll(g => g.TenGiayTo).ToArray());
         }
 
-        [Theory]
-        [InlineData("change")]
-        [InlineData("unsigned")]
-        public void VerifyXmlFile_RejectsAlteredOrForeignFiles(string fault)
+        // An altered file is refused by the screens that read these files (tests/JaltavoHoSo, tests/Ttsh); an
+        // unsigned one is refused too.
+        [Fact]
+        public void VerifyXmlFile_RejectsAnUnsignedFile()
         {
             string xml = Path.Combine(dir, "DK.xml");
-            DangKyDAL.WriteXML(xml, Header(), new List<XMLNguoiLX> { NguoiLX("D1", "An") });
-            if (fault == "change")
-                File.WriteAllText(xml, File.ReadAllText(xml).Replace("Nguyễn Văn An", "Nguyễn Văn Ân"));
-            else
-                File.WriteAllText(xml, "<DANG_KY><HEADER /></DANG_KY>");
+            File.WriteAllText(xml, "<DANG_KY><HEADER /></DANG_KY>");
             Assert.False(XMLUtils.VerifyXmlFile(xml));
         }
 
