@@ -10,7 +10,9 @@ namespace GPLX.Tests.Bo
 {
     /// <summary>
     /// 010's BO.CSDT against the SQL Server stand-in (database GPLX_CSDT): a licence file is received
-    /// and moved on in its processing (NguoiLX_HoSoBO -> 014's NguoiLX_HoSoDAL -> procedures).
+    /// and moved on in its processing (NguoiLX_HoSoBO -> 014's NguoiLX_HoSoDAL -> procedures), as the
+    /// intake screen's "Yêu cầu nhận ảnh" does; that button reads its folder from the program's .config
+    /// (appConfig), which under the test host is the host's, so the screen cannot be driven here.
     /// </summary>
     [Collection("SqlServer")]
     public class BoCsdtTests
