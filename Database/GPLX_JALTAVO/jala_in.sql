@@ -149,7 +149,7 @@ BEGIN
 	SET NOCOUNT ON;
 	DECLARE @NgayKy [datetime];
 	SET @NgayKy = CASE WHEN ISNULL(@p_Ngayky, '') = '' OR ISDATE(@p_Ngayky) = 0 THEN GETDATE() ELSE CONVERT([datetime], @p_Ngayky, 112) END;
-	SELECT hs.[MaDK], hs.[SoGPLXTmp], (SELECT TOP 1 CASE WHEN ISNUMERIC(p.[SoSeri]) = 1 THEN CAST(p.[SoSeri] AS [int]) END FROM [dbo].[InHangDoiGPLX_his] p WHERE p.[MaDK] = hs.[MaDK]) AS [SoSeri],
+	SELECT hs.[MaDK], hs.[SoGPLXTmp], CAST((SELECT TOP 1 CASE WHEN ISNUMERIC(p.[SoSeri]) = 1 THEN CAST(p.[SoSeri] AS [int]) END FROM [dbo].[InHangDoiGPLX_his] p WHERE p.[MaDK] = hs.[MaDK]) AS [int]) AS [SoSeri],
 		hs.[HangGPLX], ISNULL(hs.[DuongDanAnh], N'') AS [DuongDanAnh], ISNULL(n.[HoVaTen], N'') AS [HoVaTen], ISNULL(n.[HoVaTenIn], ISNULL(n.[HoVaTen], N'')) AS [HoVaTenIn],
 		ISNULL(n.[NgaySinh], '') AS [NgaySinh], q.[TenVN] AS [QuocTich], ISNULL(n.[NoiCT], N'') AS [NoiCuTru1], d.[TenDayDu] AS [NoiCuTru2],
 		ISNULL((SELECT TOP 1 [TenNganGon] FROM [dbo].[DM_DVHC] WHERE [MaDvhc] = hs.[MaJaltaVo]), (SELECT [TenDV] FROM [dbo].[DM_DonViGTVT] WHERE [MaDV] = hs.[MaJaltaVo])) AS [TinhTP],

@@ -480,7 +480,7 @@ BEGIN
         h.[NguoiTao] AS [NguoiTao], h.[NguoiSua] AS [NguoiSua], h.[NgayTao] AS [NgayTao],
         h.[NgaySua] AS [NgaySua], n.[HoVaTen] AS [HoVaTen], cs.[TenDV] AS [TenCSDT], so.[TenDV] AS [TenJaltaVo],
         nh.[TenDV] AS [TenDVNhanHSo], hoc.[TenDV] AS [TenDVHocLX], lh.[TenLoaiHS] AS [TenLoaiHS],
-            ROW_NUMBER() OVER (ORDER BY h.[NgayNhanHSo] DESC, h.[MaDK]) AS [RN], COUNT(*) OVER () AS [Tong]
+            ROW_NUMBER() OVER (ORDER BY h.[NgayNhanHSo] DESC, h.[MaDK]) AS [RN], CAST(COUNT(*) OVER () AS BigInt) AS [Tong]
           FROM [dbo].[NguoiLX_HoSo] h
           INNER JOIN [dbo].[NguoiLX] n ON n.[MaDK] = h.[MaDK]
           LEFT JOIN [dbo].[DM_DonViGTVT] cs ON cs.[MaDV] = h.[MaCSDT]
@@ -625,7 +625,7 @@ BEGIN
         lh.[TenLoaiHS] AS [TenLoaiHS], h.[MaHTCap] AS [MaHTcap], h.[NguoiKy] AS [Nguoiky],
         ISNULL(g.[MoTaVN], hg.[MoTaVN]) AS [MoTaVN], ISNULL(g.[MoTaEN], hg.[MoTaEN]) AS [MoTaEN],
         g.[NgayHHGPLX] AS [NgayHHGPLX],
-            ROW_NUMBER() OVER (ORDER BY h.[SoGPLXTmp], h.[MaDK]) AS [RN], COUNT(*) OVER () AS [Tong]
+            ROW_NUMBER() OVER (ORDER BY h.[SoGPLXTmp], h.[MaDK]) AS [RN], CAST(COUNT(*) OVER () AS BigInt) AS [Tong]
           FROM [dbo].[NguoiLX_HoSo] h
           INNER JOIN [dbo].[NguoiLX] n ON n.[MaDK] = h.[MaDK]
           LEFT JOIN [dbo].[DM_DonViGTVT] cs ON cs.[MaDV] = h.[MaCSDT]
@@ -723,7 +723,7 @@ CREATE PROCEDURE [dbo].[usp_NguoiLX_HoSo_ListHosoCapdoi]
 AS
 BEGIN
     SET NOCOUNT ON;
-    SELECT h.[MaDK], h.[SoHoSo], h.[MaCSDT], h.[MaJaltaVo], h.[MaDVNhanHSo], h.[NgayNhanHSo], h.[NguoiNhanHSo],
+    SELECT ROW_NUMBER() OVER (ORDER BY h.[NgayNhanHSo] DESC, h.[MaDK]) AS [PageNumber], h.[MaDK], h.[SoHoSo], h.[MaCSDT], h.[MaJaltaVo], h.[MaDVNhanHSo], h.[NgayNhanHSo], h.[NguoiNhanHSo],
         h.[NgayHenTra], h.[MaLoaiHs], h.[TT_XuLy], h.[DuongDanAnh], h.[ChatLuongAnh], h.[NgayThuNhanAnh],
         h.[NguoiThuNhanAnh], h.[SoGPLXDaCo], h.[HangGPLXDaCo], h.[DonViCapGPLXDaCo], h.[NoiCapGPLXDaCo],
         h.[NgayCapGPLXDaCo], h.[NgayHHGPLXDaCo], h.[DonViHocLX], h.[NamHocLX], h.[HangGPLX], h.[SoNamLX],
@@ -862,7 +862,9 @@ BEGIN
         t.[KetQua_LyThuyet], t.[NhanXet_LyThuyet], t.[KetQua_Hinh], t.[NhanXet_Hinh], t.[KetQua_Duong],
         t.[NhanXet_Duong], t.[KetQuaSH], t.[SoQDTT], t.[NgayQDTT], t.[GhiChu], t.[NguoiTao], t.[NguoiSua],
         t.[NgayTao], t.[NgaySua], t.[SoGPLXTmp], t.[NgayKTBC1], t.[NguoiKTBC1], t.[NgayKTBC2], t.[NguoiKTBC2],
-        t.[MaIn], t.[KetQuaDoiSanhTW], t.[GhiChuKQDSTW], t.[ChuKy], t.[TrangThai], t.[MaHTCap], t.[NguoiKy]
+        t.[MaIn], t.[KetQuaDoiSanhTW], t.[GhiChuKQDSTW], t.[ChuKy], t.[TrangThai], t.[MaHTCap], t.[NguoiKy],
+        t.[IDs], t.[TT_XuLy_Old], t.[KQ_BC1], t.[KQ_BC1_GhiChu], t.[MaLo],
+        CAST(NULL AS VarChar(2000)) AS [VerifyData], CAST(NULL AS VarChar(2000)) AS [VerifyKey]
     FROM [dbo].[NguoiLX_HoSo] t
     ORDER BY t.[MaDK];
 END
@@ -882,8 +884,9 @@ BEGIN
         t.[NgayCapCMT] AS [NgayCapCMT], t.[NoiCapCMND] AS [NoiCapCMND], t.[QuocTich] AS [QuocTich],
         t.[NoiTT] AS [NoiTT], t.[NoiCT] AS [NoiCT], t.[NoiHocGPLX] AS [NoiHocGPLX],
         t.[SoGPLXDaCo] AS [SoGPLXDaCo], t.[DonViCapGPLXDaCo] AS [DonViCapGPLXDaCo],
-        t.[NgayCapGPLXDaCo] AS [NgayCapGPLXDaCo], t.[NoiCapGPLXDaCo] AS [NoiCapGPLXDaCo]
-    FROM (SELECT h.[MaDK], n.[HoVaTen] AS [hovaten],
+        t.[NgayCapGPLXDaCo] AS [NgayCapGPLXDaCo], t.[NoiCapGPLXDaCo] AS [NoiCapGPLXDaCo],
+        t.[RN] AS [RowNumber], t.[NamHoc] AS [NamHoc], t.[TotalRows] AS [TotalRows]
+    FROM (SELECT h.[MaDK], n.[HoVaTen] AS [hovaten], h.[NamHocLX] AS [NamHoc], CAST(COUNT(*) OVER () AS BigInt) AS [TotalRows],
         SUBSTRING(n.[NgaySinh], 7, 2) + '/' + SUBSTRING(n.[NgaySinh], 5, 2) + '/' + LEFT(n.[NgaySinh], 4) AS [NgaySinh],
         n.[SoCMT] AS [SoCMT], CONVERT(VarChar(10), n.[NgayCapCMT], 103) AS [NgayCapCMT],
         n.[NoiCapCMT] AS [NoiCapCMND], qt.[TenVN] AS [QuocTich], n.[NoiTT] AS [NoiTT], n.[NoiCT] AS [NoiCT],
@@ -1626,7 +1629,7 @@ CREATE PROCEDURE [dbo].[usp_NguoiLX_HoSo_Select_By_MaKH_BC1]
 AS
 BEGIN
     SET NOCOUNT ON;
-    SELECT t.[MaDK], t.[SoHoSo], t.[KQ_BC1_GhiChu]
+    SELECT t.[MaDK], t.[SoHoSo], t.[KQ_BC1], t.[BC1_TuoiTS], t.[BC1_ThamNien], t.[KQ_BC1_GhiChu]
     FROM [dbo].[NguoiLX_HoSo] t
     WHERE t.[MaKhoaHoc] = @MaKH
     ORDER BY t.[MaDK];

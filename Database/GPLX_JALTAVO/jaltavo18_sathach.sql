@@ -116,11 +116,16 @@ CREATE PROCEDURE [dbo].[usp_NguoiLX_HoSo_SelectDanhSachThiSinh_LapKySH]
 AS
 BEGIN
     SET NOCOUNT ON;
-    SELECT ROW_NUMBER() OVER (ORDER BY h.[MaDK]) AS [PageNumber], h.*, n.[HoVaTen], n.[NgaySinh], n.[SoCMT], dv.[TenDV] AS [TenCSDT], lh.[TenLoaiHs] AS [TenLoaiHS]
+    SELECT ROW_NUMBER() OVER (ORDER BY h.[MaDK]) AS [PageNumber], h.*, n.[HoVaTen], n.[NgaySinh], n.[SoCMT], dv.[TenDV] AS [TenCSDT], lh.[TenLoaiHs] AS [TenLoaiHS],
+        so.[TenDV] AS [TenJaltaVo], nh.[TenDV] AS [TenDVNhanHSo], hoc.[TenDV] AS [TenDVHocLX], hg.[MoTaVN], hg.[MoTaEN]
     FROM [dbo].[NguoiLX_HoSo] h
     INNER JOIN [dbo].[NguoiLX] n ON n.[MaDK] = h.[MaDK]
     LEFT JOIN [dbo].[DM_DonViGTVT] dv ON dv.[MaDV] = h.[MaCSDT]
     LEFT JOIN [dbo].[DM_LoaiHSo] lh ON lh.[MaLoaiHs] = h.[MaLoaiHs]
+    LEFT JOIN [dbo].[DM_DonViGTVT] so ON so.[MaDV] = h.[MaJaltaVo]
+    LEFT JOIN [dbo].[DM_DonViGTVT] nh ON nh.[MaDV] = h.[MaDVNhanHSo]
+    LEFT JOIN [dbo].[DM_DonViGTVT] hoc ON hoc.[MaDV] = h.[DonViHocLX]
+    LEFT JOIN [dbo].[DM_HangGPLX] hg ON hg.[MaHang] = h.[HangGPLX]
     WHERE ((@LoaiDS = 0 AND ISNULL(h.[MaKySH], '') = '')
            OR (@LoaiDS = 1 AND ISNULL(h.[MaKySH], '') <> '' AND h.[MaKySH] <> ISNULL(@MaKySH, '') AND ISNULL(h.[KetQuaSH], '') <> 'DA'))
       AND (ISNULL(@MaCSDT, '') = '' OR '|' + @MaCSDT + '|' LIKE '%|' + h.[MaCSDT] + '|%')
@@ -131,16 +136,33 @@ BEGIN
 END
 GO
 
--- The candidates a session holds: TT_XuLy '29' first-time, '30' re-test.
+-- The candidates a session holds: TT_XuLy '29' first-time, '30' re-test; NoiDungSH is the exam content's name.
 CREATE PROCEDURE [dbo].[usp_NguoiLX_HoSo_SelectDanhSachThiSinh_LapKySH_DaChon]
     @MaKySH VarChar(10),
     @TT_XuLy VarChar(3)
 AS
 BEGIN
     SET NOCOUNT ON;
-    SELECT ROW_NUMBER() OVER (ORDER BY h.[SoBD], h.[MaDK]) AS [PageNumber], h.*, n.[HoVaTen], n.[NgaySinh], n.[SoCMT]
+    SELECT ROW_NUMBER() OVER (ORDER BY h.[SoBD], h.[MaDK]) AS [PageNumber], h.[MaDK], h.[SoHoSo], h.[MaCSDT], h.[MaJaltaVo],
+        h.[MaDVNhanHSo], h.[NgayNhanHSo], h.[NguoiNhanHSo], h.[NgayHenTra], h.[MaLoaiHs], h.[TT_XuLy], h.[DuongDanAnh],
+        h.[ChatLuongAnh], h.[NgayThuNhanAnh], h.[NguoiThuNhanAnh], h.[SoGPLXDaCo], h.[HangGPLXDaCo], h.[DonViCapGPLXDaCo],
+        h.[NoiCapGPLXDaCo], h.[NgayCapGPLXDaCo], h.[NgayHHGPLXDaCo], h.[DonViHocLX], h.[NamHocLX], h.[HangGPLX], h.[SoNamLX],
+        h.[SoKmLXAnToan], h.[GiayCNSK], h.[LyDoCapDoi], h.[MucDichCapDoi], nd.[TenNoiDungSH] AS [NoiDungSH], h.[MaKhoaHoc],
+        h.[HangDaoTao], h.[SoGiayCNTN], h.[SoCCN], h.[MaBC1], h.[BC1_TuoiTS], h.[BC1_ThamNien], h.[MaBC2], h.[KetQuaBC2],
+        h.[MaLyDoTCBC2], h.[MaKySH], h.[SoBD], h.[LanSH], h.[SoQDSH], h.[NgayQDSH], h.[KetQua_LyThuyet], h.[NhanXet_LyThuyet],
+        h.[KetQua_Hinh], h.[NhanXet_Hinh], h.[KetQua_Duong], h.[NhanXet_Duong], h.[KetQuaSH], h.[SoQDTT], h.[NgayQDTT],
+        h.[GhiChu], h.[NguoiTao], h.[NguoiSua], h.[NgayTao], h.[NgaySua], h.[SoGPLXTmp], h.[MaHTCap], h.[NguoiKy],
+        n.[HoVaTen], n.[NgaySinh], n.[SoCMT], n.[TenNLX], cs.[TenDV] AS [TenCSDT], so.[TenDV] AS [TenJaltaVo],
+        nh.[TenDV] AS [TenDVNhanHSo], hoc.[TenDV] AS [TenDVHocLX], lh.[TenLoaiHS], hg.[MoTaVN], hg.[MoTaEN]
     FROM [dbo].[NguoiLX_HoSo] h
     INNER JOIN [dbo].[NguoiLX] n ON n.[MaDK] = h.[MaDK]
+    LEFT JOIN [dbo].[DM_NoiDungSH] nd ON nd.[MaNoiDungSH] = h.[NoiDungSH]
+    LEFT JOIN [dbo].[DM_DonViGTVT] cs ON cs.[MaDV] = h.[MaCSDT]
+    LEFT JOIN [dbo].[DM_DonViGTVT] so ON so.[MaDV] = h.[MaJaltaVo]
+    LEFT JOIN [dbo].[DM_DonViGTVT] nh ON nh.[MaDV] = h.[MaDVNhanHSo]
+    LEFT JOIN [dbo].[DM_DonViGTVT] hoc ON hoc.[MaDV] = h.[DonViHocLX]
+    LEFT JOIN [dbo].[DM_LoaiHSo] lh ON lh.[MaLoaiHS] = h.[MaLoaiHs]
+    LEFT JOIN [dbo].[DM_HangGPLX] hg ON hg.[MaHang] = h.[HangGPLX]
     WHERE h.[MaKySH] = @MaKySH AND h.[TT_XuLy] = @TT_XuLy
     ORDER BY h.[SoBD], h.[MaDK];
 END
@@ -302,7 +324,8 @@ BEGIN
     SELECT kh.[MaKHSH], cs.[MaCSDT], cs.[MaKhoaHoc], cs.[MaHangBang], kh.[SoLuongThiSinh],
         kh.[MaKHSH] AS [MaKHSH1], kh.[MaKySH], kh.[MaTTSH], kh.[ThangNam], kh.[NgayLap], kh.[NguoiKy], kh.[ChucVuNguoiKy],
         kh.[NgayTrongThang], kh.[ThuTrongTuan], kh.[SoLuongThiSinh] AS [SoLuongThiSinh1], kh.[NgaySH],
-        dv.[TenDV] AS [TenCSDT], tt.[TenDV] AS [TenTTSH], tt.[LoaiTTSH], k.[TenKySH]
+        dv.[TenDV] AS [TenCSDT], tt.[TenDV] AS [TenTTSH], tt.[LoaiTTSH], k.[TenKySH],
+        kh.[PhuTrachHSoCD], kh.[PhuTrachHSoSH], kh.[ChuTichHDSH], kh.[ToTruongToSH]
     FROM [dbo].[KeHoachSH] kh
     INNER JOIN [dbo].[KySH] k ON k.[MaKySH] = kh.[MaKySH]
     LEFT JOIN [dbo].[KeHoachSH_CSDT] cs ON cs.[MaKHSH] = kh.[MaKHSH]

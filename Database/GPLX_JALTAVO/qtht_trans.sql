@@ -6,7 +6,8 @@ CREATE PROCEDURE [dbo].[usp_DM_DonViGTVT_Select]
 AS
 BEGIN
 	SET NOCOUNT ON;
-	SELECT [MaDV], [MaDVQL], [LoaiDV], [TenDV], [CoQuanQL], [LoaiTTSH], [CacHangGPLX], [DienThoai], [Fax], [DiaChi], [LuuLuongDT], [LanhDao], [GhiChu], [TrangThai], [NguoiTao], [NguoiSua], [NgayTao], [NgaySua]
+	SELECT [MaDV], [MaDVQL], [LoaiDV], [TenDV], [CoQuanQL], [LoaiTTSH], [CacHangGPLX], [DienThoai], [Fax], [DiaChi], [LuuLuongDT], [LanhDao], [GhiChu], [TrangThai], [NguoiTao], [NguoiSua], [NgayTao], [NgaySua],
+		[SoGP], [NgayGP], [Website], [DienTichSanTap], [NgayHHGP], [DiaDiemDaoTao]
 	FROM [dbo].[DM_DonViGTVT]
 	WHERE [MaDV] = @MaDV
 END

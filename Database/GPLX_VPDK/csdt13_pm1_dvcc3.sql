@@ -99,7 +99,8 @@ BEGIN
         d.[NoiCT] AS [NoiCtChiTiet], q.[TenVN] AS [QuocTich], d.[MaLoaiHs], d.[SoGPLXDaCo] AS [SoGplx], d.[HangGPLXDaCo] AS [HangGPLX],
         d.[NgayCapGPLXDaCo] AS [NgayCapGPLX], d.[NgayHHGPLXDaCo] AS [NgayHHGplx], d.[NgayTTGPLXDaCo] AS [NgayTTGplx],
         d.[DonViCapGPLXDaCo] AS [NoiCapGplx], d.[DonViCapGPLXDaCo] AS [MaNoiCapGplx], 0 AS [LoaiHoSo],
-        d.[QUOCTE_NOI_SINH], d.[SO_SERI], d.[BUUCHINH_TEN], d.[BUUCHINH_DIENTHOAI], d.[BUUCHINH_DIACHI], d.[BUUCHINH_DIACHI_CODE], d.[QUOC_TE]
+        d.[QUOCTE_NOI_SINH], d.[SO_SERI],
+        CAST(CASE WHEN ISNUMERIC(d.[SO_SERI]) = 1 THEN d.[SO_SERI] END AS Int) AS [SoSeri], d.[BUUCHINH_TEN], d.[BUUCHINH_DIENTHOAI], d.[BUUCHINH_DIACHI], d.[BUUCHINH_DIACHI_CODE], d.[QUOC_TE]
     FROM [dbo].[GplxDvcc3] d
     LEFT JOIN [dbo].[DM_QuocTich] q ON q.[Ma] = d.[MaQuocTich]
     WHERE (ISNULL(@HoVaTen, '') = '' OR d.[HoVaTen] = @HoVaTen)

@@ -677,7 +677,7 @@ BEGIN
         h.[NgayHHGPLXDaCo], h.[NgayTTGPLXDaCo], h.[DonViHocLX], h.[NamHocLX], h.[HangGPLX], h.[SoNamLX],
         h.[SoKmLXAnToan], h.[GiayCNSK], h.[LyDoCapDoi], h.[MucDichCapDoi], h.[NoiDungSH], h.[MaKhoaHoc],
         h.[HangDaoTao], h.[MaKySH], h.[LanSH], h.[SoQDSH], h.[NgayQDSH], h.[GhiChu] AS [GhiChuHoso], h.[MaHTCap],
-        NULL AS [MaGiayto], h.[NamcapLandau], h.[MaTrichNgang]
+        CAST(NULL AS VarChar(200)) AS [MaGiayto], h.[NamcapLandau], h.[MaTrichNgang]
     FROM [dbo].[NguoiLX_HoSo] h
         INNER JOIN [dbo].[NguoiLX] n ON n.[MaDK] = h.[MaDK]
     WHERE h.[TT_XuLy] = '03'

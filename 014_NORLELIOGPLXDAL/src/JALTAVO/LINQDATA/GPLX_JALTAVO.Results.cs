@@ -566,49 +566,15 @@ namespace NORLELIO.GPLX.DAL.JALTAVO.LINQDATA
 
 	public partial class usp_DM_HangDT_SelectAllResult
 	{
-		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="")]
-		public string DKSH { get; set; }
-		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="")]
-		public string GhiChu { get; set; }
-		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="")]
-		public string HangGPLX { get; set; }
-		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="")]
-		public System.Nullable<int> KmLXAT { get; set; }
-		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="")]
-		public string MaHangDT { get; set; }
-		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="")]
-		public string MucTieuDT { get; set; }
-		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="")]
-		public System.DateTime NgaySua { get; set; }
-		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="")]
-		public System.DateTime NgayTao { get; set; }
-		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="")]
-		public string NguoiSua { get; set; }
-		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="")]
-		public string NguoiTao { get; set; }
-		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="")]
-		public string SoVBPL { get; set; }
-		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="")]
-		public string TenHangDT { get; set; }
-		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="")]
-		public System.Nullable<int> ThamNien { get; set; }
-		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="")]
-		public bool TrangThai { get; set; }
-		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="")]
-		public System.Nullable<int> TuoiHV { get; set; }
-	}
-
-	public partial class usp_DM_HangDT_SelectResult
-	{
 		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="NVarChar(255)")]
 		public string DKSH { get; set; }
 		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="NVarChar(255)")]
 		public string GhiChu { get; set; }
-		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="VarChar(3) NOT NULL", CanBeNull=false)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="VarChar(3) NOT NULL")]
 		public string HangGPLX { get; set; }
 		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Int")]
 		public System.Nullable<int> KmLXAT { get; set; }
-		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="VarChar(20) NOT NULL")]
 		public string MaHangDT { get; set; }
 		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="NVarChar(500)")]
 		public string MucTieuDT { get; set; }
@@ -622,7 +588,41 @@ namespace NORLELIO.GPLX.DAL.JALTAVO.LINQDATA
 		public string NguoiTao { get; set; }
 		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="NVarChar(30)")]
 		public string SoVBPL { get; set; }
-		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="NVarChar(50) NOT NULL")]
+		public string TenHangDT { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Int")]
+		public System.Nullable<int> ThamNien { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Bit NOT NULL")]
+		public bool TrangThai { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Int")]
+		public System.Nullable<int> TuoiHV { get; set; }
+	}
+
+	public partial class usp_DM_HangDT_SelectResult
+	{
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="NVarChar(255)")]
+		public string DKSH { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="NVarChar(255)")]
+		public string GhiChu { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="VarChar(3) NOT NULL", CanBeNull=false)]
+		public string HangGPLX { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Int")]
+		public System.Nullable<int> KmLXAT { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="VarChar(20) NOT NULL")]
+		public string MaHangDT { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="NVarChar(500)")]
+		public string MucTieuDT { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="DateTime NOT NULL")]
+		public System.DateTime NgaySua { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="DateTime NOT NULL")]
+		public System.DateTime NgayTao { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="NVarChar(30)")]
+		public string NguoiSua { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="NVarChar(30)")]
+		public string NguoiTao { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="NVarChar(30)")]
+		public string SoVBPL { get; set; }
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="NVarChar(50) NOT NULL")]
 		public string TenHangDT { get; set; }
 		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Int")]
 		public System.Nullable<int> ThamNien { get; set; }
