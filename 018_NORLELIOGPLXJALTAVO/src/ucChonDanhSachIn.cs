@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using LORMETEC.GPLX.DAL.Common;
+using NORLELIO.GPLX.BO.DTO.INGPLX;
 using NORLELIO.GPLX.BO.JALTAVO;
 using NORLELIO.GPLX.DAL.JALTAVO;
 using NORLELIO.GPLX.DAL.JALTAVO.Entities;
@@ -13,8 +14,8 @@ namespace NORLELIO.GPLX.JALTAVO
     /// Chọn danh sách in GPLX (ucMenuPM6 "Quản lý in GPLX"): the approved (signed) licences of the print
     /// queue that no list holds yet are chosen into a named print list (InDanhSachGPLX, its children by
     /// licence number); a list is printed on the card printer through frmInGPLXSR300 and the card
-    /// renderer; its printed cards ("04") are approved, which finishes them in the queue and moves them
-    /// to its history.
+    /// renderer; its printed cards ("04") are approved: moved to the queue's history as succeeded ("06",
+    /// TrangThaiInGplxDTO; "05" is a print error).
     /// </summary>
     public class ucChonDanhSachIn : UserControl
     {
@@ -149,8 +150,8 @@ namespace NORLELIO.GPLX.JALTAVO
         }
 
         /// <summary>
-        /// The ticked cards of the list that are printed ("04") are approved: finished ("05") in the queue,
-        /// then moved to its history.
+        /// The ticked cards of the list that are printed ("04") are approved: moved to the queue's history,
+        /// then marked succeeded there ("06").
         /// </summary>
         private void btnDuyetIn_Click(object sender, EventArgs e)
         {
@@ -164,8 +165,8 @@ namespace NORLELIO.GPLX.JALTAVO
             {
                 foreach (InDanhSachChoInGPLXEntity item in lst)
                 {
-                    InDanhSachGPLXDAL.InUpdateInHangDoiGPLX_HoanThanh(item.SoGPLX);
                     HangDoiInGPLXBO.InGPLX_MoveHangDoiInToHistory(item.MaDK);
+                    HangDoiInGPLXBO.UpdateTrangThaiInHis(item.MaDK, TrangThaiInGplxDTO.INGPLX_06_THANH_CONG);
                 }
                 NapDanhSach();
                 MessageBox.Show("Đã duyệt in " + lst.Count + " GPLX.", "Thông báo", MessageBoxButtons.OK, MessageBoxIcon.Information);

@@ -4,8 +4,10 @@
 -- InDanhSachGPLXChild.MaThisinh = SoGPLX), the hand-overs (InPhanPhoiGPLX, the lists they carry in
 -- InPhanPhoiGPLXChild), the print layouts (InThongTinMauGPLX), spoiled blanks (GPLX_PhoiHong) and the
 -- queue rows that failed (InHangDoiGPLX_Err).
--- TrangThaiIn: '01' chosen for printing, '02' waiting (what the print forms reset to), '03' printing,
--- '04' printed, '05' print error, '07' handed over.
+-- TrangThaiIn, as 010's TrangThaiInGplxDTO names the codes and the card-printer forms (frmInGPLXSR300*) and the
+-- hand-over write them: '00' waiting, '01' chosen, '02' signed and encoded, waiting for the printer (what the
+-- print forms reset to), '03' printing, '04' printed, '05' print error, '06' printed and approved (moved to the
+-- history, InHangDoiGPLX_his), '07' handed over.
 -- Lists of codes in one parameter are separated by ';', ',' or '|'. Dates given as text are dd/MM/yyyy
 -- (the date pickers' GetText) or yyyyMMdd.
 -- Called through 014's HangDoiInGPLXDAL, InDanhSachGPLXDAL(Base), InDanhSachGPLXChildDALBase,

@@ -31,13 +31,15 @@ BEGIN
 END
 GO
 
--- The print lots of the queue: one row per lot and unit, with the state of its cards.
+-- The print lots of the printed and approved cards (the history, where usp_InGPLX_ChiTietLoThe reads a
+-- lot's cards for its label and hand-over receipt, InBienLaiBanGiaoDAL): one row per lot and unit, with the
+-- state of its cards ('06' approved, '07' handed over).
 CREATE PROCEDURE [dbo].[usp_InSelectBlockIn]
 AS
 BEGIN
     SET NOCOUNT ON;
     SELECT [MaLo], [MaDV], MAX([TrangThaiIn]) AS [TrangThaiBlock]
-    FROM [dbo].[InHangDoiGPLX]
+    FROM [dbo].[InHangDoiGPLX_his]
     WHERE ISNULL([MaLo], '') <> ''
     GROUP BY [MaLo], [MaDV]
     ORDER BY [MaLo], [MaDV];

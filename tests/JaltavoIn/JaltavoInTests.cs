@@ -65,7 +65,7 @@ namespace GPLX.Tests.JaltavoIn
             Sql("INSERT INTO InHangDoiGPLX_his (MaDK, SoHoSo, SoGPLX, SoSeri, HangGPLX, AnhChanDung, HoVaTen, NgaySinh, QuocTich, NoiCuTru1, NoiCuTru2, TinhTP, " +
                 "NgayKy, NguoiKy, NguoiKy_ChuVu, NgayHH, NgayTT, MoTaVN, MoTaEN, MaIn, TrangThaiIn, NgayIn, NguoiIn, MaHTCap, MaDV, MaLo, TrangThaiDongBo) " +
                 "VALUES (@p0, @p0, @p1, @p2, 'B2', 'anh.jpg', @p3, '19900101', N'Việt Nam', N'Phường 1', N'Quận 1', N'TP Hồ Chí Minh', " +
-                "@p4, N'Nguyễn Văn Ký', N'Giám đốc', '20340301', '20240215', N'Ô tô', 'Car', 'M1', '05', @p4, 'in', 'CM', @p5, @p6, 0)",
+                "@p4, N'Nguyễn Văn Ký', N'Giám đốc', '20340301', '20240215', N'Ô tô', 'Car', 'M1', '06', @p4, 'in', 'CM', @p5, @p6, 0)",
                 maDK, soGplx, soSeri, hoVaTen, new DateTime(2024, 3, 1), maDV, maLo);
         }
 
@@ -173,8 +173,8 @@ namespace GPLX.Tests.JaltavoIn
 
             Assert.Equal("07", Sql("SELECT TrangThaiIn FROM InHangDoiGPLX_his WHERE MaDK = @p0", dk1));
             Assert.Equal("Đỗ Người Nhận", Sql("SELECT NguoiNhan FROM InHangDoiGPLX_his WHERE MaDK = @p0", dk2));
-            Assert.Equal("05", Sql("SELECT TrangThaiIn FROM InHangDoiGPLX_his WHERE MaDK = @p0", dkKhac));
-            Assert.Equal("05", Sql("SELECT TrangThaiIn FROM InHangDoiGPLX_his WHERE MaDK = @p0", dkLoKhac));
+            Assert.Equal("06", Sql("SELECT TrangThaiIn FROM InHangDoiGPLX_his WHERE MaDK = @p0", dkKhac));
+            Assert.Equal("06", Sql("SELECT TrangThaiIn FROM InHangDoiGPLX_his WHERE MaDK = @p0", dkLoKhac));
         }
 
         /// <summary>

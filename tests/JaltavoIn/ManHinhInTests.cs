@@ -136,7 +136,7 @@ namespace GPLX.Tests.JaltavoIn
         /// <summary>
         /// The print job from ucChonDanhSachIn: two approved licences chosen into a print list, the list printed
         /// through frmInGPLXSR300 (the card renderer's planes go to the printer stand-in, which writes them in the
-        /// working folder), and the printed cards approved: finished and moved to the print history.
+        /// working folder), and the printed cards approved: moved to the print history as succeeded ("06").
         /// </summary>
         [Fact]
         public void ChonDanhSachIn_ChonInVaDuyetIn()
@@ -191,7 +191,7 @@ namespace GPLX.Tests.JaltavoIn
             // two cards, each with its back plane and four front planes, written by the printer stand-in
             Assert.Equal(10, System.IO.Directory.GetFiles(Environment.CurrentDirectory, "dnp_card*.pgm").Length);
             Assert.Equal(0, Convert.ToInt32(Sql("SELECT COUNT(*) FROM InHangDoiGPLX WHERE MaDK IN (@p0, @p1)", dk1, dk2)));
-            Assert.Equal("05", Sql("SELECT TrangThaiIn FROM InHangDoiGPLX_his WHERE MaDK = @p0", dk1));
+            Assert.Equal("06", Sql("SELECT TrangThaiIn FROM InHangDoiGPLX_his WHERE MaDK = @p0", dk1));
             Assert.Equal(2, Convert.ToInt32(Sql("SELECT COUNT(*) FROM InDanhSachGPLXChild c INNER JOIN InDanhSachGPLX d ON d.IDDanhsach = c.IDDanhsach WHERE d.TenDanhsach = @p0", ten)));
         }
 
@@ -201,19 +201,20 @@ namespace GPLX.Tests.JaltavoIn
             Sql("INSERT INTO " + bang + " (MaDK, SoHoSo, SoGPLX, SoSeri, HangGPLX, AnhChanDung, HoVaTen, NgaySinh, QuocTich, NoiCuTru1, NoiCuTru2, TinhTP, " +
                 "NgayKy, NguoiKy, NguoiKy_ChuVu, NgayHH, NgayTT, MoTaVN, MoTaEN, MaIn, TrangThaiIn, NgayIn, NguoiIn, MaHTCap, MaDV, MaLo) " +
                 "VALUES (@p0, @p0, @p1, @p2, 'B2', '', @p3, '19900101', N'Việt Nam', N'Phường 1', N'Quận 1', N'Hà Nội', " +
-                "@p4, N'Nguyễn Văn Ký', N'Giám đốc', '20340301', '20240215', N'Ô tô', 'Car', 'M1', '05', @p4, 'in', 'CM', @p5, @p6)",
+                "@p4, N'Nguyễn Văn Ký', N'Giám đốc', '20340301', '20240215', N'Ô tô', 'Car', 'M1', '06', @p4, 'in', 'CM', @p5, @p6)",
                 maDK, soGplx, "AB" + Ma(6), hoVaTen, ngayIn, maDV, maLo);
         }
 
         /// <summary>
-        /// "In mã lô": the batches of the queue with their unit listed; the chosen batch's approved cards shown and
-        /// its label printed through InMaLo.rpt with the batch and unit codes.
+        /// "In mã lô": the batches of the approved cards (the print history) with their unit listed, a batch of the
+        /// queue only not; the chosen batch's cards shown and its label printed through InMaLo.rpt with the batch
+        /// and unit codes.
         /// </summary>
         [Fact]
         public void InMaLo_ChonLoVaInNhan()
         {
-            string maLo = "LO" + Ma(8), maDV = "01" + Ma(4);
-            ThemThe("InHangDoiGPLX", "01" + Ma(12), "01" + Ma(10), maLo, maDV, "Chờ duyệt", DateTime.Today);
+            string maLo = "LO" + Ma(8), maDV = "01" + Ma(4), maLoChoIn = "LO" + Ma(8);
+            ThemThe("InHangDoiGPLX", "01" + Ma(12), "01" + Ma(10), maLoChoIn, maDV, "Chờ duyệt", DateTime.Today);
             ThemThe("InHangDoiGPLX_his", "01" + Ma(12), "010000000001", maLo, maDV, "Đã in A", DateTime.Today);
             ThemThe("InHangDoiGPLX_his", "01" + Ma(12), "010000000002", maLo, maDV, "Đã in B", DateTime.Today);
             var mh = new ManHinh<NORLELIO.GPLX.JALTAVO.PM6.QuanLyIn.uc_TELVIREX_MaLo_DonVi>(() => new NORLELIO.GPLX.JALTAVO.PM6.QuanLyIn.uc_TELVIREX_MaLo_DonVi());
@@ -221,6 +222,7 @@ namespace GPLX.Tests.JaltavoIn
             mh.Run(() =>
             {
                 DataGridView lo = mh.Get<DataGridView>("dgvLo");
+                Assert.DoesNotContain(lo.Rows.Cast<DataGridViewRow>(), r => (string)r.Cells["MaLo"].Value == maLoChoIn);
                 lo.CurrentCell = lo.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["MaLo"].Value == maLo).Cells[0];
                 Assert.Equal(2, mh.Get<DataGridView>("dgvChiTiet").Rows.Count);
                 mh.Get<Button>("btnInMaLo").PerformClick();
