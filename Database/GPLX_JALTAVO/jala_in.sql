@@ -4,8 +4,10 @@
 -- InDanhSachGPLXChild.MaThisinh = SoGPLX), the hand-overs (InPhanPhoiGPLX, the lists they carry in
 -- InPhanPhoiGPLXChild), the print layouts (InThongTinMauGPLX), spoiled blanks (GPLX_PhoiHong) and the
 -- queue rows that failed (InHangDoiGPLX_Err).
--- TrangThaiIn: '01' chosen for printing, '02' waiting (what the print forms reset to), '03' printing,
--- '04' printed, '05' print error, '07' handed over.
+-- TrangThaiIn, as 010's TrangThaiInGplxDTO names the codes and the card-printer forms (frmInGPLXSR300*) and the
+-- hand-over write them: '00' waiting, '01' chosen, '02' signed and encoded, waiting for the printer (what the
+-- print forms reset to), '03' printing, '04' printed, '05' print error, '06' printed and approved (moved to the
+-- history, InHangDoiGPLX_his), '07' handed over.
 -- Lists of codes in one parameter are separated by ';', ',' or '|'. Dates given as text are dd/MM/yyyy
 -- (the date pickers' GetText) or yyyyMMdd.
 -- Called through 014's HangDoiInGPLXDAL, InDanhSachGPLXDAL(Base), InDanhSachGPLXChildDALBase,
@@ -149,7 +151,7 @@ BEGIN
 	SET NOCOUNT ON;
 	DECLARE @NgayKy [datetime];
 	SET @NgayKy = CASE WHEN ISNULL(@p_Ngayky, '') = '' OR ISDATE(@p_Ngayky) = 0 THEN GETDATE() ELSE CONVERT([datetime], @p_Ngayky, 112) END;
-	SELECT hs.[MaDK], hs.[SoGPLXTmp], (SELECT TOP 1 CASE WHEN ISNUMERIC(p.[SoSeri]) = 1 THEN CAST(p.[SoSeri] AS [int]) END FROM [dbo].[InHangDoiGPLX_his] p WHERE p.[MaDK] = hs.[MaDK]) AS [SoSeri],
+	SELECT hs.[MaDK], hs.[SoGPLXTmp], CAST((SELECT TOP 1 CASE WHEN ISNUMERIC(p.[SoSeri]) = 1 THEN CAST(p.[SoSeri] AS [int]) END FROM [dbo].[InHangDoiGPLX_his] p WHERE p.[MaDK] = hs.[MaDK]) AS [int]) AS [SoSeri],
 		hs.[HangGPLX], ISNULL(hs.[DuongDanAnh], N'') AS [DuongDanAnh], ISNULL(n.[HoVaTen], N'') AS [HoVaTen], ISNULL(n.[HoVaTenIn], ISNULL(n.[HoVaTen], N'')) AS [HoVaTenIn],
 		ISNULL(n.[NgaySinh], '') AS [NgaySinh], q.[TenVN] AS [QuocTich], ISNULL(n.[NoiCT], N'') AS [NoiCuTru1], d.[TenDayDu] AS [NoiCuTru2],
 		ISNULL((SELECT TOP 1 [TenNganGon] FROM [dbo].[DM_DVHC] WHERE [MaDvhc] = hs.[MaJaltaVo]), (SELECT [TenDV] FROM [dbo].[DM_DonViGTVT] WHERE [MaDV] = hs.[MaJaltaVo])) AS [TinhTP],
