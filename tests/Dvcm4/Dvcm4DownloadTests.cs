@@ -6,10 +6,12 @@ using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
+using System.Windows.Forms;
 using GPLX.Tests.Infrastructure;
 using LORMETEC.GPLX.DAL.Common;
 using LORMETEC.GPLX.DAL.SqliteLib;
 using Lormetec.Gplx.Dvcm4.BO;
+using NORLELIO.GPLX.JALTAVO.PM5.Controls.QLCapDoi;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using Xunit;
@@ -218,6 +220,84 @@ namespace GPLX.Tests.Dvcm4
         {
             using (var wc = new WebClient { Encoding = Encoding.UTF8 })
                 return wc.DownloadString(portal.BaseAddress + path);
+        }
+
+        /// <summary>
+        /// Two applications the PM5 menu downloads as it loads; on ucQLHoSoCapDoiGplx's "Hồ sơ dịch vụ công mức 4"
+        /// list one is approved (36, the approval log) and the other refused with a reason the portal hears.
+        /// </summary>
+        [Fact]
+        public void MenuPM5Download_ApprovedAndRefusedOnTheScreen()
+        {
+            new SystemConfigParameterBO().CreateOrUpdate("Lormetec_Dvcm4_Ok", "1");
+            try
+            {
+                Exec("DELETE FROM dbo.QTHT_ThamSoHT WHERE TenTS = 'MA_SO_GTVT'");
+                Exec("INSERT INTO dbo.QTHT_ThamSoHT (MaTS, TenTS, GiaTriTS, TrangThai) VALUES (@p0, 'MA_SO_GTVT', '29', 1)", Guid.NewGuid().ToString());
+                Exec("DELETE FROM dbo.DM_DonViGTVT WHERE MaDV IN ('29', '291')");
+                Exec("INSERT INTO dbo.DM_DonViGTVT (MaDV, MaDVQL, LoaiDV, TenDV, TrangThai) VALUES ('29', '00', 'SO', N'Sở GTVT 29', 1)");
+                Exec("INSERT INTO dbo.DM_DonViGTVT (MaDV, MaDVQL, LoaiDV, TenDV, TrangThai) VALUES ('291', '29', 'VP', N'Văn phòng 291', 1)");
+                Exec("IF NOT EXISTS (SELECT 1 FROM dbo.DM_LoaiHSo WHERE MaLoaiHS = 12) INSERT INTO dbo.DM_LoaiHSo (MaLoaiHS, TenLoaiHS, TrangThai, MaHTCap) VALUES (12, N'Đổi GPLX do ngành GTVT cấp', 1, 'CD')");
+                string anh = Convert.ToBase64String(new byte[] { 0xFF, 0xD8, 0xFF, 0xE0, 1, 2, 3, 0xFF, 0xD9 });
+                JObject duyet = Application("DVC-PM5-1", "H.29.01.0000000301", "Võ Văn", "Duyệt", anh);
+                JObject tuChoi = Application("DVC-PM5-2", "H.29.01.0000000302", "Đặng Thị", "Chối", anh);
+                duyet["ngayNhanHoSo"] = tuChoi["ngayNhanHoSo"] = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+                Post("/admin/DongBoHoSoCapDoi", new[] { duyet, tuChoi });
+
+                var pm5 = new ManHinh<NORLELIO.GPLX.JALTAVO.PM5.Controls.ucMenuPM5>(() => new NORLELIO.GPLX.JALTAVO.PM5.Controls.ucMenuPM5());
+                pm5.Run(() => pm5.Get<System.Threading.Thread>("t1").Join());
+                string maDuyet = (string)Row("SELECT MaDangKy FROM dbo.Dvcc4Hoso WHERE MaDangKyDvc = @p0", "DVC-PM5-1")[0];
+                string maTuChoi = (string)Row("SELECT MaDangKy FROM dbo.Dvcc4Hoso WHERE MaDangKyDvc = @p0", "DVC-PM5-2")[0];
+
+                var mh = new ManHinh<ucQLHoSoCapDoiGplx>(() => new ucQLHoSoCapDoiGplx());
+                mh.KhiMo = f =>
+                {
+                    f.Controls.Find("txtLydo", true)[0].Text = "Ảnh chân dung không rõ mặt";
+                    ((Button)f.Controls.Find("cmdDongY", true)[0]).PerformClick();
+                };
+                mh.Run(() =>
+                {
+                    mh.Get<CheckBox>("chkHosoDvcc4").Checked = true;
+                    mh.Call("cmdTimKiem_Click");
+                    var grid = mh.Get<DataGridView>("dgvDanhSachHoSoGPLX");
+                    foreach (string ma in new[] { maDuyet, maTuChoi })
+                    {
+                        grid.ClearSelection();
+                        grid.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["MaDK"].Value == ma).Selected = true;
+                        mh.Call(ma == maDuyet ? "btnDuyetHoSo_Click" : "btnReject_Click");
+                    }
+                    mh.Get<System.Threading.Thread>("_ThreadDvcc4")?.Join();
+                    mh.Get<System.Threading.Thread>("_ThreadDvcc42")?.Join();
+                });
+
+                Assert.True(mh.ThongBao.Any(t => t.Contains("Duyệt 1 hồ sơ thành công!")), string.Join("\n", mh.ThongBao));
+                Assert.Equal(new object[] { "36", 36 }, Row("SELECT h.TT_XuLy, p.TT_Xuly FROM dbo.NguoiLX_HoSo h JOIN dbo.Nguoilx_PheduyetCapdoi p ON p.MaDK = h.MaDK WHERE h.MaDK = @p0", maDuyet));
+                Assert.Equal(new object[] { "00", 0 }, Row("SELECT h.TT_XuLy, p.TT_Xuly FROM dbo.NguoiLX_HoSo h JOIN dbo.Nguoilx_PheduyetCapdoi p ON p.MaDK = h.MaDK WHERE h.MaDK = @p0", maTuChoi));
+                JArray statuses = JArray.Parse(Get("/admin/DongBoTrangThaiHoSo"));
+                Assert.Contains(statuses, s => (string)s["maDangKy"] == maDuyet && (string)s["trangThai"] == "4");
+                Assert.Contains(statuses, s => (string)s["maDangKy"] == maTuChoi && (string)s["trangThai"] == "3" && (string)s["lydoTuChoi"] == "Ảnh chân dung không rõ mặt");
+            }
+            finally
+            {
+                new SystemConfigParameterBO().CreateOrUpdate("Lormetec_Dvcm4_Ok", "0");
+            }
+        }
+
+        private object[] Row(string sql, params object[] values)
+        {
+            using (var conn = new SqlConnection(db.ConnectionString("GPLX_JALTAVO")))
+            using (var cmd = new SqlCommand(sql, conn))
+            {
+                for (int i = 0; i < values.Length; i++) cmd.Parameters.AddWithValue("@p" + i, values[i]);
+                conn.Open();
+                using (var r = cmd.ExecuteReader())
+                {
+                    Assert.True(r.Read(), sql);
+                    var row = new object[r.FieldCount];
+                    r.GetValues(row);
+                    return row;
+                }
+            }
         }
     }
 }

@@ -588,7 +588,7 @@ namespace LORMETEC.GPLX.DAL.TELVIREX.DAO
 		public string MaDK { get; set; }
 		[Column(DbType="VarChar(18) NOT NULL", CanBeNull=false)]
 		public string SoHoSo { get; set; }
-		[Column(DbType="VarChar(6) NOT NULL", CanBeNull=false)]
+		[Column(DbType="VarChar(6)")]
 		public string MaCSDT { get; set; }
 		[Column(DbType="VarChar(6) NOT NULL", CanBeNull=false)]
 		public string MaJaltaVo { get; set; }
