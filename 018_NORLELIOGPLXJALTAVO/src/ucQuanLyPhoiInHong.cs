@@ -14,7 +14,8 @@ namespace NORLELIO.GPLX.JALTAVO
     /// <summary>
     /// Quản lý phôi hỏng (ucMenuPM6): the blanks spoiled in printing (GPLX_PhoiHong) found by print date
     /// and blank number, a spoiled blank recorded, and those not yet synced sent to the centre through
-    /// 021's DongBoDuLieuIn.SyncDataPhoiHong at system parameter UrlDongBoPhoi.
+    /// 021's DongBoDuLieuIn.SyncDataPhoiHong at the address of 010's proxy (setting
+    /// NORLELIO_GPLX_BO_ServiceTW_DongBoDuLieuIn).
     /// </summary>
     public class ucQuanLyPhoiInHong : UserControl
     {
@@ -95,7 +96,6 @@ namespace NORLELIO.GPLX.JALTAVO
             {
                 string maSo = QTHT_ThamSoHTBO.GetGiaTriThamSo("MA_SO_GTVT");
                 DongBoDuLieuIn client = new DongBoDuLieuIn();
-                client.Url = QTHT_ThamSoHTBO.GetGiaTriThamSo("UrlDongBoPhoi");
                 int soDaDongBo = 0;
                 string strLoi = "";
                 foreach (GPLX_PhoiHongEntity item in lst)
@@ -122,7 +122,7 @@ namespace NORLELIO.GPLX.JALTAVO
             }
             catch (Exception ex)
             {
-                MessageBox.Show("Không kết nối được tới server để đồng bộ phôi hỏng (tham số <UrlDongBoPhoi>): " + ex.Message, "Lỗi kết nối", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show("Không kết nối được tới server để đồng bộ phôi hỏng (NORLELIO_GPLX_BO_ServiceTW_DongBoDuLieuIn): " + ex.Message, "Lỗi kết nối", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
         #endregion

@@ -235,13 +235,17 @@ namespace GPLX.Tests.JaltavoIn
 
         /// <summary>
         /// "Quản lý phôi hỏng": a blank spoiled in printing recorded through the screen, then "Đồng bộ lên TW"
-        /// sends it to the centre (021's DongBoDuLieuIn at UrlDongBoPhoi), which keeps it under the Sở's code,
-        /// and the blank is listed as synced.
+        /// sends it to the centre (021's DongBoDuLieuIn at 010's setting NORLELIO_GPLX_BO_ServiceTW_DongBoDuLieuIn;
+        /// UrlDongBoPhoi is the central print-sync service's), which keeps it under the Sở's code, and the blank
+        /// is listed as synced.
         /// </summary>
         [Fact]
         public void PhoiHong_GhiNhanVaDongBoLenTW()
         {
-            DatThamSo("UrlDongBoPhoi", site.Url(db) + "DongBoDuLieuIn.asmx");
+            DatThamSo("UrlDongBoPhoi", site.CentralUrl(db) + "GplxLormetecDongBoDuLieuInService.asmx");
+            var settings = (System.Configuration.ApplicationSettingsBase)typeof(NORLELIO.GPLX.BO.ServiceTW.DongBoDuLieuIn).Assembly
+                .GetType("NORLELIO.GPLX.BO.Properties.Settings").GetProperty("Default").GetValue(null);
+            settings["NORLELIO_GPLX_BO_ServiceTW_DongBoDuLieuIn"] = site.Url(db) + "DongBoDuLieuIn.asmx";
             DatThamSo("MA_SO_GTVT", "79");
             string soPhoi = "PH" + Ma(8);
             var mh = new ManHinh<ucQuanLyPhoiInHong>(() => new ucQuanLyPhoiInHong());
