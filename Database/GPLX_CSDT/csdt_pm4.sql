@@ -1,7 +1,8 @@
 -- GPLX_CSDT: the procedures of 014's GPLX_VPDKDataContext that only that context maps and that the intake
 -- screens PM1 opens (ucMenuPM1 "Thu nhận Hồ sơ" -> ucMenuThuNhanHS: QLThuNhanHSSo.ucThuNhanHSSo and
 -- ucTimKiemHS, which run on the VPDK context) call on the training centre's connection: the dossier search
--- with its code and online filters, its Excel list, and the PM4 -> PM5 sync of chosen dossiers. Copies of
+-- with its code and online filters, its Excel list, the PM4 -> PM5 sync of chosen dossiers and the refresh of
+-- the dossiers the department sent back. Copies of
 -- the registration office's (Database/GPLX_VPDK); the procedures both contexts call by one name are in this
 -- folder's other files, serving both.
 
@@ -133,5 +134,27 @@ BEGIN
     WHERE h.[TT_XuLy] = '03'
         AND CHARINDEX(',' + h.[MaDK] + ',', ',' + @strMaDangKy + ',') > 0
     ORDER BY h.[MaDK], h.[SoHoSo];
+END
+GO
+
+-- The department's answer to the search screens' "Cập nhật TT từ chối" (TraCuuGPLXSo HosoYeucauSuaThongtin):
+-- one row per dossier sent back for correction or refused, with its status and reason, in the order of the
+-- screens' DataTable.
+CREATE TYPE [dbo].[HosoTuchoiTypeTable] AS TABLE (
+    [MaDK] VarChar(25) NOT NULL,
+    [TrangThaiHoso] VarChar(2) NULL,
+    [GhiChu] NVarChar(255) NULL
+);
+GO
+
+-- Those dossiers take the department's status and reason.
+CREATE PROCEDURE [dbo].[prv20_UpdateHosoTuChoi]
+    @p_HosoTuchoiTypeTable [dbo].[HosoTuchoiTypeTable] READONLY
+AS
+BEGIN
+    SET NOCOUNT ON;
+    UPDATE hs SET hs.[TT_XuLy] = t.[TrangThaiHoso], hs.[GhiChu] = t.[GhiChu]
+    FROM [dbo].[NguoiLX_HoSo] hs
+        INNER JOIN @p_HosoTuchoiTypeTable t ON t.[MaDK] = hs.[MaDK];
 END
 GO

@@ -1,6 +1,7 @@
 -- GPLX_VPDK: what 013's registration-office screens (PM4.Vpdk: frmThuNhanHSSo, ucTimKiemHS) use besides
 -- dal_vpdk.sql: the catalogues their lists load, the tables the renewal save (001 HosoGplxBO
--- VPDK_SAVE_HoSoGplxInfo) writes, and the procedures of the search and delete. The columns these screens
+-- VPDK_SAVE_HoSoGplxInfo) writes, and the procedures of the search, the delete and the refresh of the dossiers the
+-- department sent back. The columns these screens
 -- add to NguoiLX / NguoiLX_HoSo are in vpdk_csdt13_columns.sql (run after dal_vpdk.sql creates them).
 
 CREATE TABLE [dbo].[DM_HangGPLX] (
@@ -523,5 +524,27 @@ AS
 BEGIN
     SET NOCOUNT ON;
     DELETE FROM [dbo].[NguoiLX_HoSo] WHERE [MaDK] = @MaDK AND [SoHoSo] = @SoHoSo;
+END
+GO
+
+-- The department's answer to the search screens' "Cập nhật TT từ chối" (TraCuuGPLXSo HosoYeucauSuaThongtin):
+-- one row per dossier sent back for correction or refused, with its status and reason, in the order of the
+-- screens' DataTable.
+CREATE TYPE [dbo].[HosoTuchoiTypeTable] AS TABLE (
+    [MaDK] VarChar(25) NOT NULL,
+    [TrangThaiHoso] VarChar(2) NULL,
+    [GhiChu] NVarChar(255) NULL
+);
+GO
+
+-- Those dossiers take the department's status and reason.
+CREATE PROCEDURE [dbo].[prv20_UpdateHosoTuChoi]
+    @p_HosoTuchoiTypeTable [dbo].[HosoTuchoiTypeTable] READONLY
+AS
+BEGIN
+    SET NOCOUNT ON;
+    UPDATE hs SET hs.[TT_XuLy] = t.[TrangThaiHoso], hs.[GhiChu] = t.[GhiChu]
+    FROM [dbo].[NguoiLX_HoSo] hs
+        INNER JOIN @p_HosoTuchoiTypeTable t ON t.[MaDK] = hs.[MaDK];
 END
 GO

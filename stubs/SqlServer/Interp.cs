@@ -74,6 +74,8 @@ namespace SqlServerStandIn
         public Dictionary<string, Dictionary<string, string>> TableCols = new Dictionary<string, Dictionary<string, string>>(StringComparer.OrdinalIgnoreCase);
         /// <summary>Other databases that this one's procedures name (db.dbo.table): attached to each session.</summary>
         public HashSet<string> OtherDbs = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+        /// <summary>The scripts' table types (CREATE TYPE name AS TABLE (...)): "x (columns)", as CreateTable reads a table variable.</summary>
+        public Dictionary<string, List<Tok>> TableTypes = new Dictionary<string, List<Tok>>(StringComparer.OrdinalIgnoreCase);
         public readonly Server Server;
 
         public Database(Server server, string name, string path, List<string> scripts)
@@ -99,6 +101,7 @@ namespace SqlServerStandIn
                             if (t[i].Is("PROC") || t[i].Is("PROCEDURE")) { var p = ParseProc(t, i + 1); Procs[p.Name] = p; texts[p.Name] = chunk.Trim(); NoteOtherDbs(t); continue; }
                             if (t[i].Is("FUNCTION")) { var f = ParseProc(t, i + 1, true); if (f != null) { Funcs[f.Name] = f; NoteOtherDbs(t); } continue; }
                             if (t[i].Is("TABLE")) { CreateTable(conn, t, i + 1); continue; }
+                            if (t[i].Is("TYPE")) { int k = i + 1; string tn = Name1(t, ref k); var ddl = new List<Tok> { new Tok(TK.Word, "x") }; ddl.AddRange(t.Skip(k + 2)); TableTypes[tn] = ddl; continue; }
                             if (t[0].Is("CREATE")) { CreateIndex(conn, t); continue; }
                         }
                         if (t[0].Is("SET") || t[0].Is("USE")) continue;
@@ -289,6 +292,7 @@ CREATE TEMP VIEW IF NOT EXISTS [__is_routines] AS
                 string name = t[i].V; i++;
                 if (t[i].Is("AS")) i++;
                 string type = TSql.TypeName(t, ref i);
+                while (i + 1 < t.Count && t[i].IsOp(".") && t[i + 1].IsName) { type = t[i + 1].V; i += 2; }
                 List<Tok> def = null; bool output = false;
                 if (i < t.Count && t[i].IsOp("="))
                 {
@@ -831,6 +835,7 @@ CREATE TEMP VIEW IF NOT EXISTS [__is_routines] AS
                 if (bound[k] != null) v = bound[k].Value;
                 else if (p.def != null) v = p.def.Count == 1 && p.def[0].Is("DEFAULT") ? null : Eval(p.def, sc);
                 else throw new SqlError(201, "Procedure or function '" + proc.Name + "' expects parameter '" + p.name + "', which was not supplied.") { Proc = proc.Name };
+                if (db.TableTypes.TryGetValue(p.type, out var tableType)) { TableParam(p.name, tableType, v as Tvp, sc); continue; }
                 vars[VarKey(p.name)] = new Var { TypeName = p.type, Value = Coerce(v, p.type) };
             }
             int ret = 0;
@@ -842,6 +847,24 @@ CREATE TEMP VIEW IF NOT EXISTS [__is_routines] AS
             for (int k = 0; k < proc.Params.Count; k++)
                 if (bound[k] != null && bound[k].Output) bound[k].Value = vars[VarKey(proc.Params[k].name)].Value;
             return ret;
+        }
+
+        /// <summary>A table-valued parameter: a table variable of its table type holding the rows sent, by column position.</summary>
+        void TableParam(string name, List<Tok> tableType, Tvp rows, Scope sc)
+        {
+            string phys = "@" + VarKey(name) + "_" + System.Threading.Interlocked.Increment(ref tableSeq);
+            db.CreateTable(conn, tableType, 0, phys);
+            sc.Tables[VarKey(name)] = phys; sc.Temps.Add(phys);
+            if (rows == null || rows.Rows.Count == 0) return;
+            using var cmd = conn.CreateCommand();
+            int n = rows.Rows[0].Length;
+            cmd.CommandText = "INSERT INTO temp.[" + phys + "] VALUES (" + string.Join(", ", Enumerable.Range(0, n).Select(k => "@c" + k)) + ")";
+            foreach (var row in rows.Rows)
+            {
+                cmd.Parameters.Clear();
+                for (int k = 0; k < n; k++) cmd.Parameters.AddWithValue("@c" + k, row[k] ?? DBNull.Value);
+                cmd.ExecuteNonQuery();
+            }
         }
 
         /// <summary>Runs scalar function `name` with its arguments by position (from an SQLite function call); its

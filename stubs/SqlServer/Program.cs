@@ -125,6 +125,7 @@ namespace SqlServerStandIn
     public class TType
     {
         public byte Tds; public int MaxLen; public byte Prec, Scale; public byte[] Collation;
+        public string TvpName; public List<(TType type, bool sent)> TvpColumns;
         public static readonly byte[] DefaultCollation = { 0x09, 0x04, 0xD0, 0x00, 0x34 }; // Latin1_General_CI_AS
         public static TType Int => new TType { Tds = 0x26, MaxLen = 4 };
         public static TType BigInt => new TType { Tds = 0x26, MaxLen = 8 };
@@ -249,6 +250,7 @@ namespace SqlServerStandIn
                 case 0xF1: // xml: schema present flag
                     t.MaxLen = 0xFFFF; if (r.B() != 0) { r.BVar(); r.BVar(); r.UsVar(); }
                     break;
+                case 0xF3: TvpReader.ReadTypeInfo(r, t); break;
                 default: throw new SqlError(8009, "Unsupported parameter type 0x" + t.Tds.ToString("X2"));
             }
             return t;
@@ -320,6 +322,7 @@ namespace SqlServerStandIn
                         else { len = r.U16(); b = len == 0xFFFF ? null : r.Bytes(len); }
                         return Decode(t, b);
                     }
+                case 0xF3: return TvpReader.ReadValue(r, t);
                 case 0x63: case 0x23: case 0x22:
                     {
                         len = r.I32();
