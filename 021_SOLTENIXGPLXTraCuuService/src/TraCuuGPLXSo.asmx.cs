@@ -262,5 +262,18 @@ namespace SOLTENIX.GPLX.TraCuu.Service
                 return new List<SOLTENIX.GPLX.TraCuu.Service.LINQDATA.So.usp_NguoiLX_HoSo_TuChoiResult>();
             }
         }
+
+        [WebMethod]
+        public List<HosoYeuCauSuaThongTinResDto> HosoYeucauSuaThongtin(string sTuNgay, string sMaJaltaVo, string sCandidate)
+        {
+            try
+            {
+                return HoSoBO.HosoYeucauSuaThongtin(sTuNgay, sMaJaltaVo, sCandidate);
+            }
+            catch (System.Exception)
+            {
+                return new List<HosoYeuCauSuaThongTinResDto>();
+            }
+        }
     }
 }

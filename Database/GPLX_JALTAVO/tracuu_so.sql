@@ -355,6 +355,22 @@ BEGIN
 END
 GO
 
+-- Dossiers of a receiving unit (its code, or the department's code it starts with) received since a day that
+-- PM5 sent back for correction (15, "Gửi lỗi") or refused (35), with their status and the reason.
+CREATE PROCEDURE [dbo].[usp_NguoiLX_HoSo_YeuCauSuaThongTin]
+	@TuNgay [datetime],
+	@MaDonVi [varchar](6)
+AS
+BEGIN
+	SET NOCOUNT ON;
+	SELECT [MaDK], [TT_XuLy] AS [TrangThaiHoso], [GhiChu]
+	FROM [dbo].[NguoiLX_HoSo]
+	WHERE [TT_XuLy] IN ('15', '35')
+		AND [NgayNhanHSo] >= @TuNgay
+		AND (ISNULL(@MaDonVi, '') = '' OR [MaDVNhanHSo] LIKE @MaDonVi + '%')
+END
+GO
+
 -- Dossier received from another system (InsertHoSoTalvovik): the person and the dossier. Kept by no column here: @MaGiayTo.
 CREATE PROCEDURE [dbo].[usp_BaBT_Talvovik_HoSo_Insert]
 	@MaDK [varchar](25),

@@ -285,13 +285,7 @@ namespace GPLX.Tests.CsdtIntake
         [Fact]
         public void ThuNhanHS_MoTuMenu_LuuHoSoMoi()
         {
-            DanhMuc();
-            Sql("DELETE FROM DM_LoaiHSo WHERE MaLoaiHs = 1");
-            Sql("INSERT INTO DM_LoaiHSo (MaLoaiHs, TenLoaiHs, TrangThai, Nhom, NguoiTao, NguoiSua, NgayTao, NgaySua) VALUES (1, N'Cấp mới GPLX', 1, '1', 'ADMIN', 'ADMIN', GETDATE(), GETDATE())");
-            Sql("DELETE FROM DM_LoaiHSo_GiayTo WHERE MaLoaiHS = 1");
-            Sql("INSERT INTO DM_LoaiHSo_GiayTo (MaGT, MaLoaiHS, MaHangGPLX, TenGT, TrangThai) VALUES (1, 1, 'B2', N'Đơn đề nghị', 1)");
-            Sql("DELETE FROM KhoaHoc WHERE MaKH = '99001K26B2001'");
-            Sql("INSERT INTO KhoaHoc (MaKH, MaCSDT, MaJaltaVo, TenKH, HangGPLX, HangDT, NgayKG, NgayBG, TrangThai) VALUES ('99001K26B2001', '99001', '99', N'Khóa B2 thử', 'B2', 'B2', @p0, @p1, 1)", DateTime.Today.AddMonths(-1), DateTime.Today.AddMonths(2));
+            DanhMucKhoaHoc();
             string cmt = "1" + DateTime.Now.ToString("HHmmssfff");
             string maDK = null, soHS = null;
             var m = new Screen<NORLELIO.GPLX.CSDT.ucMenuThuNhanHS>(() => new NORLELIO.GPLX.CSDT.ucMenuThuNhanHS());
@@ -303,27 +297,7 @@ namespace GPLX.Tests.CsdtIntake
                 var uc = tabs.Controls.OfType<TabViewItem>().SelectMany(i => i.Controls.OfType<NORLELIO.GPLX.CSDT.PM4.QLThuNhanHS.ucThuNhanHS>()).FirstOrDefault();
                 Assert.NotNull(uc);
                 var s = new Screen<NORLELIO.GPLX.CSDT.PM4.QLThuNhanHS.ucThuNhanHS>(uc);
-                s.Get<TextBox>("txtHo").Text = "Lê Văn";
-                s.Get<TextBox>("txtTen").Text = "Cường";
-                s.Get<TextBox>("txtNgay").Text = "05";
-                s.Get<TextBox>("txtThang").Text = "09";
-                s.Get<TextBox>("txtNam").Text = "1992";
-                s.Get<ComboBox>("cboQuocTich").SelectedValue = "VN";
-                s.Get<ComboBox>("cboGioiTinh").SelectedValue = "M";
-                s.Get<TextBox>("txtSoCM_HC").Text = cmt;
-                s.Get<NORLELIO.GPLX.Controls.DateTimePickerEx>("dtpexNgayCap").SetDateTimeNullableValue(new DateTime(2015, 3, 1));
-                foreach (string d in new[] { "TT", "CT" })
-                {
-                    s.Get<NORLELIO.GPLX.Controls.AutoCompleteTextBox>("atxtTinh_TP" + d).Value = TinhCsdt;
-                    s.Get<NORLELIO.GPLX.Controls.AutoCompleteTextBox>("atxtQuan_Huyen" + d).Value = HuyenCsdt;
-                    s.Get<TextBox>("txtDiaChi" + d).Text = "12 Đường Thử";
-                }
-                s.Get<NORLELIO.GPLX.Controls.DateTimePickerEx>("dtpNgayNhanHS").SetDateTimeNullableValue(DateTime.Today);
-                s.Get<ComboBox>("cboLoaiHS").SelectedValue = 1;
-                s.Call("cboLoaiHS_DropDownClosed");
-                s.Get<ComboBox>("cboHangGPLX").SelectedValue = "B2";
-                s.Call("cboHangGPLX_DropDownClosed");
-                s.Get<ComboBox>("cboMaKhoaHoc").SelectedValue = "99001K26B2001";
+                NhapHoSoKhoaHoc(s, "Cường", cmt);
                 s.Call("cmdLuuHS_Click");
                 maDK = s.Get<TextBox>("txtMaDK").Text;
                 soHS = s.Get<TextBox>("txtSoHS").Text;
@@ -335,8 +309,106 @@ namespace GPLX.Tests.CsdtIntake
             Assert.Equal("thành công", Scalar("SELECT TOP 1 ThongBaoLoi FROM QTHT_NhatKyLoi WHERE NguoiSuDung = @p0 AND TenChucNang = N'Thu nhận Hồ sơ: Thêm mới thông tin Hồ sơ' ORDER BY NgayThucHien DESC", User));
         }
 
+        // The catalogues and the open B2 course of the course-based intake (ucThuNhanHS), besides DanhMuc's.
+        private void DanhMucKhoaHoc()
+        {
+            DanhMuc();
+            Sql("DELETE FROM DM_LoaiHSo WHERE MaLoaiHs = 1");
+            Sql("INSERT INTO DM_LoaiHSo (MaLoaiHs, TenLoaiHs, TrangThai, Nhom, NguoiTao, NguoiSua, NgayTao, NgaySua) VALUES (1, N'Cấp mới GPLX', 1, '1', 'ADMIN', 'ADMIN', GETDATE(), GETDATE())");
+            Sql("DELETE FROM DM_LoaiHSo_GiayTo WHERE MaLoaiHS = 1");
+            Sql("INSERT INTO DM_LoaiHSo_GiayTo (MaGT, MaLoaiHS, MaHangGPLX, TenGT, TrangThai) VALUES (1, 1, 'B2', N'Đơn đề nghị', 1)");
+            Sql("DELETE FROM KhoaHoc WHERE MaKH = '99001K26B2001'");
+            Sql("INSERT INTO KhoaHoc (MaKH, MaCSDT, MaJaltaVo, TenKH, HangGPLX, HangDT, NgayKG, NgayBG, TrangThai) VALUES ('99001K26B2001', '99001', '99', N'Khóa B2 thử', 'B2', 'B2', @p0, @p1, 1)", DateTime.Today.AddMonths(-1), DateTime.Today.AddMonths(2));
+        }
+
+        // Fills the course-based intake screen (ucThuNhanHS) for a new B2 dossier of the open course.
+        private static void NhapHoSoKhoaHoc(Screen<NORLELIO.GPLX.CSDT.PM4.QLThuNhanHS.ucThuNhanHS> s, string ten, string cmt)
+        {
+            s.Get<TextBox>("txtHo").Text = "Lê Văn";
+            s.Get<TextBox>("txtTen").Text = ten;
+            s.Get<TextBox>("txtNgay").Text = "05";
+            s.Get<TextBox>("txtThang").Text = "09";
+            s.Get<TextBox>("txtNam").Text = "1992";
+            s.Get<ComboBox>("cboQuocTich").SelectedValue = "VN";
+            s.Get<ComboBox>("cboGioiTinh").SelectedValue = "M";
+            s.Get<TextBox>("txtSoCM_HC").Text = cmt;
+            s.Get<NORLELIO.GPLX.Controls.DateTimePickerEx>("dtpexNgayCap").SetDateTimeNullableValue(new DateTime(2015, 3, 1));
+            foreach (string d in new[] { "TT", "CT" })
+            {
+                s.Get<NORLELIO.GPLX.Controls.AutoCompleteTextBox>("atxtTinh_TP" + d).Value = TinhCsdt;
+                s.Get<NORLELIO.GPLX.Controls.AutoCompleteTextBox>("atxtQuan_Huyen" + d).Value = HuyenCsdt;
+                s.Get<TextBox>("txtDiaChi" + d).Text = "12 Đường Thử";
+            }
+            s.Get<NORLELIO.GPLX.Controls.DateTimePickerEx>("dtpNgayNhanHS").SetDateTimeNullableValue(DateTime.Today);
+            s.Get<ComboBox>("cboLoaiHS").SelectedValue = 1;
+            s.Call("cboLoaiHS_DropDownClosed");
+            s.Get<ComboBox>("cboHangGPLX").SelectedValue = "B2";
+            s.Call("cboHangGPLX_DropDownClosed");
+            s.Get<ComboBox>("cboMaKhoaHoc").SelectedValue = "99001K26B2001";
+        }
+
         private static readonly NORLELIO.GPLX.DAL.CSDT.Entities.DM_DVHCEntity TinhCsdt = new NORLELIO.GPLX.DAL.CSDT.Entities.DM_DVHCEntity { MaDvhc = "99", MaDVQL = "00", TenDvhc = "Tỉnh Thử", TenNganGon = "Tỉnh Thử" };
         private static readonly NORLELIO.GPLX.DAL.CSDT.Entities.DM_DVHCEntity HuyenCsdt = new NORLELIO.GPLX.DAL.CSDT.Entities.DM_DVHCEntity { MaDvhc = "99001", MaDVQL = "99", TenDvhc = "Huyện Thử", TenNganGon = "Huyện Thử" };
+
+        // A dossier saved on each intake screen (ucThuNhanHSSo, ucThuNhanHS) is found by the search screen with
+        // its receiving-clerk filter as it opens (the signed-in clerk), and "Xuất Excel" writes both to the file.
+        [Fact]
+        public void HaiManHinhThuNhan_TimThayTheoCanBoNhanVaXuatExcel()
+        {
+            DanhMucKhoaHoc();
+            string cmt = "2" + DateTime.Now.ToString("HHmmssfff"), file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "gplx-ds-" + Guid.NewGuid().ToString("N") + ".xls");
+            var moi = new List<string>();
+            var so = new Screen<ucThuNhanHSSo>(() => new ucThuNhanHSSo());
+            so.Run(() => { NhapHoSo(so, "Bình", cmt + "1", "15", "06", "1990"); so.Call("cmdLuuHS_Click"); moi.Add(so.Get<TextBox>("txtMaDK").Text); });
+            var kh = new Screen<NORLELIO.GPLX.CSDT.PM4.QLThuNhanHS.ucThuNhanHS>(() => new NORLELIO.GPLX.CSDT.PM4.QLThuNhanHS.ucThuNhanHS());
+            kh.Run(() => { NhapHoSoKhoaHoc(kh, "Khang", cmt + "2"); kh.Call("cmdLuuHS_Click"); moi.Add(kh.Get<TextBox>("txtMaDK").Text); });
+
+            var t = new Screen<ucTimKiemHS>(() => new ucTimKiemHS()) { ExcelFile = file };
+            List<string> thay = null;
+            t.Run(() =>
+            {
+                t.Get<TextBox>("txtSoCM_HC").Text = cmt;
+                t.Call("TimKiemHS_Click");
+                thay = t.Get<DataGridView>("dgvsHoSo").Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["MaDK"].Value)).ToList();
+                t.Call("btnXuatExcel_Click");
+            });
+            Assert.Equal(moi.OrderBy(x => x), thay.OrderBy(x => x));
+            try
+            {
+                using (var wb = new ClosedXML.Excel.XLWorkbook(System.IO.File.OpenRead(file)))
+                    Assert.Equal(moi.OrderBy(x => x), wb.Worksheet(1).RowsUsed().Skip(1).Select(r => r.Cell(2).GetString()).OrderBy(x => x));
+            }
+            finally { System.IO.File.Delete(file); }
+        }
+
+        // "Cập nhật TT từ chối" of the search screen: a dossier the office sent, which the department (021 over
+        // GPLX_JALTAVO) sent back for correction ("Gửi lỗi": status 15 and the reason), takes that status and
+        // reason at the office and is listed under status 15.
+        [Fact]
+        public void CapNhatTuChoi_HoSoSoGuiLoi_LayTrangThaiVaLyDo()
+        {
+            string maDK = "991" + Guid.NewGuid().ToString("N").Substring(0, 12), lyDo = "Sai số CMT " + maDK;
+            Sql("IF NOT EXISTS (SELECT 1 FROM DM_TrangThai WHERE MaTT = '15') INSERT INTO DM_TrangThai (MaTT, TenTT, TrangThai, NgayTao, NgaySua) VALUES ('15', N'Yêu cầu sửa thông tin', 1, GETDATE(), GETDATE())");
+            Sql("INSERT INTO NguoiLX (MaDK, DonViNhanHSo, HoDemNLX, TenNLX, HoVaTen, HoVaTenIn, MaQuocTich, NgaySinh, NoiTT, NoiTT_MaDVHC, NoiTT_MaDVQL, NoiCT, NoiCT_MaDVHC, NoiCT_MaDVQL, SoCMT, TrangThai, NgayTao, NgaySua, GioiTinh) " +
+                "VALUES (@p0, '991', N'Trần Văn', N'Bình', N'Trần Văn Bình', N'TRẦN VĂN BÌNH', 'VN', '19900615', N'Huyện Thử', '99001', '99', N'Huyện Thử', '99001', '99', '099190000015', 1, GETDATE(), GETDATE(), 'M')", maDK);
+            Sql("INSERT INTO NguoiLX_HoSo (MaDK, SoHoSo, MaJaltaVo, MaDVNhanHSo, NgayNhanHSo, NguoiNhanHSo, MaLoaiHs, TT_XuLy, HangGPLX, TrangThai, NgayTao, NgaySua) VALUES (@p0, '00001', '99', '991', @p1, @p2, 96, '04', 'B2', 1, GETDATE(), GETDATE())", maDK, DateTime.Today, User);
+            TraCuuSite.Sql(db, "GPLX_JALTAVO", "INSERT INTO NguoiLX_HoSo (MaDK, SoHoSo, MaJaltaVo, MaDVNhanHSo, NgayNhanHSo, TT_XuLy, HangGPLX, GhiChu) VALUES (@p0, '00001', '99', '991', @p1, '15', 'B2', @p2)", maDK, DateTime.Today, lyDo);
+            ThamSo("URL_TRACUU_JALTAVO", site.Url(db) + "TraCuuGPLXSo.asmx");
+            List<string> thay = null;
+            var t = new Screen<ucTimKiemHS>(() => new ucTimKiemHS());
+            ProgramExe.Run(() => t.Run(() =>
+            {
+                t.Get<TextBox>("txtSoCM_HC").Text = "099190000015";
+                t.Get<ComboBox>("cboTTThuNhan").SelectedValue = "15";
+                t.Get<Button>("btnCapNhatTuChoi").PerformClick();
+                thay = t.Get<DataGridView>("dgvsHoSo").Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["MaDK"].Value)).ToList();
+            }));
+            Assert.True(!t.Captions.Any(c => c.Contains("Exception")), string.Join(" | ", t.Captions));
+            Assert.True("15" == (string)Scalar("SELECT TT_XuLy FROM NguoiLX_HoSo WHERE MaDK = @p0", maDK), string.Join(" | ", t.Captions));
+            Assert.Equal("15", Scalar("SELECT TT_XuLy FROM NguoiLX_HoSo WHERE MaDK = @p0", maDK));
+            Assert.Equal(lyDo, Scalar("SELECT GhiChu FROM NguoiLX_HoSo WHERE MaDK = @p0", maDK));
+            Assert.Contains(maDK, thay);
+        }
 
         // ucMenuPM4 in the start's main window: every button it shows opens its screen, as a tab or a
         // dialog. "Báo cáo thống kê" is left out: its screen (PM4.Reports.ucBaoCao) has nothing in the code
@@ -431,6 +503,9 @@ namespace GPLX.Tests.CsdtIntake
             public readonly List<string> Captions = new List<string>();
             public readonly List<string> Dialogs = new List<string>();
             public System.Data.DataTable Exported;
+            public string ExcelFile;
+            private SaveFileDialog luu;
+            private readonly HashSet<Form> xuat = new HashSet<Form>();
 
             public Screen(Func<T> make) { this.make = make; }
             public Screen(T opened) { uc = opened; }
@@ -457,7 +532,16 @@ namespace GPLX.Tests.CsdtIntake
 
             private void Answer()
             {
-                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                // Mono's save dialog of an Excel export: the file name typed, "Save" pressed.
+                Form hop = luu == null ? null : (Form)typeof(FileDialog).GetField("form", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(luu);
+                if (hop != null && hop.Visible)
+                {
+                    ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(luu)).Text = ExcelFile;
+                    typeof(FileDialog).GetMethod("OnClickOpenSaveButton", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(luu, new object[] { null, EventArgs.Empty });
+                    luu = null;
+                    return;
+                }
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(x => !xuat.Contains(x) && x != hop).ToList())
                 {
                     if (f.GetType().Name.Contains("MessageBox"))
                     {
@@ -472,6 +556,15 @@ namespace GPLX.Tests.CsdtIntake
                         var viewer = f.Controls.OfType<CrystalDecisions.Windows.Forms.CrystalReportViewer>().FirstOrDefault();
                         var xls = f.Controls.OfType<xlsExportUC>().FirstOrDefault();
                         if (xls != null) Exported = (System.Data.DataTable)typeof(xlsExportUC).GetField("_duLieu", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(xls);
+                        if (xls != null && ExcelFile != null)
+                        {
+                            // its "Xuất ra file Excel", then the form closed
+                            xuat.Add(f);
+                            luu = (SaveFileDialog)typeof(xlsExportUC).GetField("saveFileDialog", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(xls);
+                            var nut = (Button)xls.Controls.Find("btnXuatExcel", false)[0];
+                            f.BeginInvoke((Action)(() => { nut.PerformClick(); f.Close(); }));
+                            continue;
+                        }
                         Dialogs.Add(f.Text + "\n" + (viewer == null ? "" : viewer.ReportText));
                         f.Close();
                     }

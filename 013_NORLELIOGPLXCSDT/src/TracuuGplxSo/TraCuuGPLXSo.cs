@@ -46,10 +46,6 @@ namespace NORLELIO.GPLX.CSDT.TracuuGplxSo {
             return ((usp_NguoiLX_HoSo_TuChoiResult[])(results[0]));
         }
 
-        /// <summary>
-        /// Dossiers the department sent back for correction since a day (yyyyMMdd). 021 does not offer this
-        /// operation (it has GetHSTuChoi by status), so against it the call ends in a SOAP fault.
-        /// </summary>
         [SoapDocumentMethod("http://tempuri.org/HosoYeucauSuaThongtin", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
         public HosoYeuCauSuaThongTinResDto[] HosoYeucauSuaThongtin(string sTuNgay, string sMaJaltaVo, string sCandidate) {
             object[] results = this.Invoke("HosoYeucauSuaThongtin", new object[] { sTuNgay, sMaJaltaVo, sCandidate });

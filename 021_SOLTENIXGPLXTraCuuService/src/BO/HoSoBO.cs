@@ -50,5 +50,15 @@ namespace SOLTENIX.GPLX.TraCuu.Service.BO
             HoSoDAL hsDAL = new HoSoDAL();
             return hsDAL.GetHSTuChoi(sTrangThai);
         }
+
+        /// <summary>
+        /// An invalid request gets an empty list.
+        /// </summary>
+        public static List<LINQDATA.Entities.HosoYeuCauSuaThongTinResDto> HosoYeucauSuaThongtin(string sTuNgay, string sMaJaltaVo, string sCandidate)
+        {
+            if (!QthtBO.CheckValidRequest(sMaJaltaVo, sCandidate)) return new List<LINQDATA.Entities.HosoYeuCauSuaThongTinResDto>();
+            HoSoDAL hsDAL = new HoSoDAL();
+            return hsDAL.HosoYeucauSuaThongtin(sTuNgay, sMaJaltaVo);
+        }
     }
 }

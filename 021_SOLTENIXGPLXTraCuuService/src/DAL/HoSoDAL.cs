@@ -5,6 +5,7 @@ using System.Text;
 using NORLELIO.GPLX.XML.DAL;
 using System.IO;
 using SOLTENIX.GPLX.TraCuu.Service.LINQDATA.So;
+using SOLTENIX.GPLX.TraCuu.Service.LINQDATA.Entities;
 
 namespace SOLTENIX.GPLX.TraCuu.Service.DAL
 {
@@ -197,6 +198,32 @@ namespace SOLTENIX.GPLX.TraCuu.Service.DAL
                 lstResult = new List<LINQDATA.So.usp_NguoiLX_HoSo_TuChoiResult>();
             }
             return lstResult;
+        }
+
+        /// <summary>
+        /// Dossiers of the receiving unit sMaDonVi (a unit code or the department's code it starts with) received
+        /// since sTuNgay (yyyyMMdd) that PM5 sent back for correction or refused, with their status and reason.
+        /// </summary>
+        public List<HosoYeuCauSuaThongTinResDto> HosoYeucauSuaThongtin(string sTuNgay, string sMaDonVi)
+        {
+            try
+            {
+                using (DbSoDataContext dbContext = new DbSoDataContext())
+                {
+                    DateTime dTuNgay = DateTime.ParseExact(sTuNgay, "yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture);
+                    return (from e in dbContext.usp_NguoiLX_HoSo_YeuCauSuaThongTin(dTuNgay, sMaDonVi)
+                            select new HosoYeuCauSuaThongTinResDto
+                            {
+                                MaDK = e.MaDK,
+                                TrangThaHoso = e.TrangThaiHoso,
+                                GhiChu = e.GhiChu
+                            }).ToList();
+                }
+            }
+            catch (Exception ex)
+            {
+                throw ex;
+            }
         }
 
         /// <summary>

@@ -274,6 +274,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHS
                 nguoiLX_HSCSDTCode.NgayHenTra = dtpNgayTraGPLXDukien.GetDateTimeNullableValue();
                 nguoiLX_HSCSDTCode.TrangThai = blTrangThai;
                 nguoiLX_HSCSDTCode.NguoiTao = strNguoiTao;
+                nguoiLX_HSCSDTCode.NguoiNhanHSo = strNguoiTao;
                 nguoiLX_HSCSDTCode.NgayTao = NguoiLX_HoSoBO.GetNgayHeThong();
                 nguoiLX_HSCSDTCode.NgaySua = NguoiLX_HoSoBO.GetNgayHeThong();
                 #endregion

@@ -144,6 +144,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo
                 NguoiLXHoSo.NguoiSua = strNguoiTao;
                 NguoiLXHoSo.NgayTao = NguoiLX_HoSoBO.GetNgayHeThong();
                 NguoiLXHoSo.NgaySua = NguoiLX_HoSoBO.GetNgayHeThong();
+                NguoiLXHoSo.NguoiNhanHSo = strNguoiTao;
                 string iSoHS = NguoiLX_HoSoBO.InsertRecord2(NguoiLXHoSo);
                 // An empty number from InsertRecord2 means the insert failed. The returned number
                 // replaces the one shown so that the document rows below use it.

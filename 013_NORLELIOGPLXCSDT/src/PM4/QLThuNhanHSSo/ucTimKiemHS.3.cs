@@ -468,7 +468,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo
                 nlxHoSo.NgayNhanHSo = dtpNgaynhanHoso_FormDate.GetDateTimeNullableValue() == null ? Convert.ToDateTime("1753-01-01") : dtpNgaynhanHoso_FormDate.GetDateTimeValue();
                 nlxHoSo.NgaySua = dtpNgaynhanHoso_ToDate.GetDateTimeNullableValue() == null ? Convert.ToDateTime("2999-01-01") : dtpNgaynhanHoso_ToDate.GetDateTimeValue();
                 nlxHoSo.TT_XuLy = cboTTThuNhan.SelectedValue.ToString().Trim();
-                nlxHoSo.HangGPLX = cboNguoinhanHoso.SelectedValue.ToString();
+                nlxHoSo.HangGPLX = cboHangGPLX.SelectedValue.ToString().Trim();
 
                 // Runs the on-screen search with the same filters before the Excel query, so the
                 // grid and the export match.

@@ -1,6 +1,7 @@
 // Row classes of DbSoDataContext that the files use and no file held: the tables KySH and
 // NguoiLX_HoSo and the results of usp_KySH_Select, usp_GPLX_TraCuu_KySatHach,
-// usp_NguoiLX_HoSo_TuChoi and usp_BaBT_VPDKSearchTraGplx, with the columns their callers read.
+// usp_NguoiLX_HoSo_TuChoi, usp_NguoiLX_HoSo_YeuCauSuaThongTin and usp_BaBT_VPDKSearchTraGplx, with the columns
+// their callers read.
 #pragma warning disable 1591
 
 namespace SOLTENIX.GPLX.TraCuu.Service.LINQDATA.So
@@ -299,6 +300,18 @@ namespace SOLTENIX.GPLX.TraCuu.Service.LINQDATA.So
 	{
 		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="VarChar(25) NOT NULL", CanBeNull=false)]
 		public string MaDK { get; set; }
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="NVarChar(255)")]
+		public string GhiChu { get; set; }
+	}
+
+	public partial class usp_NguoiLX_HoSo_YeuCauSuaThongTinResult
+	{
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="VarChar(25) NOT NULL", CanBeNull=false)]
+		public string MaDK { get; set; }
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="VarChar(2) NOT NULL", CanBeNull=false)]
+		public string TrangThaiHoso { get; set; }
 
 		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="NVarChar(255)")]
 		public string GhiChu { get; set; }

@@ -92,6 +92,13 @@ namespace SOLTENIX.GPLX.TraCuu.Service.LINQDATA.So
             return ((ISingleResult<usp_NguoiLX_HoSo_TuChoiResult>)(result.ReturnValue));
         }
         
+        [global::System.Data.Linq.Mapping.FunctionAttribute(Name="dbo.usp_NguoiLX_HoSo_YeuCauSuaThongTin")]
+        public ISingleResult<usp_NguoiLX_HoSo_YeuCauSuaThongTinResult> usp_NguoiLX_HoSo_YeuCauSuaThongTin([global::System.Data.Linq.Mapping.ParameterAttribute(Name="TuNgay", DbType="DateTime")] System.Nullable<System.DateTime> tuNgay, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="MaDonVi", DbType="VarChar(6)")] string maDonVi)
+        {
+			IExecuteResult result = this.ExecuteMethodCall(this, ((MethodInfo)(MethodInfo.GetCurrentMethod())), tuNgay, maDonVi);
+            return ((ISingleResult<usp_NguoiLX_HoSo_YeuCauSuaThongTinResult>)(result.ReturnValue));
+        }
+        
         [global::System.Data.Linq.Mapping.FunctionAttribute(Name="dbo.usp_HoSo_Insert")]
         public int usp_HoSo_Insert(
                     [global::System.Data.Linq.Mapping.ParameterAttribute(Name="MaDK", DbType="VarChar(25)")] string maDK,
