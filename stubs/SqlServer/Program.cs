@@ -19,6 +19,7 @@
 //   statement may call dbo.f(...), and each call runs the body in the interpreter as a procedure's; ALTER TABLE t ADD column(s)
 //   (skipped when the table has the column already) and ADD CONSTRAINT (UNIQUE / PRIMARY KEY become a unique
 //   index; DEFAULT ... FOR, CHECK and FOREIGN KEY are not kept); other ALTER TABLE forms are not run.
+//   CREATE TYPE name AS TABLE (...): the type of a procedure's table-valued parameter (Tvp.cs).
 // - run time (sent by a client): CREATE / ALTER / CREATE OR ALTER PROCEDURE (the whole batch, as on SQL Server) and
 //   DROP PROCEDURE [IF EXISTS]: kept, and stored in the database file (table __procedures) so the next start has
 //   them; the scripts are read at each start and their procedures win over a stored copy of the same name.
