@@ -19,6 +19,7 @@
 //   statement may call dbo.f(...), and each call runs the body in the interpreter as a procedure's; ALTER TABLE t ADD column(s)
 //   (skipped when the table has the column already) and ADD CONSTRAINT (UNIQUE / PRIMARY KEY become a unique
 //   index; DEFAULT ... FOR, CHECK and FOREIGN KEY are not kept); other ALTER TABLE forms are not run.
+//   CREATE TYPE name AS TABLE (...): the type of a procedure's table-valued parameter (Tvp.cs).
 // - run time (sent by a client): CREATE / ALTER / CREATE OR ALTER PROCEDURE (the whole batch, as on SQL Server) and
 //   DROP PROCEDURE [IF EXISTS]: kept, and stored in the database file (table __procedures) so the next start has
 //   them; the scripts are read at each start and their procedures win over a stored copy of the same name.
@@ -125,6 +126,7 @@ namespace SqlServerStandIn
     public class TType
     {
         public byte Tds; public int MaxLen; public byte Prec, Scale; public byte[] Collation;
+        public string TvpName; public List<(TType type, bool sent)> TvpColumns;
         public static readonly byte[] DefaultCollation = { 0x09, 0x04, 0xD0, 0x00, 0x34 }; // Latin1_General_CI_AS
         public static TType Int => new TType { Tds = 0x26, MaxLen = 4 };
         public static TType BigInt => new TType { Tds = 0x26, MaxLen = 8 };
@@ -249,6 +251,7 @@ namespace SqlServerStandIn
                 case 0xF1: // xml: schema present flag
                     t.MaxLen = 0xFFFF; if (r.B() != 0) { r.BVar(); r.BVar(); r.UsVar(); }
                     break;
+                case 0xF3: TvpReader.ReadTypeInfo(r, t); break;
                 default: throw new SqlError(8009, "Unsupported parameter type 0x" + t.Tds.ToString("X2"));
             }
             return t;
@@ -320,6 +323,7 @@ namespace SqlServerStandIn
                         else { len = r.U16(); b = len == 0xFFFF ? null : r.Bytes(len); }
                         return Decode(t, b);
                     }
+                case 0xF3: return TvpReader.ReadValue(r, t);
                 case 0x63: case 0x23: case 0x22:
                     {
                         len = r.I32();
