@@ -9,6 +9,7 @@ using GPLX.Tests.TraCuu;
 using NORLELIO.GPLX.COMMON;
 using NORLELIO.GPLX.Controls.TabView;
 using NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo;
+using Newtonsoft.Json.Linq;
 using Xunit;
 using Timer = System.Windows.Forms.Timer;
 
@@ -77,6 +78,67 @@ namespace GPLX.Tests.CsdtIntake
                     .Where(x => x.MaTTSH == "TT991").Select(x => x.MaKySH).ToList();
             });
             Assert.Equal(new[] { k1, k2 }.OrderBy(x => x), ky.OrderBy(x => x));
+        }
+
+        // Printing the exam appointment slip ("In giấy hẹn", dossier type 4) for two dossiers chosen in the
+        // renewal intake's list sends both to the local one-stop service (001's LormetecMcdtBO through 007's
+        // MotCuaDienLocal, the stand-in stubs/MotCuaDien): the dossier read from GPLX_VPDK, then action 1100.
+        [Fact]
+        public void InGiayHenSH_GuiHaiHoSoLenMotCuaDienTu()
+        {
+            DanhMuc();
+            Sql("INSERT INTO DM_LoaiHSo (MaLoaiHs, TenLoaiHs, TrangThai, Nhom, NgayTao, NgaySua) VALUES (4, N'GPLX quá hạn', 1, '1', GETDATE(), GETDATE())");
+            var maDK = new[] { "991-" + Guid.NewGuid().ToString("N").Substring(0, 12), "991-" + Guid.NewGuid().ToString("N").Substring(0, 12) };
+            foreach (string m in maDK)
+            {
+                Sql("INSERT INTO NguoiLX (MaDK, DonViNhanHSo, HoDemNLX, TenNLX, HoVaTen, MaQuocTich, NgaySinh, NoiTT, NoiTT_MaDVHC, NoiTT_MaDVQL, NoiCT, NoiCT_MaDVHC, NoiCT_MaDVQL, " +
+                    "SoCMT, TrangThai, NgayTao, NgaySua, GioiTinh, HoVaTenIn) VALUES (@p0, '991', N'Lê Văn', @p1, @p2, 'VN', '19800101', N'Xã Thử', '99001', '99', N'Xã Thử', '99001', '99', " +
+                    "'099080000123', 1, GETDATE(), GETDATE(), 'M', @p2)", m, m.Substring(4, 6), "Lê Văn " + m.Substring(4, 6));
+                Sql("INSERT INTO NguoiLX_HoSo (MaDK, SoHoSo, MaJaltaVo, MaDVNhanHSo, NgayNhanHSo, NguoiNhanHSo, MaLoaiHs, TT_XuLy, HangGPLX, TrangThai, NgayTao, NgaySua) " +
+                    "VALUES (@p0, @p1, '99', '991', GETDATE(), @p2, 4, '01', 'B2', 1, GETDATE(), GETDATE())", m, m.Substring(4, 8), User);
+            }
+            var l = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            l.Start();
+            int port = ((System.Net.IPEndPoint)l.LocalEndpoint).Port;
+            l.Stop();
+            using (var mcdt = new MotCuaDien.McdtServer(port, "vpdk991", "bi-mat-991", "35243", "dGVzdA=="))
+            {
+                mcdt.Start();
+                ThamSo("LORMETEC_MCDT_LOCAL_URL", mcdt.BaseAddress);
+                ThamSo("LORMETEC_MCDT_LOCAL_client_id", "vpdk991");
+                ThamSo("LORMETEC_MCDT_LOCAL_client_secret", "bi-mat-991");
+                var s = new Screen<frmThuNhanHSSo>(() => new frmThuNhanHSSo(User));
+                s.Run(() =>
+                {
+                    s.Get<ComboBox>("cboLoaiHS").SelectedValue = 4;
+                    s.Call("cboLoaiHS_DropDownClosed");
+                    foreach (DataGridViewRow r in s.Get<DataGridView>("dgvsHoSo").Rows)
+                        r.Selected = maDK.Contains((string)r.Cells["MaDK"].Value);
+                    s.Click("tsbtnInGiayHen");
+                });
+                Assert.Contains(s.Dialogs, d => d.StartsWith("Giấy hẹn dự sát hạch"));
+
+                JArray held = null;
+                for (int i = 0; i < 100 && (held == null || held.Count(d => ((JArray)d["actions"]).Count > 0) < 2); i++)
+                {
+                    System.Threading.Thread.Sleep(200);
+                    using (var wc = new System.Net.WebClient { Encoding = System.Text.Encoding.UTF8 })
+                        held = (JArray)JObject.Parse(wc.DownloadString(mcdt.BaseAddress + "/admin/dossiers"))["mcdt"];
+                }
+                Assert.Equal(maDK.OrderBy(x => x), held.Select(d => (string)d["MaDK"]).OrderBy(x => x));
+                foreach (JToken d in held)
+                {
+                    string m = (string)d["MaDK"];
+                    Assert.Equal("Lê Văn " + m.Substring(4, 6), (string)d["dossier"]["HoVaTen"]);
+                    Assert.Equal(m.Substring(4, 8), (string)d["dossier"]["SoHoSo"]);
+                    Assert.Equal(4, (int)d["dossier"]["MaLoaiHs"]);
+                    JToken action = Assert.Single((JArray)d["actions"]);
+                    Assert.Equal(1100, (int)action["StatusId"]);
+                    Assert.Equal(1100, (int)action["body"]["trang_thai_xu_ly"]);
+                    Assert.Equal("991", (string)action["body"]["ma_don_vi"]);
+                    Assert.Equal(User, (string)action["body"]["nguoi_xu_ly"]);
+                }
+            }
         }
 
         // The search screen's licence look-up "Cấp tại TW" finds a licence another province issued, which the

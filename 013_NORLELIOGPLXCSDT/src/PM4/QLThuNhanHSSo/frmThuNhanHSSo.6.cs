@@ -340,6 +340,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo
 
 
                         cryRpt.SetParameterValue("@p_MaDK", strMaDK);
+                        StartThreadMCDT();
                         
                     }
                     
