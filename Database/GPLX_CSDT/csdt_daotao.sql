@@ -7,7 +7,7 @@
 -- KhoaHoc
 CREATE PROCEDURE [dbo].[usp_KhoaHoc_Insert]
     @MaKH VarChar(13),
-    @MaCSDT VarChar(3),
+    @MaCSDT VarChar(6),
     @MaJaltaVo VarChar(3),
     @TenKH NVarChar(50),
     @HangGPLX VarChar(3),
@@ -43,7 +43,7 @@ GO
 
 CREATE PROCEDURE [dbo].[usp_KhoaHoc_Update]
     @MaKH VarChar(13),
-    @MaCSDT VarChar(3),
+    @MaCSDT VarChar(6),
     @MaJaltaVo VarChar(3),
     @TenKH NVarChar(50),
     @HangGPLX VarChar(3),
@@ -566,7 +566,7 @@ GO
 -- none is given) and a four-digit running number within that centre and year. The code goes back in @MaKH.
 CREATE PROCEDURE [dbo].[usp_KhoaHoc_InsertEx]
     @MaKH VarChar(13) OUTPUT,
-    @MaCSDT VarChar(3),
+    @MaCSDT VarChar(6),
     @MaJaltaVo VarChar(3),
     @TenKH NVarChar(50),
     @HangGPLX VarChar(3),
@@ -865,7 +865,7 @@ CREATE PROCEDURE [dbo].[usp_GiaoVien_SelectItems_Paging]
     @SelectedPage Int,
     @MaGV VarChar(8),
     @MaJaltaVo VarChar(3),
-    @MaCSDT VarChar(3),
+    @MaCSDT VarChar(6),
     @HoTenDem NVarChar(50),
     @TenGV NVarChar(50),
     @SoCMT VarChar(20),
@@ -936,7 +936,7 @@ CREATE PROCEDURE [dbo].[usp_XeTap_Paging]
     @selectedPage Int,
     @BienSo VarChar(10),
     @MaJaltaVo NVarChar(3),
-    @MaCSDT NVarChar(3),
+    @MaCSDT NVarChar(6),
     @TrangThai Bit
 AS
 BEGIN

@@ -111,11 +111,11 @@ namespace NORLELIO.GPLX.DAL.CSDT.LINQDATA
 		
 		/// <summary>
 		/// pageSize and selectedPage have no Name, so their C# names are sent as the SQL parameter
-		/// names. MaJaltaVo and MaCSDT are declared NVarChar(3) here, while the other calls declare
-		/// the same codes as VarChar(6).
+		/// names. MaJaltaVo is declared NVarChar(3) here, while the other calls declare it as
+		/// VarChar(6).
 		/// </summary>
 		[global::System.Data.Linq.Mapping.FunctionAttribute(Name="dbo.usp_XeTap_Paging")]
-		public ISingleResult<usp_XeTap_PagingResult> usp_XeTap_Paging([global::System.Data.Linq.Mapping.ParameterAttribute(DbType="Int")] System.Nullable<int> pageSize, [global::System.Data.Linq.Mapping.ParameterAttribute(DbType="Int")] System.Nullable<int> selectedPage, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="BienSo", DbType="VarChar(10)")] string bienSo, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="MaJaltaVo", DbType="NVarChar(3)")] string maJaltaVo, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="MaCSDT", DbType="NVarChar(3)")] string maCSDT, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="TrangThai", DbType="Bit")] System.Nullable<bool> trangThai)
+		public ISingleResult<usp_XeTap_PagingResult> usp_XeTap_Paging([global::System.Data.Linq.Mapping.ParameterAttribute(DbType="Int")] System.Nullable<int> pageSize, [global::System.Data.Linq.Mapping.ParameterAttribute(DbType="Int")] System.Nullable<int> selectedPage, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="BienSo", DbType="VarChar(10)")] string bienSo, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="MaJaltaVo", DbType="NVarChar(3)")] string maJaltaVo, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="MaCSDT", DbType="NVarChar(6)")] string maCSDT, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="TrangThai", DbType="Bit")] System.Nullable<bool> trangThai)
 		{
 			// Six arguments, in parameter order.
 			IExecuteResult result = this.ExecuteMethodCall(this, ((MethodInfo)(MethodInfo.GetCurrentMethod())), pageSize, selectedPage, bienSo, maJaltaVo, maCSDT, trangThai);
