@@ -839,8 +839,9 @@ END
 GO
 
 -- One page of the learners of courses for the graduation screen. Empty filters mean "any" (names match
--- in part); @IsTN '1' those with a graduation certificate, '0' those without, anything else all. Each
--- row carries its position (PageNumber) and the count (TotalNumber).
+-- in part); @IsTN '1' those with the certificate frmCapNhatCCN enters for their class (the vocational one, SoCCN,
+-- for B2 and C; the graduation one, SoGiayCNTN, otherwise), '0' those without, anything else all. Each row
+-- carries its position (PageNumber) and the count (TotalNumber).
 CREATE PROCEDURE [dbo].[usp_NguoiLX_HoSo_Search_TN]
     @MaKH VarChar(13),
     @TenKH NVarChar(50),
@@ -868,8 +869,8 @@ BEGIN
             AND (ISNULL(@SoCMND, '') = '' OR n.[SoCMT] LIKE '%' + @SoCMND + '%')
             AND (ISNULL(@NgaySinh, '') = '' OR n.[NgaySinh] = @NgaySinh)
             AND (ISNULL(@IsTN, '') NOT IN ('0', '1')
-                OR (@IsTN = '1' AND ISNULL(h.[SoGiayCNTN], N'') <> N'')
-                OR (@IsTN = '0' AND ISNULL(h.[SoGiayCNTN], N'') = N''))
+                OR (@IsTN = '1' AND ISNULL(CASE WHEN h.[HangDaoTao] IN ('B2', 'C') THEN h.[SoCCN] ELSE h.[SoGiayCNTN] END, N'') <> N'')
+                OR (@IsTN = '0' AND ISNULL(CASE WHEN h.[HangDaoTao] IN ('B2', 'C') THEN h.[SoCCN] ELSE h.[SoGiayCNTN] END, N'') = N''))
     ) t
     WHERE ISNULL(@PageSize, 0) <= 0
         OR ([PageNumber] > (ISNULL(@selectedPage, 1) - 1) * @PageSize AND [PageNumber] <= ISNULL(@selectedPage, 1) * @PageSize)
@@ -877,7 +878,8 @@ BEGIN
 END
 GO
 
--- The learners of one course, @IsTN as in usp_NguoiLX_HoSo_Search_TN, numbered.
+-- The learners of one course, @IsTN '1' those with a graduation certificate (SoGiayCNTN), '0' those without,
+-- anything else all; numbered.
 CREATE PROCEDURE [dbo].[usp_NguoiLX_HoSo_Search_TN_ByKH]
     @MaKH VarChar(13),
     @IsTN VarChar(1)

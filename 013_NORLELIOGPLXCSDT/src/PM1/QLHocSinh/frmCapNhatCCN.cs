@@ -525,9 +525,9 @@ namespace NORLELIO.GPLX.CSDT.PM1.QLHocSinh
         private void btnPre_Click(object sender, EventArgs e)
         {
             this.CurentIndex -= 1;
-            if (this.CurentIndex < 0)
+            if (this.CurentIndex < 1)
             {
-                this.CurentIndex = 0;
+                this.CurentIndex = 1;
             }
             // A step of -1 makes a record with no stored number propose one below the last number
             // seen.
