@@ -264,7 +264,7 @@ namespace NORLELIO.GPLX.DM.DonviHanhChinh
                         {
                             LoaiDvhc = Convert2String(cboLoaiDV.SelectedValue),
                             MaDvhc = Convert2String(txtMa.Text),
-                            MaDVQL = Convert2String(txtDVQL.Text),
+                            MaDVQL = _isAddChild ? Convert2String(txtDVQL.Text) : Convert2String(txtMa.Text),
                             TenDvhc = Convert2String(txtTenDV.Text),
                             TenNganGon = Convert2String(txtTenNganGon.Text),
                             TenDayDu = Convert2String(txtTenDayDu.Text),
