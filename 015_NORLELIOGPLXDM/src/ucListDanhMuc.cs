@@ -43,6 +43,17 @@ namespace NORLELIO.GPLX.DM
         /// <summary>One page of the catalogue; useFlag is the status filter's index ("0" / "1").</summary>
         protected abstract IList Search(string ma, string ten, string useFlag, int pageSize, int pageIndex, ref int totalRows);
 
+        /// <summary>The labels of the two search boxes, as the catalogue's search filters them; null: no such box.</summary>
+        protected virtual string NhanMa
+        {
+            get { return "Mã"; }
+        }
+
+        protected virtual string NhanTen
+        {
+            get { return "Tên"; }
+        }
+
         /// <summary>Whether the catalogue has an add/edit dialog (CreateEditForm).</summary>
         protected virtual bool HasEditForm
         {
@@ -61,10 +72,11 @@ namespace NORLELIO.GPLX.DM
             cboUseFlag.Items.AddRange(new object[] { "Hiệu lực", "Không hiệu lực" });
             cboPageSize.Items.AddRange(new object[] { "20", "50", "100" });
             ts.Items.AddRange(new ToolStripItem[] {
-                new ToolStripLabel("Mã"), txtMa, new ToolStripLabel("Tên"), txtTen, cboUseFlag, cmdTimKiem,
+                new ToolStripLabel(NhanMa), txtMa, new ToolStripLabel(NhanTen) { Visible = NhanTen != null }, txtTen, cboUseFlag, cmdTimKiem,
                 new ToolStripSeparator(), new ToolStripLabel("Số bản ghi/trang"), cboPageSize,
                 new ToolStripLabel("Trang"), cboPageIndex, new ToolStripLabel("Tổng số"), lblTotalRecords,
                 new ToolStripSeparator(), cmdEdit });
+            txtTen.Visible = NhanTen != null;
             for (int i = 0; i < Columns.GetLength(0); i++)
                 dgvDMs.Columns.Add(new DataGridViewTextBoxColumn
                 {

@@ -33,6 +33,16 @@ namespace NORLELIO.GPLX.DM.ChuongTrinhHoc
             get { return "MaMH"; }
         }
 
+        protected override string NhanMa
+        {
+            get { return "Hạng đào tạo"; }
+        }
+
+        protected override string NhanTen
+        {
+            get { return "Tên môn học"; }
+        }
+
         protected override IList Search(string ma, string ten, string useFlag, int pageSize, int pageIndex, ref int totalRows)
         {
             return DM_HangDT_MonHocBO.Search(new DM_HangDT_MonHocEntity { MaHangDT = ma, TenMH = ten, UseFlag = useFlag }, pageSize, pageIndex, ref totalRows);

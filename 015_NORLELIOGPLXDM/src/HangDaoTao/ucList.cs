@@ -31,6 +31,11 @@ namespace NORLELIO.GPLX.DM.HangDaoTao
             get { return "MaHangDT"; }
         }
 
+        protected override string NhanTen
+        {
+            get { return "Số VBPL"; }
+        }
+
         protected override IList Search(string ma, string ten, string useFlag, int pageSize, int pageIndex, ref int totalRows)
         {
             return DM_HangDTBO.Search(new DM_HangDTEntity { MaHangDT = ma, SoVBPL = ten, UseFlag = useFlag }, pageSize, pageIndex, ref totalRows);

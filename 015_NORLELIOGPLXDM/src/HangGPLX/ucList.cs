@@ -29,6 +29,11 @@ namespace NORLELIO.GPLX.DM.HangGPLX
             get { return "MaHang"; }
         }
 
+        protected override string NhanTen
+        {
+            get { return null; }
+        }
+
         protected override IList Search(string ma, string ten, string useFlag, int pageSize, int pageIndex, ref int totalRows)
         {
             return DM_HangGPLXBO.Search(new DM_HangGPLXEntity { MaHang = ma, UseFlag = useFlag }, pageSize, pageIndex, ref totalRows);

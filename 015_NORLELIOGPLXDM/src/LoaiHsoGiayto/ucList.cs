@@ -31,6 +31,16 @@ namespace NORLELIO.GPLX.DM.LoaiHsoGiayto
             get { return "MaGT"; }
         }
 
+        protected override string NhanMa
+        {
+            get { return "Mã giấy tờ"; }
+        }
+
+        protected override string NhanTen
+        {
+            get { return "Hạng GPLX"; }
+        }
+
         protected override IList Search(string ma, string ten, string useFlag, int pageSize, int pageIndex, ref int totalRows)
         {
             return DM_LoaiHSo_GiayToBO.Search(new DM_LoaiHSo_GiayToEntity { MaGT = ToInt(ma), MaHangGPLX = ten, UseFlag = useFlag }, pageSize, pageIndex, ref totalRows);
