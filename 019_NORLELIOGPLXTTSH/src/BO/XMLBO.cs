@@ -27,11 +27,7 @@ namespace NORLELIO.GPLX.TTSH.BO
         /// Queue status written as a char; every new queue entry starts with this value.
         /// </summary>
         private const String TRANG_THAI = "0";
-        /// <summary>
-        /// Format "hh" is the 12-hour clock with no AM/PM marker, so 14:05 and 02:05 are written
-        /// the same way.
-        /// </summary>
-        private const String DATE_TIME_FORMAT = "{0:yyyy-MM-dd hh:mm:ss}";
+        private const String DATE_TIME_FORMAT = "{0:yyyy-MM-dd HH:mm:ss}";
         private const String DATE_FORMAT = "{0:yyyy-MM-dd}";
         private const String LOAISH_LYTHUYET = "L";
         private const String LOAISH_HINH = "H";
