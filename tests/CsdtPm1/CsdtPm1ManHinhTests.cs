@@ -584,5 +584,68 @@ namespace GPLX.Tests.CsdtPm1
             Assert.Equal("KS77|021", Sql("SELECT MaKySH + '|' + SoBD FROM NguoiLX_HoSo WHERE MaDK = @p0 AND KetQuaBC2 = 1", maDK));
         }
         #endregion
+
+        #region A centre with a five-character code; graduation entries
+        /// <summary>
+        /// At a centre whose code (MA_CSDT) has five characters, the teacher and the vehicle saved on their
+        /// screens are listed.
+        /// </summary>
+        [Fact]
+        public void QuanLyGiaoVienVaXeTap_MaCoSoNamKyTu_LietKe()
+        {
+            ThamSo("MA_CSDT", Ma(5));
+            string maGV = "G" + Ma(7), bienSo = "51C" + Ma(5);
+            using (var ct = new ChuongTrinh(NguoiDung()))
+            {
+                var gv = ct.Mo<UserControl>("btnQuanLyCSDT", "btnGiaoVien");
+                O<TextBox>(gv, "txtMaGV").Text = maGV;
+                O<TextBox>(gv, "txtTenGV").Text = "Hà";
+                O<TextBox>(gv, "txtSoCMT").Text = "079188000124";
+                O<TextBox>(gv, "txtHangGPLX").Text = "C";
+                ct.Bam(gv, "btnLuu");
+                Assert.Equal(maGV, Assert.Single(O<DataGridView>(gv, "grdGiaoVien").Rows.Cast<DataGridViewRow>()).Cells["MaGV"].Value);
+                var xe = ct.Mo<UserControl>("btnQuanLyCSDT", "btnXeTap");
+                O<TextBox>(xe, "txtBienSoXe").Text = bienSo;
+                ct.Bam(xe, "btnLuu");
+                Assert.Equal(bienSo, Assert.Single(O<DataGridView>(xe, "grdXeTap").Rows.Cast<DataGridViewRow>()).Cells["BienSoXe"].Value);
+                ct.KhongLoi();
+            }
+        }
+
+        /// <summary>
+        /// "Cập nhật kết quả tốt nghiệp": the form opens on the first trainee found, and B2 trainees whose
+        /// vocational certificate it saved are then found as "Đã cập nhật".
+        /// </summary>
+        [Fact]
+        public void CapNhatKetQuaTotNghiep_MoHocVienDauVaTimThayDaCapNhat()
+        {
+            string maKH = KhoaHoc("Khóa CCN " + csdt), dau = null;
+            HocVien(maKH, "Đỗ Văn An");
+            HocVien(maKH, "Đỗ Văn Bình");
+            using (var ct = new ChuongTrinh(NguoiDung()))
+            {
+                var uc = ct.Mo<UserControl>("btnQuanLyHocSinh");
+                O<TextBox>(uc, "txtMaKH").Text = maKH;
+                ct.Bam(uc, "btnTimKiem");
+                ct.KhiMo = f =>
+                {
+                    dau = O<TextBox>(f, "txtHoVaTen").Text;
+                    for (int i = 0; i < 2; i++)
+                    {
+                        O<NORLELIO.GPLX.Controls.DateTimePickerEx>(f, "dtpNgayVaoSoCCN").Value = O<NORLELIO.GPLX.Controls.DateTimePickerEx>(f, "dtpNCCCN").Value = DateTime.Today;
+                        O<TextBox>(f, "txtSoSoCCN").Text = "S-02";
+                        O<TextBox>(f, "txtSoCCN").Text = "CN";
+                        O<Button>(f, "btnLuu").PerformClick();
+                    }
+                };
+                ct.Bam(uc, "btnCapNhat");
+                O<ComboBox>(uc, "cboTotNghiep").SelectedIndex = 1;
+                ct.Bam(uc, "btnTimKiem");
+                Assert.Equal(2, O<DataGridView>(uc, "grdHocVien").Rows.Count);
+                ct.KhongLoi();
+            }
+            Assert.Equal("Đỗ Văn An", dau);
+        }
+        #endregion
     }
 }

@@ -204,5 +204,68 @@ namespace GPLX.Tests.DanhMuc
                 File.Delete(path);
             }
         }
+
+        /// <summary>
+        /// "Đơn vị hành chính": a top-level unit added through the list's add form is then edited through
+        /// the list's edit form.
+        /// </summary>
+        [Fact]
+        public void DonViHanhChinh_ThemDonViCapTinhRoiSua()
+        {
+            DatThamSo("SUA_DANH_MUC", "1");
+            GPLX.Tests.TraCuu.TraCuuSite.Sql(db, "GPLX_JALTAVO", "IF NOT EXISTS (SELECT 1 FROM DM_LoaiDV WHERE MaLoaiDV = @p0) " +
+                "INSERT INTO DM_LoaiDV (MaLoaiDV, TenLoaiDV, LoaiDV, TrangThai) VALUES (@p0, @p1, @p2, 1)", "TI", "Tỉnh", "DVHC");
+            string ma = "Z" + Guid.NewGuid().ToString("N").Substring(0, 1).ToUpper();
+            var thongBao = new List<string>();
+            Action<Control> dien = null;
+            using (Form form = new Form())
+            using (Timer dong = new Timer { Interval = 100 })
+            {
+                dong.Tick += delegate
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f != form).ToList())
+                        if (f.GetType().Name.Contains("MessageBox"))
+                        {
+                            thongBao.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f));
+                            f.Close();
+                        }
+                        else if (dien != null)
+                        {
+                            Action<Control> d = dien;
+                            dien = null;
+                            f.BeginInvoke((Action)delegate
+                            {
+                                d(f);
+                                ((Button)f.Controls.Find("cmdSave", true)[0]).PerformClick();
+                                f.Close();
+                            });
+                        }
+                };
+                dong.Start();
+                ToolStrip tsFooter = new ToolStrip { Name = "tsFooter" };
+                tsFooter.Items.Add(new ToolStripLabel("ADMIN") { Name = "tsplblDangNhap" });
+                var list = new NORLELIO.GPLX.DM.DonviHanhChinh.ucList();
+                form.Controls.Add(list);
+                form.Controls.Add(tsFooter);
+                form.Show();
+                Application.DoEvents();
+                ToolStrip ts = (ToolStrip)list.Controls.Find("toolStrip1", true)[0];
+                dien = f =>
+                {
+                    ((ComboBox)f.Controls.Find("cboLoaiDV", true)[0]).SelectedValue = "TI";
+                    f.Controls.Find("txtMa", true)[0].Text = ma;
+                    f.Controls.Find("txtTenDV", true)[0].Text = f.Controls.Find("txtTenNganGon", true)[0].Text = "Tỉnh " + ma;
+                };
+                ts.Items["cmdAdd"].PerformClick();
+                list.Controls.Find("txtMa", true)[0].Text = ma;
+                ((Button)list.Controls.Find("cmdTimKiem", true)[0]).PerformClick();
+                DataGridView dgv = (DataGridView)list.Controls.Find("dgvDMs", true)[0];
+                dgv.CurrentCell = dgv.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["MaDvhc"].Value == ma).Cells["MaDvhc"];
+                dien = f => f.Controls.Find("txtTenDV", true)[0].Text = "Tỉnh mới " + ma;
+                ts.Items["cmdEdit"].PerformClick();
+            }
+            Assert.Equal(new[] { "Thêm mới danh mục thành công", "Cập nhật danh mục thành công" }, thongBao);
+            Assert.Equal("Tỉnh mới " + ma, DM_DVHCBO.SelectByMaDV(new DM_DVHCEntity { MaDvhc = ma }).TenDvhc);
+        }
     }
 }
