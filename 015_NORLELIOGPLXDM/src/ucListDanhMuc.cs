@@ -7,10 +7,11 @@ namespace NORLELIO.GPLX.DM
 {
     /// <summary>
     /// The catalogue lists' shared screen, after the pattern of DonviHanhChinh, DonviGTVT, HTCap and
-    /// ViPham ucList: search by code and name, status filter (0 "Hiệu lực", 1 "Không hiệu lực"),
-    /// paging, and "Sửa" through the catalogue's add/edit dialog, enabled only when the catalogues are
-    /// editable (Common.EnabledEditDm) and the filter shows the rows in force. Each catalogue's ucList
-    /// names its columns, its key column, its BO search and its dialog.
+    /// ViPham ucList: search by what the catalogue's search filters (a code and a name unless the catalogue
+    /// labels its boxes otherwise), status filter (0 "Hiệu lực", 1 "Không hiệu lực"), paging, and "Sửa"
+    /// through the catalogue's add/edit dialog, enabled only when the catalogues are editable
+    /// (Common.EnabledEditDm) and the filter shows the rows in force. Each catalogue's ucList names its
+    /// columns, its key column, its search boxes' labels, its BO search and its dialog.
     /// </summary>
     public abstract class ucListDanhMuc : UserControl
     {
