@@ -7,10 +7,11 @@ namespace NORLELIO.GPLX.DM
 {
     /// <summary>
     /// The catalogue lists' shared screen, after the pattern of DonviHanhChinh, DonviGTVT, HTCap and
-    /// ViPham ucList: search by code and name, status filter (0 "Hiệu lực", 1 "Không hiệu lực"),
-    /// paging, and "Sửa" through the catalogue's add/edit dialog, enabled only when the catalogues are
-    /// editable (Common.EnabledEditDm) and the filter shows the rows in force. Each catalogue's ucList
-    /// names its columns, its key column, its BO search and its dialog.
+    /// ViPham ucList: search by what the catalogue's search filters (a code and a name unless the catalogue
+    /// labels its boxes otherwise), status filter (0 "Hiệu lực", 1 "Không hiệu lực"), paging, and "Sửa"
+    /// through the catalogue's add/edit dialog, enabled only when the catalogues are editable
+    /// (Common.EnabledEditDm) and the filter shows the rows in force. Each catalogue's ucList names its
+    /// columns, its key column, its search boxes' labels, its BO search and its dialog.
     /// </summary>
     public abstract class ucListDanhMuc : UserControl
     {
@@ -43,6 +44,17 @@ namespace NORLELIO.GPLX.DM
         /// <summary>One page of the catalogue; useFlag is the status filter's index ("0" / "1").</summary>
         protected abstract IList Search(string ma, string ten, string useFlag, int pageSize, int pageIndex, ref int totalRows);
 
+        /// <summary>The labels of the two search boxes, as the catalogue's search filters them; null: no such box.</summary>
+        protected virtual string NhanMa
+        {
+            get { return "Mã"; }
+        }
+
+        protected virtual string NhanTen
+        {
+            get { return "Tên"; }
+        }
+
         /// <summary>Whether the catalogue has an add/edit dialog (CreateEditForm).</summary>
         protected virtual bool HasEditForm
         {
@@ -61,10 +73,11 @@ namespace NORLELIO.GPLX.DM
             cboUseFlag.Items.AddRange(new object[] { "Hiệu lực", "Không hiệu lực" });
             cboPageSize.Items.AddRange(new object[] { "20", "50", "100" });
             ts.Items.AddRange(new ToolStripItem[] {
-                new ToolStripLabel("Mã"), txtMa, new ToolStripLabel("Tên"), txtTen, cboUseFlag, cmdTimKiem,
+                new ToolStripLabel(NhanMa), txtMa, new ToolStripLabel(NhanTen) { Visible = NhanTen != null }, txtTen, cboUseFlag, cmdTimKiem,
                 new ToolStripSeparator(), new ToolStripLabel("Số bản ghi/trang"), cboPageSize,
                 new ToolStripLabel("Trang"), cboPageIndex, new ToolStripLabel("Tổng số"), lblTotalRecords,
                 new ToolStripSeparator(), cmdEdit });
+            txtTen.Visible = NhanTen != null;
             for (int i = 0; i < Columns.GetLength(0); i++)
                 dgvDMs.Columns.Add(new DataGridViewTextBoxColumn
                 {
