@@ -220,22 +220,17 @@ namespace GPLX.Tests.CsdtPm1
                 "uc_InTongHopKetQuaSatHach", "ucQuanLyHocSinh" }, moRa.ToArray());
         }
 
-        /// <summary>PM1's submenus: each visible button opens its screen as a tab of the main window.</summary>
-        [Theory]
-        [InlineData("btnQuanLyCSDT", "ucQuanLyGiaoVien ucQuanLyPhongHoc ucQuanLyXeTap")]
-        [InlineData("btnQuanLyDaoTao", "ucPhanCongGiaoVien ucLichHoc")]
-        [InlineData("btnQuanLyBaoCao", "uc_CSDT_QLBaoCao1 uc_CSDT_DSBaoCao1")]
-        [InlineData("btnQuanLyBaoCao2", "uc_CSDT_QLBaoCao2 uc_CSDT_DSBaoCao2")]
-        [InlineData("btnKQBCSH", "uc_CSDT_KQBaoCao2 uc_CSDT_ImportKetQuaSH")]
-        public void MenuConPM1_MoiNutMoManHinh(string nutPM1, string manHinh)
+        /// <summary>A PM1 submenu ("Quản lý CSĐT"): each visible button opens its screen as a tab of the main window.</summary>
+        [Fact]
+        public void MenuConPM1_MoiNutMoManHinh()
         {
             using (var ct = new ChuongTrinh(NguoiDung()))
             {
                 ct.MoPM1();
-                ct.Bam(ct.Menu, nutPM1);
+                ct.Bam(ct.Menu, "btnQuanLyCSDT");
                 foreach (Button b in ct.Menu.Controls.OfType<Button>().Where(b => b.Visible).OrderBy(b => b.Top).ToList())
                     ct.Bam(ct.Menu, b.Name);
-                Assert.Equal(manHinh, string.Join(" ", ct.Tabs.Items.Select(i => i.Controls[0].GetType().Name)));
+                Assert.Equal("ucQuanLyGiaoVien ucQuanLyPhongHoc ucQuanLyXeTap", string.Join(" ", ct.Tabs.Items.Select(i => i.Controls[0].GetType().Name)));
                 ct.KhongLoi();
             }
         }

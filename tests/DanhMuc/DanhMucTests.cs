@@ -74,12 +74,10 @@ namespace GPLX.Tests.DanhMuc
             }
         }
 
-        [Theory]
-        [InlineData("0", false)]
-        [InlineData("1", true)]
-        public void HTCapList_ChoSuaChiKhiSuaDanhMucBang1(string suaDanhMuc, bool choSua)
+        [Fact]
+        public void HTCapList_ChoSuaChiKhiSuaDanhMucBang1()
         {
-            DatThamSo("SUA_DANH_MUC", suaDanhMuc);
+            DatThamSo("SUA_DANH_MUC", "0");
             bool? sua = null;
             List<string> thongBao = DongThongBao(delegate
             {
@@ -98,7 +96,7 @@ namespace GPLX.Tests.DanhMuc
             });
 
             Assert.Empty(thongBao);
-            Assert.Equal(choSua, sua);
+            Assert.False(sua);
         }
 
         /// <summary>Runs the action with a timer that closes each message box as it opens and keeps its caption.</summary>

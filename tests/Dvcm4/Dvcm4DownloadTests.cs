@@ -81,7 +81,7 @@ namespace GPLX.Tests.Dvcm4
                 string maDK = (string)row["MaDangKy"];
                 Assert.StartsWith("291-", maDK);
 
-                var hs = Assert.Single(Rows(conn, "SELECT SoHoSo, TT_XuLy, MaLoaiHs, SoGPLXDaCo, DuongDanAnh, MaDVNhanHSo FROM dbo.NguoiLX_HoSo WHERE MaDK = '" + maDK + "'"));
+                var hs = Assert.Single(Rows(conn, "SELECT SoHoSo, TT_XuLy, MaLoaiHs, SoGPLXDaCo, DuongDanAnh, MaDVNhanHSo FROM dbo.NguoiLX_HoSo WHERE MaDK = @p0", maDK));
                 Assert.Equal("00000123", hs["SoHoSo"]);   // maHoSo after its first 10 characters
                 Assert.Equal("32", hs["TT_XuLy"]);
                 Assert.Equal(12, Convert.ToInt32(hs["MaLoaiHs"]));
@@ -89,7 +89,7 @@ namespace GPLX.Tests.Dvcm4
                 Assert.Equal("291", hs["MaDVNhanHSo"]);
                 Assert.Equal(jpg, File.ReadAllBytes((string)hs["DuongDanAnh"]));
 
-                var nlx = Assert.Single(Rows(conn, "SELECT HoVaTen, NgaySinh, NoiCT_MaDVHC, NoiCT_MaDVQL, NoiTT, NoiTT_MaDVHC FROM dbo.NguoiLX WHERE MaDK = '" + maDK + "'"));
+                var nlx = Assert.Single(Rows(conn, "SELECT HoVaTen, NgaySinh, NoiCT_MaDVHC, NoiCT_MaDVQL, NoiTT, NoiTT_MaDVHC FROM dbo.NguoiLX WHERE MaDK = @p0", maDK));
                 Assert.Equal("Nguyễn Văn An", nlx["HoVaTen"]);
                 Assert.Equal("19900215", nlx["NgaySinh"]);
                 Assert.Equal("00123", nlx["NoiCT_MaDVHC"]);
@@ -195,13 +195,16 @@ namespace GPLX.Tests.Dvcm4
             });
         }
 
-        private static List<Dictionary<string, object>> Rows(SqlConnection conn, string sql)
+        private static List<Dictionary<string, object>> Rows(SqlConnection conn, string sql, params object[] values)
         {
             var list = new List<Dictionary<string, object>>();
             using (var cmd = new SqlCommand(sql, conn))
-            using (var r = cmd.ExecuteReader())
-                while (r.Read())
-                    list.Add(Enumerable.Range(0, r.FieldCount).ToDictionary(r.GetName, r.GetValue));
+            {
+                for (int i = 0; i < values.Length; i++) cmd.Parameters.AddWithValue("@p" + i, values[i]);
+                using (var r = cmd.ExecuteReader())
+                    while (r.Read())
+                        list.Add(Enumerable.Range(0, r.FieldCount).ToDictionary(r.GetName, r.GetValue));
+            }
             return list;
         }
 

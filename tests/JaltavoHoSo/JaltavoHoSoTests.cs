@@ -51,11 +51,11 @@ namespace GPLX.Tests.JaltavoHoSo
             Sql("DELETE FROM dbo.QTHT_ThamSoHT WHERE TenTS IN ('MA_SO_GTVT', 'IMG_PATH_JALTAVO_CD')");
             Param("MA_SO_GTVT", MaSo);
             Param("IMG_PATH_JALTAVO_CD", dir);
-            Sql("DELETE FROM dbo.DM_DonViGTVT WHERE MaDV IN ('" + MaSo + "', '" + MaVp + "')");
-            Sql("INSERT INTO dbo.DM_DonViGTVT (MaDV, MaDVQL, LoaiDV, TenDV, TrangThai, NgayTao, NgaySua) VALUES ('" + MaSo + "', '00', 'SO', N'Sở GTVT 68', 1, GETDATE(), GETDATE())");
-            Sql("INSERT INTO dbo.DM_DonViGTVT (MaDV, MaDVQL, LoaiDV, TenDV, TrangThai, NgayTao, NgaySua) VALUES ('" + MaVp + "', '" + MaSo + "', 'VP', N'Văn phòng đăng ký 1', 1, GETDATE(), GETDATE())");
+            Sql("DELETE FROM dbo.DM_DonViGTVT WHERE MaDV IN (@p0, @p1)", MaSo, MaVp);
+            Sql("INSERT INTO dbo.DM_DonViGTVT (MaDV, MaDVQL, LoaiDV, TenDV, TrangThai, NgayTao, NgaySua) VALUES (@p0, '00', 'SO', N'Sở GTVT 68', 1, GETDATE(), GETDATE())", MaSo);
+            Sql("INSERT INTO dbo.DM_DonViGTVT (MaDV, MaDVQL, LoaiDV, TenDV, TrangThai, NgayTao, NgaySua) VALUES (@p0, @p1, 'VP', N'Văn phòng đăng ký 1', 1, GETDATE(), GETDATE())", MaVp, MaSo);
             Sql("IF NOT EXISTS (SELECT 1 FROM dbo.DM_LoaiHSo WHERE MaLoaiHS = 12) INSERT INTO dbo.DM_LoaiHSo (MaLoaiHS, TenLoaiHS, TrangThai, MaHTCap, NgayTao, NgaySua) VALUES (12, N'Đổi GPLX do ngành GTVT cấp', 1, 'CD', GETDATE(), GETDATE())");
-            Sql("UPDATE dbo.NguoiLX_HoSo SET MaDVNhanHSo = 'XX' WHERE MaDVNhanHSo = '" + MaVp + "'");
+            Sql("UPDATE dbo.NguoiLX_HoSo SET MaDVNhanHSo = 'XX' WHERE MaDVNhanHSo = @p0", MaVp);
         }
 
         public void Dispose()
@@ -206,9 +206,9 @@ namespace GPLX.Tests.JaltavoHoSo
         {
             // ucMenuQLDT: the signed-in user holds its functions; each of its six buttons opens its screen.
             string nhom = "N" + Guid.NewGuid().ToString("N").Substring(0, 8);
-            Sql("INSERT INTO QTHT_NSD_NhomNSD (IdUser, IdGroup) VALUES ('" + User + "', '" + nhom + "')");
+            Sql("INSERT INTO QTHT_NSD_NhomNSD (IdUser, IdGroup) VALUES (@p0, @p1)", User, nhom);
             foreach (string cn in new[] { "05", "0501", "050101", "050102", "050103", "050104", "05010" })
-                Sql("INSERT INTO QTHT_NhomCN (IdGroup, IdFunction) VALUES ('" + nhom + "', '" + cn + "')");
+                Sql("INSERT INTO QTHT_NhomCN (IdGroup, IdFunction) VALUES (@p0, @p1)", nhom, cn);
             var tabQldt = new TabView { Name = "tabViewMain", Dock = DockStyle.Fill };
             var qldt = new Screen(new ucMenuQLDT(), tabQldt);
             qldt.Run(() =>
@@ -281,8 +281,8 @@ namespace GPLX.Tests.JaltavoHoSo
                 "VALUES (@p0, @p1, @p2, @p3, @p4, @p4, 'VNM', '19900101', N'Hà Nội', '001', '01', N'Hà Nội', '001', '01', '012345678901', 'M', 1, GETDATE(), GETDATE()); SELECT 1",
                 maDK, MaVp, string.Join(" ", ten.Take(ten.Length - 1)), ten.Last(), hoVaTen);
             Row("INSERT INTO dbo.NguoiLX_HoSo (MaDK, SoHoSo, MaCSDT, MaJaltaVo, MaDVNhanHSo, NgayNhanHSo, NguoiNhanHSo, MaLoaiHs, TT_XuLy, HangGPLX, SoGPLXDaCo, HangGPLXDaCo, NgayTTGPLXDaCo, NgayCapGPLXDaCo, NgayHHGPLXDaCo) " +
-                "VALUES (@p0, @p1, '', @p2, @p3, '" + DateTime.Today.ToString("yyyyMMdd") + "', N'nv_tiepnhan', 12, '', 'B2', '680123456789', 'B2', '20150101', '20150101', '20250101'); SELECT 1",
-                maDK, maDK.Substring(0, 10), MaSo, MaVp);
+                "VALUES (@p0, @p1, '', @p2, @p3, @p4, N'nv_tiepnhan', 12, '', 'B2', '680123456789', 'B2', '20150101', '20150101', '20250101'); SELECT 1",
+                maDK, maDK.Substring(0, 10), MaSo, MaVp, DateTime.Today);
             Row("EXEC dbo.usp_NguoiLX_HoSo_GuiLoiHSGPLX @p0, @p1, @p2, NULL; SELECT 1", maDK, maDK.Substring(0, 10), ttXuLy);
             return maDK;
         }
@@ -292,12 +292,13 @@ namespace GPLX.Tests.JaltavoHoSo
             Row("INSERT INTO dbo.QTHT_ThamSoHT (MaTS, TenTS, GiaTriTS, TrangThai) VALUES (@p0, @p1, @p2, 1); SELECT 1", Guid.NewGuid().ToString(), ten, giaTri);
         }
 
-        private void Sql(string sql)
+        private void Sql(string sql, params object[] values)
         {
             using (var conn = new SqlConnection(db.ConnectionString(Db)))
             using (var cmd = new SqlCommand(sql, conn))
             {
                 conn.Open();
+                for (int i = 0; i < values.Length; i++) cmd.Parameters.AddWithValue("@p" + i, values[i]);
                 cmd.ExecuteNonQuery();
             }
         }

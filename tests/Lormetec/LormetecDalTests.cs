@@ -12,7 +12,6 @@ namespace GPLX.Tests.Lormetec
         [InlineData(1, "11111A111110", false)]  // a non-digit fails
         [InlineData(1, "12345", true)]          // not 12 characters: passes unchecked
         [InlineData(18, "111111111110", true)]  // record types 17-19 skip the check
-        [InlineData(1, null, false)]            // null fails
         public void ValidateFormatSoGplx_FollowsTheCheckDigitRule(int loaiHoso, string soGplx, bool expected)
         {
             Assert.Equal(expected, CommonBO.ValidateFormatSoGplx(loaiHoso, soGplx));

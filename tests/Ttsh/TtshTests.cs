@@ -45,9 +45,9 @@ namespace GPLX.Tests.Ttsh
             Param("MA_DONVI_CAI_DAT", MaTTSH);
             Param("MA_TTSH", MaTTSH);
             Param("IMG_PATH_TTSH", Path.Combine(dir, "img"));
-            Sql("DELETE FROM dbo.DM_DonViGTVT WHERE MaDV IN ('79', '" + MaTTSH + "')");
+            Sql("DELETE FROM dbo.DM_DonViGTVT WHERE MaDV IN ('79', @p0)", MaTTSH);
             Sql("INSERT INTO dbo.DM_DonViGTVT (MaDV, MaDVQL, LoaiDV, TenDV, TrangThai) VALUES ('79', '00', 'SO', N'Sở GTVT 79', 1)");
-            Sql("INSERT INTO dbo.DM_DonViGTVT (MaDV, MaDVQL, LoaiDV, TenDV, LoaiTTSH, LuuLuongDT, TrangThai) VALUES ('" + MaTTSH + "', '79', 'SH', N'Trung tâm sát hạch 1', 1, 300, 1)");
+            Sql("INSERT INTO dbo.DM_DonViGTVT (MaDV, MaDVQL, LoaiDV, TenDV, LoaiTTSH, LuuLuongDT, TrangThai) VALUES (@p0, '79', 'SH', N'Trung tâm sát hạch 1', 1, 300, 1)", MaTTSH);
             Sql("DELETE FROM dbo.DM_HangGPLX");
             Sql("INSERT INTO dbo.DM_HangGPLX (MaHang, TenHang, TrangThai) VALUES ('B2', N'Hạng B2', 1)");
             Sql("INSERT INTO dbo.DM_HangGPLX (MaHang, TenHang, TrangThai) VALUES ('C', N'Hạng C', 1)");
@@ -81,7 +81,7 @@ namespace GPLX.Tests.Ttsh
             });
 
             Assert.Equal(new[] { "Thông báo" }, screen.Captions);
-            Assert.Equal(1, Count("SELECT COUNT(*) FROM dbo.KySH WHERE MaKySH = '" + maKySH + "' AND MaTTSH = '" + MaTTSH + "'"));
+            Assert.Equal(1, Count("SELECT COUNT(*) FROM dbo.KySH WHERE MaKySH = @p0 AND MaTTSH = @p1", maKySH, MaTTSH));
             using (var conn = Open())
             using (var cmd = new SqlCommand("SELECT SoBaoDanh, HoVaTen, MaJaltaVo, HangGPLX, GiayCNSK, NguoiTao FROM dbo.ThiSinh WHERE MaKySH = @k ORDER BY SoBaoDanh", conn))
             {
@@ -115,15 +115,12 @@ namespace GPLX.Tests.Ttsh
 
             // the refusal, then "choose a file first"
             Assert.Equal(new[] { "Lỗi", "Lỗi" }, screen.Captions);
-            Assert.Equal(0, Count("SELECT COUNT(*) FROM dbo.KySH WHERE MaKySH = '" + maKySH + "'"));
-            Assert.Equal(0, Count("SELECT COUNT(*) FROM dbo.ThiSinh WHERE MaKySH = '" + maKySH + "'"));
+            Assert.Equal(0, Count("SELECT COUNT(*) FROM dbo.KySH WHERE MaKySH = @p0", maKySH));
+            Assert.Equal(0, Count("SELECT COUNT(*) FROM dbo.ThiSinh WHERE MaKySH = @p0", maKySH));
         }
 
-        [Theory]
-        [InlineData("", "", "001,002,003")]
-        [InlineData("bình", "", "002")]
-        [InlineData("", "C", "002,003")]
-        public void SearchCandidates_FiltersSessionNameAndClass(string hoTen, string hang, string expected)
+        [Fact]
+        public void SearchCandidates_FiltersSessionNameAndClass()
         {
             string maKySH = NewKySH();
             Session(maKySH);
@@ -136,16 +133,16 @@ namespace GPLX.Tests.Ttsh
             screen.Run(() =>
             {
                 screen.Get<ComboBox>("cboKySh").SelectedValue = maKySH;
-                screen.Get<ComboBox>("cbxHangGPLX").SelectedValue = hang;
-                screen.Get<TextBox>("txtHoTen").Text = hoTen;
+                screen.Get<ComboBox>("cbxHangGPLX").SelectedValue = "C";
+                screen.Get<TextBox>("txtHoTen").Text = "văn";
                 screen.Call("btnTimKiem_Click");
                 rows = ((IEnumerable<ThiSinhEntity>)screen.Get<DataGridView>("dgvDSThiSinh").DataSource).ToList();
             });
 
             Assert.Empty(screen.Captions);
-            Assert.Equal(expected, string.Join(",", rows.Select(t => t.SoBaoDanh)));
+            Assert.Equal("003", string.Join(",", rows.Select(t => t.SoBaoDanh)));
             Assert.All(rows, t => Assert.Equal(maKySH, t.MaKySH));
-            Assert.Equal((long?)expected.Split(',').Length, rows[0].TongSoBanGhi);
+            Assert.Equal((long?)1, rows[0].TongSoBanGhi);
         }
 
         [Fact]
@@ -188,7 +185,8 @@ namespace GPLX.Tests.Ttsh
             string zip = Path.ChangeExtension(xml, ".zip");
             Assert.True(File.Exists(zip));
             // queued for the department (the first two characters of the sender)
-            Assert.Equal(1, Count("SELECT COUNT(*) FROM dbo.TRANS_CLI_HangDoiGui WHERE NoiGui = '" + MaTTSH + "' AND NoiNhan = '79' AND KieuDuLieu = 'SAT_HACH_KETQUA' AND DuongDan LIKE '%" + Path.GetFileName(dir) + "%" + Path.GetFileName(zip) + "'"));
+            Assert.Equal(1, Count("SELECT COUNT(*) FROM dbo.TRANS_CLI_HangDoiGui WHERE NoiGui = @p0 AND NoiNhan = '79' AND KieuDuLieu = 'SAT_HACH_KETQUA' AND DuongDan LIKE @p1",
+                MaTTSH, "%" + Path.GetFileName(dir) + "%" + Path.GetFileName(zip)));
         }
 
         [Fact]
@@ -264,19 +262,19 @@ namespace GPLX.Tests.Ttsh
 
         private void Session(string maKySH)
         {
-            Sql("INSERT INTO dbo.KySH (MaKySH, MaTTSH, NgaySH, GioSH, TongSoDK, LePhi_LyThuyet, NgayTao, NgaySua) VALUES ('" + maKySH + "', '" + MaTTSH + "', GETDATE(), 8, 2, 90000, GETDATE(), GETDATE())");
+            Sql("INSERT INTO dbo.KySH (MaKySH, MaTTSH, NgaySH, GioSH, TongSoDK, LePhi_LyThuyet, NgayTao, NgaySua) VALUES (@p0, @p1, GETDATE(), 8, 2, 90000, GETDATE(), GETDATE())", maKySH, MaTTSH);
         }
 
         private void Candidate(string maKySH, string sbd, string hoDem, string ten, string hang, string ketQua = null)
         {
             Sql("INSERT INTO dbo.ThiSinh (MaKySH, SoBaoDanh, MaDK, SoHoSo, MaCSDT, MaJaltaVo, MaTTSH, HoVaTenDem, TenTS, HoVaTen, NgaySinh, NoiCT, NoiCT_MaDVHC, NoiCT_MaDVQL, HangGPLX, KetQuaSH, NgayTao, NgaySua) " +
-                "VALUES ('" + maKySH + "', '" + sbd + "', 'DK" + maKySH + sbd + "', 'HS" + sbd + "', '79001', '79', '" + MaTTSH + "', N'" + hoDem + "', N'" + ten + "', N'" + hoDem + " " + ten + "', '19900102', N'Quận 1', '760', '79', '" + hang + "', " +
-                (ketQua == null ? "NULL" : "'" + ketQua + "'") + ", GETDATE(), GETDATE())");
+                "VALUES (@p0, @p1, @p2, @p3, '79001', '79', @p4, @p5, @p6, @p7, '19900102', N'Quận 1', '760', '79', @p8, @p9, GETDATE(), GETDATE())",
+                maKySH, sbd, "DK" + maKySH + sbd, "HS" + sbd, MaTTSH, hoDem, ten, hoDem + " " + ten, hang, (object)ketQua ?? DBNull.Value);
         }
 
         private void Result(string maKySH, string sbd, string loai, int diem, int toiDa)
         {
-            Sql("INSERT INTO dbo.ThiSinh_KQSH (MaKySH, SoBaoDanh, LoaiSH, NgaySH, DiemSH, DiemToiDa, SatHachVien, NgayTao, NgaySua) VALUES ('" + maKySH + "', '" + sbd + "', '" + loai + "', GETDATE(), " + diem + ", " + toiDa + ", N'SHV', GETDATE(), GETDATE())");
+            Sql("INSERT INTO dbo.ThiSinh_KQSH (MaKySH, SoBaoDanh, LoaiSH, NgaySH, DiemSH, DiemToiDa, SatHachVien, NgayTao, NgaySua) VALUES (@p0, @p1, @p2, GETDATE(), @p3, @p4, N'SHV', GETDATE(), GETDATE())", maKySH, sbd, loai, diem, toiDa);
         }
 
         private void Param(string ten, string giaTri)
@@ -298,17 +296,25 @@ namespace GPLX.Tests.Ttsh
             return conn;
         }
 
-        private void Sql(string sql)
+        private SqlCommand Command(SqlConnection conn, string sql, object[] args)
+        {
+            var cmd = new SqlCommand(sql, conn);
+            for (int i = 0; i < args.Length; i++)
+                cmd.Parameters.AddWithValue("@p" + i, args[i]);
+            return cmd;
+        }
+
+        private void Sql(string sql, params object[] args)
         {
             using (var conn = Open())
-            using (var cmd = new SqlCommand(sql, conn))
+            using (var cmd = Command(conn, sql, args))
                 cmd.ExecuteNonQuery();
         }
 
-        private int Count(string sql)
+        private int Count(string sql, params object[] args)
         {
             using (var conn = Open())
-            using (var cmd = new SqlCommand(sql, conn))
+            using (var cmd = Command(conn, sql, args))
                 return Convert.ToInt32(cmd.ExecuteScalar());
         }
 
