@@ -1,5 +1,5 @@
--- Procedures of the training centre's database (GPLX_CSDT) that PM1's written screens call and that
--- no other script creates: the exam-result summary minutes.
+-- Procedures of the training centre's database (GPLX_CSDT) that PM1's screens call: the exam-result
+-- summary minutes.
 
 -- The exam-result summary minutes of one session for one centre (PM1 uc_InTongHopKetQuaSatHach,
 -- DSBienBanTongHop): the centre's candidates in the session with their results, by candidate number.

@@ -1,4 +1,4 @@
--- PM5 applications and licences (018 part 2): the approval log of issue/renewal applications and the
+-- PM5 applications and licences (018): the approval log of issue/renewal applications and the
 -- procedures the application screens call (ucQLHoSoCapDoiGplx, frmDanhSachHoSoGuiLoi, frmUpdateHosoCapDoi,
 -- NguoiLX_GPLXBO). Tables NguoiLX / NguoiLX_HoSo / NguoiLX_GPLX / DM_* are in the files before this one.
 

@@ -1,4 +1,4 @@
--- GPLX_VPDK: what 013's dossier intake (PM4, part 1) reads beyond the VPDK DAL: the rows of the
+-- GPLX_VPDK: what 013's dossier intake (PM4) reads beyond the VPDK DAL: the rows of the
 -- application form (tờ khai, rptInToKhai.rpt) that dts_GiayHen's usp_rpt_PM4_InToKhaiTableAdapter fills.
 
 -- One row per dossier named in @p_MaDK, a comma-separated list of MaDK+SoHoSo keys

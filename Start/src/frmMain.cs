@@ -22,9 +22,8 @@ namespace GPLX.Start
 
         #region Phan he
         /// <summary>
-        /// The module menus in the build, one line each: a module's issue puts its line in (without
-        /// the comment mark) when its project joins the build, with its ProjectReference in
-        /// GPLX.Start.csproj.
+        /// The module menus, one line each (the module's project is a ProjectReference of
+        /// GPLX.Start.csproj).
         /// </summary>
         private void ThemPhanHe()
         {
@@ -35,7 +34,6 @@ namespace GPLX.Start
             ThemPhanHe("VPĐK (PM4)", () => new NORLELIO.GPLX.CSDT.PM4.ucMenuPM4Vpdk());              // 013
             ThemPhanHe("Sở GTVT (PM5)", () => new NORLELIO.GPLX.JALTAVO.PM5.Controls.ucMenuPM5());   // 018
             ThemPhanHe("Quản lý đào tạo", () => new NORLELIO.GPLX.JALTAVO.PM5.Controls.ucMenuQLDT()); // 018
-            // ThemPhanHe("Quản lý sát hạch", () => new NORLELIO.GPLX.JALTAVO.PM5.Controls.ucMenuQLSH()); // 018
             ThemPhanHe("In GPLX (PM6)", () => new NORLELIO.GPLX.JALTAVO.PM6.ucMenuPM6());            // 018
             ThemPhanHe("Trung tâm sát hạch", () => new NORLELIO.GPLX.TTSH.TalvoVik.ucMenu());        // 019
         }

@@ -1,5 +1,4 @@
-// Stand-in for Microsoft SQL Server, the database host of the GPLX suite.
-// No SQL Server runs on the build/test machines, so this small program takes its place: it listens on
+// Stand-in for Microsoft SQL Server, the database host of the GPLX suite. It listens on
 // 127.0.0.1 and speaks enough of the TDS protocol (7.4, unencrypted) for the SqlClient of Mono's
 // System.Data, which the LINQ to SQL DataContexts and the SqlCommand code use: pre-login, login (any SQL
 // login is accepted; it reports SQL Server 2008 R2, 10.50.1600), SQL batches, RPC calls (sp_executesql with

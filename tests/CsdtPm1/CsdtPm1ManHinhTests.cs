@@ -21,7 +21,7 @@ namespace GPLX.Tests.CsdtPm1
     /// <summary>
     /// The training centre's PM1 menus and the screens they open, in the start's main window signed in
     /// to the centre's database (GPLX_CSDT): every visible button opens its submenu or screen, and each
-    /// screen written for a button does its main action against the stand-in.
+    /// screen a button opens does its main action against the stand-in.
     /// </summary>
     [Collection("SqlServer")]
     public class CsdtPm1ManHinhTests : IDisposable

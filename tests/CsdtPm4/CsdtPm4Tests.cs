@@ -18,7 +18,7 @@ using Timer = System.Windows.Forms.Timer;
 namespace GPLX.Tests.CsdtPm4
 {
     /// <summary>
-    /// The screens 013's PM4 menus and intake dialogs open that were written for them: the PM2 capture
+    /// The screens 013's PM4 menus and intake dialogs open: the PM2 capture
     /// forms over their device stand-ins, the capture settings, the DVCC3 online registrations, the printed
     /// dossier list; each through its own main action against the office's database (GPLX_VPDK).
     /// </summary>

@@ -271,8 +271,8 @@ namespace GPLX.Tests.JaltavoHoSo
             return MaSo + Guid.NewGuid().ToString("N").Substring(0, 16).ToUpperInvariant();
         }
 
-        /// <summary>An issue/renewal application received today by the unit (the date written as a literal), put
-        /// at the given step by the program's procedure, which stamps NgaySua with GETDATE().</summary>
+        /// <summary>An issue/renewal application received today by the unit, put at the given step by the
+        /// program's procedure, which stamps NgaySua with GETDATE().</summary>
         private string HoSo(string hoVaTen, string ttXuLy = "32")
         {
             string maDK = Ma();

@@ -194,7 +194,7 @@ namespace LORMETEC.GPLX.DAL.Services
         public string datas { get; set; }
     }
 
-    // RESPONSE MODEL: one licence row of the decrypted result array; no caller reads its fields yet.
+    // RESPONSE MODEL: one licence row of the decrypted result array; no caller reads its fields.
     public class GplxVpdkSearchResponseModel
     {
     }

@@ -7,8 +7,8 @@ using NORLELIO.GPLX.QTHT.BO;
 namespace NORLELIO.GPLX.CSDT.PM1
 {
     /// <summary>
-    /// The plain layout of the training centre's screens that PM1's menus open and that no file
-    /// held (centre, training, report and result screens): rows of labelled fields and buttons
+    /// The plain layout of the training centre's screens that PM1's menus open (centre, training,
+    /// report and result screens): rows of labelled fields and buttons
     /// docked at the top, a read-only grid with named columns filling the rest, and the centre's
     /// parameters (MA_CSDT, MA_SO_GTVT) and signed-in user.
     /// </summary>

@@ -5,8 +5,7 @@ using System.Linq;
 using System.Net;
 using System.Windows.Forms;
 // The renewal look-up of the search screen: TraCuuCapDoi, TraCuuCapDoiTw, LoadDataToGridGplxTracuuCapdoi,
-// rdbCapSo_Click, rdbCapTW_Click and FillInfoToAddNew, which this copy of ucTimKiemHS calls and only the
-// VER30 copy (VER30/ucTimKiemHS.3.cs, out of the build with VER30.ucTimKiemHS) holds.
+// rdbCapSo_Click, rdbCapTW_Click and FillInfoToAddNew (as in the VER30 copy, VER30/ucTimKiemHS.3.cs).
 using NORLELIO.GPLX.DAL.VPDK.Entities;
 using NORLELIO.GPLX.DAL.VPDK.LINQDATA;
 using NORLELIO.GPLX.COMMON;

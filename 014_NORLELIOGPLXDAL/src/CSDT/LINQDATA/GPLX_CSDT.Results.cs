@@ -1,6 +1,6 @@
 namespace NORLELIO.GPLX.DAL.CSDT.LINQDATA
 {
-	// Result rows of the GPLX_CSDTDataContext procedures whose classes were missing.
+	// Result rows of GPLX_CSDTDataContext procedures.
 
 	public partial class usp_BaoCaoII_SelectAllResult
 	{

@@ -1,6 +1,6 @@
 namespace NORLELIO.GPLX.DAL.JALTAVO.LINQDATA
 {
-	// Result rows of the GPLX_JALTAVODataContext procedures whose classes were missing.
+	// Result rows of GPLX_JALTAVODataContext procedures.
 
 	public partial class usp_BBKTHSo_HopLe_SelectAllResult
 	{

@@ -1,7 +1,7 @@
 namespace NORLELIO.GPLX.DAL.JALTAVO.LINQDATA
 {
-	// Table classes of the GPLX_JALTAVO database that GPLX_JALTAVODataContext lists and whose
-	// classes were missing. Only the columns the DAL and BO code read or write are mapped.
+	// Table classes of the GPLX_JALTAVO database that GPLX_JALTAVODataContext lists. Only the
+	// columns the DAL and BO code read or write are mapped.
 
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.DM_DVHC")]
 	public partial class DM_DVHC

@@ -1,7 +1,7 @@
 namespace NORLELIO.GPLX.DAL.VPDK.LINQDATA
 {
-	// Result rows of GPLX_VPDKDataContext procedures whose classes were missing. Rows that a caller
-	// reads carry those columns; the others carry none (nothing reads them).
+	// Result rows of GPLX_VPDKDataContext procedures. Rows that a caller reads carry those columns;
+	// the others carry none (nothing reads them).
 	public partial class usp_CSDT_ThongTinChung_SelectResult
 	{
 		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="VarChar(6) NOT NULL", CanBeNull=false)]

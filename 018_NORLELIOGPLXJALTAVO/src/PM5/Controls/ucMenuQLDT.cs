@@ -24,7 +24,7 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls
             {
                 TabView tabView = (TabView)ctrlTabView;      
                 // The type is resolved by assembly and full class name at run time, so renaming or
-                // moving uQuanLyLichHoc breaks only this click, with an exception, not the build.
+                // moving uQuanLyLichHoc breaks only this click, with an exception, not compilation.
                 // The result must derive from UserControl or the cast below throws.
                 object ResultUserControl = System.Activator.CreateInstance("NORLELIO.GPLX.JALTAVO", "NORLELIO.GPLX.JALTAVO.PM5.Controls.QLDaoTao.uQuanLyLichHoc").Unwrap();
                 TabViewItem itemQLDM = new TabViewItem("Quản lý khóa học", (UserControl)ResultUserControl);

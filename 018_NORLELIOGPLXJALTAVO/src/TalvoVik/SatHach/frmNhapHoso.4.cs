@@ -12,8 +12,8 @@ using NORLELIO.GPLX.DAL.CSDT.LINQDATA;
 namespace NORLELIO.GPLX.JALTAVO.TalvoVik.SatHach
 {
     /// <summary>
-    /// The members frmNhapHoso's code calls and no file of it holds (the same steps as the
-    /// training-unit intake form frmThuNhanHS it was made from).
+    /// frmNhapHoso's address pickers, toolbar states, paging and record loading (the same steps as
+    /// the training-unit intake form frmThuNhanHS).
     /// </summary>
     public partial class frmNhapHoso
     {

@@ -1,7 +1,7 @@
 namespace NORLELIO.GPLX.JALTAVO.TalvoVik.SatHach
 {
-    // The form's layout: no designer came with frmNhapHoso (its .Designer.cs holds handlers), so
-    // this creates the controls its code uses, in the groups it names, and wires its handlers.
+    // The form's layout (its .Designer.cs holds handlers): the controls its code uses, in the groups it
+    // names, with its handlers wired.
     partial class frmNhapHoso
     {
         private void InitializeComponent()

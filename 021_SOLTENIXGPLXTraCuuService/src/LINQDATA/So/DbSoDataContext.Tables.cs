@@ -1,6 +1,6 @@
-// Row classes of DbSoDataContext that the files use and no file held: the tables KySH and
-// NguoiLX_HoSo and the results of usp_KySH_Select, usp_GPLX_TraCuu_KySatHach,
-// usp_NguoiLX_HoSo_TuChoi and usp_BaBT_VPDKSearchTraGplx, with the columns their callers read.
+// Row classes of DbSoDataContext: the tables KySH and NguoiLX_HoSo and the results of
+// usp_KySH_Select, usp_GPLX_TraCuu_KySatHach, usp_NguoiLX_HoSo_TuChoi and
+// usp_BaBT_VPDKSearchTraGplx, with the columns their callers read.
 #pragma warning disable 1591
 
 namespace SOLTENIX.GPLX.TraCuu.Service.LINQDATA.So

@@ -1,4 +1,4 @@
-// Table class of DbTwDataContext that the context names and no file held.
+// Table class of DbTwDataContext.
 #pragma warning disable 1591
 
 namespace SOLTENIX.GPLX.TraCuu.Service.LINQDATA.Tw

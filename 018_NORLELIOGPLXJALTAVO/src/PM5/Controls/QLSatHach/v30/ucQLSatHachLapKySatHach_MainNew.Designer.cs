@@ -1,7 +1,7 @@
 namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.QLSatHach.v30
 {
-    // The screen's layout: its code names the controls (fields in ucQLSatHachLapKySatHach_MainNew.cs) and
-    // their handlers; no designer file came with it, so this lays them out plainly.
+    // The screen's layout: the controls its code names (fields in ucQLSatHachLapKySatHach_MainNew.cs),
+    // laid out plainly, and their handlers.
     partial class ucQLSatHachLapKySatHach_MainNew
     {
         private void InitializeComponent()
