@@ -35,7 +35,11 @@ namespace GPLX.Tests.JaltavoDb
         [Fact]
         public void LapKySH_ThemMoi_ChonTrungTamSatHachCuaTinh()
         {
-            string so = Ma(2), soKhac = Ma(2), tt = so + Ma(4), ds = so + Ma(4), csdt = so + Ma(4), ttKhac = soKhac + Ma(4);
+            string so = Ma(2), soKhac = Ma(2);
+            while (soKhac == so) soKhac = Ma(2);
+            string tt = so + Ma(4), ds = so + Ma(4), csdt = so + Ma(4), ttKhac = soKhac + Ma(4);
+            // the units other tests made under the same two-character province code
+            Sql("DELETE FROM DM_DonViGTVT WHERE MaDVQL = @p0", so);
             Sql("DELETE FROM QTHT_ThamSoHT WHERE TenTS = 'MA_SO_GTVT'; INSERT INTO QTHT_ThamSoHT (MaTS, TenTS, GiaTriTS, TrangThai) VALUES (@p0, 'MA_SO_GTVT', @p1, 1)", Guid.NewGuid().ToString(), so);
             Sql("INSERT INTO DM_DVHC (MaDvhc, MaDVQL, TenDVHC, TenNganGon, TenDayDu, LoaiDvhc, TrangThai, NgayTao, NgaySua) VALUES (@p0, @p0, N'Tỉnh ' + @p0, N'Tỉnh ' + @p0, N'Tỉnh ' + @p0, 'TP', 1, GETDATE(), GETDATE())", so);
             ThemDonVi(so, so, "SO");
