@@ -598,6 +598,7 @@ namespace GPLX.Tests.CsdtIntake
                 Form hop = luu == null ? null : (Form)typeof(FileDialog).GetField("form", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(luu);
                 if (hop != null && hop.Visible)
                 {
+                    MonoFileDialog.ToEmptyFolder(luu);
                     ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(luu)).Text = ExcelFile;
                     typeof(FileDialog).GetMethod("OnClickOpenSaveButton", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(luu, new object[] { null, EventArgs.Empty });
                     luu = null;

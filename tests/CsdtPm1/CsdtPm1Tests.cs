@@ -98,6 +98,7 @@ namespace GPLX.Tests.CsdtPm1
                         }
                         else if (f.GetType().FullName == "System.Windows.Forms.CommonDialog+DialogForm")
                         {
+                            MonoFileDialog.ToEmptyFolder(f.Controls.Cast<Control>().First(c => c.GetType().Name == "MWFFileView"));
                             ComboBox tenTep = f.Controls.OfType<ComboBox>().Where(c => c.GetType() == typeof(ComboBox)).ElementAt(1);
                             tenTep.Text = tep;
                             f.Controls.OfType<Button>().First(b => b.Text == "Open").PerformClick();

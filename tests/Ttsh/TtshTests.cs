@@ -378,6 +378,7 @@ namespace GPLX.Tests.Ttsh
                 Form dlg = dialog == null ? null : Field(dialog, "form") as Form;
                 if (dlg != null && dlg.Visible)
                 {
+                    MonoFileDialog.ToEmptyFolder(dialog);
                     ((ComboBox)Field(dialog, "fileNameComboBox")).Text = file;
                     typeof(FileDialog).GetMethod("OnClickOpenSaveButton", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(dialog, new object[] { null, EventArgs.Empty });
                     dialog = null;
