@@ -18,11 +18,15 @@ namespace GPLX.Tests.CsdtPm4
     /// </summary>
     public static class MenuPM4
     {
+        /// <summary>The dialogs (closed) that the last BamMoiNut's buttons showed, by button name.</summary>
+        public static readonly Dictionary<string, Form> HopThoai = new Dictionary<string, Form>();
+
         public static Dictionary<string, string> BamMoiNut(SqlServerFixture db, string database, string user, Func<UserControl> taoMenu, List<string> thongBao, params string[] boQua)
         {
             var moRa = new Dictionary<string, string>();
             var moiThongBao = new List<string>();
-            string hopThoai = null;
+            Form hopThoai = null;
+            HopThoai.Clear();
             using (var main = new GPLX.Start.frmMain(new LORMETEC.GPLX.DAL.QTHT.DTO.UserDto { UserName = user }))
             using (var closer = new Timer { Interval = 150 })
             {
@@ -37,7 +41,7 @@ namespace GPLX.Tests.CsdtPm4
                         }
                         else if (f.Modal)
                         {
-                            hopThoai = hopThoai ?? f.GetType().FullName;
+                            hopThoai = hopThoai ?? f;
                             f.Close();
                         }
                     }
@@ -58,7 +62,8 @@ namespace GPLX.Tests.CsdtPm4
                     nut.PerformClick();
                     Application.DoEvents();
                     TabViewItem moi = tabs.Items.FirstOrDefault(i => !truoc.Contains(i));
-                    moRa[nut.Name] = moi != null ? moi.Controls.Cast<Control>().Select(c => c.GetType().FullName).FirstOrDefault() : hopThoai;
+                    moRa[nut.Name] = moi != null ? moi.Controls.Cast<Control>().Select(c => c.GetType().FullName).FirstOrDefault() : hopThoai?.GetType().FullName;
+                    if (hopThoai != null) HopThoai[nut.Name] = hopThoai;
                     thongBao.AddRange(moiThongBao.Select(t => nut.Name + " → " + t));
                     moiThongBao.Clear();
                 }

@@ -138,6 +138,9 @@ namespace GPLX.Tests.CsdtVpdk
             };
             Assert.Equal(mongDoi.OrderBy(k => k.Key), moRa.OrderBy(k => k.Key));
             Assert.True(!thongBao.Any(c => c.Contains("Exception") || c.Contains("→ Lỗi:")), string.Join(" | ", thongBao));
+            // the intake dialog at its designed client area, 1106x712 in the designer's font units (6x13) scaled to the font here
+            Form thuNhan = GPLX.Tests.CsdtPm4.MenuPM4.HopThoai["btnThunhanHosoCapdoi"];
+            Assert.Equal(new System.Drawing.Size((int)Math.Round(1106 * thuNhan.CurrentAutoScaleDimensions.Width / 6), (int)Math.Round(712 * thuNhan.CurrentAutoScaleDimensions.Height / 13)), thuNhan.ClientSize);
         }
 
         [Fact]

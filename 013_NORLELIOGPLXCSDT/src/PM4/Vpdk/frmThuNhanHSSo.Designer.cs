@@ -232,9 +232,6 @@ namespace NORLELIO.GPLX.CSDT.PM4.Vpdk
         private DataGridViewCheckBoxColumn UseFlag;
         private DataGridViewTextBoxColumn MaGT;
         private DataGridViewTextBoxColumn TenGT;
-        private SizeF AutoScaleDimensions;
-        private Size ClientSize;
-        private Font Font;
         #endregion
     }
 }
