@@ -445,7 +445,7 @@ BEGIN
 END
 GO
 
--- Dossier received from the level-3 online service (InsertHoSo): the person and the dossier. Kept by no column here: @MaDK_DVCC3, @MaGiayTo, @BuuChinh_Ten, @BuuChinh_DiaChi, @BuuChinh_MaDVHC, @BuuChinh_DienThoai, @QuocTe_NoiSinh, @QuocTe_AnhChuKy, @SOSERI_GPLX_DACO.
+-- Dossier received from the level-3 online service (InsertHoSo): the person and the dossier, at the department's intake step '32'. Kept by no column here: @TT_XuLy (the sender's step), @MaDK_DVCC3, @MaGiayTo, @BuuChinh_Ten, @BuuChinh_DiaChi, @BuuChinh_MaDVHC, @BuuChinh_DienThoai, @QuocTe_NoiSinh, @QuocTe_AnhChuKy, @SOSERI_GPLX_DACO.
 CREATE PROCEDURE [dbo].[usp_DVCC3_HoSo_Insert]
 	@MaDK [varchar](25),
 	@MaDK_DVCC3 [varchar](25),
@@ -524,7 +524,7 @@ BEGIN
 	INSERT INTO [dbo].[NguoiLX] ([MaDK], [DonViNhanHSo], [HoDemNLX], [TenNLX], [HoVaTen], [MaQuocTich], [NgaySinh], [NoiTT], [NoiTT_MaDVHC], [NoiTT_MaDVQL], [NoiCT], [NoiCT_MaDVHC], [NoiCT_MaDVQL], [SoCMT], [NgayCapCMT], [NoiCapCMT], [GhiChu], [NguoiTao], [NguoiSua], [GioiTinh], [HoVaTenIn], [SO_CMND_CU], [TrangThai], [NgayTao], [NgaySua])
 	VALUES (@MaDK, ISNULL(@DonViNhanHSo, ''), ISNULL(@HoDemNLX, N''), ISNULL(@TenNLX, N''), @HoVaTen, ISNULL(@MaQuocTich, ''), ISNULL(@NgaySinh, ''), ISNULL(@NoiTT, N''), ISNULL(@NoiTT_MaDVHC, ''), ISNULL(@NoiTT_MaDVQL, ''), ISNULL(@NoiCT, N''), ISNULL(@NoiCT_MaDVHC, ''), ISNULL(@NoiCT_MaDVQL, ''), ISNULL(@SoCMT, ''), @NgayCapCMT, @NoiCapCMT, @GhiChu, @NguoiTao, @NguoiSua, @GioiTinh, ISNULL(@HoVaTenIn, N''), @SO_CMND_CU, 1, GETDATE(), GETDATE());
 	INSERT INTO [dbo].[NguoiLX_HoSo] ([MaDK], [MaDVNhanHSo], [SoHoSo], [MaCSDT], [MaJaltaVo], [NgayNhanHSo], [NguoiNhanHSo], [NgayHenTra], [MaLoaiHs], [TT_XuLy], [DuongDanAnh], [ChatLuongAnh], [NgayThuNhanAnh], [NguoiThuNhanAnh], [SoGPLXDaCo], [HangGPLXDaCo], [DonViCapGPLXDaCo], [NoiCapGPLXDaCo], [NgayCapGPLXDaCo], [NgayHHGPLXDaCo], [NgayTTGPLXDaCo], [DonViHocLX], [NamHocLX], [HangGPLX], [SoNamLX], [SoKmLXAnToan], [GiayCNSK], [LyDoCapDoi], [MucDichCapDoi], [NoiDungSH], [MaKhoaHoc], [HangDaoTao], [MaKySH], [LanSH], [SoQDSH], [NgayQDSH], [GhiChu], [NguoiTao], [NguoiSua], [MaHTCap], [NamcapLandau], [IN_GPLX], [NgayTao], [NgaySua])
-	VALUES (@MaDK, ISNULL(@DonViNhanHSo, ''), @SoHoSo, @MaCSDT, ISNULL(@MaJaltaVo, ''), ISNULL(@NgayNhanHSo, GETDATE()), @NguoiNhanHSo, @NgayHenTra, ISNULL(@MaLoaiHs, 0), @TT_XuLy, @DuongDanAnh, @ChatLuongAnh, @NgayThuNhanAnh, @NguoiThuNhanAnh, @SoGPLXDaCo, @HangGPLXDaCo, @DonViCapGPLXDaCo, @NoiCapGPLXDaCo, @NgayCapGPLXDaCo, @NgayHHGPLXDaCo, @NgayTTGPLXDaCo, @DonViHocLX, @NamHocLX, @HangGPLX, @SoNamLX, @SoKmLXAnToan, @GiayCNSK, @LyDoCapDoi, @MucDichCapDoi, @NoiDungSH, @MaKhoaHoc, @HangDaoTao, @MaKySH, @LanSH, @SoQDSH, @NgayQDSH, @GhiChuHoso, @NguoiTaoHoso, @NguoiSuaHoso, @MaHTCap, @NamcapLandau, @IN_GPLX, GETDATE(), GETDATE());
+	VALUES (@MaDK, ISNULL(@DonViNhanHSo, ''), @SoHoSo, @MaCSDT, ISNULL(@MaJaltaVo, ''), ISNULL(@NgayNhanHSo, GETDATE()), @NguoiNhanHSo, @NgayHenTra, ISNULL(@MaLoaiHs, 0), '32', @DuongDanAnh, @ChatLuongAnh, @NgayThuNhanAnh, @NguoiThuNhanAnh, @SoGPLXDaCo, @HangGPLXDaCo, @DonViCapGPLXDaCo, @NoiCapGPLXDaCo, @NgayCapGPLXDaCo, @NgayHHGPLXDaCo, @NgayTTGPLXDaCo, @DonViHocLX, @NamHocLX, @HangGPLX, @SoNamLX, @SoKmLXAnToan, @GiayCNSK, @LyDoCapDoi, @MucDichCapDoi, @NoiDungSH, @MaKhoaHoc, @HangDaoTao, @MaKySH, @LanSH, @SoQDSH, @NgayQDSH, @GhiChuHoso, @NguoiTaoHoso, @NguoiSuaHoso, @MaHTCap, @NamcapLandau, @IN_GPLX, GETDATE(), GETDATE());
 END
 GO
 

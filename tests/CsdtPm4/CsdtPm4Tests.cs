@@ -304,7 +304,8 @@ namespace GPLX.Tests.CsdtPm4
         /// <summary>
         /// J30: "Đồng bộ dữ liệu" of the search screen (QLThuNhanHSSo.ucTimKiemHS) on the dossier chosen in its
         /// list sends it with its portrait to the department's InsertHoSo (021 over GPLX_JALTAVO), which keeps
-        /// the portrait in its folder, and marks it sent; the waiting dossier not chosen stays.
+        /// the portrait in its folder and the dossier at its intake step (32), where PM5's "Quản lý hồ sơ cấp, đổi
+        /// GPLX" lists it, and marks it sent; the waiting dossier not chosen stays.
         /// </summary>
         [Fact]
         public void DongBoHoSoDaChon_GuiLenSoVaDanhDauDaGui()
@@ -314,7 +315,7 @@ namespace GPLX.Tests.CsdtPm4
             File.WriteAllBytes(anh, jpeg);
             Directory.CreateDirectory(soAnh);
             string chon = HoSo("Phạm Thị Lan", cmt, anh), khongChon = HoSo("Phạm Thị Lan Hai", cmt, anh);
-            foreach (var ts in new[] { new[] { "IMG_PATH_JALTAVO_CD", soAnh }, new[] { "DUONGDAN_ANH_CHUKY", soAnh }, new[] { "GPLX_QUOC_TE", "0" } })
+            foreach (var ts in new[] { new[] { "IMG_PATH_JALTAVO_CD", soAnh }, new[] { "DUONGDAN_ANH_CHUKY", soAnh }, new[] { "GPLX_QUOC_TE", "0" }, new[] { "MA_SO_GTVT", "99" } })
                 Sql(db, "GPLX_JALTAVO", "DELETE FROM QTHT_ThamSoHT WHERE TenTS = @p0; INSERT INTO QTHT_ThamSoHT (MaTS, TenTS, GiaTriTS, TrangThai, NgayTao, NgaySua) VALUES (@p1, @p0, @p2, 1, GETDATE(), GETDATE())",
                     ts[0], Guid.NewGuid().ToString(), ts[1]);
             ThamSo("URL_TRACUU_JALTAVO", site.Url(db) + "TraCuuGPLXSo.asmx");
@@ -326,12 +327,15 @@ namespace GPLX.Tests.CsdtPm4
             {
                 uc.Controls.Find("txtSoCM_HC", true)[0].Text = cmt;
                 ((ComboBox)uc.Controls.Find("cboNguoinhanHoso", true)[0]).SelectedValue = "";
-                ((ComboBox)uc.Controls.Find("cboTTThuNhan", true)[0]).SelectedValue = "03";
-                Call(uc, "TimKiemHS_Click");
+                var trangThai = (ComboBox)uc.Controls.Find("cboTTThuNhan", true)[0];
+                // chosen from the list as a clerk does: the sync buttons follow the status picked
+                trangThai.SelectedValue = "98";
+                trangThai.SelectedValue = "03";
+                ((Button)uc.Controls.Find("TimKiemHS", true)[0]).PerformClick();
                 var luoi = (DataGridView)uc.Controls.Find("dgvsHoSo", true)[0];
                 luoi.ClearSelection();
                 luoi.Rows.Cast<DataGridViewRow>().Single(r => chon.Equals(r.Cells["MaDK"].Value)).Selected = true;
-                Call(uc, "btnDongBoChon_Click");
+                ((Button)uc.Controls.Find("btnDongBoChon", true)[0]).PerformClick();
                 var bw = (System.ComponentModel.BackgroundWorker)uc.GetType().GetField("backgroundWorker1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(uc);
                 for (DateTime het = DateTime.Now.AddSeconds(60); bw.IsBusy && DateTime.Now < het; )
                     Application.DoEvents();
@@ -345,6 +349,21 @@ namespace GPLX.Tests.CsdtPm4
             Assert.Equal(jpeg, File.ReadAllBytes(duongDan.Replace('\\', '/')));
             Assert.Equal("03", Sql(db, Db, "SELECT TT_XuLy FROM NguoiLX_HoSo WHERE MaDK = @p0", khongChon));
             Assert.Equal(0, Convert.ToInt32(Sql(db, "GPLX_JALTAVO", "SELECT COUNT(*) FROM NguoiLX_HoSo WHERE MaDK = @p0", khongChon)));
+            Assert.Equal("32", Sql(db, "GPLX_JALTAVO", "SELECT TT_XuLy FROM NguoiLX_HoSo WHERE MaDK = @p0", chon));
+
+            // PM5 at the department: its office and dossier type, the screen as its menu opens it, "Tìm kiếm" at "Hồ sơ chờ phê duyệt cấp, đổi"
+            Sql(db, "GPLX_JALTAVO", "DELETE FROM DM_DonViGTVT WHERE MaDV IN ('99', '991'); INSERT INTO DM_DonViGTVT (MaDV, MaDVQL, LoaiDV, TenDV, TrangThai) VALUES ('99', '00', 'SO', N'Sở GTVT 99', 1), ('991', '99', 'VP', N'Văn phòng 991', 1); " +
+                "IF NOT EXISTS (SELECT 1 FROM DM_LoaiHSo WHERE MaLoaiHs = 96) INSERT INTO DM_LoaiHSo (MaLoaiHs, TenLoaiHs, TrangThai) VALUES (96, N'Loại hồ sơ 96', 1)");
+            db.PointSetting("NORLELIO.GPLX.QTHT.Properties.Settings.GPLX_QTHTConnectionString", "GPLX_JALTAVO");
+            List<string> pm5 = null;
+            hop = RunScreen((UserControl)Activator.CreateInstance("NORLELIO.GPLX.JALTAVO", "NORLELIO.GPLX.JALTAVO.PM5.Controls.QLCapDoi.ucQLHoSoCapDoiGplx").Unwrap(), uc =>
+            {
+                ((ComboBox)uc.Controls.Find("cboDonviNhanHoso", true)[0]).SelectedValue = "991";
+                uc.Controls.Find("txtSoCMT", true)[0].Text = cmt;
+                ((Button)uc.Controls.Find("cmdTimKiem", true)[0]).PerformClick();
+                pm5 = ((DataGridView)uc.Controls.Find("dgvDanhSachHoSoGPLX", true)[0]).Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells["MaDK"].Value).ToList();
+            });
+            Assert.True(pm5 != null && pm5.SequenceEqual(new[] { chon }), string.Join(" | ", hop));
         }
 
         /// <summary>
