@@ -75,6 +75,8 @@ CREATE TABLE [dbo].[DM_LoaiHSo] (
     [MaHTCap] VarChar(5) NULL,
     [MaNoiDungSH] Int NULL,
     [Nhom] VarChar(10) NULL,
+    [Talvovik] NVarChar(150) NULL,
+    [TalvovikViettat] NVarChar(50) NULL,
     CONSTRAINT [PK_DM_LoaiHSo] PRIMARY KEY ([MaLoaiHS])
 );
 GO

@@ -265,6 +265,52 @@ namespace GPLX.Tests.JaltavoHoSo
             Assert.DoesNotContain(duyet, maDKs);
         }
 
+        /// <summary>
+        /// "Sửa hồ sơ" of a re-issue type (4, whose catalogue entry gives exam content 2): saving with no exam
+        /// content is refused, the type chosen again presets content 2, and content 1 is saved as 1.
+        /// </summary>
+        [Fact]
+        public void SuaHoSoCapLai_NoiDungSatHachTrongBiTuChoi_NoiDung1LuuLa1()
+        {
+            Sql("IF NOT EXISTS (SELECT 1 FROM dbo.DM_LoaiHSo WHERE MaLoaiHS = 4) INSERT INTO dbo.DM_LoaiHSo (MaLoaiHS, TenLoaiHS, TrangThai, MaHTCap, MaNoiDungSH, NgayTao, NgaySua) VALUES (4, N'Cấp lại GPLX quá THSD', 1, 'CL', 2, GETDATE(), GETDATE())");
+            Sql("IF NOT EXISTS (SELECT 1 FROM dbo.DM_NoiDungSH WHERE MaNoiDungSH = 1) INSERT INTO dbo.DM_NoiDungSH (MaNoiDungSH, TenNoiDungSH) VALUES (1, N'Lý thuyết'), (2, N'Sa hình')");
+            Sql("IF NOT EXISTS (SELECT 1 FROM dbo.DM_QuocTich WHERE Ma = 'VNM') INSERT INTO dbo.DM_QuocTich (Ma, TenVN) VALUES ('VNM', N'Việt Nam')");
+            Sql("IF NOT EXISTS (SELECT 1 FROM dbo.DM_DVHC WHERE MaDvhc = '001') INSERT INTO dbo.DM_DVHC (MaDvhc, MaDVQL, TenDVHC) VALUES ('001', '01', N'Ba Đình')");
+            Sql("IF NOT EXISTS (SELECT 1 FROM dbo.DM_HangGPLX WHERE MaHang = 'B2') INSERT INTO dbo.DM_HangGPLX (MaHang, TenHang, TrangThai, NgaySua) VALUES ('B2', 'B2', 1, GETDATE())");
+            string maDK = HoSo("Vũ Thị Kim", "32", MaSo + "-" + Ma().Substring(2));
+            Sql("UPDATE dbo.NguoiLX SET DonViNhanHSo = @p1 WHERE MaDK = @p0; UPDATE dbo.NguoiLX_HoSo SET MaLoaiHs = 4, NamcapLandau = '2015' WHERE MaDK = @p0", maDK, MaSo);
+            string loi = null;
+            object preset = null;
+            var screen = new Screen(new ucQLHoSoCapDoiGplx());
+            screen.OnDialog = f =>
+            {
+                var luu = (Button)f.Controls.Find("cmdLuu", true).Single();
+                var noiDung = (ComboBox)f.Controls.Find("cboNoiDungSH", true).Single();
+                var loaiHs = (ComboBox)f.Controls.Find("cboLoaiHoso", true).Single();
+                f.Controls.Find("txtLydo", true).Single().Text = "Thêm nội dung sát hạch";
+                luu.PerformClick();
+                loi = ((ErrorProvider)f.GetType().GetField("errorProvider1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f)).GetError(noiDung);
+                loaiHs.DroppedDown = true;
+                loaiHs.DroppedDown = false;
+                preset = noiDung.SelectedValue;
+                noiDung.SelectedValue = 1;
+                luu.PerformClick();
+                f.Close();
+            };
+            screen.Run(() =>
+            {
+                screen.Get<TextBox>("txtMaDK").Text = maDK;
+                screen.Get<Button>("cmdTimKiem").PerformClick();
+                Select(screen.Get<DataGridView>("dgvDanhSachHoSoGPLX"), maDK);
+                screen.Get<ToolStripButton>("btnSuaHoSo").PerformClick();
+            });
+
+            Assert.Equal("Thiếu thông tin Nội dung sát hạch", loi);
+            Assert.Equal(2, preset);
+            Assert.Contains("Cập nhật hồ sơ thành công!", screen.Messages);
+            Assert.Equal(new object[] { 1 }, Row("SELECT NoiDungSH FROM dbo.NguoiLX_HoSo WHERE MaDK = @p0", maDK));
+        }
+
         #region Data
         private static string Ma()
         {
@@ -273,9 +319,9 @@ namespace GPLX.Tests.JaltavoHoSo
 
         /// <summary>An issue/renewal application received today by the unit, put at the given step by the
         /// program's procedure, which stamps NgaySua with GETDATE().</summary>
-        private string HoSo(string hoVaTen, string ttXuLy = "32")
+        private string HoSo(string hoVaTen, string ttXuLy = "32", string maDK = null)
         {
-            string maDK = Ma();
+            maDK = maDK ?? Ma();
             string[] ten = hoVaTen.Split(' ');
             Row("INSERT INTO dbo.NguoiLX (MaDK, DonViNhanHSo, HoDemNLX, TenNLX, HoVaTen, HoVaTenIn, MaQuocTich, NgaySinh, NoiTT, NoiTT_MaDVHC, NoiTT_MaDVQL, NoiCT, NoiCT_MaDVHC, NoiCT_MaDVQL, SoCMT, GioiTinh, TrangThai, NgayTao, NgaySua) " +
                 "VALUES (@p0, @p1, @p2, @p3, @p4, @p4, 'VNM', '19900101', N'Hà Nội', '001', '01', N'Hà Nội', '001', '01', '012345678901', 'M', 1, GETDATE(), GETDATE()); SELECT 1",

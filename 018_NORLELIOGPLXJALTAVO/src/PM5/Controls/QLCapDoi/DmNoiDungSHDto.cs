@@ -11,14 +11,16 @@ namespace LORMETEC.GPLX.DAL.DanhMuc.DTO
         public int MaNoiDungSH { get; set; }
         public string TenNoiDungSH { get; set; }
 
-        /// <summary>Every active exam content of the catalogue (DM_NoiDungSH).</summary>
+        /// <summary>A blank first entry (no exam content), then every active exam content of the catalogue (DM_NoiDungSH).</summary>
         public static List<DmNoiDungSHDto> GetAlls
         {
             get
             {
                 using (var db = new DanhMucDbDataClassesDataContext(CommonBO.GetConnectionString()))
                 {
-                    return db.DM_NoiDungSHes.Where(q => q.TrangThai == true).Select(q => new DmNoiDungSHDto { MaNoiDungSH = q.MaNoiDungSH, TenNoiDungSH = q.TenNoiDungSH }).ToList();
+                    List<DmNoiDungSHDto> ret = db.DM_NoiDungSHes.Where(q => q.TrangThai == true).Select(q => new DmNoiDungSHDto { MaNoiDungSH = q.MaNoiDungSH, TenNoiDungSH = q.TenNoiDungSH }).ToList();
+                    ret.Insert(0, new DmNoiDungSHDto { MaNoiDungSH = 0, TenNoiDungSH = "" });
+                    return ret;
                 }
             }
         }
