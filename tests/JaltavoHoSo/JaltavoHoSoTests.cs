@@ -272,11 +272,11 @@ namespace GPLX.Tests.JaltavoHoSo
         [Fact]
         public void SuaHoSoCapLai_NoiDungSatHachTrongBiTuChoi_NoiDung1LuuLa1()
         {
-            Sql("IF NOT EXISTS (SELECT 1 FROM dbo.DM_LoaiHSo WHERE MaLoaiHS = 4) INSERT INTO dbo.DM_LoaiHSo (MaLoaiHS, TenLoaiHS, TrangThai, MaHTCap, MaNoiDungSH, NgayTao, NgaySua) VALUES (4, N'Cấp lại GPLX quá THSD', 1, 'CL', 2, GETDATE(), GETDATE())");
-            Sql("IF NOT EXISTS (SELECT 1 FROM dbo.DM_NoiDungSH WHERE MaNoiDungSH = 1) INSERT INTO dbo.DM_NoiDungSH (MaNoiDungSH, TenNoiDungSH) VALUES (1, N'Lý thuyết'), (2, N'Sa hình')");
-            Sql("IF NOT EXISTS (SELECT 1 FROM dbo.DM_QuocTich WHERE Ma = 'VNM') INSERT INTO dbo.DM_QuocTich (Ma, TenVN) VALUES ('VNM', N'Việt Nam')");
-            Sql("IF NOT EXISTS (SELECT 1 FROM dbo.DM_DVHC WHERE MaDvhc = '001') INSERT INTO dbo.DM_DVHC (MaDvhc, MaDVQL, TenDVHC) VALUES ('001', '01', N'Ba Đình')");
-            Sql("IF NOT EXISTS (SELECT 1 FROM dbo.DM_HangGPLX WHERE MaHang = 'B2') INSERT INTO dbo.DM_HangGPLX (MaHang, TenHang, TrangThai, NgaySua) VALUES ('B2', 'B2', 1, GETDATE())");
+            Sql("IF NOT EXISTS (SELECT 1 FROM dbo.DM_LoaiHSo WHERE MaLoaiHS = @p0) INSERT INTO dbo.DM_LoaiHSo (MaLoaiHS, TenLoaiHS, TrangThai, MaHTCap, MaNoiDungSH, NgayTao, NgaySua) VALUES (@p0, @p1, 1, @p2, @p3, GETDATE(), GETDATE())", 4, "Cấp lại GPLX quá THSD", "CL", 2);
+            Sql("IF NOT EXISTS (SELECT 1 FROM dbo.DM_NoiDungSH WHERE MaNoiDungSH = @p0) INSERT INTO dbo.DM_NoiDungSH (MaNoiDungSH, TenNoiDungSH) VALUES (@p0, @p1), (@p2, @p3)", 1, "Lý thuyết", 2, "Sa hình");
+            Sql("IF NOT EXISTS (SELECT 1 FROM dbo.DM_QuocTich WHERE Ma = @p0) INSERT INTO dbo.DM_QuocTich (Ma, TenVN) VALUES (@p0, @p1)", "VNM", "Việt Nam");
+            Sql("IF NOT EXISTS (SELECT 1 FROM dbo.DM_DVHC WHERE MaDvhc = @p0) INSERT INTO dbo.DM_DVHC (MaDvhc, MaDVQL, TenDVHC) VALUES (@p0, @p1, @p2)", "001", "01", "Ba Đình");
+            Sql("IF NOT EXISTS (SELECT 1 FROM dbo.DM_HangGPLX WHERE MaHang = @p0) INSERT INTO dbo.DM_HangGPLX (MaHang, TenHang, TrangThai, NgaySua) VALUES (@p0, @p0, 1, GETDATE())", "B2");
             string maDK = HoSo("Vũ Thị Kim", "32", MaSo + "-" + Ma().Substring(2));
             Sql("UPDATE dbo.NguoiLX SET DonViNhanHSo = @p1 WHERE MaDK = @p0; UPDATE dbo.NguoiLX_HoSo SET MaLoaiHs = 4, NamcapLandau = '2015' WHERE MaDK = @p0", maDK, MaSo);
             string loi = null;
