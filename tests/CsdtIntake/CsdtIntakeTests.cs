@@ -54,7 +54,7 @@ namespace GPLX.Tests.CsdtIntake
                 s.Get<TextBox>("txtHo").Text = "Trần Thị";
                 s.Get<TextBox>("txtTen").Text = "";
                 s.Get<TextBox>("txtNam").Text = "1990";
-                s.Call("cmdLuuHS_Click");
+                s.Click("cmdLuuHS");
                 Assert.Equal("Bắt buộc nhập Tên", s.Get<ErrorProvider>("errNull_HV").GetError(s.Get<Control>("txtTen")));
             });
             Assert.Equal(truoc, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM NguoiLX")));
@@ -80,23 +80,19 @@ namespace GPLX.Tests.CsdtIntake
             Assert.Equal(new[] { k1, k2 }.OrderBy(x => x), ky.OrderBy(x => x));
         }
 
-        // Printing the exam appointment slip ("In giấy hẹn", dossier type 4) for two dossiers chosen in the
-        // renewal intake's list sends both to the local one-stop service (001's LormetecMcdtBO through 007's
+        // Two exam dossiers (type 4, group "Phải sát hạch") typed into the renewal intake form and saved with
+        // "Lưu thông tin" (first with the name empty: refused, marked, nothing written), then "In giấy hẹn" for
+        // both chosen in its list sends them to the local one-stop service (001's LormetecMcdtBO through 007's
         // MotCuaDienLocal, the stand-in stubs/MotCuaDien): the dossier read from GPLX_VPDK, then action 1100.
         [Fact]
         public void InGiayHenSH_GuiHaiHoSoLenMotCuaDienTu()
         {
             DanhMuc();
-            Sql("INSERT INTO DM_LoaiHSo (MaLoaiHs, TenLoaiHs, TrangThai, Nhom, NgayTao, NgaySua) VALUES (4, N'GPLX quá hạn', 1, '1', GETDATE(), GETDATE())");
-            var maDK = new[] { "991-" + Guid.NewGuid().ToString("N").Substring(0, 12), "991-" + Guid.NewGuid().ToString("N").Substring(0, 12) };
-            foreach (string m in maDK)
-            {
-                Sql("INSERT INTO NguoiLX (MaDK, DonViNhanHSo, HoDemNLX, TenNLX, HoVaTen, MaQuocTich, NgaySinh, NoiTT, NoiTT_MaDVHC, NoiTT_MaDVQL, NoiCT, NoiCT_MaDVHC, NoiCT_MaDVQL, " +
-                    "SoCMT, TrangThai, NgayTao, NgaySua, GioiTinh, HoVaTenIn) VALUES (@p0, '991', N'Lê Văn', @p1, @p2, 'VN', '19800101', N'Xã Thử', '99001', '99', N'Xã Thử', '99001', '99', " +
-                    "'099080000123', 1, GETDATE(), GETDATE(), 'M', @p2)", m, m.Substring(4, 6), "Lê Văn " + m.Substring(4, 6));
-                Sql("INSERT INTO NguoiLX_HoSo (MaDK, SoHoSo, MaJaltaVo, MaDVNhanHSo, NgayNhanHSo, NguoiNhanHSo, MaLoaiHs, TT_XuLy, HangGPLX, TrangThai, NgayTao, NgaySua) " +
-                    "VALUES (@p0, @p1, '99', '991', GETDATE(), @p2, 4, '01', 'B2', 1, GETDATE(), GETDATE())", m, m.Substring(4, 8), User);
-            }
+            Sql("INSERT INTO DM_LoaiHSo (MaLoaiHs, TenLoaiHs, TrangThai, Nhom, NgayTao, NgaySua) VALUES (4, N'GPLX quá hạn', 1, '2', GETDATE(), GETDATE())");
+            Sql("DELETE FROM DM_LoaiHSo_GiayTo WHERE MaLoaiHS = 4; INSERT INTO DM_LoaiHSo_GiayTo (MaGT, MaLoaiHS, MaHangGPLX, TenGT, TrangThai) VALUES (1, 4, 'B2', N'Đơn đề nghị', 1)");
+            Sql("UPDATE DM_HangGPLX SET GhiChu = 'B1,B2' WHERE MaHang = 'B2'");
+            string cmt = "0" + DateTime.Now.ToString("HHmmssfff");
+            var luu = new Dictionary<string, string[]>();
             var l = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
             l.Start();
             int port = ((System.Net.IPEndPoint)l.LocalEndpoint).Port;
@@ -110,12 +106,41 @@ namespace GPLX.Tests.CsdtIntake
                 var s = new Screen<frmThuNhanHSSo>(() => new frmThuNhanHSSo(User));
                 s.Run(() =>
                 {
-                    s.Get<ComboBox>("cboLoaiHS").SelectedValue = 4;
-                    s.Call("cboLoaiHS_DropDownClosed");
+                    s.Get<RadioButton>("rdbPhaiSH").Checked = true;
+                    s.Chon("cboLoaiHS", 4);
+                    s.Get<ComboBox>("cboHangGPLX").SelectedValue = "B2";
+                    foreach (string[] hs in new[] { new[] { "Lê Văn An", "1", "990120456789" }, new[] { "Lê Văn Bình", "2", "990129456788" } })
+                    {
+                        s.Click("cmdNhapMoiHS");
+                        s.Get<NORLELIO.GPLX.Controls.DateTimePickerEx>("dtpNgaySinh").SetDateTimeValue(new DateTime(1980, 1, 1));
+                        s.Get<ComboBox>("cboQuocTich").SelectedValue = "VN";
+                        s.Get<TextBox>("txtSoCM_HC").Text = cmt + hs[1];
+                        foreach (string o in new[] { "atxMaNoiTT", "atxMaNoiCT" })
+                            s.Get<NORLELIO.GPLX.Controls.AutoCompleteTextBox>(o).Value = new NORLELIO.GPLX.DAL.VPDK.Entities.DM_DVHCEntity { MaDvhc = "99001", MaDVQL = "99", TenDvhc = "Huyện Thử" };
+                        s.Get<TextBox>("txtSoGPLXHCarr").Text = hs[2];
+                        s.Get<ComboBox>("cboHangGPLXHCarr").SelectedValue = "B2";
+                        s.Get<NORLELIO.GPLX.Controls.DateTimePickerEx>("dtpNgayTrungTuyenGPLXHCarr").SetDateTimeValue(new DateTime(2005, 5, 20));
+                        s.Get<NORLELIO.GPLX.Controls.DateTimePickerEx>("dtpNgayCapGPLXHCarr").SetDateTimeValue(new DateTime(2005, 6, 1));
+                        s.Click("cmd_ThemGPLXHC");
+                        s.Get<TextBox>("txtNamCapDau").Text = "2005";
+                        s.Get<ComboBox>("cboInGplx").SelectedIndex = 2;
+                        if (luu.Count == 0)
+                        {
+                            s.Click("cmdLuuHS");
+                            Assert.Equal("Bắt buộc nhập Họ và Tên", s.Get<ErrorProvider>("errNull_HS").GetError(s.Get<TextBox>("txtHoVaTen")));
+                            Assert.Equal("", s.Get<TextBox>("txtMaDK").Text);
+                            Assert.Equal(0, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM NguoiLX WHERE SoCMT = @p0", cmt + hs[1])));
+                        }
+                        s.Get<TextBox>("txtHoVaTen").Text = hs[0];
+                        s.Click("cmdLuuHS");
+                        luu[s.Get<TextBox>("txtMaDK").Text] = new[] { s.Get<TextBox>("txtHoVaTen").Text, s.Get<TextBox>("txtSoHS").Text };
+                    }
+                    s.Click("cmdNhapMoiHS");
                     foreach (DataGridViewRow r in s.Get<DataGridView>("dgvsHoSo").Rows)
-                        r.Selected = maDK.Contains((string)r.Cells["MaDK"].Value);
+                        r.Selected = luu.ContainsKey((string)r.Cells["MaDK"].Value);
                     s.Click("tsbtnInGiayHen");
                 });
+                Assert.True(luu.Count == 2 && !luu.ContainsKey(""), string.Join(" | ", s.Captions));
                 Assert.Contains(s.Dialogs, d => d.StartsWith("Giấy hẹn dự sát hạch"));
 
                 JArray held = null;
@@ -125,12 +150,12 @@ namespace GPLX.Tests.CsdtIntake
                     using (var wc = new System.Net.WebClient { Encoding = System.Text.Encoding.UTF8 })
                         held = (JArray)JObject.Parse(wc.DownloadString(mcdt.BaseAddress + "/admin/dossiers"))["mcdt"];
                 }
-                Assert.Equal(maDK.OrderBy(x => x), held.Select(d => (string)d["MaDK"]).OrderBy(x => x));
+                Assert.Equal(luu.Keys.OrderBy(x => x), held.Select(d => (string)d["MaDK"]).OrderBy(x => x));
                 foreach (JToken d in held)
                 {
-                    string m = (string)d["MaDK"];
-                    Assert.Equal("Lê Văn " + m.Substring(4, 6), (string)d["dossier"]["HoVaTen"]);
-                    Assert.Equal(m.Substring(4, 8), (string)d["dossier"]["SoHoSo"]);
+                    string[] hs = luu[(string)d["MaDK"]];
+                    Assert.Equal(hs[0], (string)d["dossier"]["HoVaTen"]);
+                    Assert.Equal(hs[1], (string)d["dossier"]["SoHoSo"]);
                     Assert.Equal(4, (int)d["dossier"]["MaLoaiHs"]);
                     JToken action = Assert.Single((JArray)d["actions"]);
                     Assert.Equal(1100, (int)action["StatusId"]);
@@ -225,13 +250,13 @@ namespace GPLX.Tests.CsdtIntake
             s.Run(() =>
             {
                 NhapHoSo(s, "Bình", cmt, "31", "02", "1990");
-                s.Call("cmdLuuHS_Click");
+                s.Click("cmdLuuHS");
                 Assert.Equal("Không tồn tại Ngày tháng năm sinh này", s.Get<ErrorProvider>("errNull_HV").GetError(s.Get<Control>("txtNam")));
                 Assert.Equal(0, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM NguoiLX WHERE SoCMT = @p0", cmt)));
 
                 s.Get<TextBox>("txtNgay").Text = "15";
                 s.Get<TextBox>("txtThang").Text = "06";
-                s.Call("cmdLuuHS_Click");
+                s.Click("cmdLuuHS");
                 maDK = s.Get<TextBox>("txtMaDK").Text;
                 soHS = s.Get<TextBox>("txtSoHS").Text;
 
@@ -360,7 +385,7 @@ namespace GPLX.Tests.CsdtIntake
                 Assert.NotNull(uc);
                 var s = new Screen<NORLELIO.GPLX.CSDT.PM4.QLThuNhanHS.ucThuNhanHS>(uc);
                 NhapHoSoKhoaHoc(s, "Cường", cmt);
-                s.Call("cmdLuuHS_Click");
+                s.Click("cmdLuuHS");
                 maDK = s.Get<TextBox>("txtMaDK").Text;
                 soHS = s.Get<TextBox>("txtSoHS").Text;
             });
@@ -421,9 +446,9 @@ namespace GPLX.Tests.CsdtIntake
             string cmt = "2" + DateTime.Now.ToString("HHmmssfff"), file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "gplx-ds-" + Guid.NewGuid().ToString("N") + ".xls");
             var moi = new List<string>();
             var so = new Screen<ucThuNhanHSSo>(() => new ucThuNhanHSSo());
-            so.Run(() => { NhapHoSo(so, "Bình", cmt + "1", "15", "06", "1990"); so.Call("cmdLuuHS_Click"); moi.Add(so.Get<TextBox>("txtMaDK").Text); });
+            so.Run(() => { NhapHoSo(so, "Bình", cmt + "1", "15", "06", "1990"); so.Click("cmdLuuHS"); moi.Add(so.Get<TextBox>("txtMaDK").Text); });
             var kh = new Screen<NORLELIO.GPLX.CSDT.PM4.QLThuNhanHS.ucThuNhanHS>(() => new NORLELIO.GPLX.CSDT.PM4.QLThuNhanHS.ucThuNhanHS());
-            kh.Run(() => { NhapHoSoKhoaHoc(kh, "Khang", cmt + "2"); kh.Call("cmdLuuHS_Click"); moi.Add(kh.Get<TextBox>("txtMaDK").Text); });
+            kh.Run(() => { NhapHoSoKhoaHoc(kh, "Khang", cmt + "2"); kh.Click("cmdLuuHS"); moi.Add(kh.Get<TextBox>("txtMaDK").Text); });
 
             var t = new Screen<ucTimKiemHS>(() => new ucTimKiemHS()) { ExcelFile = file };
             List<string> thay = null;
@@ -643,8 +668,17 @@ namespace GPLX.Tests.CsdtIntake
 
             public void Click(string name)
             {
-                Get<ToolStripItem>(name).PerformClick();
+                object c = Get<object>(name);
+                if (c is Button b) b.PerformClick(); else ((ToolStripItem)c).PerformClick();
                 Application.DoEvents();
+            }
+
+            // An item picked in a drop-down list, the list then closing (its DropDownClosed).
+            public void Chon(string combo, object value)
+            {
+                ComboBox c = Get<ComboBox>(combo);
+                c.SelectedValue = value;
+                typeof(ComboBox).GetMethod("OnDropDownClosed", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new object[] { EventArgs.Empty });
             }
 
             public object Call(string method, params object[] args)
