@@ -88,9 +88,9 @@ namespace GPLX.Tests.CsdtIntake
         public void InGiayHenSH_GuiHaiHoSoLenMotCuaDienTu()
         {
             DanhMuc();
-            Sql("INSERT INTO DM_LoaiHSo (MaLoaiHs, TenLoaiHs, TrangThai, Nhom, NgayTao, NgaySua) VALUES (4, N'GPLX quá hạn', 1, '2', GETDATE(), GETDATE())");
-            Sql("DELETE FROM DM_LoaiHSo_GiayTo WHERE MaLoaiHS = 4; INSERT INTO DM_LoaiHSo_GiayTo (MaGT, MaLoaiHS, MaHangGPLX, TenGT, TrangThai) VALUES (1, 4, 'B2', N'Đơn đề nghị', 1)");
-            Sql("UPDATE DM_HangGPLX SET GhiChu = 'B1,B2' WHERE MaHang = 'B2'");
+            Sql("INSERT INTO DM_LoaiHSo (MaLoaiHs, TenLoaiHs, TrangThai, Nhom, NgayTao, NgaySua) VALUES (@p0, @p1, 1, @p2, GETDATE(), GETDATE())", 4, "GPLX quá hạn", "2");
+            Sql("DELETE FROM DM_LoaiHSo_GiayTo WHERE MaLoaiHS = @p0; INSERT INTO DM_LoaiHSo_GiayTo (MaGT, MaLoaiHS, MaHangGPLX, TenGT, TrangThai) VALUES (1, @p0, @p1, @p2, 1)", 4, "B2", "Đơn đề nghị");
+            Sql("UPDATE DM_HangGPLX SET GhiChu = @p1 WHERE MaHang = @p0", "B2", "B1,B2");
             string cmt = "0" + DateTime.Now.ToString("HHmmssfff");
             var luu = new Dictionary<string, string[]>();
             var l = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
