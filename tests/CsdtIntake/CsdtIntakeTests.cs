@@ -139,6 +139,13 @@ namespace GPLX.Tests.CsdtIntake
                     foreach (DataGridViewRow r in s.Get<DataGridView>("dgvsHoSo").Rows)
                         r.Selected = luu.ContainsKey((string)r.Cells["MaDK"].Value);
                     s.Click("tsbtnInGiayHen");
+                    // One "Xem - Sửa" after "Nhập mới" opens the row clicked in the list.
+                    DataGridView g = s.Get<DataGridView>("dgvsHoSo");
+                    string maDK = luu.First(x => x.Value[0] == "Lê Văn An").Key;
+                    DataGridViewRow an = g.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["MaDK"].Value == maDK);
+                    typeof(DataGridView).GetMethod("OnCellMouseUp", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(g, new object[] { new DataGridViewCellMouseEventArgs(0, an.Index, 0, 0, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)) });
+                    s.Click("tbnEdit");
+                    Assert.Equal(maDK + " Lê Văn An", s.Get<TextBox>("txtMaDK").Text + " " + s.Get<TextBox>("txtHoVaTen").Text);
                 });
                 Assert.True(luu.Count == 2 && !luu.ContainsKey(""), string.Join(" | ", s.Captions));
                 Assert.Contains(s.Dialogs, d => d.StartsWith("Giấy hẹn dự sát hạch"));

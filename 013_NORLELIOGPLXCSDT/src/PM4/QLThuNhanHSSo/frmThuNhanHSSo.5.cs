@@ -689,8 +689,8 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo
 
                     NhapMoiHS();
 
-                    LoadDuLieuMacDinh(strMaDK, strSoHoSo);
                     isEdit = true;
+                    LoadDuLieuMacDinh(strMaDK, strSoHoSo);
                 }
                 else
                     Utils.ShowMessageBox(Utils.MessType.Warning, "Bạn chưa chọn bản để xem!");
