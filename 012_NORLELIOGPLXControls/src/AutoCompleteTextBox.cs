@@ -44,6 +44,7 @@ namespace NORLELIO.GPLX.Controls
         private object _value;
         private bool _settingText;
         private ListBox _popup;
+        private string _displayMember, _valueMember;
 
         public event EventHandler ValueChanged;
 
@@ -54,8 +55,8 @@ namespace NORLELIO.GPLX.Controls
             PopupSelectionForeColor = SystemColors.HighlightText;
         }
 
-        public string DisplayMember { get; set; }
-        public string ValueMember { get; set; }
+        public string DisplayMember { get { return _displayMember; } set { _displayMember = value; Offer(); } }
+        public string ValueMember { get { return _valueMember; } set { _valueMember = value; Offer(); } }
         public DisplayType TextDisplayType { get; set; }
         public CompleteType AutoCompleteType { get; set; }
         /// <summary>Rows the drop-down list shows at most.</summary>
@@ -72,7 +73,7 @@ namespace NORLELIO.GPLX.Controls
             set
             {
                 _dataSource = value;
-                HidePopup();
+                Offer();
                 SetValue(FindByText(Text));
             }
         }
@@ -249,6 +250,16 @@ namespace NORLELIO.GPLX.Controls
             _popup.Visible = true;
             _popup.BringToFront();
             _popup.SelectedIndex = -1; // nothing taken until Down or a click
+        }
+
+        /// <summary>A list (or its members) set while the box has the focus is offered for the text, as typing
+        /// does, the row taken with Down kept; otherwise the drop-down is hidden.</summary>
+        private void Offer()
+        {
+            int chosen = _popup != null && _popup.Visible ? _popup.SelectedIndex : -1;
+            if (!Focused) { HidePopup(); return; }
+            ShowPopup();
+            if (_popup != null && _popup.Visible && chosen < _popup.Items.Count) _popup.SelectedIndex = chosen;
         }
 
         private void HidePopup()

@@ -91,6 +91,8 @@ namespace GPLX.Tests.CsdtIntake
             Sql("INSERT INTO DM_LoaiHSo (MaLoaiHs, TenLoaiHs, TrangThai, Nhom, NgayTao, NgaySua) VALUES (@p0, @p1, 1, @p2, GETDATE(), GETDATE())", 4, "GPLX quá hạn", "2");
             Sql("DELETE FROM DM_LoaiHSo_GiayTo WHERE MaLoaiHS = @p0; INSERT INTO DM_LoaiHSo_GiayTo (MaGT, MaLoaiHS, MaHangGPLX, TenGT, TrangThai) VALUES (1, @p0, @p1, @p2, 1)", 4, "B2", "Đơn đề nghị");
             Sql("UPDATE DM_HangGPLX SET GhiChu = @p1 WHERE MaHang = @p0", "B2", "B1,B2");
+            Sql("DELETE FROM DM_DVHC WHERE MaDvhc IN (@p0, @p1); INSERT INTO DM_DVHC (MaDvhc, MaDVQL, TenDVHC, TenNganGon, TenDayDu, LoaiDvhc) VALUES (@p0, '99', @p2, @p2, @p2, 'PHUONG'), (@p1, '99', @p3, @p3, @p3, 'PHUONG')",
+                "99002", "99003", "Phường Kim Liên, Huyện Thử, Tỉnh Thử", "Phường Kim Mã, Huyện Thử, Tỉnh Thử");
             string cmt = "0" + DateTime.Now.ToString("HHmmssfff");
             var luu = new Dictionary<string, string[]>();
             var l = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
@@ -115,8 +117,13 @@ namespace GPLX.Tests.CsdtIntake
                         s.Get<NORLELIO.GPLX.Controls.DateTimePickerEx>("dtpNgaySinh").SetDateTimeValue(new DateTime(1980, 1, 1));
                         s.Get<ComboBox>("cboQuocTich").SelectedValue = "VN";
                         s.Get<TextBox>("txtSoCM_HC").Text = cmt + hs[1];
-                        foreach (string o in new[] { "atxMaNoiTT", "atxMaNoiCT" })
-                            s.Get<NORLELIO.GPLX.Controls.AutoCompleteTextBox>(o).Value = new NORLELIO.GPLX.DAL.VPDK.Entities.DM_DVHCEntity { MaDvhc = "99001", MaDVQL = "99", TenDvhc = "Huyện Thử" };
+                        // "Nơi thường trú" typed in part: the form loads the wards that fit on each key, and the box offers
+                        // them; Down, Down, Enter take the second, which "Nơi cư trú" follows.
+                        s.Get<NORLELIO.GPLX.Controls.AutoCompleteTextBox>("atxMaNoiTT").Focus();
+                        Go(s.Uc, 'k');
+                        Assert.Equal(new[] { "99002 - Phường Kim Liên, Huyện Thử, Tỉnh Thử", "99003 - Phường Kim Mã, Huyện Thử, Tỉnh Thử" },
+                            s.Uc.Controls.OfType<ListBox>().Single(x => x.Visible).Items.Cast<object>().Select(x => x.ToString()));
+                        Go(s.Uc, 'i', 'm', 0xff54, 0xff54, 0xff0d);
                         s.Get<TextBox>("txtSoGPLXHCarr").Text = hs[2];
                         s.Get<ComboBox>("cboHangGPLXHCarr").SelectedValue = "B2";
                         s.Get<NORLELIO.GPLX.Controls.DateTimePickerEx>("dtpNgayTrungTuyenGPLXHCarr").SetDateTimeValue(new DateTime(2005, 5, 20));
@@ -140,6 +147,8 @@ namespace GPLX.Tests.CsdtIntake
                         r.Selected = luu.ContainsKey((string)r.Cells["MaDK"].Value);
                     s.Click("tsbtnInGiayHen");
                 });
+                foreach (string maDK in luu.Keys)
+                    Assert.Equal("99003", Scalar("SELECT NoiTT_MaDVHC FROM NguoiLX WHERE MaDK = @p0", maDK));
                 Assert.True(luu.Count == 2 && !luu.ContainsKey(""), string.Join(" | ", s.Captions));
                 Assert.Contains(s.Dialogs, d => d.StartsWith("Giấy hẹn dự sát hạch"));
 
@@ -557,6 +566,31 @@ namespace GPLX.Tests.CsdtIntake
             Sql("INSERT INTO QTHT_ThamSoHT (MaTS, TenTS, GiaTriTS, TrangThai, NgayTao, NgaySua) VALUES (@p0, @p1, @p2, 1, GETDATE(), GETDATE())",
                 Guid.NewGuid().ToString(), ten, giaTri);
         }
+
+        // Keys typed at the X server (XTEST) into the window given the X focus, each pressed and released as a
+        // keyboard sends them: Mono reads them from its X connection, and the focused box has its KeyDown, the
+        // character and KeyUp, with the form's handlers.
+        private static void Go(Form form, params uint[] keysyms)
+        {
+            IntPtr x = (IntPtr)typeof(Form).Assembly.GetType("System.Windows.Forms.XplatUIX11").GetField("DisplayHandle", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
+            XSetInputFocus(x, form.Handle, 2, IntPtr.Zero);
+            foreach (uint k in keysyms)
+                foreach (bool press in new[] { true, false })
+                {
+                    XTestFakeKeyEvent(x, XKeysymToKeycode(x, (IntPtr)k), press, IntPtr.Zero);
+                    XSync(x, false);
+                    Application.DoEvents();
+                }
+        }
+
+        [System.Runtime.InteropServices.DllImport("libX11")]
+        private static extern int XSetInputFocus(IntPtr display, IntPtr window, int revertTo, IntPtr time);
+        [System.Runtime.InteropServices.DllImport("libX11")]
+        private static extern byte XKeysymToKeycode(IntPtr display, IntPtr keysym);
+        [System.Runtime.InteropServices.DllImport("libX11")]
+        private static extern int XSync(IntPtr display, bool discard);
+        [System.Runtime.InteropServices.DllImport("libXtst.so.6")]
+        private static extern int XTestFakeKeyEvent(IntPtr display, uint keycode, bool isPress, IntPtr delay);
 
         private void Sql(string sql, params object[] args)
         {
