@@ -470,7 +470,8 @@ namespace GPLX.Tests.CsdtIntake
 
         // "Cập nhật TT từ chối" of the search screen: a dossier the office sent, which the department (021 over
         // GPLX_JALTAVO) sent back for correction ("Gửi lỗi": status 15 and the reason), takes that status and
-        // reason at the office and is listed under status 15.
+        // reason at the office and is listed under status 15; its "Xem - Sửa" then loads the whole dossier
+        // (NamcapLandau NULL, as "Thu nhận hồ sơ" saves it) with no message, Ghi chú showing the reason.
         [Fact]
         public void CapNhatTuChoi_HoSoSoGuiLoi_LayTrangThaiVaLyDo()
         {
@@ -478,10 +479,14 @@ namespace GPLX.Tests.CsdtIntake
             Sql("IF NOT EXISTS (SELECT 1 FROM DM_TrangThai WHERE MaTT = '15') INSERT INTO DM_TrangThai (MaTT, TenTT, TrangThai, NgayTao, NgaySua) VALUES ('15', N'Yêu cầu sửa thông tin', 1, GETDATE(), GETDATE())");
             Sql("INSERT INTO NguoiLX (MaDK, DonViNhanHSo, HoDemNLX, TenNLX, HoVaTen, HoVaTenIn, MaQuocTich, NgaySinh, NoiTT, NoiTT_MaDVHC, NoiTT_MaDVQL, NoiCT, NoiCT_MaDVHC, NoiCT_MaDVQL, SoCMT, TrangThai, NgayTao, NgaySua, GioiTinh) " +
                 "VALUES (@p0, '991', N'Trần Văn', N'Bình', N'Trần Văn Bình', N'TRẦN VĂN BÌNH', 'VN', '19900615', N'Huyện Thử', '99001', '99', N'Huyện Thử', '99001', '99', '099190000015', 1, GETDATE(), GETDATE(), 'M')", maDK);
-            Sql("INSERT INTO NguoiLX_HoSo (MaDK, SoHoSo, MaJaltaVo, MaDVNhanHSo, NgayNhanHSo, NguoiNhanHSo, MaLoaiHs, TT_XuLy, HangGPLX, TrangThai, NgayTao, NgaySua) VALUES (@p0, '00001', '99', '991', @p1, @p2, 96, '04', 'B2', 1, GETDATE(), GETDATE())", maDK, DateTime.Today, User);
+            // as "Thu nhận hồ sơ" saves a renewal: the licence held, no "Năm cấp lần đầu" (NamcapLandau NULL)
+            Sql("INSERT INTO NguoiLX_HoSo (MaDK, SoHoSo, MaJaltaVo, MaDVNhanHSo, NgayNhanHSo, NguoiNhanHSo, MaLoaiHs, TT_XuLy, HangGPLX, TrangThai, NgayTao, NgaySua, " +
+                "SoGPLXDaCo, HangGPLXDaCo, DonViCapGPLXDaCo, NoiCapGPLXDaCo, NgayCapGPLXDaCo, NgayTTGPLXDaCo, NgayHHGPLXDaCo) VALUES (@p0, '00001', '99', '991', @p1, @p2, 96, '04', 'B2', 1, GETDATE(), GETDATE(), @p3, @p4, @p5, @p6, @p7, @p8, @p9)",
+                maDK, DateTime.Today, User, "990100000015", "B2", "99", "Sở GTVT Thử", "20150101", "20141220", "20250101");
             TraCuuSite.Sql(db, "GPLX_JALTAVO", "INSERT INTO NguoiLX_HoSo (MaDK, SoHoSo, MaJaltaVo, MaDVNhanHSo, NgayNhanHSo, TT_XuLy, HangGPLX, GhiChu) VALUES (@p0, '00001', '99', '991', @p1, '15', 'B2', @p2)", maDK, DateTime.Today, lyDo);
             ThamSo("URL_TRACUU_JALTAVO", site.Url(db) + "TraCuuGPLXSo.asmx");
             List<string> thay = null;
+            frmThuNhanHSSo xem = null;
             var t = new Screen<ucTimKiemHS>(() => new ucTimKiemHS());
             ProgramExe.Run(() => t.Run(() =>
             {
@@ -489,8 +494,16 @@ namespace GPLX.Tests.CsdtIntake
                 t.Get<ComboBox>("cboTTThuNhan").SelectedValue = "15";
                 t.Get<Button>("btnCapNhatTuChoi").PerformClick();
                 thay = t.Get<DataGridView>("dgvsHoSo").Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["MaDK"].Value)).ToList();
+                DataGridView ds = t.Get<DataGridView>("dgvsHoSo");
+                ds.ClearSelection();
+                ds.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["MaDK"].Value) == maDK).Selected = true;
+                // the dossier form "Xem - Sửa" opens, taken once loaded (first message of its loop, before the closer's timer)
+                var mo = Application.OpenForms.OfType<frmThuNhanHSSo>().ToList();
+                ds.BeginInvoke((Action)(() => xem = Application.OpenForms.OfType<frmThuNhanHSSo>().FirstOrDefault(f => !mo.Contains(f))));
+                t.Click("tbnEdit");
             }));
-            Assert.True(!t.Captions.Any(c => c.Contains("Exception")), string.Join(" | ", t.Captions));
+            Assert.True(!t.Captions.Any(c => c.Contains("Exception") || c.StartsWith("Thông báo lỗi")), string.Join(" | ", t.Captions));
+            Assert.Equal(lyDo, ((TextBox)typeof(frmThuNhanHSSo).GetField("txtGhiChu", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(xem)).Text);
             Assert.True("15" == (string)Scalar("SELECT TT_XuLy FROM NguoiLX_HoSo WHERE MaDK = @p0", maDK), string.Join(" | ", t.Captions));
             Assert.Equal("15", Scalar("SELECT TT_XuLy FROM NguoiLX_HoSo WHERE MaDK = @p0", maDK));
             Assert.Equal(lyDo, Scalar("SELECT GhiChu FROM NguoiLX_HoSo WHERE MaDK = @p0", maDK));

@@ -491,7 +491,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo
 
                     // Thông tin đã học lái xe
                     
-                    txtNamCapDau.Text = eNNLX_HoSo.NamcapLandau.ToString().Trim();
+                    txtNamCapDau.Text = string.IsNullOrEmpty(eNNLX_HoSo.NamcapLandau) ? "" : eNNLX_HoSo.NamcapLandau.Trim();
                     DM_DonViGTVTEntity dvhc = new DM_DonViGTVTEntity();
 
                     txtNamDaHocLX.Text = eNNLX_HoSo.NamHocLX.ToString();
