@@ -207,7 +207,7 @@ namespace LORMETEC.GPLX.DAL.Common
             Configuration cfg = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None);
 
             if (dic.ContainsKey(key))
-                Update(key, value);
+                return Update(key, value);
             else
                 cfg.AppSettings.Settings.Add(key, value);
 
