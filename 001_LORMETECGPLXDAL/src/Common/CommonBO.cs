@@ -24,7 +24,7 @@ namespace LORMETEC.GPLX.DAL.Common
     /// </summary>
     public class CommonBO
     {
-        public List<string> LIST_MaHTCaps = new List<string>() { "CM_EN", "CM_VN ", "CD_CA", "CD_EN", "CD_L2", "CD_QD", "CD_VN", "CL_EN", "CL_VN" };
+        public List<string> LIST_MaHTCaps = new List<string>() { "CM_EN", "CM_VN", "CD_CA", "CD_EN", "CD_L2", "CD_QD", "CD_VN", "CL_EN", "CL_VN" };
 
         public List<string> LIST_HangGplxes = new List<string>() {
                 "A1", "A11", "A2",
