@@ -286,8 +286,7 @@ namespace LORMETEC.GPLX.DAL.DanhMuc.BO
         }
 
         /// <summary>
-        /// The iGroup argument is not used, so every type in the table is returned whatever group
-        /// is asked for.
+        /// Returns only the types whose Nhom matches the iGroup argument.
         /// </summary>
         public static List<DmLoaiHosoDto> VPDK_GET_ListLoaiHoSoByGroup(string connectionString, int iGroup)
         {
@@ -296,7 +295,8 @@ namespace LORMETEC.GPLX.DAL.DanhMuc.BO
             {
                 // The projection is built into the query, so it runs when ToList is called inside
                 // the using block. Running it after the context is disposed would fail.
-                var tListLoaiHoSo = tDataContext.DM_LoaiHSos.Select(q => new DmLoaiHosoDto()
+                string strGroup = iGroup.ToString();
+                var tListLoaiHoSo = tDataContext.DM_LoaiHSos.Where(q => q.Nhom == strGroup).Select(q => new DmLoaiHosoDto()
                 {
                     MaLoaiHs = q.MaLoaiHs,
                     TenLoaiHs = q.TenLoaiHs,
