@@ -61,7 +61,8 @@ namespace LORMETEC.GPLX.DAL.Services
         }
 
         /// <summary>
-        /// Same flow as the list version for a single code; a blank code does nothing.
+        /// Same flow as the list version for a single code, except that a failure reaches the
+        /// caller; a blank code does nothing.
         /// </summary>
         public void DongBoDuLieuInByOne(string maDk)
         {
@@ -88,7 +89,7 @@ namespace LORMETEC.GPLX.DAL.Services
                             UpdateTrangThaiDongBoDulieuTw(res, maDk);
                         }
                     }
-                    catch { }
+                    catch { throw; }
                 }
             }
             catch (Exception ex)
