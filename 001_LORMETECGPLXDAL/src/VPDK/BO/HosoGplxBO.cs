@@ -490,14 +490,14 @@ namespace LORMETEC.GPLX.DAL.VPDK.BO
         #endregion
 
         /// <summary>
-        /// Builds a new entity from the DTO. IDs is copied as given, with no Guid fallback, unlike
-        /// the save path. NgayTao is set to DateTime.Now at the moment of the call.
+        /// Builds a new entity from the DTO. A blank IDs is replaced with a new Guid, as in the
+        /// save path. NgayTao is set to DateTime.Now at the moment of the call.
         /// </summary>
         private static NguoiLX_GplxDaco CreateNewGplxDacoDomainFromModel(NguoiLxGplxDaCoDto model)
         {
             var domain = new NguoiLX_GplxDaco()
                          {
-                             IDs = model.IDs,
+                             IDs = string.IsNullOrWhiteSpace(model.IDs) ? Guid.NewGuid().ToString() : model.IDs,
                              MaDK = model.MaDK,
                              MaDKOld = model.MaDKOld,
                              SoGplx = model.SoGplx,
