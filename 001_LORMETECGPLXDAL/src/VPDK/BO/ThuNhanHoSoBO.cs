@@ -117,6 +117,14 @@ namespace LORMETEC.GPLX.DAL.VPDK.BO
                                     t1.QUOC_TE
                                 };
 
+                    if (!string.IsNullOrWhiteSpace(searchDto.MaDK)) query = query.Where(x => x.MaDK == searchDto.MaDK);
+                    if (!string.IsNullOrWhiteSpace(searchDto.SoGplx)) query = query.Where(x => x.SoGplx == searchDto.SoGplx);
+                    if (!string.IsNullOrWhiteSpace(searchDto.SoSeri)) query = query.Where(x => x.SO_SERI == searchDto.SoSeri);
+                    if (!string.IsNullOrWhiteSpace(searchDto.MaNoiCap)) query = query.Where(x => x.MaNoiCapGplx == searchDto.MaNoiCap);
+                    if (!string.IsNullOrWhiteSpace(searchDto.SoCmnd)) query = query.Where(x => x.SoCMT == searchDto.SoCmnd);
+                    if (!string.IsNullOrWhiteSpace(searchDto.HoTen)) query = query.Where(x => x.HoVaTen == searchDto.HoTen);
+                    if (!string.IsNullOrWhiteSpace(searchDto.NgaySinh)) query = query.Where(x => x.NgaySinh == searchDto.NgaySinh);
+
                     // With no joined rows, the method returns null rather than an empty list.
                     // Callers, including the "MT" fallback, treat null and empty alike. Count()
                     // and ToList() each run their own query against the database.
@@ -168,7 +176,7 @@ namespace LORMETEC.GPLX.DAL.VPDK.BO
 
                             dto.QUOCTE_NOI_SINH = item.QUOCTE_NOI_SINH;
                             dto.QUOC_TE = item.QUOC_TE;
-                            dto.SO_SERI = item.SoSeri;
+                            dto.SO_SERI = item.SO_SERI;
                             dto.BUUCHINH_TEN = item.BUUCHINH_TEN;
                             dto.BUUCHINH_DIENTHOAI = item.BUUCHINH_DIENTHOAI;
                             dto.BUUCHINH_DIACHI = item.BUUCHINH_DIACHI;
@@ -420,7 +428,7 @@ namespace LORMETEC.GPLX.DAL.VPDK.BO
             try
             {
                 result = noiCT;
-                string TenDiaChiTheoDvhc = GetListDmDvhcs(noiCT_MaDVHC, noiCT_MaDVQL)[0].TenDayDu;
+                string TenDiaChiTheoDvhc = (string.IsNullOrWhiteSpace(noiCT_MaDVHC) && string.IsNullOrWhiteSpace(noiCT_MaDVQL)) ? "" : GetListDmDvhcs(noiCT_MaDVHC, noiCT_MaDVQL)[0].TenDayDu;
                 if (string.IsNullOrWhiteSpace(noiCT))
                     result = TenDiaChiTheoDvhc;
                 else
