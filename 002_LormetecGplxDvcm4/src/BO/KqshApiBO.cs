@@ -46,6 +46,7 @@ namespace Lormetec.Gplx.Dvcm4.BO
                 }
                 else
                 {
+                    string loi = null;
                     foreach (var objData in Common.Page<KqshModel>(data, maxRowParam))
                     {
                         try
@@ -57,15 +58,18 @@ namespace Lormetec.Gplx.Dvcm4.BO
                                 input.data.Add(item);
                             }
                             string strJsonData = JsonConvert.SerializeObject(input);
-                            // Only the last page's response is returned, and failed pages are only
-                            // logged.
+                            // Only the last page's response is returned; after a failed page the
+                            // rest are still sent and the error message is returned instead.
                             result = ApiPostAsyncData(strJsonData, ApiUrlFunction);
                         }
                         catch (Exception ex)
                         {
                             logger.Error(ex.Message);
+                            loi = "Tải lên dữ liệu kỳ sát hạch không thành công: " + ex.Message;
                         }
                     }
+                    if (loi != null)
+                        return loi;
                 }
                 return result;
             }
