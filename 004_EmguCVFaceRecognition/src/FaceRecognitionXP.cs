@@ -28,7 +28,7 @@ namespace EmguCV.FaceRecognition
         /// </summary>
         public static int EmguDetection(System.Drawing.Bitmap image, ref System.Drawing.Rectangle faceRect, ref System.Drawing.Rectangle leftEyeRect, ref System.Drawing.Rectangle rightEyeRect)
         {
-            // The cascades are loaded again from disk on every call. A failure here only shows a
+            // Each cascade is loaded from disk once and then kept. A failure here only shows a
             // message box and does not return, so the detection below then meets null cascades and
             // ends with -2.
             try
@@ -36,9 +36,9 @@ namespace EmguCV.FaceRecognition
                 faceFileName = Application.StartupPath + "\\EmguFaceDetect\\faces\\haarcascade_frontalface_default.xml"; 
                 leftEyeFileName = Application.StartupPath + "\\EmguFaceDetect\\Eyes\\Left eye\\ojoI.xml"; 
                 rightEyeFileName = Application.StartupPath + "\\EmguFaceDetect\\Eyes\\Right eye\\ojoD.xml";
-                face = new HaarCascade(faceFileName); 
-                leftEye = new HaarCascade(leftEyeFileName);            
-                rightEye = new HaarCascade(rightEyeFileName);
+                if (face == null) face = new HaarCascade(faceFileName); 
+                if (leftEye == null) leftEye = new HaarCascade(leftEyeFileName);            
+                if (rightEye == null) rightEye = new HaarCascade(rightEyeFileName);
             }
             catch (Exception exc)
             {
@@ -58,6 +58,7 @@ namespace EmguCV.FaceRecognition
             try
             {
                 //Xác định vị trí của khuôn mặt 
+                if (dectImage != null) dectImage.Dispose();
                 dectImage = new Image<Bgr, byte>(image);
                 using (Image<Gray, Byte> grayframe = dectImage.Convert<Gray, Byte>())
                 {
