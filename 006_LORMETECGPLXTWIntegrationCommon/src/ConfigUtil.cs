@@ -192,11 +192,13 @@ namespace LORMETEC.GPLXTW.Integration.Common
                 // gets false.
                 XmlElement node = doc.CreateElement(key);
                 node.InnerText = value;
-                // Only the file changes here; _AllConfigs is not refreshed, so
-                // ApplicationConfigGetOne sees the new key only after a new ConfigUtil loads the
-                // file.
                 root.AppendChild(node);
                 doc.Save(_XmlAppFilePath);
+                // The new key is also recorded in _AllConfigs, so later calls on this instance
+                // see it without reloading the file.
+                if (_AllConfigs == null)
+                    _AllConfigs = new Dictionary<string, string>();
+                _AllConfigs[key] = value;
 
                 return true;
             }
@@ -227,13 +229,14 @@ namespace LORMETEC.GPLXTW.Integration.Common
                 }
                 // doc.Elements() yields only the root, so this sets the key's child under the
                 // root. If the file lacks that child, Element returns null and the exception turns
-                // into false. The in-memory dictionary keeps the old value.
+                // into false. After saving, the in-memory dictionary takes the new value too.
                 IEnumerable<XElement> nodes = doc.Elements();
                 foreach (XElement node in nodes)
                 {
                     node.Element(key).Value = value;
                 }
                 doc.Save(_XmlAppFilePath);
+                _AllConfigs[key] = value;
 
                 return true;
             }

@@ -35,11 +35,16 @@ namespace GPLX.Tests.Libraries
                 Assert.True(config.ApplicationConfigUpdateValue(ConfigUtil.MA_DONVI, "01"));
                 Assert.True(config.ApplicationConfigAddNew("APP_VERSION", "2.1"));
                 Assert.False(config.ApplicationConfigUpdateValue("NOT_THERE", "x"));
+                // The same new key added twice through one instance: written once, with the last value.
+                Assert.True(config.ApplicationConfigAddNew("APP_BUILD", "7"));
+                Assert.True(config.ApplicationConfigAddNew("APP_BUILD", "8"));
+                Assert.Equal("8", config.ApplicationConfigGetOne("APP_BUILD"));
 
                 var reread = new ConfigUtil(path);
                 Assert.Equal("01", reread.MaDonVi);
                 Assert.Equal("2.1", reread.ApplicationConfigGetOne("APP_VERSION"));
                 Assert.Equal("", reread.ApplicationConfigGetOne("NOT_THERE"));
+                Assert.Equal("8", reread.ApplicationConfigGetOne("APP_BUILD"));
             }
             finally
             {
