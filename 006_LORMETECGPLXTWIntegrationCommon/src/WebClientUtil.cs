@@ -17,7 +17,7 @@ namespace LORMETEC.GPLXTW.Integration.Common
             // reflection order.
             var arr = from p in obj.GetType().GetProperties()
                       where p.GetValue(obj, null) != null
-                      select p.Name + "=" + p.GetValue(obj, null).ToString();
+                      select p.Name + "=" + Uri.EscapeDataString(p.GetValue(obj, null).ToString());
             string _params = String.Join("&", arr.ToArray());
 
             return _params;
