@@ -571,10 +571,10 @@ namespace NORLELIO.GPLX.CaptureImage
                     int cropTop = (int)(faceRect.Top - faceRect.Height / 2);
                     cropArea = new Rectangle(cropLeft, cropTop, cropWidth, cropHeight);
 
-                    // Maps the crop from capture pixels back to preview pixels so the on-screen
-                    // selection box matches the crop.
-                    pnMainTakePicture.BaseLeft = (int)(cropLeft / zoomRatio);
-                    pnMainTakePicture.BaseTop = (int)(cropTop / zoomRatio);
+                    // Maps the crop from capture pixels back to preview pixels, letterbox offsets
+                    // added, so the on-screen selection box matches the crop.
+                    pnMainTakePicture.BaseLeft = (int)(cropLeft / zoomRatio + shiftRight);
+                    pnMainTakePicture.BaseTop = (int)(cropTop / zoomRatio + shiftDown);
                     pnMainTakePicture.BaseWidth = (int)(cropWidth / zoomRatio);
                     pnMainTakePicture.BaseHeight = (int)(cropHeight / zoomRatio);
                     pnMainTakePicture.FaceDetected = true;
@@ -703,10 +703,10 @@ namespace NORLELIO.GPLX.CaptureImage
                         pnMainTakePicture.BaseHeight = pnMainTakePicture.Height - pnMainTakePicture.BaseTop;
                     }
 
-                    // Preview pixels are multiplied by zoomRatio to get capture pixels; this is
-                    // the inverse of the division used when placing the box.
-                    int cropLeft = Convert.ToInt32(pnMainTakePicture.BaseLeft * zoomRatio);
-                    int cropTop = Convert.ToInt32(pnMainTakePicture.BaseTop * zoomRatio);
+                    // The letterbox offsets are removed and preview pixels are multiplied by
+                    // zoomRatio to get capture pixels; this is the inverse of placing the box.
+                    int cropLeft = Convert.ToInt32((pnMainTakePicture.BaseLeft - shiftRight) * zoomRatio);
+                    int cropTop = Convert.ToInt32((pnMainTakePicture.BaseTop - shiftDown) * zoomRatio);
                     int cropWidth = Convert.ToInt32(pnMainTakePicture.BaseWidth * zoomRatio);
                     int cropHeight = Convert.ToInt32(pnMainTakePicture.BaseHeight * zoomRatio);
                     // A box shrunk to nothing by the clamping yields no crop.
@@ -716,7 +716,7 @@ namespace NORLELIO.GPLX.CaptureImage
                     }
                     // The crop is only taken when it fits inside the capture. Otherwise the
                     // previous cropImage is kept.
-                    if (cropLeft + cropWidth <= captureImage.Width && cropTop + cropHeight <= captureImage.Height)
+                    if (cropLeft >= 0 && cropTop >= 0 && cropLeft + cropWidth <= captureImage.Width && cropTop + cropHeight <= captureImage.Height)
                     {
                         cropArea = new Rectangle(cropLeft, cropTop, cropWidth, cropHeight);
                         // cắt: copy ảnh từ hình ảnh chụp ra cropImage

@@ -132,6 +132,79 @@ namespace GPLX.Tests.Capture
             }
         }
 
+        /// <summary>
+        /// The 640x480 shot is letterboxed 29 px on each side in the 528x352 preview. When the operator
+        /// lets go of the box placed by detection (eyes found or face only), the crop is taken from what
+        /// the box shows: the face in the middle, background either side.
+        /// </summary>
+        [Theory]
+        [InlineData(true)]
+        [InlineData(false)]
+        public void LettingGoOfThePlacedBox_CropsWhatTheBoxShows(bool eyesFound)
+        {
+            string maDK = eyesFound ? "29001-20261213-00043" : "29001-20261213-00044", soHS = eyesFound ? "291-0043" : "291-0044";
+            using (var conn = new SqlConnection(db.ConnectionString("GPLX_JALTAVO")))
+            using (var cmd = new SqlCommand("INSERT INTO dbo.NguoiLX_HoSo (MaDK, SoHoSo, TT_XuLy, HangGPLX) VALUES (@MaDK, @SoHoSo, '32', 'B2')", conn))
+            {
+                conn.Open();
+                cmd.Parameters.AddWithValue("@MaDK", maDK);
+                cmd.Parameters.AddWithValue("@SoHoSo", soHS);
+                cmd.ExecuteNonQuery();
+            }
+            using (var shot = new Bitmap(640, 480))
+            using (var ms = new MemoryStream())
+            {
+                using (Graphics g = Graphics.FromImage(shot))
+                {
+                    g.Clear(Color.White);
+                    g.FillEllipse(Brushes.SaddleBrown, 250, 150, 140, 140);
+                }
+                shot.Save(ms, ImageFormat.Jpeg);
+                SDKHandler.StandInPhoto = ms.ToArray();
+            }
+            // The face at (250,150); eyes (given inside the face) 50 px apart, centred at (290,200) and (340,200).
+            Func<int, int, int, MCvAvgComp[]> found = (x, y, size) => new[] { new MCvAvgComp { rect = new Rectangle(x, y, size, size), neighbors = 20 } };
+            HaarCascade.StandInDetector = (cascade, img) => cascade.FileName.Contains("frontalface") ? found(250, 150, 140)
+                : !eyesFound ? new MCvAvgComp[0] : cascade.FileName.Contains("ojoI") ? found(30, 40, 20) : found(80, 40, 20);
+
+            var captions = new List<string>();
+            using (var closer = new Timer { Interval = 100 })
+            {
+                closer.Tick += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name.Contains("MessageBox")).ToList())
+                    {
+                        captions.Add(f.Text);
+                        f.Close();
+                    }
+                };
+                closer.Start();
+                var form = new frmThuNhanTrucTiepEOS("nv_anh", maDK, soHS, "");
+                form.Show();
+                Application.DoEvents();
+                ((Button)form.Controls["btnCapture"]).PerformClick();
+                Call(form, "pnMainTakePicture_SelectionChanged");
+                ((Button)form.Controls["cmdSave"]).PerformClick();
+                form.Dispose();
+            }
+
+            Assert.Equal(new[] { "Lưu ảnh" }, captions);
+            string path;
+            using (var conn = new SqlConnection(db.ConnectionString("GPLX_JALTAVO")))
+            using (var cmd = new SqlCommand("SELECT DuongDanAnh FROM dbo.NguoiLX_HoSo WHERE MaDK = @MaDK", conn))
+            {
+                conn.Open();
+                cmd.Parameters.AddWithValue("@MaDK", maDK);
+                path = (string)cmd.ExecuteScalar();
+            }
+            using (Bitmap portrait = FreeImageLib.jp2ToBitmap(File.ReadAllBytes(path)))
+            {
+                // Across the face's row: background, face, background.
+                Func<int, bool> white = x => portrait.GetPixel(x, 70).GetBrightness() > 0.8;
+                Assert.True(white(16) && !white(59) && white(104));
+            }
+        }
+
         private static void Call(Form form, string handler)
         {
             typeof(frmThuNhanTrucTiepEOS).GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic)
