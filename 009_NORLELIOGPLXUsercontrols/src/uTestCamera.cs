@@ -106,7 +106,6 @@ namespace NORLELIO.GPLX.Usercontrols
                 // The device count is checked again before each release, so a capture is refused
                 // when no camera is found now, even after an earlier connection.
                 l_err = cdAPI.CDEnumDeviceReset(0, ref Enum);
-                Enum = Enum + 1;
                 l_err = cdAPI.CDGetDeviceCount(Enum, ref NumOfDevice);
 
                 if ((l_err != cdAPI.CDERR_OK))

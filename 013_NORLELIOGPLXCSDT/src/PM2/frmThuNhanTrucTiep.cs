@@ -54,7 +54,7 @@ namespace NORLELIO.GPLX.CSDT.PM2
                 return;
             }
             cdAPI.CDEnumDeviceReset(0, ref hEnum);
-            cdAPI.CDGetDeviceCount(hEnum + 1, ref soMay);
+            cdAPI.CDGetDeviceCount(hEnum, ref soMay);
             if (soMay == 0 || !camera.AsyncRelease(captureFile))
             {
                 MessageBox.Show("Không tìm thấy máy ảnh!", "Thu nhận ảnh", MessageBoxButtons.OK, MessageBoxIcon.Warning);
