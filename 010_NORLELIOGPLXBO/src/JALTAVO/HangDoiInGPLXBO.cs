@@ -69,8 +69,7 @@ namespace NORLELIO.GPLX.BO.JALTAVO
                 crypto.RSA = new RSACryptography(cert);
                 string verify = crypto.GetSignedData();
                 string verifyKey = crypto.RSA.RawData;
-                usp_InGPLX_UpDateSign(hoSo.MaDK, verify, verifyKey);
-                return true;
+                return usp_InGPLX_UpDateSign(hoSo.MaDK, verify, verifyKey);
             }
             catch
             {
