@@ -22,10 +22,10 @@ namespace NORLELIO.GPLX.BO.JALTAVO
                         return false;
 
                     string sGender = objNL.GioiTinh.ToString();
-                    // Takes the first four characters as a number, divides by 100 and adds one.
-                    // For "2912..." this gives 29+1=30; the last digit 0 times 2 gives 0, or 1 for
-                    // gender "F".
-                    int iGender = int.Parse(sSoGPLXDaCap.Substring(0, 4)) / 100 + 1;
+                    // Takes the birth year (first four characters of NgaySinh), divides by 100 and
+                    // adds one. For 1985 this gives 19+1=20; the last digit 0 times 2 gives 0, or 1
+                    // for gender "F".
+                    int iGender = int.Parse(objNL.NgaySinh.Substring(0, 4)) / 100 + 1;
                     string sCentury = iGender.ToString();
                     sCentury = sCentury.Substring(sCentury.Length - 1, 1);
                     iGender = int.Parse(sCentury) * 2;
@@ -105,7 +105,7 @@ namespace NORLELIO.GPLX.BO.JALTAVO
         }
         /// <summary>
         /// An existing number is kept only if it passes IsSoMoi. Otherwise the overload taking iTry
-        /// is called repeatedly with a growing iTry until it returns a non-empty string.
+        /// is called with a growing iTry until it returns a non-empty string, at most 1000 times.
         /// </summary>
         public static string CreateSoGPLX(NguoiLX_HoSoEntity objHs, NguoiLXEntity objNL, ref string Mesage)
         {
@@ -119,13 +119,15 @@ namespace NORLELIO.GPLX.BO.JALTAVO
 
                 string SoLoThu = string.Empty;
                 int iTry = 0;
-                // This loop has no upper bound. If the data layer keeps returning empty, including
-                // after an exception, it never ends.
-                while (SoLoThu.Length <= 0)
+                // The data layer returns empty both for a number already taken and on a failure,
+                // so the loop stops after 1000 tries, as ups_SinhSoGPLX_Update does.
+                while (SoLoThu.Length <= 0 && iTry < 1000)
                 {
                     SoLoThu = CreateSoGPLX(objHs, objNL, iTry);
                     iTry++;
                 }
+                if (SoLoThu.Length <= 0)
+                    Mesage = "Không sinh được số GPLX";
 
                 return SoLoThu;
             }
