@@ -30,8 +30,8 @@ namespace NORLELIO.GPLX.BO.VPDK
         private const string HT_CAP_CD = "CD";
 
         private const string STRING_FORMAT_YYYYMMDD = "{0:yyyyMMdd}";
-        private const string STRING_FORMAT_YYYYMMDDHHMMSS = "{0:yyyy-MM-dd hh:mm:ss}";
-        private const string STRING_FORMAT_YYYYMMDDHHMMSS2 = "{0:yyyyMMddhhmmss}";
+        private const string STRING_FORMAT_YYYYMMDDHHMMSS = "{0:yyyy-MM-dd HH:mm:ss}";
+        private const string STRING_FORMAT_YYYYMMDDHHMMSS2 = "{0:yyyyMMddHHmmss}";
         private const string XML = ".xml";
         private const string PREFIX = "\\DK_";
 
@@ -508,7 +508,7 @@ namespace NORLELIO.GPLX.BO.VPDK
                 if (string.IsNullOrEmpty(sXMLFilePath) || !XMLUtils.CheckExistsFolder(sXMLFilePath))
                     return "DD";
 
-                // The file name is folder + "\DK_" + sender + "_" + receiver + yyyyMMddhhmmss +
+                // The file name is folder + "\DK_" + sender + "_" + receiver + yyyyMMddHHmmss +
                 // ".xml". Two exports within the same second produce the same name.
                 string strPath = sXMLFilePath + PREFIX + sMaDonviGui + "_" + sMaDonviNhan;
                 strPath += string.Format(STRING_FORMAT_YYYYMMDDHHMMSS2, DateTime.Now);
@@ -635,8 +635,8 @@ namespace NORLELIO.GPLX.BO.VPDK
                 {
                     try
                     {
-                        item.TT_XuLy = "04"; // Xuất hồ sợ sang PM2
                         item.TT_XuLy_Old = item.TT_XuLy;
+                        item.TT_XuLy = "04"; // Xuất hồ sợ sang PM2
                         NORLELIO.GPLX.BO.CSDT.NguoiLX_HoSoBO.UpdateTTXLy(item);
                     }
                     catch { }
@@ -852,13 +852,13 @@ namespace NORLELIO.GPLX.BO.VPDK
         }
         /// <summary>
         /// Format ngày tháng 
-        /// Rp: {0: yyyy-MM-dd hh:mm:ss}
+        /// Rp: {0: yyyy-MM-dd HH:mm:ss}
         /// </summary>
         private static string Convert2YYYYMMDDHHMMSS(DateTime dt)
         {
             try
             {
-                return string.Format("{0: yyyy-MM-dd hh:mm:ss}", dt).Trim();
+                return string.Format("{0: yyyy-MM-dd HH:mm:ss}", dt).Trim();
             }
             catch { return String.Empty; }
         }
@@ -869,8 +869,8 @@ namespace NORLELIO.GPLX.BO.VPDK
         {
             try
             {
-                // Null gives DateTime.MinValue rather than null. Only text that cannot be parsed
-                // gives null.
+                // Null gives null. Text that cannot be parsed also gives null.
+                if (str == null) return null;
                 return Convert.ToDateTime(str);
             }
             catch { return null; }
