@@ -30,9 +30,9 @@ namespace NORLELIO.GPLX.COMMON
                 }
                 else if (extension.Equals(".xlsx", StringComparison.CurrentCultureIgnoreCase))
                 {
-                    // The .xlsx provider is paired with the same Excel 8.0 extended property as
-                    // the .xls branch.
-                    ExcelConString = "Provider=Microsoft.ACE.OLEDB.12.0;Data Source={0};Extended Properties=Excel 8.0";
+                    // The .xlsx provider is paired with the Excel 12.0 Xml extended property for
+                    // the Open XML workbook format.
+                    ExcelConString = "Provider=Microsoft.ACE.OLEDB.12.0;Data Source={0};Extended Properties=\"Excel 12.0 Xml\"";
                 }
                 DataTable singleTable = null;
                 //Connect with the excel file
