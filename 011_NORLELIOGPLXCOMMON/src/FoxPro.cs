@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Collections.Generic;
 using System.Data;
 using System.Data.OleDb;
 
@@ -11,6 +12,16 @@ namespace NORLELIO.GPLX.COMMON
     /// </summary>
     internal class FoxPro
     {
+        private static string uniqueFieldName(string name, HashSet<string> used)
+        {
+            string candidate = name;
+            for (int n = 1; !used.Add(candidate); n++)
+            {
+                string s = n.ToString();
+                candidate = name.Substring(0, Math.Min(name.Length, 10 - s.Length)) + s;
+            }
+            return candidate;
+        }
         /// <summary>
         /// A null table does nothing. An empty table still creates the file, but no rows are
         /// inserted.
@@ -35,10 +46,11 @@ namespace NORLELIO.GPLX.COMMON
 
                         #region Prepare script to create table
 
+                        HashSet<string> usedNames = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
                         foreach (DataColumn dc in sourceData.Columns)
                         {
                             // Types not listed in the switch fall back to C(254). Values of those
-                            // columns are still bound by their own type when rows are inserted.
+                            // columns are bound as text when rows are inserted.
                             string ColumnDataType = "C(254)";
                             switch (dc.DataType.Name)
                             {
@@ -48,23 +60,22 @@ namespace NORLELIO.GPLX.COMMON
                                     break;
                                 case "Boolean": ColumnDataType = "L";
                                     break;
-                                case "Int32": ColumnDataType = "N";
+                                case "Int32": ColumnDataType = "I";
                                     break;
-                                case "Double": ColumnDataType = "N";
+                                case "Double": ColumnDataType = "B";
                                     break;
                             }
 
                             //Prevent to long field
                             if (dc.ColumnName.Length > 10)
                             {
-                                // Names are cut to 10 characters, so two columns that share their
-                                // first 10 characters end up with the same name; "Registration
-                                // Date" becomes "Registrati".
-                                strCol += string.Format("{0} {1},", dc.ColumnName.Replace(" ", "_").Trim().Remove(10), ColumnDataType);
+                                // Names are cut to 10 characters; "Registration Date" becomes
+                                // "Registrati". A name already taken ends in a number instead.
+                                strCol += string.Format("{0} {1},", uniqueFieldName(dc.ColumnName.Replace(" ", "_").Trim().Remove(10), usedNames), ColumnDataType);
                             }
                             else
                             {
-                                strCol += string.Format("{0} {1},", dc.ColumnName.Replace(" ", "_").Trim(), ColumnDataType);
+                                strCol += string.Format("{0} {1},", uniqueFieldName(dc.ColumnName.Replace(" ", "_").Trim(), usedNames), ColumnDataType);
                             }
                         }
                         // Drops the trailing comma, for example "A C(254),B D," becomes "A
@@ -108,12 +119,15 @@ namespace NORLELIO.GPLX.COMMON
                                 for (int i = 0; i < dr.ItemArray.Count(); i++)
                                 {
                                     object value = dr.ItemArray[i];
+                                    Type colType = sourceData.Columns[i].DataType;
+                                    bool charColumn = colType != typeof(bool) && colType != typeof(int) && colType != typeof(double)
+                                        && colType != typeof(DateTime) && colType != typeof(string);
                                     strData += "?,";
                                     // DBNull also takes this branch; its ToString is empty, so it
                                     // is bound as DBNull.
                                     if (value.GetType() != typeof(string) && value.GetType() != typeof(DateTime))
                                     {
-                                        cmd.Parameters.AddWithValue("p" + i, value.ToString() != string.Empty ? value : DBNull.Value);
+                                        cmd.Parameters.AddWithValue("p" + i, value.ToString() != string.Empty ? (charColumn ? (object)value.ToString() : value) : DBNull.Value);
                                     }
                                     else
                                     {
