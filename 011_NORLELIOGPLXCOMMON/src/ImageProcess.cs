@@ -53,6 +53,7 @@ namespace NORLELIO.GPLX.COMMON
             // dib is read back through GetBitmap afterwards.
             FreeImage.AdjustColors(dib, brightNess, Contrast, gamma, false);
             Bitmap outputImage = FreeImage.GetBitmap(dib);
+            FreeImage.Unload(dib);
 
             return outputImage;
 

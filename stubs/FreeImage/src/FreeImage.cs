@@ -1,6 +1,6 @@
 // Stand-in for FreeImage.NET (the FreeImageNET.dll wrapper of the native FreeImage library,
 // namespace FreeImageAPI), which no package registry serves. It holds only the members the suite
-// calls (FreeImage.CreateFromBitmap/AdjustColors/GetBitmap, FreeImageBitmap(Base).FromFile/
+// calls (FreeImage.CreateFromBitmap/AdjustColors/GetBitmap/Unload, FreeImageBitmap(Base).FromFile/
 // FromStream/Save/ToBitmap/ConvertColorDepth) and does their work over System.Drawing (GDI+).
 // Limit: GDI+ has no JPEG 2000 codec, so FIF_JP2/FIF_J2K are written as JPEG, and reading a real
 // JPEG 2000 file fails as an unreadable image; every format GDI+ knows (JPEG, PNG, BMP, GIF, TIFF)
@@ -59,6 +59,13 @@ namespace FreeImageAPI
         public static Bitmap GetBitmap(FIBITMAP dib)
         {
             return dib.IsNull ? null : new Bitmap(dib.Image);
+        }
+
+        /// <summary>Releases the image that the handle holds.</summary>
+        public static void Unload(FIBITMAP dib)
+        {
+            if (!dib.IsNull)
+                dib.Image.Dispose();
         }
 
         /// <summary>
