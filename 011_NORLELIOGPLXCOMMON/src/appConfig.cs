@@ -64,10 +64,10 @@ namespace NORLELIO.GPLX.COMMON
                 string path = Application.ExecutablePath;
                 var config = ConfigurationManager.OpenExeConfiguration(path);
 
-                // The existence check reads ConfigurationManager.AppSettings, the cached section
-                // loaded at startup, not the freshly opened config, so a key added earlier in this
-                // run still counts as absent here.
-                var isExist = ConfigurationManager.AppSettings.AllKeys.Contains(key);
+                // The existence check reads the freshly opened config, not the cached section
+                // loaded at startup, so a key added earlier in this
+                // run counts as present here.
+                var isExist = config.AppSettings.Settings.AllKeys.Contains(key);
 
                 if (isExist)
                 {
@@ -125,7 +125,7 @@ namespace NORLELIO.GPLX.COMMON
 
             for (var i = 0; i < key.Length; i++)
             {
-                var isExist = ConfigurationManager.AppSettings.AllKeys.Contains(key[i]);
+                var isExist = config.AppSettings.Settings.AllKeys.Contains(key[i]);
 
                 if (isExist)
                 {
