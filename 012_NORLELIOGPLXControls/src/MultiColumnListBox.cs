@@ -161,11 +161,10 @@ namespace NORLELIO.GPLX.Controls
             if (pdc.Count == 0) return;
 
             // if this hasn't been created, we need to creat
-            if (!isCreated)
+            if (!isCreated || columnNames.Length != pdc.Count)
             {
-                // The arrays are sized only for the first non-empty source. A later source with
-                // more properties makes columnNames[i] throw IndexOutOfRangeException; one with
-                // fewer keeps stale names at the end.
+                // The arrays are sized for the first non-empty source and sized again whenever
+                // a later source has a different number of properties.
                 isCreated = true;
                 columnWidths = new float[pdc.Count];
                 columnNames = new string[pdc.Count];
@@ -240,8 +239,7 @@ namespace NORLELIO.GPLX.Controls
         /// <param name="e"></param>
         protected override void  OnMeasureItem(MeasureItemEventArgs e)
         {
-        	// Called per item. DisplayMember and ValueMember must both be set by then, or ToLower
-        	// throws NullReferenceException.
+        	// Called per item. An unset DisplayMember or ValueMember matches no column.
         	base.OnMeasureItem(e);
 
             // when we are in design mode, ignore this.
@@ -254,19 +252,19 @@ namespace NORLELIO.GPLX.Controls
             for (int i = 0; i < columnNames.Length; i++)
             {
                 // Only the value and display columns are measured; the others stay at width 0.
-                if (columnNames[i].ToLower() != DisplayMember.ToLower() && columnNames[i].ToLower() != ValueMember.ToLower()) continue;
+                if (String.Compare(columnNames[i], DisplayMember, true) != 0 && String.Compare(columnNames[i], ValueMember, true) != 0) continue;
 
                 // haven't found the display/value keys yet
                 if (!hasDisplay || !hasValue)
                 {
                     // check for the display key
-                    if (columnNames[i].ToLower() == DisplayMember.ToLower())
+                    if (String.Compare(columnNames[i], DisplayMember, true) == 0)
                     {
                         displayMemberColumnIndex = i;
                         hasDisplay = true;
                     }
                     // check for the value key
-                    if (columnNames[i].ToLower() == ValueMember.ToLower())
+                    if (String.Compare(columnNames[i], ValueMember, true) == 0)
                     {
                         valueMemberColumnIndex = i;
                         hasValue = true;
@@ -309,7 +307,7 @@ namespace NORLELIO.GPLX.Controls
             int left = 0;
            
             // darken the background if this item is selected.
-            if ((e.State == DrawItemState.Selected))
+            if ((e.State & DrawItemState.Selected) == DrawItemState.Selected)
             {
                 SolidBrush sbr = new SolidBrush(SelectedBackColor);
                 e.Graphics.FillRectangle(sbr, e.Bounds);                            
@@ -324,7 +322,7 @@ namespace NORLELIO.GPLX.Controls
                     // just do the default method.
                     if (columnNames.Length == 0)
                     {
-                        if ((e.State == DrawItemState.Selected))
+                        if ((e.State & DrawItemState.Selected) == DrawItemState.Selected)
                         {
                             SolidBrush sb1 = new SolidBrush(SelectedColor);
                             e.Graphics.DrawString(Convert.ToString(Items[e.Index]), Font, sb1, r);
@@ -349,7 +347,7 @@ namespace NORLELIO.GPLX.Controls
                     // foreground color else just use the forground property
                     using (Font Bold_font = new Font(this.Font, FontStyle.Bold))
                     {
-                        if ((e.State == DrawItemState.Selected))
+                        if ((e.State & DrawItemState.Selected) == DrawItemState.Selected)
                         {
                             SolidBrush sb1 = new SolidBrush(SelectedColor);
                             e.Graphics.DrawString(value, Bold_font, sb1, r);
@@ -370,7 +368,7 @@ namespace NORLELIO.GPLX.Controls
 
                     // draw the display member's column. if selected use the highlight
                     // foreground color else just use the forground property
-                    if ((e.State == DrawItemState.Selected))
+                    if ((e.State & DrawItemState.Selected) == DrawItemState.Selected)
                     {
                         SolidBrush sb1 = new SolidBrush(SelectedColor);
                         e.Graphics.DrawString(display, this.Font, sb1, r);                                                                       
