@@ -83,7 +83,14 @@ namespace NORLELIO.GPLX.Controls
 		/// </summary>
 		private void LoadTreeView(object oDS)
 		{
-			this.Nodes.Clear();
+			if (InvokeRequired)
+			{
+				Invoke(new MethodInvoker(delegate { this.Nodes.Clear(); }));
+			}
+			else
+			{
+				this.Nodes.Clear();
+			}
 			this.dts.Relations.Clear();
 			this.dts.Tables.Clear();
 			this.lNode.Clear();
