@@ -124,10 +124,8 @@ namespace NORLELIO.GPLX.CSDT.PM1.QLHocSinh
                 txtGioiTinh.Text = chitiet.GioiTinh == null ? "" : chitiet.GioiTinh;
                 txtNoiSinh.Text = chitiet.NoiSinh == null ? "" : chitiet.NoiSinh;
                 txtNgheDaoTao.Text = chitiet.HangDaoTao == null ? "" : chitiet.HangDaoTao;
-                // NgayKG and NgayBG must have values, because .Value on an empty Nullable throws.
-                // The catch below then shows the error, and the fields after this line keep the
-                // previous trainee's data.
-                txtKhoaDT.Text = string.Format("{0} đến tháng {1}", chitiet.NgayKG.Value.ToString("MM/yyyy"), chitiet.NgayBG.Value.ToString("MM/yyyy"));
+                // A missing NgayKG or NgayBG is shown as an empty part of the course text.
+                txtKhoaDT.Text = string.Format("{0} đến tháng {1}", chitiet.NgayKG.HasValue ? chitiet.NgayKG.Value.ToString("MM/yyyy") : "", chitiet.NgayBG.HasValue ? chitiet.NgayBG.Value.ToString("MM/yyyy") : "");
 
                 txtSoSoCCN.Text = chitiet.VaoSoCNNSo == null ? "" : chitiet.VaoSoCNNSo;
                 if (chitiet.NgayVaoSoCNN.HasValue)
@@ -267,8 +265,12 @@ namespace NORLELIO.GPLX.CSDT.PM1.QLHocSinh
                     this.Text = "Cập nhật thông tin kết quả tốt nghiệp";
                 }
 
-                // Each block runs only when its condition holds. On a record that is neither first
-                // nor last, the buttons keep whatever state they already had.
+                // All buttons are enabled first. Each block below runs only when its condition
+                // holds, so a record that is neither first nor last keeps all four enabled.
+                btnFirst.Enabled = true;
+                btnPre.Enabled = true;
+                btnNext.Enabled = true;
+                btnLast.Enabled = true;
                 if (CurentIndex == 1)
                 {
                     btnFirst.Enabled = false;
