@@ -409,7 +409,7 @@ namespace NORLELIO.GPLX.CSDT.PM1
                 // The date is sent as text, e.g. 15 March 1990 becomes "19900315".
                 cm.Parameters.AddWithValue("@p_NgaySinh", dtpNgaySinh.Value.ToString("yyyyMMdd"));
                 // Any text other than "Nam" maps to 'F', including an empty selection.
-                cm.Parameters.AddWithValue("@p_GioiTinh", cboGioiTinh.Text.Equals("Nam") ? 'M' : 'F');
+                cm.Parameters.AddWithValue("@p_GioiTinh", cboGioiTinh.Text.Equals("Nam") ? "M" : "F");
                 cm.Parameters.AddWithValue("@p_MaQuocTich", cboQuocTich.SelectedValue.ToString());
                 cm.Parameters.AddWithValue("@p_SoCMT", txtCMT.Text.Trim());
                 cm.Parameters.AddWithValue("@p_MaDVHC_CT", ((DataRow)atxtCT_HC.Value)["MaDVHC"].ToString());
@@ -417,6 +417,8 @@ namespace NORLELIO.GPLX.CSDT.PM1
                 cm.Parameters.AddWithValue("@p_GhiChu", txtGhiChu.Text.Trim());
 
                 cm.ExecuteNonQuery();
+                // The dialog closes only after ExecuteNonQuery succeeded.
+                this.Close();
             }
             catch (Exception ex)
             {
@@ -429,9 +431,6 @@ namespace NORLELIO.GPLX.CSDT.PM1
                     conn.Close();
                 }
                 this.Cursor = Cursors.Default;
-                // This sits in the finally block, so the dialog closes after the save whether
-                // ExecuteNonQuery succeeded or threw.
-                this.Close();
             }
         }
         #endregion
