@@ -120,6 +120,10 @@ namespace NORLELIO.GPLX.CSDT.PM2
         }
         [DllImport("kernel32.dll", ExactSpelling = true)]
         internal static extern IntPtr GlobalLock(IntPtr handle);
+        [DllImport("kernel32.dll", ExactSpelling = true)]
+        internal static extern bool GlobalUnlock(IntPtr handle);
+        [DllImport("kernel32.dll", ExactSpelling = true)]
+        internal static extern IntPtr GlobalFree(IntPtr handle);
        
         /// <summary>
         /// Capture is allowed only when a source has reported a product name.
@@ -457,14 +461,14 @@ namespace NORLELIO.GPLX.CSDT.PM2
                 imgHightSetting = 40;
             }
 
-            // Only an empty string falls back to 300 here. The neighbor counts below follow the
-            // same rule.
+            // An empty or non-numeric value falls back to 300 here. The neighbor counts below
+            // follow the same rule.
             settings = objSysConfig.GetOneByPk("PM2_DoPhanGiaiCD");
-            if (settings != "")
+            try
             {
-                imgResolutionSetting = Convert.ToInt32(settings);
+                imgResolutionSetting = settings != "" ? Convert.ToInt32(settings) : 300;
             }
-            else
+            catch
             {
                 imgResolutionSetting = 300;
             }
@@ -472,28 +476,31 @@ namespace NORLELIO.GPLX.CSDT.PM2
             // truncated to 354; 40 mm is 472.
             imgWidth = (int)(imgWidthSetting * imgResolutionSetting / 25.4);
             imgHight = (int)(imgHightSetting * imgResolutionSetting / 25.4);
-            pnMainTakePicture.BaseWidth = imgWidth;
-            pnMainTakePicture.BaseHeight = imgHight;
-            pnMainTakePicture.BaseChieuCaoChuan = imgHightSetting;
-            pnMainTakePicture.BaseChieuRongChuan = imgWidthSetting;
-            cropArea = new System.Drawing.Rectangle(pnMainTakePicture.BaseLeft, pnMainTakePicture.BaseTop, pnMainTakePicture.BaseWidth, pnMainTakePicture.BaseHeight);
+            this.Invoke((MethodInvoker)delegate
+            {
+                pnMainTakePicture.BaseWidth = imgWidth;
+                pnMainTakePicture.BaseHeight = imgHight;
+                pnMainTakePicture.BaseChieuCaoChuan = imgHightSetting;
+                pnMainTakePicture.BaseChieuRongChuan = imgWidthSetting;
+                cropArea = new System.Drawing.Rectangle(pnMainTakePicture.BaseLeft, pnMainTakePicture.BaseTop, pnMainTakePicture.BaseWidth, pnMainTakePicture.BaseHeight);
+            });
 
             settings = objSysConfig.GetOneByPk("PM2_faceMinNeighbors");
-            if (settings != "")
+            try
             {
-                faceMinNeighbors = Convert.ToInt32(settings);
+                faceMinNeighbors = settings != "" ? Convert.ToInt32(settings) : 10;
             }
-            else
+            catch
             {
                 faceMinNeighbors = 10;
             }
 
             settings = objSysConfig.GetOneByPk("PM2_eyeMinNeighbors");
-            if (settings != "")
+            try
             {
-                eyeMinNeighbors = Convert.ToInt32(settings);
+                eyeMinNeighbors = settings != "" ? Convert.ToInt32(settings) : 10;
             }
-            else
+            catch
             {
                 eyeMinNeighbors = 10;
             }
@@ -521,18 +528,24 @@ namespace NORLELIO.GPLX.CSDT.PM2
                 settings = objSysConfig.GetOneByPk("PM2_TangCuongCL");
                 if (settings.Trim().ToUpper() == "Y")
                 {
-                    gbTangCuongCL.Visible = true;
-                    gbTangCuongCL.Enabled = false;
+                    this.Invoke((MethodInvoker)delegate
+                    {
+                        gbTangCuongCL.Visible = true;
+                        gbTangCuongCL.Enabled = false;
+                    });
                 }
                 else
                 {
-                    gbTangCuongCL.Visible = false;                  
+                    this.Invoke((MethodInvoker)delegate { gbTangCuongCL.Visible = false; });
                 }
             }
             catch
             {
-                gbTangCuongCL.Visible = true;
-                gbTangCuongCL.Enabled = false;
+                this.Invoke((MethodInvoker)delegate
+                {
+                    gbTangCuongCL.Visible = true;
+                    gbTangCuongCL.Enabled = false;
+                });
 
             }
             try
@@ -553,7 +566,7 @@ namespace NORLELIO.GPLX.CSDT.PM2
             {
                 allowBadPicture = false;
             }
-            ClearTempleteFile();
+            this.Invoke((MethodInvoker)delegate { ClearTempleteFile(); });
         }
 
         /// <summary>
@@ -655,6 +668,8 @@ namespace NORLELIO.GPLX.CSDT.PM2
                     // File names are unique only to the second, and hh is the 12-hour clock.
                     picName = scanFolder + @"\" + DateTime.Now.ToString("yyyyMMdd_hhmmss") + ".bmp";
                     saveImage(picName, bmpptr, pixptr);
+                    GlobalUnlock(pic);
+                    GlobalFree(pic);
                     // Image.FromFile keeps its file open until disposal. Disposing the previous
                     // image releases that file so it can be deleted.
                     if (captureImage!=null) captureImage.Dispose();
