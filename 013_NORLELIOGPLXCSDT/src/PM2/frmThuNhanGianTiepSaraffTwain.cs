@@ -226,8 +226,14 @@ namespace NORLELIO.GPLX.CSDT.PM2
                         //Cắt ảnh
                         Bitmap avatar = bitmap1.Clone(new Rectangle(bitmap1.Width / 2, 0, bitmap1.Width / 2, bitmap1.Height / 5), bitmap1.PixelFormat);
                         fullFileName = String.Format("{0}\\{1}", foldName, fileName);
+                        avatar.Save(fullFileName, System.Drawing.Imaging.ImageFormat.Jpeg);
+                        picName = fullFileName;
+                        captureImage = avatar;
+                        originImage = avatar;
+                        pnMainTakePicture.Image = captureImage;
                         cou = cou + 1;
                     } while (cou != _twain32.ImageCount);
+                    nhanDangVaCatAnh();
                 }
                 btnCapture.Enabled = true;
                 cmdExit.Enabled = true;
@@ -722,6 +728,8 @@ namespace NORLELIO.GPLX.CSDT.PM2
                     EmguVer = 341;
                 }
 
+                initEmguFaceDetect();
+
                 //Nap cau hinh
                 OnThreadInitial();
             }
@@ -777,30 +785,37 @@ namespace NORLELIO.GPLX.CSDT.PM2
             }
 
             //Xac dinh kich thuoc chuan
-            value = bo.GetOneByPk("PM2_ChieuRongCD");
             try
             {
+                value = bo.GetOneByPk("PM2_ChieuRongCD");
                 imgWidthSetting = Convert.ToInt32(value);
             }
             catch
             {
                 imgWidthSetting = 30;
             }
-            value = bo.GetOneByPk("PM2_ChieuCaoCD");
             try
             {
+                value = bo.GetOneByPk("PM2_ChieuCaoCD");
                 imgHightSetting = Convert.ToInt32(value);
             }
             catch
             {
                 imgHightSetting = 40;
             }
-            value = bo.GetOneByPk("PM2_DoPhanGiaiCD");
-            if (value != "")
+            try
             {
-                imgResolutionSetting = Convert.ToInt32(value);
+                value = bo.GetOneByPk("PM2_DoPhanGiaiCD");
+                if (value != "")
+                {
+                    imgResolutionSetting = Convert.ToInt32(value);
+                }
+                else
+                {
+                    imgResolutionSetting = 300;
+                }
             }
-            else
+            catch
             {
                 imgResolutionSetting = 300;
             }
@@ -809,30 +824,47 @@ namespace NORLELIO.GPLX.CSDT.PM2
             imgWidth = (int)(imgWidthSetting * imgResolutionSetting / 25.4);
             imgHight = (int)(imgHightSetting * imgResolutionSetting / 25.4);
 
-            pnMainTakePicture.BaseWidth = imgWidth;
-            pnMainTakePicture.BaseHeight = imgHight;
-            pnMainTakePicture.BaseChieuCaoChuan = imgHightSetting;
-            pnMainTakePicture.BaseChieuRongChuan = imgWidthSetting;
-            // The initial crop uses the panel's current base position with the configured pixel
-            // size.
-            cropArea = new Rectangle(pnMainTakePicture.BaseLeft, pnMainTakePicture.BaseTop,
-                pnMainTakePicture.BaseWidth, pnMainTakePicture.BaseHeight);
-
-            value = bo.GetOneByPk("PM2_faceMinNeighbors");
-            if (value != "")
+            this.Invoke((MethodInvoker)delegate
             {
-                faceMinNeighbors = Convert.ToInt32(value);
+                pnMainTakePicture.BaseWidth = imgWidth;
+                pnMainTakePicture.BaseHeight = imgHight;
+                pnMainTakePicture.BaseChieuCaoChuan = imgHightSetting;
+                pnMainTakePicture.BaseChieuRongChuan = imgWidthSetting;
+                // The initial crop uses the panel's current base position with the configured pixel
+                // size.
+                cropArea = new Rectangle(pnMainTakePicture.BaseLeft, pnMainTakePicture.BaseTop,
+                    pnMainTakePicture.BaseWidth, pnMainTakePicture.BaseHeight);
+            });
+
+            try
+            {
+                value = bo.GetOneByPk("PM2_faceMinNeighbors");
+                if (value != "")
+                {
+                    faceMinNeighbors = Convert.ToInt32(value);
+                }
+                else
+                {
+                    faceMinNeighbors = 10;
+                }
             }
-            else
+            catch
             {
                 faceMinNeighbors = 10;
             }
-            value = bo.GetOneByPk("PM2_eyeMinNeighbors");
-            if (value != "")
+            try
             {
-                eyeMinNeighbors = Convert.ToInt32(value);
+                value = bo.GetOneByPk("PM2_eyeMinNeighbors");
+                if (value != "")
+                {
+                    eyeMinNeighbors = Convert.ToInt32(value);
+                }
+                else
+                {
+                    eyeMinNeighbors = 10;
+                }
             }
-            else
+            catch
             {
                 eyeMinNeighbors = 10;
             }
@@ -857,19 +889,28 @@ namespace NORLELIO.GPLX.CSDT.PM2
                 value = bo.GetOneByPk("PM2_TangCuongCL");
                 if (value.Trim().ToUpper() == "Y")
                 {
-                    gbTangCuongCL.Visible = true;
-                    gbTangCuongCL.Enabled = false;
+                    this.Invoke((MethodInvoker)delegate
+                    {
+                        gbTangCuongCL.Visible = true;
+                        gbTangCuongCL.Enabled = false;
+                    });
                 }
                 else
                 {
-                    gbTangCuongCL.Visible = false;
+                    this.Invoke((MethodInvoker)delegate
+                    {
+                        gbTangCuongCL.Visible = false;
+                    });
                 }
             }
             catch
             {
                 // If the setting cannot be read, the adjustment group is shown but disabled.
-                gbTangCuongCL.Visible = true;
-                gbTangCuongCL.Enabled = false;
+                this.Invoke((MethodInvoker)delegate
+                {
+                    gbTangCuongCL.Visible = true;
+                    gbTangCuongCL.Enabled = false;
+                });
             }
             try
             {
@@ -890,7 +931,7 @@ namespace NORLELIO.GPLX.CSDT.PM2
             }
 
             // Runs at the end of loadConfig, after Load has already set scanFolder.
-            ClearTempleteFile();
+            this.Invoke((MethodInvoker)delegate { ClearTempleteFile(); });
         }
 
         /// <summary>
