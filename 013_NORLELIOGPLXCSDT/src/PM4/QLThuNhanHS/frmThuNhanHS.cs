@@ -239,7 +239,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHS
             // The class being applied for must not already be in the list of held licences.
             foreach (DataGridViewRow item in dgvsDSGPLXHienCo.Rows)
             {
-                if (cboHangGPLX.SelectedValue.ToString().Equals(item.Cells["HangGPLX"].Value.ToString()))
+                if (cboHangGPLX.SelectedValue != null && cboHangGPLX.SelectedValue.ToString().Equals(item.Cells["HangGPLX"].Value.ToString()))
                 {
                     ok = false;
                     break;
