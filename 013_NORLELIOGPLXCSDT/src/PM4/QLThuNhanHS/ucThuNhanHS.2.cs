@@ -409,9 +409,14 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHS
                 Entity5.HoVaTen = txtHo.Text.Trim() + " " + txtTen.Text.Trim();
                 Entity5.GioiTinh = Convert.ToChar(cboGioiTinh.SelectedValue.ToString());
                 Entity5.MaQuocTich = cboQuocTich.SelectedValue.ToString().Trim();
-                // Unlike InsertHocVien, the result is not checked, so an invalid date is written
+                // As in InsertHocVien, an invalid date stops the update instead of being written
                 // as null.
-                Entity5.NgaySinh = NgaySinh();
+                string strNgaySinh = NgaySinh();
+                if (strNgaySinh == null)
+                {
+                    return false;
+                }
+                Entity5.NgaySinh = strNgaySinh;
                 if (soXa == null)
                 {
                     Entity5.NoiTT_MaDVHC = stringwed2;
