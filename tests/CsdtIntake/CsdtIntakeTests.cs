@@ -412,6 +412,35 @@ namespace GPLX.Tests.CsdtIntake
             Assert.Equal("thành công", Scalar("SELECT TOP 1 ThongBaoLoi FROM QTHT_NhatKyLoi WHERE NguoiSuDung = @p0 AND TenChucNang = N'Thu nhận Hồ sơ: Thêm mới thông tin Hồ sơ' ORDER BY NgayThucHien DESC", User));
         }
 
+        // "Xem - Sửa" of a new dossier saved on the course-based intake (no licence held) loads it whole: its
+        // note comes back, with no message.
+        [Fact]
+        public void ThuNhanHS_XemSua_NapLaiHoSoKhongCoGplx()
+        {
+            DanhMucKhoaHoc();
+            // a course of its own, so that the dossier is on the first page of the screen's list
+            string maKH = "99001K" + DateTime.Now.ToString("HHmmssf"), ghiChu = null;
+            Sql("INSERT INTO KhoaHoc (MaKH, MaCSDT, MaJaltaVo, TenKH, HangGPLX, HangDT, NgayKG, NgayBG, TrangThai) VALUES (@p0, '99001', '99', N'Khóa B2 xem', 'B2', 'B2', @p1, @p2, 1)", maKH, DateTime.Today.AddMonths(-1), DateTime.Today.AddMonths(2));
+            var s = new Screen<NORLELIO.GPLX.CSDT.PM4.QLThuNhanHS.ucThuNhanHS>(() => new NORLELIO.GPLX.CSDT.PM4.QLThuNhanHS.ucThuNhanHS());
+            s.Run(() =>
+            {
+                NhapHoSoKhoaHoc(s, "Xem", "6" + DateTime.Now.ToString("HHmmssfff"));
+                s.Get<ComboBox>("cboMaKhoaHoc").SelectedValue = maKH;
+                s.Get<RichTextBox>("rtbGhiChuHS").Text = "Hồ sơ xem lại";
+                s.Click("cmdLuuHS");
+                string maDK = s.Get<TextBox>("txtMaDK").Text;
+                s.Get<RichTextBox>("rtbGhiChuHS").Text = "";
+                // the look-up tab lists the course's dossiers, then "Xem - Sửa" on the first
+                s.Get<TabControl>("tabHS").SelectedIndex = 3;
+                s.Call("tabHS_Click");
+                Assert.Equal(maDK, Convert.ToString(s.Get<DataGridView>("dgvsHoSo").Rows[0].Cells["MaDK"].Value));
+                s.Click("tbnEdit");
+                ghiChu = s.Get<RichTextBox>("rtbGhiChuHS").Text;
+            });
+            Assert.True(!s.Captions.Any(c => c.Contains("Không tải được")), string.Join(" | ", s.Captions));
+            Assert.Equal("Hồ sơ xem lại", ghiChu);
+        }
+
         // The catalogues and the open B2 course of the course-based intake (ucThuNhanHS), besides DanhMuc's.
         private void DanhMucKhoaHoc()
         {

@@ -196,18 +196,20 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHS
                     VisibleLoaiHS();
                     NapHangGPLX();
                     iLoaiHS = objNguoiLX_HS.MaLoaiHs;
-                    chkGKSK.Checked = (bool)objNguoiLX_HS.GiayCNSK;
+                    // A null stored flag leaves the box unticked.
+                    chkGKSK.Checked = objNguoiLX_HS.GiayCNSK == true;
                     cboHangGPLX.SelectedValue = ((objNguoiLX_HS.HangGPLX == null) ? string.Empty : objNguoiLX_HS.HangGPLX);
 
-                    // Each earlier-licence field is passed as text. SetGPLXHCInfo turns these
-                    // parallel strings into the list of earlier licences shown in the grid.
-                    string strCol1 = objNguoiLX_HS.SoGPLXDaCo.ToString();
-                    string strCol2 = objNguoiLX_HS.HangGPLXDaCo.ToString();
-                    string strCol3 = objNguoiLX_HS.DonViCapGPLXDaCo.ToString();
-                    string strCol4 = objNguoiLX_HS.NoiCapGPLXDaCo.ToString();
-                    string strCol5 = objNguoiLX_HS.NgayCapGPLXDaCo.ToString();
-                    string strCol6 = objNguoiLX_HS.NgayTTGPLXDaCo.ToString();
-                    string strCol7 = objNguoiLX_HS.NgayHHGPLXDaCo.ToString();
+                    // Each earlier-licence field is passed as text, a null one (no licence held)
+                    // as "". SetGPLXHCInfo turns these parallel strings into the list of earlier
+                    // licences shown in the grid.
+                    string strCol1 = Convert.ToString(objNguoiLX_HS.SoGPLXDaCo);
+                    string strCol2 = Convert.ToString(objNguoiLX_HS.HangGPLXDaCo);
+                    string strCol3 = Convert.ToString(objNguoiLX_HS.DonViCapGPLXDaCo);
+                    string strCol4 = Convert.ToString(objNguoiLX_HS.NoiCapGPLXDaCo);
+                    string strCol5 = Convert.ToString(objNguoiLX_HS.NgayCapGPLXDaCo);
+                    string strCol6 = Convert.ToString(objNguoiLX_HS.NgayTTGPLXDaCo);
+                    string strCol7 = Convert.ToString(objNguoiLX_HS.NgayHHGPLXDaCo);
                     iLstGPLXHCs = new List<GPLXHCEntity>();
                     iLstGPLXHCs = SetGPLXHCInfo(strCol1, strCol2, strCol3, strCol4, strCol5, strCol6, strCol7);
 
@@ -302,9 +304,9 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHS
                     NhapMoiHS();
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                Utils.ShowMessageBox(Utils.MessType.Information, "Không tải được dữ liệu hồ sơ:" + Environment.NewLine + ex.Message);
             }
         }
 
