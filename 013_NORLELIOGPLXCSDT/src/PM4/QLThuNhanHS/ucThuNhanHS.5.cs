@@ -113,10 +113,10 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHS
             }
             catch (System.Exception ex)
             {
-                // Exceptions are only logged here and not shown to the user, so a failed save can
-                // look like it did nothing.
+                // Exceptions are logged here and also shown to the user.
                 Common.WriteLog(this, "Thu nhận Hồ sơ: Thêm mới/ Cập nhật thông tin Hồ sơ cá nhân", "lỗi:" + System.Environment.NewLine 
                     + ex.Message, "");
+                Utils.ShowMessageBox(Utils.MessType.Error, "Lỗi hệ thống:" + System.Environment.NewLine + ex.Message);
             }
 
         }
