@@ -482,6 +482,42 @@ namespace GPLX.Tests.CsdtIntake
         private static readonly NORLELIO.GPLX.DAL.CSDT.Entities.DM_DVHCEntity TinhCsdt = new NORLELIO.GPLX.DAL.CSDT.Entities.DM_DVHCEntity { MaDvhc = "99", MaDVQL = "00", TenDvhc = "Tỉnh Thử", TenNganGon = "Tỉnh Thử" };
         private static readonly NORLELIO.GPLX.DAL.CSDT.Entities.DM_DVHCEntity HuyenCsdt = new NORLELIO.GPLX.DAL.CSDT.Entities.DM_DVHCEntity { MaDvhc = "99001", MaDVQL = "99", TenDvhc = "Huyện Thử", TenNganGon = "Huyện Thử" };
 
+        // An upgrade dossier (type 3, course "B2-C") on the course-based intake is refused while the learner
+        // holds only an A1 licence and saved once the B2 licence it upgrades from is added.
+        [Fact]
+        public void ThuNhanHS_NangHang_CanGplxHangTruoc()
+        {
+            DanhMucKhoaHoc();
+            Sql("DELETE FROM DM_LoaiHSo WHERE MaLoaiHs = 3; INSERT INTO DM_LoaiHSo (MaLoaiHs, TenLoaiHs, TrangThai, Nhom, NguoiTao, NguoiSua, NgayTao, NgaySua) VALUES (3, N'Nâng hạng GPLX', 1, '1', 'ADMIN', 'ADMIN', GETDATE(), GETDATE())");
+            Sql("DELETE FROM DM_LoaiHSo_GiayTo WHERE MaLoaiHS = 3; INSERT INTO DM_LoaiHSo_GiayTo (MaGT, MaLoaiHS, MaHangGPLX, TenGT, TrangThai) VALUES (1, 3, 'C', N'Đơn đề nghị', 1)");
+            foreach (string h in new[] { "A1", "C" })
+                Sql("IF NOT EXISTS (SELECT 1 FROM DM_HangGPLX WHERE MaHang = @p0) INSERT INTO DM_HangGPLX (MaHang, TenHang, HanSuDung, TrangThai, NguoiTao, NguoiSua, NgayTao, NgaySua) VALUES (@p0, @p0, 5, 1, 'ADMIN', 'ADMIN', GETDATE(), GETDATE())", h);
+            Sql("DELETE FROM KhoaHoc WHERE MaKH = '99001K26C001'; INSERT INTO KhoaHoc (MaKH, MaCSDT, MaJaltaVo, TenKH, HangGPLX, HangDT, NgayKG, NgayBG, TrangThai) VALUES ('99001K26C001', '99001', '99', N'Khóa B2-C thử', 'C', 'B2-C', @p0, @p1, 1)", DateTime.Today.AddMonths(-1), DateTime.Today.AddMonths(2));
+            string tuChoi = null, maDK = null;
+            var s = new Screen<NORLELIO.GPLX.CSDT.PM4.QLThuNhanHS.ucThuNhanHS>(() => new NORLELIO.GPLX.CSDT.PM4.QLThuNhanHS.ucThuNhanHS());
+            s.Run(() =>
+            {
+                NhapHoSoKhoaHoc(s, "Nâng", "5" + DateTime.Now.ToString("HHmmssfff"));
+                s.Chon("cboLoaiHS", 3);
+                s.Chon("cboHangGPLX", "C");
+                s.Get<ComboBox>("cboMaKhoaHoc").SelectedValue = "99001K26C001";
+                foreach (string hang in new[] { "A1", "B2" })
+                {
+                    s.Get<TextBox>("txtSoGPLXHCarr").Text = "9901234567" + (hang == "A1" ? "01" : "02");
+                    s.Get<ComboBox>("cboHangGPLXHCarr").SelectedValue = hang;
+                    s.Get<NORLELIO.GPLX.Controls.DateTimePickerEx>("dtpNgayCapGPLXHCarr").SetDateTimeNullableValue(new DateTime(2016, 5, 1));
+                    s.Get<TabControl>("tabHS").SelectedIndex = 1;
+                    s.Click("cmd_ThemGPLXHC");
+                    s.Click("cmdLuuHS");
+                    if (hang == "A1") tuChoi = s.Get<ErrorProvider>("errNull_HS").GetError(s.Get<Control>("cboMaKhoaHoc")) + s.Get<TextBox>("txtMaDK").Text;
+                }
+                maDK = s.Get<TextBox>("txtMaDK").Text;
+            });
+            Assert.Equal("Bạn phải chọn khóa học nâng hạng GPLX", tuChoi);
+            Assert.False(string.IsNullOrEmpty(maDK), string.Join(" | ", s.Captions));
+            Assert.Equal("A1|B2", Scalar("SELECT HangGPLXDaCo FROM NguoiLX_HoSo WHERE MaDK = @p0", maDK));
+        }
+
         // A dossier saved on each intake screen (ucThuNhanHSSo, ucThuNhanHS) is found by the search screen with
         // its receiving-clerk filter as it opens (the signed-in clerk), and "Xuất Excel" writes both to the file.
         [Fact]

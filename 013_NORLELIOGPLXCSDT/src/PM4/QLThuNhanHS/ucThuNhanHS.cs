@@ -520,7 +520,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHS
             // The selected application type is parsed as an integer, and type 3 adds extra checks.
             // Those checks need at least one licence already held and a training class of the form
             // "held-target".
-            if (Convert.ToInt32(cboLoaiHS.SelectedValue.ToString()) == 3)
+            if (cboLoaiHS.SelectedValue != null && Convert.ToInt32(cboLoaiHS.SelectedValue.ToString()) == 3)
             {
                 if (iLstGPLXHCs == null || iLstGPLXHCs.Count < 1)
                 {
@@ -542,13 +542,13 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHS
                 }
                 else
                 {
-                    // This takes the part before the first "-" and prefixes "|" so it compares in
-                    // the same form as HangGPLXHC. For example, "X-Y" becomes "|X".
-                    string strGPLX1 = "|" + txtHangDT.Text.ToString().Trim().Substring(0, txtHangDT.Text.ToString().Trim().IndexOf("-"));
+                    // This takes the part before the first "-", the held class, as HangGPLXHC
+                    // holds it. For example, "X-Y" becomes "X".
+                    string strGPLX1 = txtHangDT.Text.ToString().Trim().Substring(0, txtHangDT.Text.ToString().Trim().IndexOf("-"));
                     // FindIndex returns -1 when nothing matches, so kn is 0 when the class is
                     // missing from the list and 1 when it matches the first entry.
                     int kn = iLstGPLXHCs.FindIndex(m => m.HangGPLXHC == strGPLX1) + 1;
-                    if (kn < 0)
+                    if (kn < 1)
                     {
                         errNull_HS.SetError(cboMaKhoaHoc, "Bạn phải chọn khóa học nâng hạng GPLX");
                         result = true;
