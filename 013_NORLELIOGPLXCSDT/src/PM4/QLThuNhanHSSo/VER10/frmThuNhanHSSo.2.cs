@@ -78,7 +78,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER10
 
                 // Domestic issuing unit and foreign place of issue are mutually exclusive. The
                 // licence may carry only one of them.
-                if (atxtDonViCapGPLXHCarr.Value != null && !String.IsNullOrEmpty(cboNoiCapGPLXHCarr.SelectedValue.ToString()))
+                if (atxtDonViCapGPLXHCarr.Value != null && cboNoiCapGPLXHCarr.SelectedValue != null && !String.IsNullOrEmpty(cboNoiCapGPLXHCarr.SelectedValue.ToString()))
                 {
                     errNullGPLXHC.SetError(atxtDonViCapGPLXHCarr, "Bạn chỉ được nhập một trong hai loại dữ liệu Đơn vị cấp (trong nước GPLX) hoặc Nơi cấp (nước ngoài cấp GPLX)");
                     errNullGPLXHC.SetError(cboNoiCapGPLXHCarr, "Bạn chỉ được nhập một trong hai loại dữ liệu Đơn vị cấp (trong nước GPLX) hoặc Nơi cấp (nước ngoài cấp GPLX)");
