@@ -527,9 +527,14 @@ namespace NORLELIO.GPLX.CSDT.PM4.Vpdk
                     {
                         try
                         {
-                            // First throws when there is no international row for this code. The
-                            // empty catch means the place of birth is then silently not saved.
-                            var soseriquocte = _dbVpdkCtx.NguoiLX_Hoso_Quoctes.First(p => p.MaDK.Equals(txtMaDK.Text.Trim()));
+                            // With no international row for this code yet, one is made here as
+                            // on insert.
+                            var soseriquocte = _dbVpdkCtx.NguoiLX_Hoso_Quoctes.FirstOrDefault(p => p.MaDK.Equals(txtMaDK.Text.Trim()));
+                            if (soseriquocte == null)
+                            {
+                                soseriquocte = new NguoiLX_Hoso_Quocte { MaDK = txtMaDK.Text.Trim(), SO_SERI = string.IsNullOrEmpty(lblSO_SERI.Text) ? string.Empty : lblSO_SERI.Text, LASTUPDATED = DateTime.Now };
+                                _dbVpdkCtx.NguoiLX_Hoso_Quoctes.InsertOnSubmit(soseriquocte);
+                            }
                             soseriquocte.NOI_SINH = ((DM_DVHCEntity)autoNOI_SINH.Value).MaDvhc;
                             _dbVpdkCtx.SubmitChanges();
                         }

@@ -47,17 +47,21 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER10
                             {
                                 try
                                 {
-                                    // First throws when the applicant has no international row,
-                                    // and the empty catch swallows that. An edit therefore only
-                                    // changes an existing international record and never creates a
-                                    // missing one; the applicant and application updates stay in
-                                    // place either way.
-                                    NguoiLX_Hoso_Quocte rowHsQt = _dbVpdkCtx.NguoiLX_Hoso_Quoctes.First(p => p.MaDK.Equals(txtMaDK.Text.Trim()));
+                                    // An applicant with no international row yet gets one here,
+                                    // as on insert. Any failure is reported by the catch; the
+                                    // applicant and application updates stay in place either way.
+                                    NguoiLX_Hoso_Quocte rowHsQt = _dbVpdkCtx.NguoiLX_Hoso_Quoctes.FirstOrDefault(p => p.MaDK.Equals(txtMaDK.Text.Trim()));
+                                    if (rowHsQt == null)
+                                    {
+                                        rowHsQt = new NguoiLX_Hoso_Quocte { MaDK = txtMaDK.Text.Trim(), SO_SERI = string.IsNullOrEmpty(lblSO_SERI.Text) ? string.Empty : lblSO_SERI.Text, LASTUPDATED = DateTime.Now };
+                                        _dbVpdkCtx.NguoiLX_Hoso_Quoctes.InsertOnSubmit(rowHsQt);
+                                    }
                                     rowHsQt.NOI_SINH = ((DM_DVHC)autoNOI_SINH.Value).MaDvhc;
                                     _dbVpdkCtx.SubmitChanges();
                                 }
-                                catch
+                                catch (Exception ex)
                                 {
+                                    MessageBox.Show(ex.Message, "Thông báo lỗi!", MessageBoxButtons.OK, MessageBoxIcon.Error);
                                 }
                             }
 
@@ -124,14 +128,14 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER10
                                     LASTUPDATED = DateTime.Now,                                   
                                 };
                                 // The international record is written only after the applicant and
-                                // application are committed. If it fails, the empty catch keeps
-                                // those records and no message is shown.
+                                // application are committed. If it fails, the catch keeps
+                                // those records and shows the error.
                                 _dbVpdkCtx.NguoiLX_Hoso_Quoctes.InsertOnSubmit(getInfor);
                                 _dbVpdkCtx.SubmitChanges();
                             }
-                            catch
+                            catch (Exception ex)
                             {
-
+                                MessageBox.Show(ex.Message, "Thông báo lỗi!", MessageBoxButtons.OK, MessageBoxIcon.Error);
                             }
                         }
                       
@@ -319,12 +323,21 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER10
                     _newDate = Convert.ToDateTime(value.NgayNhanHSo, theDateInfo);
                 }
                 dgvsHoSo.AutoGenerateColumns = false;
-                // An empty result clears the grid but returns before the total, page label,
-                // strMaDK, strSoHoSo and paging buttons are updated, so they keep the previous
-                // page's values.
+                // An empty result clears the grid, resets the total, page label, strMaDK,
+                // strSoHoSo and paging buttons, and returns.
                 if (values.Count == 0)
                 {
                     dgvsHoSo.DataSource = values;
+                    _iRowsCount = 0;
+                    _iPageCount = 0;
+                    lblTongSoBanGhi.Text = "Số HS chưa cập nhật ảnh/ Tổng: 0/0";
+                    txtTrang.Text = string.Empty;
+                    strMaDK = string.Empty;
+                    strSoHoSo = string.Empty;
+                    btnFist.Enabled = _iSelectedPage > 1;
+                    btnPre.Enabled = _iSelectedPage > 1;
+                    btnNext.Enabled = false;
+                    btnLast.Enabled = false;
                     return;
                 }
 

@@ -96,10 +96,14 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER20
                             {
                                 try
                                 {
-                                    // First throws when no international row exists yet; the empty
-                                    // catch then skips the birthplace update without inserting
-                                    // one.
-                                    var nguoilx_hoso_quocte = _dbVpdkCtx.NguoiLX_Hoso_Quoctes.First(p => p.MaDK.Equals(txtMaDK.Text.Trim()));
+                                    // When no international row exists yet, one is inserted here
+                                    // as on the insert path.
+                                    var nguoilx_hoso_quocte = _dbVpdkCtx.NguoiLX_Hoso_Quoctes.FirstOrDefault(p => p.MaDK.Equals(txtMaDK.Text.Trim()));
+                                    if (nguoilx_hoso_quocte == null)
+                                    {
+                                        nguoilx_hoso_quocte = new NguoiLX_Hoso_Quocte() { MaDK = txtMaDK.Text.Trim() };
+                                        _dbVpdkCtx.NguoiLX_Hoso_Quoctes.InsertOnSubmit(nguoilx_hoso_quocte);
+                                    }
                                     nguoilx_hoso_quocte.NOI_SINH = txtNoiSinh.Text.Trim();
                                     _dbVpdkCtx.SubmitChanges();
                                 }

@@ -67,10 +67,14 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER20
                         {
                             try
                             {
-                                // First() expects an existing international row for this code. If
-                                // there is none, it throws, and the empty catch leaves the
-                                // birthplace unsaved without notice.
-                                var oLinq = _dbVpdkCtx.NguoiLX_Hoso_Quoctes.First(p => p.MaDK.Equals(txtMaDK.Text.Trim()));
+                                // With no international row for this code yet, one is made here
+                                // as on insert.
+                                var oLinq = _dbVpdkCtx.NguoiLX_Hoso_Quoctes.FirstOrDefault(p => p.MaDK.Equals(txtMaDK.Text.Trim()));
+                                if (oLinq == null)
+                                {
+                                    oLinq = new NguoiLX_Hoso_Quocte { MaDK = txtMaDK.Text.Trim(), SO_SERI = string.IsNullOrEmpty(lblSO_SERI.Text) ? string.Empty : lblSO_SERI.Text, LASTUPDATED = DateTime.Now };
+                                    _dbVpdkCtx.NguoiLX_Hoso_Quoctes.InsertOnSubmit(oLinq);
+                                }
                                 oLinq.NOI_SINH = (autoNOI_SINH.Value as DM_DVHC).MaDvhc;
                                 _dbVpdkCtx.SubmitChanges();
                             }

@@ -261,8 +261,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER30
 
         /// <summary>
         /// Updates the birthplace on the first international licence row whose MaDK matches the
-        /// form. When no row matches, First throws and the failure is swallowed, so no row is
-        /// created here. Creation only happens on the insert path.
+        /// form. When no row matches, one is created here as on the insert path.
         /// </summary>
         private void UpdateGplxQuocTe()
         {
@@ -270,7 +269,12 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER30
             {
                 try
                 {
-                    NguoiLX_Hoso_Quocte eQuocTe = _dbVpdkCtx.NguoiLX_Hoso_Quoctes.First(p => p.MaDK.Equals(txtMaDK.Text.Trim()));
+                    NguoiLX_Hoso_Quocte eQuocTe = _dbVpdkCtx.NguoiLX_Hoso_Quoctes.FirstOrDefault(p => p.MaDK.Equals(txtMaDK.Text.Trim()));
+                    if (eQuocTe == null)
+                    {
+                        eQuocTe = new NguoiLX_Hoso_Quocte { MaDK = txtMaDK.Text.Trim(), SO_SERI = string.IsNullOrEmpty(lblSO_SERI.Text) ? string.Empty : lblSO_SERI.Text, LASTUPDATED = DateTime.Now };
+                        _dbVpdkCtx.NguoiLX_Hoso_Quoctes.InsertOnSubmit(eQuocTe);
+                    }
                     eQuocTe.NOI_SINH = ((DmDvhcDto)autoNOI_SINH.Value).MaDvhc;
                     _dbVpdkCtx.SubmitChanges();
                 }
