@@ -29,9 +29,9 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER10 {
                 Cursor = Cursors.WaitCursor;
                 frmBaoCao frm = new frmBaoCao();
                 ReportDocument reportDoc = new ReportDocument();
-                // The layout family is chosen from the MaDK in the grid's first row. If the grid
-                // has no rows, this indexer throws and the catch below reports it.
-                string MaDK1 = dgvsHoSo.Rows[0].Cells["MaDK"].Value.ToString();
+                // The layout family is chosen from the typed MaDK, or else from the first selected
+                // row.
+                string MaDK1 = string.IsNullOrEmpty(txtMaDK.Text) ? dgvsHoSo.SelectedRows[0].Cells["MaDK"].Value.ToString() : txtMaDK.Text;
                 if (MaDK1.StartsWith("01")) {
                     //Báo cáo Hà Nội
                     string strRpt = @"\PM4\Reports\rptInToKhai.rpt";
@@ -126,11 +126,11 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER10 {
                 frm.Text = @"In tờ khai";
                 ReportDocument reportDoc = new ReportDocument();
                 string strRpt = @"\PM4\Reports\rptInToKhai.rpt";
-                // The Hà Nội test reads the first selected row even when txtMaDK is filled. With
-                // no selected row this throws and the outer catch shows the error.
-                if (dgvsHoSo.SelectedRows[0].Cells["MaDK"].Value.ToString().StartsWith("01")) {
+                // The Hà Nội test reads the typed txtMaDK, or else the first selected row.
+                string strMaDK = string.IsNullOrEmpty(txtMaDK.Text) ? dgvsHoSo.SelectedRows[0].Cells["MaDK"].Value.ToString() : txtMaDK.Text;
+                if (strMaDK.StartsWith("01")) {
                     //In báo cáo Hà Nội.
-                    listmadk = dgvsHoSo.SelectedRows[0].Cells["MaDK"].Value.ToString();
+                    listmadk = strMaDK;
                     string strMaTrichNgang = TrichNgangBO.GetMaTrichNgang(listmadk);
                     switch (strMaTrichNgang) {
                         case "Q":
@@ -285,8 +285,8 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER10 {
 
         /// <summary>
         /// Takes '|'-separated dates and returns them in the same order with each part reordered.
-        /// Every part must hold at least 8 characters. A shorter part, including the empty part
-        /// produced from an empty or "|" input, makes Substring throw.
+        /// Every non-empty part must hold at least 8 characters. An empty part, such as the one
+        /// produced from an empty or "|" input, stays empty.
         /// </summary>
         private string ConvertStrNgayGPLXHC(string strNgay) {
             string strResult = string.Empty;
@@ -297,6 +297,10 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER10 {
                     // Each part is read as yyyyMMdd and rewritten as ddMMyyyy. For example,
                     // "20200115|99991231" becomes "15012020|31129999|" before the trailing "|" is
                     // cut.
+                    if (string.IsNullOrEmpty(lstNgay[i])) {
+                        strResult = strResult + "|";
+                        continue;
+                    }
                     strResult = strResult + lstNgay[i].Substring(6, 2) + lstNgay[i].Substring(4, 2) + lstNgay[i].Substring(0, 4) + "|";
                 }
             }
