@@ -293,7 +293,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo
                         catch { }
               
                         btnThunhanAnhChukyNguoiLx.Visible = true;
-                        picAnhChuKy.Image = null;
+                        ClearDisplayAnhChuKy();
                         lblDuongDanAnhChuKy.Text = string.IsNullOrEmpty(objGPLXQuocTe.ANH_CHU_KY) ? string.Empty : objGPLXQuocTe.ANH_CHU_KY;
                         // With no file at the stored path, the picture stays empty but the label
                         // keeps the path that was stored.

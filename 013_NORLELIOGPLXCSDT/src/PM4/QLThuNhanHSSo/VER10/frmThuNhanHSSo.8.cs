@@ -225,7 +225,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER10
                         #region Anh chu ky
                         btnThunhanAnhChukyNguoiLx.Visible = true;
 
-                        picAnhChuKy.Image = null;
+                        ClearDisplayAnhChuKy();
 
                         lblDuongDanAnhChuKy.Text = String.IsNullOrEmpty(quocte.ANH_CHU_KY) ? string.Empty : quocte.ANH_CHU_KY;
                         // A record with no stored path gives an empty path, which fails this check

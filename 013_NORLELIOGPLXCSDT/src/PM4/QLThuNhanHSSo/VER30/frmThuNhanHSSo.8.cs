@@ -269,7 +269,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER30
 
                         //An hieen button thu nha chu ky
                         btnThunhanAnhChukyNguoiLx.Visible = true;
-                        picAnhChuKy.Image = null;
+                        ClearDisplayAnhChuKy();
                         lblDuongDanAnhChuKy.Text = string.IsNullOrEmpty(objGplxQuocte.ANH_CHU_KY) ? string.Empty : objGplxQuocte.ANH_CHU_KY;
                         // A stored path whose file is missing only shows a notice, and the picture
                         // stays empty.
