@@ -449,9 +449,9 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER10
                 atxMaNoiCT.Value = null;
                 atxMaNoiCT.Text = "";
 
-                // The selected value is cast to DM_DVHC here, while LoadDuLieuMacDinh assigns a
-                // DM_DVHCEntity to this box.
-                string sMaDvqlTT = atxMaNoiTT.Value == null ? "" : ((LORMETEC.GPLX.DAL.DanhMuc.DAO.DM_DVHC)atxMaNoiTT.Value).MaDvhc;
+                // The selected value may be a DM_DVHC from the search list or a DM_DVHCEntity
+                // assigned by LoadDuLieuMacDinh.
+                string sMaDvqlTT = atxMaNoiTT.Value is LORMETEC.GPLX.DAL.DanhMuc.DAO.DM_DVHC ? ((LORMETEC.GPLX.DAL.DanhMuc.DAO.DM_DVHC)atxMaNoiTT.Value).MaDvhc : atxMaNoiTT.Value is DM_DVHCEntity ? ((DM_DVHCEntity)atxMaNoiTT.Value).MaDvhc : "";
 
                 if (!string.IsNullOrWhiteSpace(sMaDvqlTT))
                 {
