@@ -506,11 +506,21 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER10
                 }
 
                 dgvsHoSo.AutoGenerateColumns = false;
-                // With an empty result the method returns early. The row count, page label, stored
-                // keys and paging buttons keep their values from the last non-empty search.
+                // With an empty result the method returns early, after clearing the row count, page
+                // label, stored keys and forward paging buttons.
                 if (lstHoSo.Count == 0)
                 {
                     dgvsHoSo.DataSource = lstHoSo;
+                    _iRowsCount = 0;
+                    _iPageCount = 0;
+                    lblTongSoBanGhi.Text = "Số HS chưa cập nhật ảnh/ Tổng: 0/0";
+                    txtTrang.Text = string.Empty;
+                    strMaDK = string.Empty;
+                    strSoHoSo = string.Empty;
+                    btnFist.Enabled = _iSelectedPage > 1;
+                    btnPre.Enabled = _iSelectedPage > 1;
+                    btnNext.Enabled = false;
+                    btnLast.Enabled = false;
                    
 
                     return;
@@ -630,7 +640,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER10
         {
             try
             {
-                // _iPageCount comes from the last non-empty search.
+                // _iPageCount comes from the last search.
                 _iSelectedPage = _iPageCount;
                 BindData();
             }
