@@ -581,7 +581,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER10
                     }
                 }
                 // Only one of the domestic issuing unit or the foreign issuing place may be given.
-                if ((DM_DonViGTVTEntity)atxtDonViCapGPLXHCarr.Value != null && !string.IsNullOrEmpty(cboNoiCapGPLXHCarr.SelectedValue.ToString()))
+                if ((DM_DonViGTVTEntity)atxtDonViCapGPLXHCarr.Value != null && !string.IsNullOrEmpty(Convert.ToString(cboNoiCapGPLXHCarr.SelectedValue)))
                 {
                     errNullGPLXHC.SetError(atxtDonViCapGPLXHCarr, "Bạn chỉ được nhập một trong hai loại dữ liệu Đơn vị cấp (trong nước GPLX) hoặc Nơi cấp (nước ngoài cấp GPLX)");
                     errNullGPLXHC.SetError(cboNoiCapGPLXHCarr, "Bạn chỉ được nhập một trong hai loại dữ liệu Đơn vị cấp (trong nước GPLX) hoặc Nơi cấp (nước ngoài cấp GPLX)");
