@@ -93,23 +93,36 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER10
                 {
                     oHoso.NamHocLX = null;
                 }
+                oHoso.DonViHocLX = strMaDVHocLX;
                 oHoso.LyDoCapDoi = string.IsNullOrEmpty(txtLyDo.Text.Trim()) ? null : txtLyDo.Text.Trim();
                 oHoso.MucDichCapDoi = string.IsNullOrEmpty(txtMucDich.Text.Trim()) ? null : txtMucDich.Text.Trim();
                 oHoso.GhiChu = string.IsNullOrEmpty(txtGhiChu.Text.Trim()) ? null : txtGhiChu.Text.Trim();
-                // Exam parts are only set while grbKySH is enabled. Both boxes give 3, theory only
-                // gives 2 and practice only gives 7. With neither box ticked, NoiDungSH keeps its
-                // default.
+                // Exam parts are only set while grbKySH is enabled. All three boxes give 4, theory
+                // only gives 2, theory and practice give 3, practice and road give 5, road only
+                // gives 6 and practice only gives 7. Any other mix keeps the default NoiDungSH.
                 if (grbKySH.Enabled)
                 {
-                    if (chkSHLyThuyet.Checked & chkSHThucHanh.Checked)
+                    if (chkSHLyThuyet.Checked & chkSHThucHanh.Checked & chkSathachDuong.Checked)
+                    {
+                        oHoso.NoiDungSH = 4;
+                    }
+                    else if (chkSHLyThuyet.Checked & chkSHThucHanh.Checked & !chkSathachDuong.Checked)
                     {
                         oHoso.NoiDungSH = 3;
                     }
-                    else if (chkSHLyThuyet.Checked & !chkSHThucHanh.Checked)
+                    else if (chkSHLyThuyet.Checked & !chkSHThucHanh.Checked & !chkSathachDuong.Checked)
                     {
                         oHoso.NoiDungSH = 2;
                     }
-                    else if (!chkSHLyThuyet.Checked & chkSHThucHanh.Checked)
+                    else if (!chkSHLyThuyet.Checked & chkSHThucHanh.Checked & chkSathachDuong.Checked)
+                    {
+                        oHoso.NoiDungSH = 5;
+                    }
+                    else if (!chkSHLyThuyet.Checked & !chkSHThucHanh.Checked & chkSathachDuong.Checked)
+                    {
+                        oHoso.NoiDungSH = 6;
+                    }
+                    else if (!chkSHLyThuyet.Checked & chkSHThucHanh.Checked & !chkSathachDuong.Checked)
                     {
                         oHoso.NoiDungSH = 7;
                     }

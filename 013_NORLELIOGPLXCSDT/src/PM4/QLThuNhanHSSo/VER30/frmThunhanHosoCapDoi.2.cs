@@ -80,6 +80,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER30
                     hosoEntity.NamHocLX = Convert.ToInt32(txtNamDaHocLX.Text.Trim());
                 else
                     hosoEntity.NamHocLX = null;
+                hosoEntity.DonViHocLX = atxtNoiDaHocLX.Value == null ? null : ((DM_DonViGTVT)atxtNoiDaHocLX.Value).MaDV;
                 hosoEntity.LyDoCapDoi = String.IsNullOrEmpty(txtLyDo.Text.Trim()) ? null : txtLyDo.Text.Trim();
                 hosoEntity.MucDichCapDoi = String.IsNullOrEmpty(txtMucDich.Text.Trim()) ? null : txtMucDich.Text.Trim();
                 hosoEntity.GhiChu = String.IsNullOrEmpty(txtGhiChu.Text.Trim()) ? null : txtGhiChu.Text.Trim();
