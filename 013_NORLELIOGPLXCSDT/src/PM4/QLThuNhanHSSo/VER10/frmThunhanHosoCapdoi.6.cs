@@ -176,8 +176,8 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER10
                 this.Cursor = Cursors.WaitCursor;
                 frmBaoCao frm = new frmBaoCao();
                 CrystalDecisions.CrystalReports.Engine.ReportDocument objRpt2 = new CrystalDecisions.CrystalReports.Engine.ReportDocument();
-                // The slip is printed for the MaDK in the grid's first row.
-                string _ma_tran_ngang1 = this.dgvsHoSo.Rows[0].Cells["MaDK"].Value.ToString();
+                // The slip is printed for the typed MaDK, or else for the first selected grid row.
+                string _ma_tran_ngang1 = string.IsNullOrEmpty(this.txtMaDK.Text) ? this.dgvsHoSo.SelectedRows[0].Cells["MaDK"].Value.ToString() : this.txtMaDK.Text;
                 String RpThongTinThiCorrectPath = @"\PM4\Reports\rptInToKhai.rpt";
                 // The report layout is chosen by the code GetMaTrichNgang returns. Q and D share
                 // one layout, and any other code keeps the rptInToKhai default.
@@ -249,11 +249,12 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER10
                 frm.Text = "In tờ khai";
                 CrystalDecisions.CrystalReports.Engine.ReportDocument objRpt1 = new CrystalDecisions.CrystalReports.Engine.ReportDocument();
                 String RpThongTinThiCorrectPath = @"\PM4\Reports\rptInToKhai.rpt";
-                // When the first selected MaDK starts with "01", the list is replaced by that
-                // single MaDK. The report then queries the database itself through @p_madk.
-                if (this.dgvsHoSo.SelectedRows[0].Cells["MaDK"].Value.ToString().StartsWith("01"))
+                // When the typed MaDK, or else the first selected one, starts with "01", the list is
+                // replaced by that single MaDK. The report then queries the database itself through @p_madk.
+                string _maDK1 = string.IsNullOrEmpty(this.txtMaDK.Text) ? this.dgvsHoSo.SelectedRows[0].Cells["MaDK"].Value.ToString() : this.txtMaDK.Text;
+                if (_maDK1.StartsWith("01"))
                 {
-                    MaDK = this.dgvsHoSo.SelectedRows[0].Cells["MaDK"].Value.ToString();
+                    MaDK = _maDK1;
                     switch (TrichNgangBO.GetMaTrichNgang(MaDK))
                     {
                         case "Q":
