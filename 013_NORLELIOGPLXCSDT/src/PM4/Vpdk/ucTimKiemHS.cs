@@ -361,12 +361,9 @@ namespace NORLELIO.GPLX.CSDT.PM4.Vpdk
                     }
 
                     dgvsHoSo.DataSource = listHoso;
-                    // An empty result returns here, before the total label, page text and
-                    // navigation buttons are updated.
-                    if (listHoso.Count == 0)
-                        return;
                     // Every row carries TotalNumber, the count across all pages. It is read from
-                    // row 0 so paging covers the full result, not just this page.
+                    // row 0 so paging covers the full result, not just this page; an empty result
+                    // gives 0, and the total label, page text and buttons below follow.
                     _iRowsCount = listHoso.Count == 0 ? 0 : int.Parse(listHoso[0].TotalNumber.ToString());
                 }
                 else

@@ -91,13 +91,10 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER10
                         Convert.ToDateTime(objnguoi.NgayNhanHSo, objDate);
                     }
                     dgvsHoSo.DataSource = lstHoso4;
-                    // On an empty result the method returns here, so the record count, page label,
-                    // selected MaDK/SoHoSo and paging buttons keep the values from the previous
-                    // search.
-                    if (lstHoso4.Count == 0)
-                        return;
                     // TotalNumber is read from the first row only, so every row of a page is
-                    // expected to carry the same overall count rather than the page size.
+                    // expected to carry the same overall count rather than the page size. An empty
+                    // result gives 0, so the page label, selected MaDK/SoHoSo and paging buttons
+                    // below are reset for the empty grid.
                     _iRowsCount = lstHoso4.Count == 0 ? 0 : int.Parse(lstHoso4[0].TotalNumber.ToString());
                 }
                 else
@@ -116,8 +113,6 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER10
                         Convert.ToDateTime(objnguoi.NgayNhanHSo, objDate);
                     }
                     dgvsHoSo.DataSource = lstHoso;
-                    if (lstHoso.Count == 0)
-                        return;
                     _iRowsCount = lstHoso.Count == 0 ? 0 : int.Parse(lstHoso[0].TotalNumber.ToString());
                 }
                 lblTongSoBanGhi.Text = "Tổng số bản ghi: " + _iRowsCount.ToString();
@@ -396,8 +391,8 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER10
                     Utils.ShowMessageBox(Utils.MessType.Warning, "Hãy chọn một bản ghi để xem thông tin chi tiết");
                     return;
                 }
-                // SoHoSo comes from the last click or bind, not from SelectedRows[0], so it can
-                // belong to a different row than MaDK.
+                // SoHoSo is taken from the same selected row as MaDK.
+                strSoHoSo = dgvsHoSo.SelectedRows[0].Cells[SoHoSo.Name].Value.ToString();
                 frmThuNhanHSSo f = new frmThuNhanHSSo(strMaDK, strSoHoSo, _sUserLogin);
                 f.ShowDialog();
             }
@@ -461,10 +456,11 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER10
             catch (Exception ex)
             {
 
+                isError = true;
                 Utils.ShowMessageBox(Utils.MessType.Error, ex);
             }
             // This result message and the rebind run even after an exception was already reported
-            // in the catch. In that case isError is false and the success message is shown.
+            // in the catch. In that case isError is set and the failure message is shown.
             if (isError)
                 Utils.ShowMessageBox(Utils.MessType.Warning, MESSAGE_USESSES);
             else
@@ -733,9 +729,9 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER10
                     Utils.ShowMessageBox(Utils.MessType.Warning, "Không tồn tại bản ghi nào chờ kết xuất!");
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                Utils.ShowMessageBox(Utils.MessType.Error, ex);
             }
         }
 
@@ -758,7 +754,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER10
                         if (!Utils.MessageBoxConfirmCapNhat(_displayMsg))
                             return;
                         // Every selected row gets the status picked in cboCapNhatTT. This stops at
-                        // the first failed update, leaving earlier rows updated. The grid is not
+                        // the first failed update, leaving earlier rows updated. The grid is
                         // rebound afterwards.
                         foreach (DataGridViewRow rowItem in dgvsHoSo.SelectedRows)
                         {
@@ -785,7 +781,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER10
 
                 catch (Exception ex)
                 {
-
+                    isError = true;
                     Utils.ShowMessageBox(Utils.MessType.Error, ex);
                 }
 
@@ -797,6 +793,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER10
                 {
                     Utils.ShowMessageBox(Utils.MessType.Done, "Cập nhật trạng thái Hồ sơ thành công");
                 }
+                BindData();
             }
         }
 

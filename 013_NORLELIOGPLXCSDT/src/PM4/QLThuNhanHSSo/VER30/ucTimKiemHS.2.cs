@@ -232,6 +232,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER30
             }
             catch (Exception ex) //Loi trong qua trinh thuc hien
             {
+                IsSusseccs = true;
                 Utils.ShowMessageBox(Utils.MessType.Error, ex);
             }
             //Ket thuc thuc hien
@@ -568,6 +569,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER30
             }
             catch (Exception ex) //Loi trong qua trinh thuc hien
             {
+                IsSusseccs = true;
                 Utils.ShowMessageBox(Utils.MessType.Error, ex);
             }
             //Ket thuc thuc hien
@@ -576,6 +578,8 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER30
                 Utils.ShowMessageBox(Utils.MessType.Warning, "Cập nhật trạng thái Hồ sơ không thành công");
             else
                 Utils.ShowMessageBox(Utils.MessType.Success, "Cập nhật trạng thái Hồ sơ thành công");
+            // The grid is reloaded after every attempt, so it shows the statuses now stored.
+            BindData();
         }
 
         private void NapDanhMucHangGPLXHC()
