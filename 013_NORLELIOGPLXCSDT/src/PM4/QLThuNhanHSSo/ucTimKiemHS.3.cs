@@ -282,9 +282,10 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo
             {
                 if (_threadSenData != null)
                 {
-                    // Only a thread that is currently Running is aborted; a thread in Thread.Sleep
-                    // reports WaitSleepJoin and is left alone.
-                    if (_threadSenData.ThreadState == System.Threading.ThreadState.Running)
+                    // Every tab's closing comes here, and only the tab showing is closed, so the
+                    // thread is stopped only when this screen is the one showing. Then any live
+                    // thread is aborted, including one in Thread.Sleep between passes.
+                    if (_threadSenData.IsAlive && Visible)
                     {
                         _threadSenData.Abort();
                     }

@@ -310,9 +310,10 @@ namespace NORLELIO.GPLX.CSDT.PM4.Vpdk
             {
                 if (_threadSenData != null)
                 {
-                    // A thread is aborted only when its state is exactly Running. Any other state
-                    // leaves it alone, including sleeping between passes.
-                    if (_threadSenData.ThreadState == ThreadState.Running)
+                    // Every tab's closing comes here, and only the tab showing is closed, so the
+                    // thread is stopped only when this screen is the one showing. Then any live
+                    // thread is aborted, including one sleeping between passes.
+                    if (_threadSenData.IsAlive && Visible)
                     {
                         _threadSenData.Abort();
                     }

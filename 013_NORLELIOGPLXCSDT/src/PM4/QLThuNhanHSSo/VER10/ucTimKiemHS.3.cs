@@ -605,10 +605,11 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER10
             {
                 if (_threadSenData != null)
                 {
-                    if (_threadSenData.ThreadState == System.Threading.ThreadState.Running)
+                    // Every tab's closing comes here, and only the tab showing is closed, so the
+                    // thread is stopped only when this screen is the one showing. Then any live
+                    // thread is aborted, including one sleeping between sync passes.
+                    if (_threadSenData.IsAlive && Visible)
                     {
-                        // Only a thread in the Running state is aborted; a thread that is sleeping
-                        // between sync passes reports WaitSleepJoin and is left alone.
                         _threadSenData.Abort();
                     }
                 }
