@@ -92,7 +92,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo
                                     insUpdate.NguoiKTBC2 = it.NguoiPheDuyet;
                                     // An approval date that cannot be converted is saved as null
                                     // instead of aborting the import.
-                                    try { insUpdate.NgayKTBC2 = Convert.ToDateTime(it.NgayPheDuyet); }
+                                    try { insUpdate.NgayKTBC2 = it.NgayPheDuyet == null ? (DateTime?)null : Convert.ToDateTime(it.NgayPheDuyet); }
                                     catch { insUpdate.NgayKTBC2 = null; }
                                     insUpdate.GhiChu = it.YKienPheDuyet;
                                     // Changes are submitted per record but become permanent only

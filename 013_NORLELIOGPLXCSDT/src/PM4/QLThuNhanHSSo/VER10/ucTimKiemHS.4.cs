@@ -370,7 +370,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER10
                                     {
                                         // An approval date that cannot be converted is stored as
                                         // null rather than failing the import.
-                                        _hs.NgayKTBC2 = Convert.ToDateTime(item.NgayPheDuyet);
+                                        _hs.NgayKTBC2 = item.NgayPheDuyet == null ? (DateTime?)null : Convert.ToDateTime(item.NgayPheDuyet);
                                     }
                                     catch
                                     {
