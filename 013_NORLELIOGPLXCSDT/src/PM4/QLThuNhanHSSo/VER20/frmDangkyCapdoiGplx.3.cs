@@ -238,7 +238,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER20
                 }
                 // Only one of a domestic issuing unit or a foreign place of issue may be given.
                 // Both are marked when both are set.
-                if (atxtDonViCapGPLXHCarr.Value != null && !string.IsNullOrEmpty(cboNoiCapGPLXHCarr.SelectedValue.ToString()))
+                if (atxtDonViCapGPLXHCarr.Value != null && cboNoiCapGPLXHCarr.SelectedValue != null && !string.IsNullOrEmpty(cboNoiCapGPLXHCarr.SelectedValue.ToString()))
                 {
                     errNullGPLXHC.SetError(atxtDonViCapGPLXHCarr, "Bạn chỉ được nhập một trong hai loại dữ liệu Đơn vị cấp (trong nước GPLX) hoặc Nơi cấp (nước ngoài cấp GPLX)");
                     errNullGPLXHC.SetError(cboNoiCapGPLXHCarr, "Bạn chỉ được nhập một trong hai loại dữ liệu Đơn vị cấp (trong nước GPLX) hoặc Nơi cấp (nước ngoài cấp GPLX)");
