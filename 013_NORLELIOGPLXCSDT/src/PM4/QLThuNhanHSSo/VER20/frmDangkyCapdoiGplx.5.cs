@@ -23,7 +23,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER20
 	public partial class frmDangkyCapdoiGplx : Form
 	{
 		#region Update tim hinh
-		private void UpdateHoSo()
+		private bool UpdateHoSo()
 		{
 		    try
 		    {
@@ -161,7 +161,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER20
                 if (string.IsNullOrEmpty(str))
                 {
                     Utils.ShowMessageBox(Utils.MessType.Error, MESSAGE_USESSES_EDIT);
-                    return;
+                    return false;
                 }
                 #endregion
 
@@ -175,7 +175,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER20
                 if (!NguoiLXHS_GiayToBO.DeleteRecord2(objNguoiLXHS_GiayTo))
                 {
                     Utils.ShowMessageBox(Utils.MessType.Error, MESSAGE_USESSES_EDIT);
-                    return;
+                    return false;
                 }
 
                 // One entity is reused for every insert, with only code, name and status changed
@@ -212,12 +212,13 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER20
                 }
                 // This log entry records success even when a document insert failed.
                 Common.WriteLog(this, "Thu nhận Hồ sơ: Cập nhật thông tin Hồ sơ", "thành công", Utils.GetUser(ParentForm));
-                            
+                return true;
 		    }
             catch (Exception ex)
 		    {
                 Utils.ShowMessageBox(Utils.MessType.Exception, ex);
                 Common.WriteLog(this, "Thu nhận Hồ sơ: Cập nhật thông tin Hồ sơ", "lỗi: " + ex.Message, Utils.GetUser(ParentForm));
+                return false;
 		    }
 		}
         #endregion

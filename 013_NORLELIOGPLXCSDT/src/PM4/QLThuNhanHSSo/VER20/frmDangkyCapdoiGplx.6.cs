@@ -33,9 +33,12 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER20
                     {
                         if (UpdateHocVien())
                         {
-                            // The result of the application update is not checked, so the service
-                            // and international rows are still written when it fails.
-                            UpdateHoSo();
+                            // When the application update fails (UpdateHoSo has already said
+                            // why), the service and international rows are not written.
+                            if (!UpdateHoSo())
+                            {
+                                return;
+                            }
 
                             #region Lưu thông tin chuyển phát nhanh
                             if (chkChuyenPhatNhanh.Checked)
@@ -52,7 +55,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER20
                                         CapNhat.DIEN_THOAI = txtChuyenPhatNhanh_DienThoai.Text.Trim();
                                         CapNhat.DIACHI = txtChuyenPhatNhanh_DiaChi.Text.Trim();
                                         // A null or non-DM_DVHCEntity value here throws, and the
-                                        // empty catch drops the delivery save without any message.
+                                        // catch reports the error to the user.
                                         CapNhat.MA_DVHC = ((txtChuyenPhatNhanh_DiaChiDVHC.Value) as DM_DVHCEntity).MaDV;
                                         _dbVpdkCtx.SubmitChanges();
                                     }
@@ -71,7 +74,10 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER20
                                         _dbVpdkCtx.SubmitChanges();
                                     }
                                 }
-                                catch { }
+                                catch (Exception exDv)
+                                {
+                                    Utils.ShowMessageBox(Utils.MessType.ERROR, exDv);
+                                }
                             }
                             else// không chuyển phát nhanh: xóa
                             {
@@ -243,7 +249,10 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER20
                         DichVuBuuChinhBO.UpdateTrangthaiXulyHosoDVCC3(ObjDvbc);
 
                     }
-                    catch { }
+                    catch (Exception exDvbc)
+                    {
+                        Utils.ShowMessageBox(Utils.MessType.ERROR, exDvbc);
+                    }
                     #endregion
                 }
             }
