@@ -200,9 +200,9 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER20
                 frmBaoCao frm = new frmBaoCao();
                 ReportDocument rpt = new ReportDocument();
                 {
-                    // The branch is chosen from the first grid row, not from the selected rows or
-                    // txtMaDK. An empty grid throws here and lands in the catch.
-                    string _madk = dgvsHoSo.Rows[0].Cells["MaDK"].Value.ToString();
+                    // The branch is chosen from txtMaDK when it is filled, otherwise from the
+                    // first selected row.
+                    string _madk = string.IsNullOrEmpty(txtMaDK.Text) ? dgvsHoSo.SelectedRows[0].Cells["MaDK"].Value.ToString() : txtMaDK.Text;
                     // Registration codes starting with "01" use the per-kind reports chosen below
                     // and print one code only. Any other code prints one report for every selected
                     // code.
@@ -319,13 +319,12 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER20
                 frm.Text = "In tờ khai";
                 ReportDocument rpt = new ReportDocument();
                 string strPath = @"\PM4\Reports\rptInToKhai.rpt";
-                // This reads SelectedRows[0] even when txtMaDK is filled. If no row is selected,
-                // it throws and the catch shows the error.
-                if (dgvsHoSo.SelectedRows[0].Cells["MaDK"].Value.ToString().StartsWith("01"))
+                // This reads txtMaDK when it is filled, otherwise the first selected row.
+                if ((string.IsNullOrEmpty(txtMaDK.Text) ? dgvsHoSo.SelectedRows[0].Cells["MaDK"].Value.ToString() : txtMaDK.Text).StartsWith("01"))
                 {
                         // For "01" codes the comma list is replaced by the bare code. That makes
                         // the check below false, so the dataset fill is skipped.
-                        _listMaDK = dgvsHoSo.SelectedRows[0].Cells["MaDK"].Value.ToString();
+                        _listMaDK = string.IsNullOrEmpty(txtMaDK.Text) ? dgvsHoSo.SelectedRows[0].Cells["MaDK"].Value.ToString() : txtMaDK.Text;
                         switch (TrichNgangBO.GetMaTrichNgang(_listMaDK))
                         {
                             case "Q":

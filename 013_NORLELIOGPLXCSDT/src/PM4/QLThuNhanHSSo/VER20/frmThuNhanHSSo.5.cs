@@ -35,10 +35,9 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER20
                 this.Cursor = Cursors.WaitCursor;
                 NORLELIO.GPLX.CSDT.Reports.frmBaoCao frm = new NORLELIO.GPLX.CSDT.Reports.frmBaoCao();
                 CrystalDecisions.CrystalReports.Engine.ReportDocument report = new CrystalDecisions.CrystalReports.Engine.ReportDocument();
-                // The template and the report path are chosen from the first row of the grid, not
-                // from the selected rows or the typed code. An empty grid throws here, and the
-                // catch below reports it.
-                var tmpMaDK = dgvsHoSo.Rows[0].Cells["MaDK"].Value.ToString();
+                // The template and the report path are chosen from the typed code, or else from
+                // the first selected row.
+                var tmpMaDK = string.IsNullOrEmpty(txtMaDK.Text) ? dgvsHoSo.SelectedRows[0].Cells["MaDK"].Value.ToString() : txtMaDK.Text;
                 if (!tmpMaDK.StartsWith("01"))
                 {
                     // Each side is wrapped in commas so that only a whole type code matches. For
@@ -165,13 +164,13 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER20
                 CrystalDecisions.CrystalReports.Engine.ReportDocument report = new CrystalDecisions.CrystalReports.Engine.ReportDocument();
                 string strFile = @"\PM4\Reports\rptInToKhai.rpt";
 
-                // The branch is chosen from the first selected row even when a code was typed.
-                // With no grid selection, this index throws and the outer catch shows the error.
-                if (dgvsHoSo.SelectedRows[0].Cells["MaDK"].Value.ToString().StartsWith("01"))
+                // The branch is chosen from the typed code, or else from the first selected row.
+                string strMaDKDau = string.IsNullOrEmpty(txtMaDK.Text) ? dgvsHoSo.SelectedRows[0].Cells["MaDK"].Value.ToString() : txtMaDK.Text;
+                if (strMaDKDau.StartsWith("01"))
                 {
                     // The comma list is replaced by one plain code. Because this value starts with
                     // "01", the dataset branch below is skipped.
-                    strMaDK = dgvsHoSo.SelectedRows[0].Cells["MaDK"].Value.ToString();
+                    strMaDK = strMaDKDau;
 
                     var strTrichNgang = TrichNgangBO.GetMaTrichNgang(strMaDK);
                     switch (strTrichNgang)
