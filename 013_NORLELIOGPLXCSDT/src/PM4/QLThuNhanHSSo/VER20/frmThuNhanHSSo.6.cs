@@ -208,7 +208,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER20
                         catch { }
 
                         btnThunhanAnhChukyNguoiLx.Visible = true;
-                        picAnhChuKy.Image = null;
+                        ClearDisplayAnhChuKy();
                         lblDuongDanAnhChuKy.Text = string.IsNullOrEmpty(nguoiLXhs.ANH_CHU_KY) ? string.Empty : nguoiLXhs.ANH_CHU_KY;
                         // An empty or stale stored path gives a warning that includes the path as
                         // stored.
