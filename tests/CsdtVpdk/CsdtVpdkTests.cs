@@ -16,7 +16,7 @@ namespace GPLX.Tests.CsdtVpdk
     /// <summary>
     /// 013's registration-office screens (PM4.Vpdk, and VER30's intake dialog) against the SQL Server stand-in
     /// (database GPLX_VPDK): the menu opening them, a renewal dossier saved through frmThuNhanHSSo's own
-    /// "Lưu thông tin" and found again by ucTimKiemHS, the VER30 dialogs (save; the Hà Nội one opening),
+    /// "Lưu thông tin" and found again by ucTimKiemHS, the VER30 dialogs (save; "Xem - Sửa"; the Hà Nội one opening),
     /// the delete that the search offers only for the statuses it checks, and the Excel list of the search.
     /// </summary>
     [Collection("SqlServer")]
@@ -210,6 +210,38 @@ namespace GPLX.Tests.CsdtVpdk
             string loi = string.Join(" | ", thongBao);
             Assert.True(loi.Length == 0, loi);
             Assert.Equal(1, soLoaiHS);
+        }
+
+        /// <summary>
+        /// "Xem - Sửa" in VER30's intake dialog on a dossier whose stored ward codes the catalogue no longer
+        /// has: the address boxes stay empty and the rest of the dossier still loads.
+        /// </summary>
+        [Fact]
+        public void FormVer30_XemSua_MaXaKhongConTrongDanhMuc_VanNapHoSo()
+        {
+            string maDK = HoSo("01");
+            // the held licence as this dialog stores it, and ward codes the catalogue does not have
+            Sql("UPDATE NguoiLX_HoSo SET SoGPLXDaCo = '790111222333', HangGPLXDaCo = 'B2', DonViCapGPLXDaCo = ' ', NoiCapGPLXDaCo = '', " +
+                "NgayCapGPLXDaCo = '20050601', NgayTTGPLXDaCo = '20050520', NgayHHGPLXDaCo = '20150601', NamcapLandau = '2005' WHERE MaDK = @p0", maDK);
+            Sql("UPDATE NguoiLX SET NoiTT_MaDVHC = '00000', NoiCT_MaDVHC = '00000' WHERE MaDK = @p0", maDK);
+            string namCapDau = null;
+            List<string> thongBao = DongThongBao(delegate
+            {
+                using (Form main = MainWindow())
+                {
+                    Form frm = new NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER30.frmThuNhanHSSo("tester");
+                    frm.Show(main);
+                    Application.DoEvents();
+                    // the row picked in the dialog's list, as a click on it keeps it
+                    frm.GetType().GetField("strMaDK", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(frm, maDK);
+                    frm.GetType().GetField("strSoHoSo", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(frm, "00001");
+                    Click(frm, "tbnEdit");
+                    namCapDau = Get<TextBox>(frm, "txtNamCapDau").Text;
+                    frm.Close();
+                }
+            });
+            Assert.True(thongBao.Count == 0, string.Join(" | ", thongBao));
+            Assert.Equal("2005", namCapDau);
         }
 
         [Theory]

@@ -379,17 +379,20 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo
                     //thường trú
                     DM_DVHCEntity eMadvhc = new DM_DVHCEntity();
                     // Permanent and current addresses each use their own stored code, unlike the
-                    // lookup path. These blocks have no local catch, so an empty search result
-                    // here ends the whole load at the outer handler.
+                    // lookup path. A code with no catalogue match leaves its box empty and the
+                    // rest of the dossier still loads.
                     if (eNguoiLX.NoiTT_MaDVQL.ToString().Length == 3)
                     {
                         IList<DM_DVHCEntity> lstNoiTT = DM_DVHCBO.Search_AuTo_TenDVHC(eNguoiLX.NoiTT_MaDVHC, eNguoiLX.NoiTT_MaDVQL);
                         atxMaNoiTT.DataSource = lstNoiTT;
                         atxMaNoiTT.DisplayMember = "TenDvhc";
                         atxMaNoiTT.ValueMember = "MaDvhc";
-                        eMadvhc = lstNoiTT[0];
-                        atxMaNoiTT.Value = eMadvhc;
-                        atxMaNoiTT.Text = eMadvhc.TenDvhc;
+                        if (lstNoiTT.Count > 0)
+                        {
+                            eMadvhc = lstNoiTT[0];
+                            atxMaNoiTT.Value = eMadvhc;
+                            atxMaNoiTT.Text = eMadvhc.TenDvhc;
+                        }
                     }
 
                     DM_DVHCEntity eMadvhc2 = new DM_DVHCEntity();
@@ -399,9 +402,12 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo
                         atxMaNoiCT.DataSource = lstNoiTT;
                         atxMaNoiCT.DisplayMember = "TenDvhc";
                         atxMaNoiCT.ValueMember = "MaDvhc";
-                        eMadvhc2 = lstNoiTT[0];
-                        atxMaNoiCT.Value = eMadvhc2;
-                        atxMaNoiCT.Text = eMadvhc2.TenDvhc;
+                        if (lstNoiTT.Count > 0)
+                        {
+                            eMadvhc2 = lstNoiTT[0];
+                            atxMaNoiCT.Value = eMadvhc2;
+                            atxMaNoiCT.Text = eMadvhc2.TenDvhc;
+                        }
                     }
                     txtNoiTT.Text = eNguoiLX.NoiTT;
                     txtNoiCT.Text = eNguoiLX.NoiCT;

@@ -357,17 +357,20 @@ namespace NORLELIO.GPLX.CSDT.PM4.Vpdk
                     {
                     }
                     var objMaTinh_N2 = new DM_DVHCEntity();
-                    // Unlike the lookup path, an empty address search here is not caught locally
-                    // and would end the load through the outer handler.
+                    // Unlike the lookup path, an empty address search here is not caught locally,
+                    // so it is tested: a code with no match leaves its box empty.
                     if (objNguoiLX.NoiTT_MaDVQL.ToString().Length == 3)
                     {
                         IList<DM_DVHCEntity> result_NoiTT = DM_DVHCBO.Search_AuTo_TenDVHC(objNguoiLX.NoiTT_MaDVHC, objNguoiLX.NoiTT_MaDVQL);
                         atxMaNoiTT.DataSource = result_NoiTT;
                         atxMaNoiTT.DisplayMember = "TenDvhc";
                         atxMaNoiTT.ValueMember = "MaDvhc";
-                        objMaTinh_N2 = result_NoiTT[0];
-                        atxMaNoiTT.Value = objMaTinh_N2;
-                        atxMaNoiTT.Text = objMaTinh_N2.TenDvhc;
+                        if (result_NoiTT.Count > 0)
+                        {
+                            objMaTinh_N2 = result_NoiTT[0];
+                            atxMaNoiTT.Value = objMaTinh_N2;
+                            atxMaNoiTT.Text = objMaTinh_N2.TenDvhc;
+                        }
                     }
                     var objMaTinh_N2CT = new DM_DVHCEntity();
                     if (objNguoiLX.NoiCT_MaDVQL.ToString().Length == 3)
@@ -376,9 +379,12 @@ namespace NORLELIO.GPLX.CSDT.PM4.Vpdk
                         atxMaNoiCT.DataSource = result_NoiCT;
                         atxMaNoiCT.DisplayMember = "TenDvhc";
                         atxMaNoiCT.ValueMember = "MaDvhc";
-                        objMaTinh_N2CT = result_NoiCT[0];
-                        atxMaNoiCT.Value = objMaTinh_N2CT;
-                        atxMaNoiCT.Text = objMaTinh_N2CT.TenDvhc;
+                        if (result_NoiCT.Count > 0)
+                        {
+                            objMaTinh_N2CT = result_NoiCT[0];
+                            atxMaNoiCT.Value = objMaTinh_N2CT;
+                            atxMaNoiCT.Text = objMaTinh_N2CT.TenDvhc;
+                        }
                     }
                     txtNoiTT.Text = objNguoiLX.NoiTT;
                     txtNoiCT.Text = objNguoiLX.NoiCT;

@@ -116,11 +116,14 @@ namespace NORLELIO.GPLX.CSDT.PM4.Vpdk
                         atxMaNoiTT.DataSource = lstDVHCTT;
                         atxMaNoiTT.DisplayMember = "TenDvhc";
                         atxMaNoiTT.ValueMember = "MaDvhc";
-                        // This takes the first search result, so the search must return at least
-                        // one row. An empty list throws and ends loading through the outer catch.
-                        _DVHCTT = lstDVHCTT[0];
-                        atxMaNoiTT.Value = _DVHCTT;
-                        atxMaNoiTT.Text = _DVHCTT.TenDvhc;
+                        // This takes the first search result. With none, the box stays empty and
+                        // loading goes on.
+                        if (lstDVHCTT.Count > 0)
+                        {
+                            _DVHCTT = lstDVHCTT[0];
+                            atxMaNoiTT.Value = _DVHCTT;
+                            atxMaNoiTT.Text = _DVHCTT.TenDvhc;
+                        }
                     }
 
                     // Nơi cư trú
@@ -132,11 +135,14 @@ namespace NORLELIO.GPLX.CSDT.PM4.Vpdk
                         atxMaNoiCT.DataSource = lstDVHCCT;
                         atxMaNoiCT.DisplayMember = "TenDvhc";
                         atxMaNoiCT.ValueMember = "MaDvhc";
-                        // As with the permanent address, the first result becomes the value, so an
-                        // empty search result ends loading here.
-                        _DVHCCT = lstDVHCCT[0];
-                        atxMaNoiCT.Value = _DVHCCT;
-                        atxMaNoiCT.Text = _DVHCCT.TenDvhc;
+                        // As with the permanent address, the first result becomes the value, and an
+                        // empty search result leaves the box empty.
+                        if (lstDVHCCT.Count > 0)
+                        {
+                            _DVHCCT = lstDVHCCT[0];
+                            atxMaNoiCT.Value = _DVHCCT;
+                            atxMaNoiCT.Text = _DVHCCT.TenDvhc;
+                        }
                     }
 
                     txtNoiTT.Text = _objNguoiLX.NoiTT;

@@ -120,9 +120,12 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER10
                         atxMaNoiTT.DataSource = dmDVHCsTT;
                         atxMaNoiTT.DisplayMember = "TenDvhc";
                         atxMaNoiTT.ValueMember = "MaDvhc";
-                        dmDVHC = dmDVHCsTT[0];
-                        atxMaNoiTT.Value = dmDVHC;
-                        atxMaNoiTT.Text = dmDVHC.TenDvhc;
+                        if (dmDVHCsTT.Count > 0)
+                        {
+                            dmDVHC = dmDVHCsTT[0];
+                            atxMaNoiTT.Value = dmDVHC;
+                            atxMaNoiTT.Text = dmDVHC.TenDvhc;
+                        }
                     }
 
                     // Dữ liệu chỗ ở hiện tại
@@ -132,9 +135,12 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER10
                         atxMaNoiCT.DataSource = dmDVHCsCT;
                         atxMaNoiCT.DisplayMember = "TenDvhc";
                         atxMaNoiCT.ValueMember = "MaDvhc";
-                        dmDVHC = dmDVHCsCT[0];
-                        atxMaNoiCT.Value = dmDVHC;
-                        atxMaNoiCT.Text = dmDVHC.TenDvhc;
+                        if (dmDVHCsCT.Count > 0)
+                        {
+                            dmDVHC = dmDVHCsCT[0];
+                            atxMaNoiCT.Value = dmDVHC;
+                            atxMaNoiCT.Text = dmDVHC.TenDvhc;
+                        }
                     }
 
                     txtNoiTT.Text = nguoiLX.NoiTT;

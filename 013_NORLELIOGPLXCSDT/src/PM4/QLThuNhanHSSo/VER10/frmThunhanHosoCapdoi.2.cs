@@ -118,9 +118,12 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER10
                         atxMaNoiTT.DataSource = arrMaNoiTT;
                         atxMaNoiTT.DisplayMember = "TenDvhc";
                         atxMaNoiTT.ValueMember = "MaDvhc";
-                        objMaNoiTT = arrMaNoiTT[0];
-                        atxMaNoiTT.Value = objMaNoiTT;
-                        atxMaNoiTT.Text = objMaNoiTT.TenDvhc;
+                        if (arrMaNoiTT.Count > 0)
+                        {
+                            objMaNoiTT = arrMaNoiTT[0];
+                            atxMaNoiTT.Value = objMaNoiTT;
+                            atxMaNoiTT.Text = objMaNoiTT.TenDvhc;
+                        }
                     }
                     #endregion
 
@@ -136,9 +139,12 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER10
                         atxMaNoiCT.DataSource = arrMaNoiCT;
                         atxMaNoiCT.DisplayMember = "TenDvhc";
                         atxMaNoiCT.ValueMember = "MaDvhc";
-                        objMaNoiCT = arrMaNoiCT[0];
-                        atxMaNoiCT.Value = objMaNoiCT;
-                        atxMaNoiCT.Text = objMaNoiCT.TenDvhc;
+                        if (arrMaNoiCT.Count > 0)
+                        {
+                            objMaNoiCT = arrMaNoiCT[0];
+                            atxMaNoiCT.Value = objMaNoiCT;
+                            atxMaNoiCT.Text = objMaNoiCT.TenDvhc;
+                        }
                     }
                     #endregion
 

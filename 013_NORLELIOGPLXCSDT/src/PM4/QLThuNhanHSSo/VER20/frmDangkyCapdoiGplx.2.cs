@@ -405,9 +405,8 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER20
 
                     //Noi thuong tru
                     DM_DVHCEntity dmDVHCEntity_DangKyHK = new DM_DVHCEntity();
-                    // Unlike the lookup path, this step has no inner catch. An empty result makes
-                    // element 0 throw, which reaches the outer handler, shows the message and ends
-                    // the load.
+                    // Unlike the lookup path, this step has no inner catch, so an empty result is
+                    // tested and leaves the picker empty.
                     if (nguoiLXEntity.NoiTT_MaDVQL.ToString().Length == 3)
                     {
                         IList<DM_DVHCEntity> _lstManoitt = DM_DVHCBO.Search_AuTo_TenDVHC(nguoiLXEntity.NoiTT_MaDVHC, nguoiLXEntity.NoiTT_MaDVQL);                        
@@ -417,9 +416,12 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER20
                         atxMaNoiTT.DisplayMember = "TenDvhc";
                         atxMaNoiTT.ValueMember = "MaDvhc";
 
-                        dmDVHCEntity_DangKyHK = _lstManoitt[0];                       
-                        atxMaNoiTT.Value = dmDVHCEntity_DangKyHK;
-                        atxMaNoiTT.Text = dmDVHCEntity_DangKyHK.TenDvhc;
+                        if (_lstManoitt.Count > 0)
+                        {
+                            dmDVHCEntity_DangKyHK = _lstManoitt[0];
+                            atxMaNoiTT.Value = dmDVHCEntity_DangKyHK;
+                            atxMaNoiTT.Text = dmDVHCEntity_DangKyHK.TenDvhc;
+                        }
                     }
 
                     DM_DVHCEntity dmDVHCEntity_CuTru = new DM_DVHCEntity();
@@ -432,9 +434,12 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER20
                         atxMaNoiCT.DisplayMember = "TenDvhc";
                         atxMaNoiCT.ValueMember = "MaDvhc";                        
 
-                        dmDVHCEntity_CuTru = _lstManoitt[0];                        
-                        atxMaNoiCT.Value = dmDVHCEntity_CuTru;
-                        atxMaNoiCT.Text = dmDVHCEntity_CuTru.TenDvhc;
+                        if (_lstManoitt.Count > 0)
+                        {
+                            dmDVHCEntity_CuTru = _lstManoitt[0];
+                            atxMaNoiCT.Value = dmDVHCEntity_CuTru;
+                            atxMaNoiCT.Text = dmDVHCEntity_CuTru.TenDvhc;
+                        }
                     }
 
                     txtNoiTT.Text = nguoiLXEntity.NoiTT;

@@ -390,17 +390,20 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER20
                     DM_DVHCEntity objDMDVHC_NoiTT = new DM_DVHCEntity();
                     IList<NORLELIO.GPLX.DAL.VPDK.Entities.DM_DVHCEntity> lstDVHC_TT;
                     // Residence and permanent-address pickers are filled separately here, each
-                    // from its own codes and only when its MaDVQL has three characters. There is
-                    // no local catch, so an empty match list ends the whole load at the [0] index.
+                    // from its own codes and only when its MaDVQL has three characters. An empty
+                    // match list leaves the picker empty and the load goes on.
                     if (objNguoiLX.NoiTT_MaDVQL.ToString().Length == 3)
                     {
                         lstDVHC_TT = NORLELIO.GPLX.BO.VPDK.DM_DVHCBO.Search_AuTo_TenDVHC(objNguoiLX.NoiTT_MaDVHC, objNguoiLX.NoiTT_MaDVQL);
                         atxMaNoiTT.DataSource = lstDVHC_TT;
                         atxMaNoiTT.DisplayMember = "TenDvhc";
                         atxMaNoiTT.ValueMember = "MaDvhc";
-                        objDMDVHC_NoiTT = lstDVHC_TT[0];
-                        atxMaNoiTT.Value = objDMDVHC_NoiTT;
-                        atxMaNoiTT.Text = objDMDVHC_NoiTT.TenDvhc;
+                        if (lstDVHC_TT.Count > 0)
+                        {
+                            objDMDVHC_NoiTT = lstDVHC_TT[0];
+                            atxMaNoiTT.Value = objDMDVHC_NoiTT;
+                            atxMaNoiTT.Text = objDMDVHC_NoiTT.TenDvhc;
+                        }
                     }
                     DM_DVHCEntity objDMDVHC_NoiCT = new DM_DVHCEntity();
                     IList<NORLELIO.GPLX.DAL.VPDK.Entities.DM_DVHCEntity> lstDVHC_CT;
@@ -410,9 +413,12 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER20
                         atxMaNoiCT.DataSource = lstDVHC_CT;
                         atxMaNoiCT.DisplayMember = "TenDvhc";
                         atxMaNoiCT.ValueMember = "MaDvhc";
-                        objDMDVHC_NoiCT = lstDVHC_CT[0];
-                        atxMaNoiCT.Value = objDMDVHC_NoiCT;
-                        atxMaNoiCT.Text = objDMDVHC_NoiCT.TenDvhc;
+                        if (lstDVHC_CT.Count > 0)
+                        {
+                            objDMDVHC_NoiCT = lstDVHC_CT[0];
+                            atxMaNoiCT.Value = objDMDVHC_NoiCT;
+                            atxMaNoiCT.Text = objDMDVHC_NoiCT.TenDvhc;
+                        }
                     }
 
                     txtNoiTT.Text = objNguoiLX.NoiTT;

@@ -97,9 +97,11 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER30 {
 
             // The first match is taken as the stored permanent residence and shown both as the
             // value and the text.
-            entDM_DVHC1 = listDMDVHC[0];
-            atxMaNoiTT.Value = entDM_DVHC1;
-            atxMaNoiTT.Text = entDM_DVHC1.TenDvhc;
+            if (listDMDVHC.Any()) {
+              entDM_DVHC1 = listDMDVHC[0];
+              atxMaNoiTT.Value = entDM_DVHC1;
+              atxMaNoiTT.Text = entDM_DVHC1.TenDvhc;
+            }
           }
 
           var entDM_DVHC2 = new DM_DVHCEntity();
@@ -111,9 +113,11 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER30 {
             atxMaNoiCT.DisplayMember = "TenDvhc";
             atxMaNoiCT.ValueMember = "MaDvhc";
 
-            entDM_DVHC2 = listDMDVHC[0];
-            atxMaNoiCT.Value = entDM_DVHC2;
-            atxMaNoiCT.Text = entDM_DVHC2.TenDvhc;
+            if (listDMDVHC.Any()) {
+              entDM_DVHC2 = listDMDVHC[0];
+              atxMaNoiCT.Value = entDM_DVHC2;
+              atxMaNoiCT.Text = entDM_DVHC2.TenDvhc;
+            }
           }
 
           txtNoiTT.Text = n.NoiTT;
