@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Globalization;
 using System.Windows.Forms;
 using NORLELIO.GPLX.Controls;
 using LORMETEC.GPLX.DAL.VPDK.DTO;
@@ -84,9 +85,8 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER30
                     }
                 }
                 // A domestic issuing unit and a foreign place of issue cannot both be set.
-                // SelectedValue is called with ToString without a null check, so a combo with no
-                // selection throws here and the catch reports failure.
-                if ((atxtGplxDaCoDonViCap.Value != null) && (!string.IsNullOrEmpty(cboGplxDaCoNoiCapNN.SelectedValue.ToString())))
+                // A combo with no selection counts as no foreign place of issue.
+                if ((atxtGplxDaCoDonViCap.Value != null) && (cboGplxDaCoNoiCapNN.SelectedValue != null) && (!string.IsNullOrEmpty(cboGplxDaCoNoiCapNN.SelectedValue.ToString())))
                 {
                     errNullGPLXHC.SetError(atxtGplxDaCoDonViCap, "Bạn chỉ được nhập một trong hai loại dữ liệu Đơn vị cấp (trong nước GPLX) hoặc Nơi cấp (nước ngoài cấp GPLX)");
                     errNullGPLXHC.SetError(cboGplxDaCoNoiCapNN, "Bạn chỉ được nhập một trong hai loại dữ liệu Đơn vị cấp (trong nước GPLX) hoặc Nơi cấp (nước ngoài cấp GPLX)");
@@ -258,6 +258,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER30
                 objNewGplxDaco.NoiCapGplxVN = sDonViCapGplx;
                 objNewGplxDaco.HangGplx = cboGplxDaCoHangGplx.SelectedValue.ToString();
                 objNewGplxDaco.NoiCapGplxNN = cboGplxDaCoNoiCapNN.SelectedValue == null ? "" : cboGplxDaCoNoiCapNN.SelectedValue.ToString();
+                objNewGplxDaco.NgayCap = dtpGplxDaCoNgayCap.GetDateTimeValue();
 
                 if (_lstGplxDaCos != null && _lstGplxDaCos.Count > 0)
                 {
@@ -437,9 +438,11 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER30
                     objNewGplxDaco.HangGplx = arHang[i];
                     objNewGplxDaco.NoiCapGplxVN = arSoDonvicap[i];
                     objNewGplxDaco.NoiCapGplxNN = arNoicapgplxnn[i];
-                    // The issue date is read into a local and never stored on the DTO, so unpacked
-                    // items carry no NgayCap.
+                    // The issue date is packed as yyyyMMdd; an empty slot leaves NgayCap unset.
                     sNgayCapItem = arNgayCap[i];
+                    DateTime dtNgayCapItem;
+                    if (DateTime.TryParseExact(sNgayCapItem, "yyyyMMdd", CultureInfo.InvariantCulture, DateTimeStyles.None, out dtNgayCapItem))
+                        objNewGplxDaco.NgayCap = dtNgayCapItem;
                     _lstGplxDaCos.Add(objNewGplxDaco);
                 }
             }
