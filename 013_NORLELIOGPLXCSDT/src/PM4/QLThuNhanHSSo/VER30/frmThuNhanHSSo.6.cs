@@ -231,9 +231,9 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER30
                 var viewer = new frmBaoCao();
                 CrystalDecisions.CrystalReports.Engine.ReportDocument myReport = new CrystalDecisions.CrystalReports.Engine.ReportDocument();
 
-                // The report family is chosen from the code in the grid's first row, not from the
-                // selected rows or the typed code.
-                string MaDangKyInGiayHen = dgvsHoSo.Rows[0].Cells["MaDK"].Value.ToString();
+                // The report family is chosen from the typed code, or from the first selected row
+                // when no code is typed.
+                string MaDangKyInGiayHen = string.IsNullOrEmpty(txtMaDK.Text) ? dgvsHoSo.SelectedRows[0].Cells["MaDK"].Value.ToString() : txtMaDK.Text;
 
                 // Codes starting with "01" use a separate family of slip reports chosen by
                 // GetMaTrichNgang. All other codes use the generic slip.
@@ -353,12 +353,13 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER30
 
                 string pathReport = @"\PM4\Reports\rptInToKhai.rpt";
 
-                // For codes starting with "01", the list is replaced by the bare code of the first
-                // selected row. That also keeps the dataset block below from running, because its
-                // guard tests the same prefix.
-                if (dgvsHoSo.SelectedRows[0].Cells["MaDK"].Value.ToString().StartsWith("01"))
+                // For codes starting with "01", the list is replaced by the bare typed code, or by
+                // the code of the first selected row when no code is typed. That also keeps the
+                // dataset block below from running, because its guard tests the same prefix.
+                string maDKDau = string.IsNullOrEmpty(txtMaDK.Text) ? dgvsHoSo.SelectedRows[0].Cells["MaDK"].Value.ToString() : txtMaDK.Text;
+                if (maDKDau.StartsWith("01"))
                 {
-                    listMaDK = dgvsHoSo.SelectedRows[0].Cells["MaDK"].Value.ToString();
+                    listMaDK = maDKDau;
                     switch (NORLELIO.GPLX.BO.JALTAVO.TrichNgangBO.GetMaTrichNgang(listMaDK))
                     {
                         case "Q":
