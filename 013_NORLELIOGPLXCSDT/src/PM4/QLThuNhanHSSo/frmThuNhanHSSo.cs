@@ -20,8 +20,8 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo
         /// <summary>
         /// Fills the form from a looked-up licence record. It tries _ObjTraCuuCapDoiSo first and
         /// uses _ObjTraCuuCapDoiTw only when the first is null; when both are null, only the
-        /// cleared form from NhapMoiHS remains. Any exception is swallowed here, so a failure
-        /// part-way leaves the controls filled up to that point with no message.
+        /// cleared form from NhapMoiHS remains. An exception is shown in a message box, and the
+        /// controls stay filled up to the point of failure.
         /// </summary>
         private void LoadDuLieuMacDinhGPLXHC()
         {
@@ -283,9 +283,9 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo
                     #endregion
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                MessageBox.Show(ex.Message, "Thông báo lỗi!", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 

@@ -630,9 +630,9 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo
 
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                MessageBox.Show(ex.Message, "Thông báo lỗi!", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 

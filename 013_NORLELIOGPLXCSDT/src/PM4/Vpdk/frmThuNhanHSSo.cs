@@ -266,7 +266,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.Vpdk
             }
             catch (Exception ex)
             {
-
+                MessageBox.Show(ex.Message, "Thông báo lỗi!", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 

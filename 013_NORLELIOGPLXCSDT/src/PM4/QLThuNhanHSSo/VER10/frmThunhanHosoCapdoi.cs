@@ -617,8 +617,9 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER10
                     dtpNgayHetHanGPLXHCarr.Value = (!objTraCuuCapDoiTw.NgayHHGPLX.HasValue) ? DateTime.MinValue : objTraCuuCapDoiTw.NgayHHGPLX.Value;
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, "Thông báo lỗi!", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }        
     }

@@ -40,9 +40,8 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER20
         #region LoadDuLieu
         /// <summary>
         /// Fills the form from whichever licence lookup result is set, checking objTraCuuCapDoiSo
-        /// first; objTraCuuCapDoiTw is read only when the first is null. Every failure inside is
-        /// swallowed by the outer catch, so a fault part-way leaves the form partly filled with no
-        /// message.
+        /// first; objTraCuuCapDoiTw is read only when the first is null. A failure not caught
+        /// inside is shown by the outer catch, and the form stays partly filled.
         /// </summary>
         private void LoadDuLieuMacDinhGPLXHC()
         {
@@ -95,7 +94,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER20
                     {
                         // Length is measured before Trim, so a padded 8-digit value of length 9
                         // falls through to MinValue. A malformed value of the right length throws
-                        // from ParseExact, which the outer catch ends silently.
+                        // from ParseExact, which the outer catch reports.
                         if (objTraCuuCapDoiSo.NgaySinh.Length == 4)
                         {
                             sNgaySinh = objTraCuuCapDoiSo.NgaySinh + "1231";
@@ -303,6 +302,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER20
             }
             catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, "Thông báo lỗi!", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
         #endregion

@@ -335,7 +335,9 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER30
                 #endregion
             }
             catch (Exception oEx)
-            { }
+            {
+                MessageBox.Show(oEx.Message);
+            }
         }
     }
 }
