@@ -171,13 +171,20 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo
 				if (grbKySH.Enabled)
 				{
 					obj.MaKySH = cboMaKySH.SelectedValue == null ? null : cboMaKySH.SelectedValue.ToString();
-					// Retraining content codes: both theory and practice give 3, theory only gives
-					// 2, practice only gives 7. With neither ticked, NoiDungSH is not set.
-					if (chkSHLyThuyet.Checked && chkSHThucHanh.Checked)
+					// Retraining content codes, the road test box counting as in UpdateHoSo: all
+					// three give 4, theory and practice 3, theory only 2, practice and road 5, road
+					// only 6, practice only 7. Any other mix leaves NoiDungSH not set.
+					if (chkSHLyThuyet.Checked && chkSHThucHanh.Checked && chkSathachDuong.Checked)
+						obj.NoiDungSH = 4;
+					else if (chkSHLyThuyet.Checked && chkSHThucHanh.Checked && !chkSathachDuong.Checked)
 						obj.NoiDungSH = 3;
-					else if (chkSHLyThuyet.Checked && !chkSHThucHanh.Checked)
+					else if (chkSHLyThuyet.Checked && !chkSHThucHanh.Checked && !chkSathachDuong.Checked)
 						obj.NoiDungSH = 2;
-					else if (!chkSHLyThuyet.Checked && chkSHThucHanh.Checked)
+					else if (!chkSHLyThuyet.Checked && chkSHThucHanh.Checked && chkSathachDuong.Checked)
+						obj.NoiDungSH = 5;
+					else if (!chkSHLyThuyet.Checked && !chkSHThucHanh.Checked && chkSathachDuong.Checked)
+						obj.NoiDungSH = 6;
+					else if (!chkSHLyThuyet.Checked && chkSHThucHanh.Checked && !chkSathachDuong.Checked)
 						obj.NoiDungSH = 7;
 				}
 				obj.HangGPLX = cboHangGPLX.SelectedValue == null ? null : cboHangGPLX.SelectedValue.ToString();

@@ -90,20 +90,33 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo
                 nguoiLX_HoSoEntity.MucDichCapDoi = String.IsNullOrEmpty(txtMucDich.Text.Trim()) ? null : txtMucDich.Text.Trim();
                 nguoiLX_HoSoEntity.GhiChu = String.IsNullOrEmpty(txtGhiChu.Text.Trim()) ? null : txtGhiChu.Text.Trim();
                 #region Kiểm tra các loại nội dung sát hạch đăng ký
-                // NoiDungSH is set only while grbKySH is enabled. On insert, both ticks give 3,
-                // theory only gives 2 and practical only gives 7. With neither ticked, the value
-                // left by the entity constructor is kept.
+                // NoiDungSH is set only while grbKySH is enabled. The road-test tick counts as in
+                // UpdateHoSo: all three give 4, theory only 2, theory and practical 3, practical
+                // and road 5, road only 6, practical only 7. Any other mix, such as nothing
+                // ticked, keeps the value left by the entity constructor.
                 if (grbKySH.Enabled)
                 {
-                    if (chkSHLyThuyet.Checked && chkSHThucHanh.Checked)
+                    if (chkSHLyThuyet.Checked && chkSHThucHanh.Checked && chkSathachDuong.Checked)
+                    {
+                        nguoiLX_HoSoEntity.NoiDungSH = 4;
+                    }
+                    else if (chkSHLyThuyet.Checked && chkSHThucHanh.Checked && chkSathachDuong.Checked == false)
                     {
                         nguoiLX_HoSoEntity.NoiDungSH = 3;
                     }
-                    else if (chkSHLyThuyet.Checked && chkSHThucHanh.Checked == false)
+                    else if (chkSHLyThuyet.Checked && chkSHThucHanh.Checked == false && chkSathachDuong.Checked == false)
                     {
                         nguoiLX_HoSoEntity.NoiDungSH = 2;
                     }
-                    else if (chkSHLyThuyet.Checked == false && chkSHThucHanh.Checked)
+                    else if (chkSHLyThuyet.Checked == false && chkSHThucHanh.Checked && chkSathachDuong.Checked)
+                    {
+                        nguoiLX_HoSoEntity.NoiDungSH = 5;
+                    }
+                    else if (chkSHLyThuyet.Checked == false && chkSHThucHanh.Checked == false && chkSathachDuong.Checked)
+                    {
+                        nguoiLX_HoSoEntity.NoiDungSH = 6;
+                    }
+                    else if (chkSHLyThuyet.Checked == false && chkSHThucHanh.Checked && chkSathachDuong.Checked == false)
                     {
                         nguoiLX_HoSoEntity.NoiDungSH = 7;
                     }
@@ -361,7 +374,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo
                 #region Kiểm tra các loại nội dung sát hạch đăng ký
                 if (grbKySH.Enabled)
                 {
-                    // On update the road-test tick is also checked. Theory, practical and road
+                    // As on insert, the road-test tick is also checked. Theory, practical and road
                     // give 4; theory only 2; theory and practical 3; practical and road 5; road
                     // only 6; practical only 7. Theory with road but without practical, or nothing
                     // ticked, matches no branch, so the value loaded from the database is kept.

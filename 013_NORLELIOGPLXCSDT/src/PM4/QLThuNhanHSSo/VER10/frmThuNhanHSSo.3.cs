@@ -103,17 +103,30 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER10
                 if (grbKySH.Enabled)
                 {
                     _hs.MaKySH = cboMaKySH.SelectedValue == null ? null : cboMaKySH.SelectedValue.ToString();
-                    // NoiDungSH takes 3 for theory and practice, 2 for theory only and 7 for
-                    // practice only. With neither box ticked it is left unassigned.
-                    if (chkSHLyThuyet.Checked & chkSHThucHanh.Checked)
+                    // The road test box counts as in UpdateHoSo: NoiDungSH takes 4 for all three,
+                    // 3 for theory and practice, 2 for theory only, 5 for practice and road, 6 for
+                    // road only and 7 for practice only. Any other mix leaves it unassigned.
+                    if (chkSHLyThuyet.Checked & chkSHThucHanh.Checked & chkSathachDuong.Checked)
+                    {
+                        _hs.NoiDungSH = 4;
+                    }
+                    else if (chkSHLyThuyet.Checked & chkSHThucHanh.Checked & !chkSathachDuong.Checked)
                     {
                         _hs.NoiDungSH = 3;
                     }
-                    else if (chkSHLyThuyet.Checked & !chkSHThucHanh.Checked)
+                    else if (chkSHLyThuyet.Checked & !chkSHThucHanh.Checked & !chkSathachDuong.Checked)
                     {
                         _hs.NoiDungSH = 2;
                     }
-                    else if (!chkSHLyThuyet.Checked & chkSHThucHanh.Checked)
+                    else if (!chkSHLyThuyet.Checked & chkSHThucHanh.Checked & chkSathachDuong.Checked)
+                    {
+                        _hs.NoiDungSH = 5;
+                    }
+                    else if (!chkSHLyThuyet.Checked & !chkSHThucHanh.Checked & chkSathachDuong.Checked)
+                    {
+                        _hs.NoiDungSH = 6;
+                    }
+                    else if (!chkSHLyThuyet.Checked & chkSHThucHanh.Checked & !chkSathachDuong.Checked)
                     {
                         _hs.NoiDungSH = 7;
                     }

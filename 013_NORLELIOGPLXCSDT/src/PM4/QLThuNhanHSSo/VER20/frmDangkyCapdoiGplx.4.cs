@@ -193,17 +193,30 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER20
                 if (this.grbKySH.Enabled)
                 {
                     objADD.MaKySH = this.cboMaKySH.SelectedValue == null ? null : cboMaKySH.SelectedValue.ToString();
-                    // When neither test part is ticked, NoiDungSH is not assigned here. It is also
-                    // not assigned when the test group is disabled.
-                    if (this.chkSHLyThuyet.Checked && this.chkSHThucHanh.Checked)
+                    // The road test box counts as in UpdateHoSo. With a combination not listed,
+                    // such as nothing ticked, NoiDungSH is not assigned here. It is also not
+                    // assigned when the test group is disabled.
+                    if (this.chkSHLyThuyet.Checked && this.chkSHThucHanh.Checked && this.chkSathachDuong.Checked)
+                    {
+                        objADD.NoiDungSH = 4;
+                    }
+                    else if (this.chkSHLyThuyet.Checked && this.chkSHThucHanh.Checked && !this.chkSathachDuong.Checked)
                     {
                         objADD.NoiDungSH = 3; // sát hạch lý thuyết và thực hành
                     }
-                    else if (this.chkSHLyThuyet.Checked && !this.chkSHThucHanh.Checked)
+                    else if (this.chkSHLyThuyet.Checked && !this.chkSHThucHanh.Checked && !this.chkSathachDuong.Checked)
                     {
                         objADD.NoiDungSH = 2; // sát hạch lý thuyết
                     }
-                    else if (!this.chkSHLyThuyet.Checked && this.chkSHThucHanh.Checked)
+                    else if (!this.chkSHLyThuyet.Checked && this.chkSHThucHanh.Checked && this.chkSathachDuong.Checked)
+                    {
+                        objADD.NoiDungSH = 5;
+                    }
+                    else if (!this.chkSHLyThuyet.Checked && !this.chkSHThucHanh.Checked && this.chkSathachDuong.Checked)
+                    {
+                        objADD.NoiDungSH = 6;
+                    }
+                    else if (!this.chkSHLyThuyet.Checked && this.chkSHThucHanh.Checked && !this.chkSathachDuong.Checked)
                     {
                         // Practical test only.
                         objADD.NoiDungSH = 7;

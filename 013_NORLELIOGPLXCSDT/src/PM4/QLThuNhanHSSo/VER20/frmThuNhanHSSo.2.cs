@@ -187,18 +187,31 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER20
                 if (grbKySH.Enabled)
                 {
                     objHoSo.MaKySH = cboMaKySH.SelectedValue == null ? null : cboMaKySH.SelectedValue.ToString();
-                    // Theory plus practical maps to 3, theory only to 2, practical only to 7. With
-                    // neither box ticked, NoiDungSH is left at whatever value the entity starts
-                    // with.
-                    if (chkSHLyThuyet.Checked & chkSHThucHanh.Checked)
+                    // The road test box counts as in UpdateHoSo: all three map to 4, theory plus
+                    // practical to 3, theory only to 2, practical and road to 5, road only to 6,
+                    // practical only to 7. Any other mix leaves NoiDungSH at whatever value the
+                    // entity starts with.
+                    if (chkSHLyThuyet.Checked & chkSHThucHanh.Checked & chkSathachDuong.Checked)
+                    {
+                        objHoSo.NoiDungSH = 4;
+                    }
+                    else if (chkSHLyThuyet.Checked & chkSHThucHanh.Checked & !chkSathachDuong.Checked)
                     {
                         objHoSo.NoiDungSH = 3;
                     }
-                    else if (chkSHLyThuyet.Checked & !chkSHThucHanh.Checked)
+                    else if (chkSHLyThuyet.Checked & !chkSHThucHanh.Checked & !chkSathachDuong.Checked)
                     {
                         objHoSo.NoiDungSH = 2;
                     }
-                    else if (!chkSHLyThuyet.Checked & chkSHThucHanh.Checked)
+                    else if (!chkSHLyThuyet.Checked & chkSHThucHanh.Checked & chkSathachDuong.Checked)
+                    {
+                        objHoSo.NoiDungSH = 5;
+                    }
+                    else if (!chkSHLyThuyet.Checked & !chkSHThucHanh.Checked & chkSathachDuong.Checked)
+                    {
+                        objHoSo.NoiDungSH = 6;
+                    }
+                    else if (!chkSHLyThuyet.Checked & chkSHThucHanh.Checked & !chkSathachDuong.Checked)
                     {
                         objHoSo.NoiDungSH = 7;
                     }

@@ -86,17 +86,20 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER30
                 hosoEntity.GhiChu = String.IsNullOrEmpty(txtGhiChu.Text.Trim()) ? null : txtGhiChu.Text.Trim();
                 if (grbKySH.Enabled)
                 {
-                    // Theory and practice together give 3, theory alone gives 2, practice alone
-                    // gives 7. With neither ticked, NoiDungSH is left at the entity's default
-                    // value.
-                    if (chkSHLyThuyet.Checked && chkSHThucHanh.Checked )
+                    // The road test box is checked here as in the update path. Combinations not
+                    // listed leave NoiDungSH at the entity's default value.
+                    if (chkSHLyThuyet.Checked && chkSHThucHanh.Checked && chkSathachDuong.Checked)
+                        hosoEntity.NoiDungSH = 4;
+                    else if (chkSHLyThuyet.Checked && !chkSHThucHanh.Checked && !chkSathachDuong.Checked)
+                        hosoEntity.NoiDungSH = 2;
+                    else if (chkSHLyThuyet.Checked && chkSHThucHanh.Checked && !chkSathachDuong.Checked)
                         hosoEntity.NoiDungSH = 3;
-                    else
-                        if (chkSHLyThuyet.Checked  && !chkSHThucHanh.Checked)
-                            hosoEntity.NoiDungSH = 2;
-                        else
-                            if (!chkSHLyThuyet.Checked  && chkSHThucHanh.Checked)
-                                hosoEntity.NoiDungSH = 7;
+                    else if (!chkSHLyThuyet.Checked && chkSHThucHanh.Checked && chkSathachDuong.Checked)
+                        hosoEntity.NoiDungSH = 5;
+                    else if (!chkSHLyThuyet.Checked && !chkSHThucHanh.Checked && chkSathachDuong.Checked)
+                        hosoEntity.NoiDungSH = 6;
+                    else if (!chkSHLyThuyet.Checked && chkSHThucHanh.Checked && !chkSathachDuong.Checked)
+                        hosoEntity.NoiDungSH = 7;
                 }
                 hosoEntity.HangGPLX = cboHangGPLX.SelectedValue == null ? null : cboHangGPLX.SelectedValue.ToString();
                 hosoEntity.NgayHenTra = dtpNgayTraGPLXDukien.GetDateTimeNullableValue();
@@ -329,9 +332,9 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER30
 
                 if (grbKySH.Enabled)
                 {
-                    // Unlike the insert path, this one also checks the road test box. Combinations
-                    // not listed, such as theory plus road test without practice, or nothing
-                    // ticked, leave NoiDungSH as it was loaded from the record.
+                    // As in the insert path, the road test box is checked too. Combinations not
+                    // listed, such as theory plus road test without practice, or nothing ticked,
+                    // leave NoiDungSH as it was loaded from the record.
                     if (chkSHLyThuyet.Checked && chkSHThucHanh.Checked && chkSathachDuong.Checked)
                     {
                         hosoEntity.NoiDungSH = 4;
