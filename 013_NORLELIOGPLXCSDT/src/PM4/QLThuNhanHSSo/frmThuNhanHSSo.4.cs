@@ -487,7 +487,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo
         }
         /// <summary>
         /// Returns false as soon as an existing licence's class maps, through its catalogue GhiChu,
-        /// to a list that contains the requested class. The match is a plain substring test on a
+        /// to a list that contains the requested class. The class must equal one entry of the
         /// comma-joined list. On that match, dtNgayTT_CapDoi is set from the licence's
         /// NgayTrungTuyen. With no match, or on any exception, for example a null NgayTrungTuyen or
         /// an empty list, it returns true.
@@ -513,7 +513,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo
 
                     if (cboHangGPLX.SelectedValue != null)
                     {
-                        if (sDM_HangNotInGPLX.Contains(cboHangGPLX.SelectedValue.ToString()))
+                        if (Array.Exists(sDM_HangNotInGPLX.Split(','), h => h.Trim() == cboHangGPLX.SelectedValue.ToString()))
                         {
                             is_hang_gplx_hientai_du_tuoi = false;
                             dtNgayTT_CapDoi = (DateTime)bo.NgayTrungTuyen;

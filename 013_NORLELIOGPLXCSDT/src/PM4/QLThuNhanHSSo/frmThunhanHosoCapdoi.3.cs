@@ -241,10 +241,9 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo
                             break;
                         }
                     }
-                    // The check is a substring test on the comma-joined codes of every licence
-                    // seen so far, so a selected code that is contained in a longer code also
-                    // matches.
-                    if (cboHangGPLX.SelectedValue != null && strMaHangGPLXHC.Contains(cboHangGPLX.SelectedValue.ToString()))
+                    // The selected code must equal one entry of the comma-joined codes of every
+                    // licence seen so far.
+                    if (cboHangGPLX.SelectedValue != null && Array.Exists(strMaHangGPLXHC.Split(','), h => h.Trim() == cboHangGPLX.SelectedValue.ToString()))
                     {
                         bResult = false;
                         // Throws if NgayTrungTuyen is null; the catch then reports that no licence
@@ -494,11 +493,16 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo
                 dgvsHoSo.AutoGenerateColumns = false;
 
                 // With no rows the grid is still bound to the empty list so old rows are cleared,
-                // but the page label and paging buttons keep their previous state.
+                // and the counts, page label, selected codes and paging buttons are reset.
                 if (lstHocViens.Count == 0)
                 {
                     dgvsHoSo.DataSource = lstHocViens;
-                    return;
+                    _iRowsCount = 0;
+                    _iPageCount = 0;
+                    lblTongSoBanGhi.Text = @"Số HS chưa cập nhật ảnh/ Tổng: 0/0";
+                    txtTrang.Text = string.Empty;
+                    strMaDK = string.Empty;
+                    strSoHoSo = string.Empty;
                 }
                 else
                 {

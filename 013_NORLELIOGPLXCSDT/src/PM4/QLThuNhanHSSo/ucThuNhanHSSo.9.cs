@@ -330,16 +330,27 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo
                     Convert.ToDateTime(row.NgayNhanHSo, DateInfo);
                 }
                 this.dgvsHoSo.AutoGenerateColumns = false;
+                // An empty page clears the grid, resets the counts, page label, selected codes and
+                // forward buttons, and returns.
                 if (dt.Count == 0)
                 {
                     this.dgvsHoSo.DataSource = dt;
+                    _iRowsCount = 0;
+                    _iPageCount = 0;
+                    lblTongSoBanGhi.Text = "Số HS chưa cập nhật ảnh/ Tổng: 0/0";
+                    txtTrang.Text = string.Empty;
+                    strMaDK = string.Empty;
+                    strSoHoSo = string.Empty;
+                    btnFist.Enabled = _iSelectedPage > 1;
+                    btnPre.Enabled = _iSelectedPage > 1;
+                    btnNext.Enabled = false;
+                    btnLast.Enabled = false;
                     return;
                 }
                 this.dgvsHoSo.DataSource = dt;
 
                 // TotalNumber on the first row holds the total across all pages, not just this
-                // page. The row count and page count are only recalculated when the page has rows.
-                // On an empty page the earlier return leaves them as they were.
+                // page.
                 _iRowsCount = dt.Count == 0 ? 0 : int.Parse(dt[0].TotalNumber.ToString());
 
                 lblTongSoBanGhi.Text = "Số HS chưa cập nhật ảnh/ Tổng: " + dt[0].SoBanGhiChuaNhanAnh + "/" + _iRowsCount.ToString();

@@ -443,13 +443,13 @@ namespace NORLELIO.GPLX.CSDT.PM4.Vpdk
                         {
                             // The text builds up across licences and is never reset. A later
                             // licence can therefore match through an earlier licence's notes, but
-                            // the date is still taken from the later one. Contains is a substring
-                            // test, so a class such as "B1" also matches "B11".
+                            // the date is still taken from the later one. Entries are matched
+                            // whole, so a class such as "B1" does not match "B11".
                             sHangGPLX_Canthi += hang.GhiChu + ",";
                             break;
                         }
                     }
-                    if (cboHangGPLX.SelectedValue != null && sHangGPLX_Canthi.Contains(cboHangGPLX.SelectedValue.ToString()))
+                    if (cboHangGPLX.SelectedValue != null && Array.Exists(sHangGPLX_Canthi.Split(','), h => h.Trim() == cboHangGPLX.SelectedValue.ToString()))
                     {
                         kq = false;
                         // A date that is not in yyyy-MM-dd format throws, and the method returns

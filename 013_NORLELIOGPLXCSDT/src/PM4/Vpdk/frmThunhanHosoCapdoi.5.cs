@@ -229,8 +229,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.Vpdk
         /// <summary>
         /// Returns false when one of the applicant's existing licences allows the class selected in
         /// cboHangGPLX, and true otherwise or on error. The GhiChu values of matched classes are
-        /// collected comma-separated and searched with Contains, so a class code is matched as a
-        /// substring of that list.
+        /// collected comma-separated, and the class code must equal one entry of that list.
         /// </summary>
         private bool CheckGPLXHC()
         {
@@ -252,7 +251,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.Vpdk
                             break;
                         }
                     }
-                    if (cboHangGPLX.SelectedValue != null && sLyThuyet.Contains(cboHangGPLX.SelectedValue.ToString()))
+                    if (cboHangGPLX.SelectedValue != null && Array.Exists(sLyThuyet.Split(','), h => h.Trim() == cboHangGPLX.SelectedValue.ToString()))
                     {
                         bRet = false;
                         // The pass date of the first licence that covers the class is kept in
@@ -492,11 +491,21 @@ namespace NORLELIO.GPLX.CSDT.PM4.Vpdk
                     Convert.ToDateTime(item.NgayNhanHSo, dateInfo);
                 }
                 dgvsHoSo.AutoGenerateColumns = false;
-                // When the page is empty the grid is cleared and returns early, so the counters,
-                // the page label and the buttons keep their earlier values.
+                // When the page is empty the grid is cleared, the counters, the page label, the
+                // selected codes and the forward buttons are reset, and it returns early.
                 if (lstGiaypheps.Count == 0)
                 {
                     dgvsHoSo.DataSource = lstGiaypheps;
+                    _iRowsCount = 0;
+                    _iPageCount = 0;
+                    lblTongSoBanGhi.Text = "Số HS chưa cập nhật ảnh/ Tổng: 0/0";
+                    txtTrang.Text = string.Empty;
+                    strMaDK = string.Empty;
+                    strSoHoSo = string.Empty;
+                    btnFist.Enabled = (_iSelectedPage > 1);
+                    btnPre.Enabled = (_iSelectedPage > 1);
+                    btnNext.Enabled = false;
+                    btnLast.Enabled = false;
                     return;
                 }
                 dgvsHoSo.DataSource = lstGiaypheps;

@@ -444,9 +444,9 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER10
 
         /// <summary>
         /// Returns false only when the text collected from the catalogue notes of the existing
-        /// licence classes contains the selected class. The text accumulates across licences. A
-        /// null selection, a null licence list or any exception gives true, which means not
-        /// covered.
+        /// licence classes lists the selected class as one of its comma-separated entries. The text
+        /// accumulates across licences. A null selection, a null licence list or any exception
+        /// gives true, which means not covered.
         /// </summary>
         private bool CheckGPLXHC()
         {
@@ -464,7 +464,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER10
                             break;
                         }
                     }
-                    if (cboHangGPLX.SelectedValue != null && s.Contains(cboHangGPLX.SelectedValue.ToString()))
+                    if (cboHangGPLX.SelectedValue != null && Array.Exists(s.Split(','), h => h.Trim() == cboHangGPLX.SelectedValue.ToString()))
                     {
                         bl = false;
                         break;

@@ -255,9 +255,8 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER10
                         }
                     }
 
-                    // This is a substring test on the comma-joined list, not an exact match of one
-                    // item.
-                    if (cboHangGPLX.SelectedValue != null && lstgplx.Contains(cboHangGPLX.SelectedValue.ToString())) 
+                    // The class must equal one item of the comma-joined list.
+                    if (cboHangGPLX.SelectedValue != null && Array.Exists(lstgplx.Split(','), h => h.Trim() == cboHangGPLX.SelectedValue.ToString())) 
                     {
                         ret = false;
                         // Side effect: keeps the pass date of the first licence that covers the

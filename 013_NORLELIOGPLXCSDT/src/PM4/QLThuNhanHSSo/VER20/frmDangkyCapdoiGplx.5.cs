@@ -473,14 +473,12 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER20
                         if (gplxHc.HangGPLXHC == hangGplx.MaHang)
                         {
                             // Each GhiChu of a matching class is appended with a trailing comma,
-                            // and the wanted class is tested with Contains on this accumulated
-                            // text, so a class code that appears inside a longer listed code also
-                            // counts as covered.
+                            // and the wanted class must equal one entry of this accumulated text.
                             strHangHienCo = strHangHienCo + hangGplx.GhiChu + ",";
                             break;
                         }
                     }
-                    if (cboHangGPLX.SelectedValue != null && strHangHienCo.Contains(cboHangGPLX.SelectedValue.ToString()))
+                    if (cboHangGPLX.SelectedValue != null && Array.Exists(strHangHienCo.Split(','), h => h.Trim() == cboHangGPLX.SelectedValue.ToString()))
                     {
                         bRet = false;
                         // Only the first existing licence whose accumulated classes cover the

@@ -500,13 +500,13 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER20
                         {
                             // strHang builds up across licences, so a match can come from a
                             // licence checked earlier. The date taken, however, is from the
-                            // licence where the loop stops. Contains is a substring test on the
+                            // licence where the loop stops. The class must equal one entry of the
                             // joined text.
                             strHang = strHang + item1.GhiChu + ",";
                             break;
                         }
                     }
-                    if (cboHangGPLX.SelectedValue != null && strHang.Contains(cboHangGPLX.SelectedValue.ToString()))
+                    if (cboHangGPLX.SelectedValue != null && Array.Exists(strHang.Split(','), h => h.Trim() == cboHangGPLX.SelectedValue.ToString()))
                     {
                         result = false;
                         // If NgayTrungTuyen is null, .Value throws, and the catch returns true,

@@ -361,9 +361,20 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER20
                     Convert.ToDateTime(item.NgayNhanHSo, dateFormat);
                 }
                 dgvsHoSo.AutoGenerateColumns = false;
+                // An empty result clears the grid, resets the totals, page label, selected codes
+                // and paging buttons, and returns.
                 if (ds.Count == 0)
                 {
                     dgvsHoSo.DataSource = ds;
+                    _iRowsCount = 0;
+                    _iPageCount = 0;
+                    lblTongSoBanGhi.Text = "Số HS chưa cập nhật ảnh/ Tổng: 0/0";
+                    txtTrang.Text = string.Empty;
+                    strMaDK = strSoHoSo = string.Empty;
+                    btnFist.Enabled = _iSelectedPage > 1;
+                    btnPre.Enabled = _iSelectedPage > 1;
+                    btnNext.Enabled = false;
+                    btnLast.Enabled = false;
                     return;
                 }
                 else

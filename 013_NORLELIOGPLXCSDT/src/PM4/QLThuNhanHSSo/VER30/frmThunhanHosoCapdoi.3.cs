@@ -240,7 +240,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER30
 							break;
 						}
 					}
-					if (cboHangGPLX.SelectedValue != null && hangTrichNgang.Contains(cboHangGPLX.SelectedValue.ToString()))
+					if (cboHangGPLX.SelectedValue != null && Array.Exists(hangTrichNgang.Split(','), h => h.Trim() == cboHangGPLX.SelectedValue.ToString()))
 					{
 						isUpdateEnabled = false;
 						dtNgayTT_CapDoi = (DateTime)entity.NgayTrungTuyen;
@@ -485,7 +485,12 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER30
 				if (_SearchResult.Count == 0)
 				{
 					this.dgvsHoSo.DataSource = _SearchResult;
-					return;
+					this._iRowsCount = 0;
+					this._iPageCount = 0;
+					lblTongSoBanGhi.Text = "Số HS chưa cập nhật ảnh/ Tổng: 0/0";
+					this.txtTrang.Text = string.Empty;
+					strMaDK = string.Empty;
+					strSoHoSo = string.Empty;
 				}
 				else
 				{
