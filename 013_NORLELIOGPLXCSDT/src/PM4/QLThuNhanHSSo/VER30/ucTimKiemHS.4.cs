@@ -292,9 +292,10 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER30
             {
                 if (_threadSenData != null)
                 {
-                    // Only a thread in the Running state is aborted. A thread sleeping between
-                    // syncs is in WaitSleepJoin, so it is left running.
-                    if (_threadSenData.ThreadState == System.Threading.ThreadState.Running)
+                    // Every tab's closing comes here, and only the tab showing is closed, so the
+                    // thread is stopped only when this screen is the one showing. Then any thread
+                    // that is still alive is aborted, including one sleeping between syncs.
+                    if (_threadSenData.IsAlive && Visible)
                     {
                         _threadSenData.Abort();
                     }
