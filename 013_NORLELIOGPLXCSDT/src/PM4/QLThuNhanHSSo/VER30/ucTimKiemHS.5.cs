@@ -97,7 +97,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER30
                                     {
                                         // A date that cannot be converted is stored as empty
                                         // instead of stopping the import.
-                                        oHoSoVPDK.NgayKTBC2 = Convert.ToDateTime(item.NgayPheDuyet);
+                                        oHoSoVPDK.NgayKTBC2 = string.IsNullOrEmpty(item.NgayPheDuyet) ? (DateTime?)null : Convert.ToDateTime(item.NgayPheDuyet);
                                     }
                                     catch
                                     {
