@@ -220,12 +220,12 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo
 					if (ohs != null)
 					{
 						//upddate graytos
-						NguoiLXHS_GiayTo obGT = vDb.NguoiLXHS_GiayTos.FirstOrDefault(x => x.MaDK == txtMaDK.Text.Trim());
-						if (obGT != null)
+						var obGT = vDb.NguoiLXHS_GiayTos.Where(x => x.MaDK == txtMaDK.Text.Trim()).ToList();
+						if (obGT.Count > 0)
 						{
-							// FirstOrDefault removes only one existing document row for this MaDK;
-							// any further rows stay.
-							vDb.NguoiLXHS_GiayTos.DeleteOnSubmit(obGT);
+							// Every existing document row for this MaDK is removed before the
+							// ticked ones are inserted.
+							vDb.NguoiLXHS_GiayTos.DeleteAllOnSubmit(obGT);
 						}
 						// Only rows whose checkbox in column 0 is true are inserted. An unset cell
 						// counts as unticked.
