@@ -45,10 +45,15 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo
                             {
                                 try
                                 {
-                                    // First() throws when there is no international row for this
-                                    // code yet. The empty catch swallows that, so the birthplace
-                                    // of a missing row is silently not saved.
-                                    NguoiLX_Hoso_Quocte itemNoisinh = _dbVpdkCtx.NguoiLX_Hoso_Quoctes.First(p => p.MaDK.Equals(txtMaDK.Text.Trim()));
+                                    // When there is no international row for this code yet, one
+                                    // is created here. Other failures are swallowed by the empty
+                                    // catch.
+                                    NguoiLX_Hoso_Quocte itemNoisinh = _dbVpdkCtx.NguoiLX_Hoso_Quoctes.FirstOrDefault(p => p.MaDK.Equals(txtMaDK.Text.Trim()));
+                                    if (itemNoisinh == null)
+                                    {
+                                        itemNoisinh = new NguoiLX_Hoso_Quocte() { MaDK = txtMaDK.Text.Trim(), SO_SERI = string.IsNullOrEmpty(lblSO_SERI.Text) == true ? string.Empty : lblSO_SERI.Text, LASTUPDATED = DateTime.Now };
+                                        _dbVpdkCtx.NguoiLX_Hoso_Quoctes.InsertOnSubmit(itemNoisinh);
+                                    }
                                     itemNoisinh.NOI_SINH = ((DM_DVHC)autoNOI_SINH.Value).MaDvhc;
                                     _dbVpdkCtx.SubmitChanges();
                                 }
