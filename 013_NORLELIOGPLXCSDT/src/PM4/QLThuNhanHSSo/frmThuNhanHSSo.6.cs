@@ -466,15 +466,17 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo
                     string url = @"\PM4\Reports\rptInToKhai.rpt";
 
 
-                    // Reads SelectedRows[0] without checking it first. When only txtMaDK is filled
-                    // and no row is selected, this throws, and the outer catch reports the error.
-                    if (dgvsHoSo.SelectedRows[0].Cells[dgvsHoSo.Columns["MaDK"].Index].Value.ToString().StartsWith("01"))
+                    // The first selected row's MaDK is used; when no row is selected, txtMaDK is used.
+                    string maDKDau = dgvsHoSo.SelectedRows.Count > 0
+                        ? dgvsHoSo.SelectedRows[0].Cells[dgvsHoSo.Columns["MaDK"].Index].Value.ToString()
+                        : txtMaDK.Text;
+                    if (maDKDau.StartsWith("01"))
                     {
                        
                         // For MaDK codes beginning with "01", the parameter is replaced by the
-                        // first selected row's MaDK alone. Any other selected rows, and the SoHoSo
-                        // suffix, are dropped.
-                        strMaDK = dgvsHoSo.SelectedRows[0].Cells[dgvsHoSo.Columns["MaDK"].Index].Value.ToString();
+                        // first selected row's MaDK alone, or txtMaDK when no row is selected. Any
+                        // other selected rows, and the SoHoSo suffix, are dropped.
+                        strMaDK = maDKDau;
                         
                         string madon =TrichNgangBO.GetMaTrichNgang(strMaDK);
                         // The report template is chosen from the code TrichNgangBO returns. For
