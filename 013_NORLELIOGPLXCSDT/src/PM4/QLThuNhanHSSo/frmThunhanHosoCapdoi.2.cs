@@ -86,6 +86,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo
                     nguoiLX_HoSoEntity.NamHocLX = null;
 
                 }
+                nguoiLX_HoSoEntity.DonViHocLX = maDvDaHocLx;
                 nguoiLX_HoSoEntity.LyDoCapDoi = String.IsNullOrEmpty(txtLyDo.Text.Trim()) ? null : txtLyDo.Text.Trim();
                 nguoiLX_HoSoEntity.MucDichCapDoi = String.IsNullOrEmpty(txtMucDich.Text.Trim()) ? null : txtMucDich.Text.Trim();
                 nguoiLX_HoSoEntity.GhiChu = String.IsNullOrEmpty(txtGhiChu.Text.Trim()) ? null : txtGhiChu.Text.Trim();
