@@ -60,6 +60,18 @@ namespace GPLX.Tests.CsdtIntake
             Assert.Equal(truoc, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM NguoiLX")));
         }
 
+        // The intake screen opens for a new dossier with its setup done (the page-size list at 20) and no message.
+        [Fact]
+        public void ThuNhan_MoHoSoMoi_CaiDatXongKhongThongBao()
+        {
+            DanhMuc();
+            object trang = null;
+            var s = new Screen<ucThuNhanHSSo>(() => new ucThuNhanHSSo());
+            s.Run(() => trang = s.Get<ToolStripComboBox>("cmbSoBanGhi_Trang").SelectedItem);
+            Assert.True(!s.Captions.Any(c => c.Contains("Object reference")), string.Join(" | ", s.Captions));
+            Assert.Equal("20", trang);
+        }
+
         // The intake dialog, for a dossier that is examined ("Phải sát hạch"), lists the department's exam sessions
         // (021's TraCuuKySatHachBySo at URL_TRACUU_JALTAVO).
         [Fact]

@@ -450,10 +450,11 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHS
                 objHoSo.MaDK = txtMaDK.Text.Trim();
                 objHoSo.SoHoSo = txtSoHS.Text.Trim();
                 objHoSo = NguoiLX_HoSoBO.SelectById(objHoSo);
-                string iTTXuLy = objHoSo.TT_XuLy.ToString();
+                string iTTXuLy = objHoSo == null ? null : Convert.ToString(objHoSo.TT_XuLy);
                 // TT_XuLy is compared as the text "05". In that state every save, print, photo and
-                // update button is disabled. Any other state re-enables them all, which overrides
-                // the TRUC_TIEP setting above.
+                // update button is disabled. Any other state of a stored dossier re-enables them
+                // all, which overrides the TRUC_TIEP setting above; a new dossier (none found)
+                // keeps it.
                 if (iTTXuLy == "05")
                 {
                     cmdLuuHS.Enabled = false;
@@ -464,7 +465,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHS
                     cmdInGiayHen.Enabled = false;
                     cmd_TatCapNhat.Enabled = false;
                 }
-                else
+                else if (iTTXuLy != null)
                 {
                     cmdLuuHS.Enabled = true;
                     cmd_YCNhanAnh.Enabled = true;
@@ -491,9 +492,9 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHS
 
                 #endregion
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                Utils.ShowMessageBox(Utils.MessType.Error, ex);
             }
         }
 

@@ -18,8 +18,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo
         /// <summary>
         /// In edit mode, fills the form from the stored driver record keyed by MaDKText and the
         /// dossier keyed by MaDKText plus SoHoSoText. Otherwise it clears both parts and proposes a
-        /// return date a week ahead. Any exception is swallowed, so a failed lookup leaves the form
-        /// partly filled with no message.
+        /// return date a week ahead. Any exception is shown to the user in a message box.
         /// </summary>
         private void LoadDuLieuMacDinh(string MaDKText, string SoHoSoText)
         {
@@ -191,19 +190,19 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo
                                 break;
                         }
                     }
-                    // GiayCNSK.Value throws if the stored flag is null.
-                    chkGKSK.Checked = objNguoiLX_HoSo.GiayCNSK.Value;
+                    // A null stored flag leaves the box unticked.
+                    chkGKSK.Checked = objNguoiLX_HoSo.GiayCNSK == true;
                     cboHangGPLX.SelectedValue = (objNguoiLX_HoSo.HangGPLX == null) ? string.Empty : objNguoiLX_HoSo.HangGPLX;
 
                     // Fields of the previously held licence are passed as strings, so null values
                     // become empty strings before SetGPLXHCInfo builds the grid rows.
-                    string gsoGPLXDaCo = objNguoiLX_HoSo.SoGPLXDaCo.ToString();
-                    string gHangGPLXDaCo = objNguoiLX_HoSo.HangGPLXDaCo.ToString();
-                    string gDonViCapGPLXDaCo = objNguoiLX_HoSo.DonViCapGPLXDaCo.ToString();
-                    string gNoiCapGPLXDaCo = objNguoiLX_HoSo.NoiCapGPLXDaCo.ToString();
-                    string gNgayCapGPLXDaCo = objNguoiLX_HoSo.NgayCapGPLXDaCo.ToString();
-                    string gNgayTTGPLXDaCo = objNguoiLX_HoSo.NgayTTGPLXDaCo.ToString();
-                    string gNgayHHGPLXDaCo = objNguoiLX_HoSo.NgayHHGPLXDaCo.ToString();
+                    string gsoGPLXDaCo = Convert.ToString(objNguoiLX_HoSo.SoGPLXDaCo);
+                    string gHangGPLXDaCo = Convert.ToString(objNguoiLX_HoSo.HangGPLXDaCo);
+                    string gDonViCapGPLXDaCo = Convert.ToString(objNguoiLX_HoSo.DonViCapGPLXDaCo);
+                    string gNoiCapGPLXDaCo = Convert.ToString(objNguoiLX_HoSo.NoiCapGPLXDaCo);
+                    string gNgayCapGPLXDaCo = Convert.ToString(objNguoiLX_HoSo.NgayCapGPLXDaCo);
+                    string gNgayTTGPLXDaCo = Convert.ToString(objNguoiLX_HoSo.NgayTTGPLXDaCo);
+                    string gNgayHHGPLXDaCo = Convert.ToString(objNguoiLX_HoSo.NgayHHGPLXDaCo);
 
                     iLstGPLXHCs = new List<GPLXHCEntity>();
                     iLstGPLXHCs = SetGPLXHCInfo(gsoGPLXDaCo, gHangGPLXDaCo, gDonViCapGPLXDaCo, gNoiCapGPLXDaCo, gNgayCapGPLXDaCo, gNgayTTGPLXDaCo, gNgayHHGPLXDaCo);
@@ -261,7 +260,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo
                     // The dossier type is parsed four times from the combo's selected value.
                     // Because && binds tighter than ||, this reads as (4..5) or (9..10). Only
                     // those types show the exam session and exam content. A null or non-numeric
-                    // selection throws here and lands in the empty catch.
+                    // selection throws here and lands in the catch.
                     if (System.Convert.ToInt32(cboLoaiHS.SelectedValue.ToString()) > 3 &&
                         System.Convert.ToInt32(cboLoaiHS.SelectedValue.ToString()) < 6 ||
                         System.Convert.ToInt32(cboLoaiHS.SelectedValue.ToString()) > 8 &&
@@ -312,8 +311,9 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo
                     dtpNgayTraGPLXDukien.SetDateTimeValue(DateTime.Today.AddDays(7));
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -402,8 +402,8 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo
 
         /// <summary>
         /// Sets up the control once: system parameters, grid styles, the gender list, empty dates,
-        /// read-only fields, button states and the page-size list. Exceptions are swallowed, so a
-        /// failure stops setup part-way without notice.
+        /// read-only fields, button states and the page-size list. A failure stops setup part-way
+        /// and is shown to the user in a message box.
         /// </summary>
         public void ThuNhanHSo_Init()
         {
@@ -461,13 +461,13 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo
                 }
 
                 // The dossier is looked up with the current text boxes. TT_XuLy "04" locks every
-                // editing and printing button. Any other state enables all of them, overriding the
-                // choice made just above.
+                // editing and printing button. Any other state of a stored dossier enables all of
+                // them, overriding the choice made just above; a new dossier (none found) keeps it.
                 NguoiLX_HoSoEntity ojNguoiLX_HoSoInfo = new NguoiLX_HoSoEntity();
                 ojNguoiLX_HoSoInfo.MaDK     = txtMaDK.Text.Trim();
                 ojNguoiLX_HoSoInfo.SoHoSo   = txtSoHS.Text.Trim();
                 ojNguoiLX_HoSoInfo = NguoiLX_HoSoBOBase.SelectById(ojNguoiLX_HoSoInfo);
-                var trangThaiXL = ojNguoiLX_HoSoInfo.TT_XuLy.ToString();
+                var trangThaiXL = ojNguoiLX_HoSoInfo == null ? null : Convert.ToString(ojNguoiLX_HoSoInfo.TT_XuLy);
                 if (trangThaiXL == "04")
                 {
                     cmdLuuHS.Enabled           = false;
@@ -478,7 +478,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo
                     cmdInGiayHen.Enabled       = false;
                     cmd_TatCapNhat.Enabled     = false;
                 }
-                else
+                else if (trangThaiXL != null)
                 {
                     cmdLuuHS.Enabled           = true;
                     cmd_YCNhanAnh.Enabled      = true;
@@ -501,8 +501,9 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo
                 cmbSoBanGhi_Trang.SelectedItem = "20";
                 rdbKhongPhaiSH.Checked    = true;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
         #endregion
