@@ -204,15 +204,15 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo
                     lbNgayTraGPLXDuKien.Visible = false;
                     dtpNgayTraGPLXDukien.Visible = false;
                     grbKySH.Visible = true;
-                    // Types 4, 8 and 9 tick only the theory part. Every other type in the exam
-                    // range ticks both theory and practical. Neither box is ever unticked here, so
-                    // ticks left over from an earlier selection stay on.
+                    // Types 4, 8 and 9 tick only the theory part and untick the practical part.
+                    // Every other type in the exam range ticks both theory and practical.
                     switch (iLoaiHS)
                     {
                         case 4:
                         case 8:
                         case 9:
                             chkSHLyThuyet.Checked = true;
+                            chkSHThucHanh.Checked = false;
                             break;
                         default:
                             chkSHLyThuyet.Checked = true;
@@ -549,8 +549,6 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo
             {
                 if (sGoiTrucTiep.Equals("Y") == false)
                 {
-                    cmd_CapNhatAnh.Enabled = false;
-                    cmd_TatCapNhat.Enabled = true;
                     // Đọc ảnh chân dung theo Hồ sơ
                     //File System Watcher
                     inputFileWatcher = new System.IO.FileSystemWatcher(thuMucDauVao, "*.xml");
@@ -559,6 +557,8 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo
                     // this method.
                     inputFileWatcher.Changed += new System.IO.FileSystemEventHandler(this.inputFileWatcher_Changed);
                     inputFileWatcher.EnableRaisingEvents = true;
+                    cmd_CapNhatAnh.Enabled = false;
+                    cmd_TatCapNhat.Enabled = true;
                     //Read file khi bắt đầu bật chức năng.
                     readFile(thuMucDauVao);
                 }
@@ -589,6 +589,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo
             }
             catch (Exception ex)
             {
+                Utils.ShowMessageBox(Utils.MessType.Error, "Lỗi hệ thống:" + Environment.NewLine + ex.ToString());
             }
         }
         private void readFile(string pathFolder)
