@@ -164,13 +164,13 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo
                 if (dgvsHoSo.SelectedRows.Count == 1)
                 {
                     strMaDK = dgvsHoSo.SelectedRows[0].Cells[MaDK.Name].Value.ToString();
+                    strSoHoSo = dgvsHoSo.SelectedRows[0].Cells[SoHoSo.Name].Value.ToString();
                     if (string.IsNullOrEmpty(strMaDK))
                     {
                         Utils.ShowMessageBox(Utils.MessType.Warning, "Hãy chọn một bản ghi để xem thông tin chi tiết");
                         return;
                     }
-                    // strSoHoSo comes from the last click, not from the selected row read above,
-                    // so the two can disagree if selection changed by keyboard.
+                    // strMaDK and strSoHoSo are both read from the selected row above.
                     frmThuNhanHSSo viewUpdate = new frmThuNhanHSSo(strMaDK, strSoHoSo, _UserLogin);
                     viewUpdate.ShowDialog();
                 }
@@ -246,9 +246,10 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo
             catch (Exception ex)
             {
                 Utils.ShowMessageBox(Utils.MessType.Error, ex);
+                flag = true;
             }
             // Runs after the try/catch, so a message box is shown even when an exception was
-            // already reported: flag is still false then, so the success message appears after the
+            // already reported: flag is true then, so the failure message appears after the
             // error box.
             if (flag)
             {
@@ -564,8 +565,9 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo
             catch (Exception ex)
             {
                 Utils.ShowMessageBox(Utils.MessType.Error, ex);
+                flag = true;
             }
-            // Runs even after an exception was shown, so with flag still false the success message
+            // Runs even after an exception was shown; flag is then true, so the failure message
             // follows the error.
             if (flag)
             {
