@@ -42,17 +42,17 @@ namespace NORLELIO.GPLX.CSDT.PM4.Vpdk
                     this.txtSoGPLXHCarr.Text = objGplxDaCoGridViewModel.SoGplx;
                     this.cboHangGPLXHCarr.SelectedValue = string.IsNullOrWhiteSpace(objGplxDaCoGridViewModel.Hang) ? "" : objGplxDaCoGridViewModel.Hang;
                     var objDmDonViGtvtEntity = new DM_DonViGTVTEntity { MaDV = objGplxDaCoGridViewModel.NoiCap };
-                    // "TRONG" and a single space both mean no foreign issuer. A single space is
-                    // what the add handler stores in NoiCapNN when nothing is chosen.
-                    if (objGplxDaCoGridViewModel.NoiCapNN == "TRONG" || objGplxDaCoGridViewModel.NoiCapNN == " ")
+                    // "TRONG" and a single space both mean no domestic issuer. A single space is
+                    // what the add handler stores in NoiCap when nothing is chosen.
+                    if (objGplxDaCoGridViewModel.NoiCap == "TRONG" || objGplxDaCoGridViewModel.NoiCap == " ")
                     {
                         this.atxtDonViCapGPLXHCarr.Text = "";
-                        // A null MaDV skips the issuer lookup below. Without the else branch, MaDV
-                        // would otherwise hold NoiCapNN, not NoiCap.
+                        // A null MaDV skips the issuer lookup below. The else branch sets MaDV
+                        // from NoiCap.
                         objDmDonViGtvtEntity.MaDV = null;
                     }
                     else
-                        objDmDonViGtvtEntity.MaDV = objGplxDaCoGridViewModel.NoiCapNN;
+                        objDmDonViGtvtEntity.MaDV = objGplxDaCoGridViewModel.NoiCap;
                     // A failed issuer lookup is ignored so the rest of the fields still load.
                     try
                     {
@@ -66,10 +66,8 @@ namespace NORLELIO.GPLX.CSDT.PM4.Vpdk
                     catch
                     {
                     }
-                    // The expiry date is cleared when NoiCapNN is blank, even if NgayHH has a
-                    // value. It is parsed only when NoiCapNN is set, so an empty NgayHH with a set
-                    // NoiCapNN throws into the outer catch.
-                    if (string.IsNullOrWhiteSpace(objGplxDaCoGridViewModel.NoiCapNN))
+                    // The expiry date is cleared when NgayHH is blank, and parsed otherwise.
+                    if (string.IsNullOrWhiteSpace(objGplxDaCoGridViewModel.NgayHH))
                         this.dtpNgayHetHanGPLXHCarr.SetDateTimeNullableValue(DateTime.MinValue);
                     else
                         this.dtpNgayHetHanGPLXHCarr.SetDateTimeNullableValue(DateTime.ParseExact(objGplxDaCoGridViewModel.NgayHH, "yyyy-MM-dd", null));
@@ -424,8 +422,8 @@ namespace NORLELIO.GPLX.CSDT.PM4.Vpdk
                     }
                 }
                 // Exactly one of domestic issuer or foreign issuer may be set. A null
-                // SelectedValue here throws, and the catch below counts it as a failure.
-                if ((DM_DonViGTVTEntity)atxtDonViCapGPLXHCarr.Value != null && !string.IsNullOrEmpty(cboNoiCapGPLXHCarr.SelectedValue.ToString()))
+                // SelectedValue counts as no foreign issuer.
+                if ((DM_DonViGTVTEntity)atxtDonViCapGPLXHCarr.Value != null && cboNoiCapGPLXHCarr.SelectedValue != null && !string.IsNullOrEmpty(cboNoiCapGPLXHCarr.SelectedValue.ToString()))
                 {
                     errNullGPLXHC.SetError(this.atxtDonViCapGPLXHCarr, "Bạn chỉ được nhập một trong hai loại dữ liệu Đơn vị cấp (trong nước GPLX) hoặc Nơi cấp (nước ngoài cấp GPLX)");
                     errNullGPLXHC.SetError(this.cboNoiCapGPLXHCarr, "Bạn chỉ được nhập một trong hai loại dữ liệu Đơn vị cấp (trong nước GPLX) hoặc Nơi cấp (nước ngoài cấp GPLX)");
