@@ -59,11 +59,10 @@ namespace NORLELIO.GPLX.CSDT.PM4.Vpdk
 
                     if (!string.IsNullOrWhiteSpace(gplxDaCoGridViewModel.NoiCapNN)) gplxDaCoGridViewModel.NgayHHNN = gplxDaCoGridViewModel.NgayHH;
 
-                    // NgayHH is written a second time here, now from the NgayTT list, so the
-                    // grid's NgayHH ends up holding that date. NgayHHNN keeps the value read from
-                    // the NgayHH list, but only when NoiCapNN is set. If this line is moved above
-                    // the previous one, NgayHHNN receives the NgayTT date instead.
-                    gplxDaCoGridViewModel.NgayHH = string.IsNullOrWhiteSpace(arrNgayTTGplx[i]) || "99991231".Equals(arrNgayTTGplx[i]) ? ""
+                    // NgayTT is read here from the NgayTT list, so the grid's NgayHH keeps the
+                    // date read from the NgayHH list. NgayHHNN keeps the value read from the
+                    // NgayHH list, but only when NoiCapNN is set.
+                    gplxDaCoGridViewModel.NgayTT = string.IsNullOrWhiteSpace(arrNgayTTGplx[i]) || "99991231".Equals(arrNgayTTGplx[i]) ? ""
                                     : DateTime.ParseExact(arrNgayTTGplx[i], "yyyyMMdd", null).ToString("yyyy-MM-dd");
 
                     _lstGplxHienco.Add(gplxDaCoGridViewModel);
