@@ -420,9 +420,9 @@ namespace NORLELIO.GPLX.CSDT.PM4.Vpdk
                 Cursor = Cursors.WaitCursor;
                 frmBaoCao frmReport = new frmBaoCao();
                 ReportDocument rd = new ReportDocument();
-                string strMaDk = dgvsHoSo.Rows[0].Cells["MaDK"].Value.ToString();
-                // The branch depends only on the first grid row's MaDK, not on the selected rows
-                // or txtMaDK. An empty grid makes Rows[0] throw, and the catch reports it.
+                string strMaDk = string.IsNullOrEmpty(txtMaDK.Text) ? dgvsHoSo.SelectedRows[0].Cells["MaDK"].Value.ToString() : txtMaDK.Text;
+                // The branch depends on the MaDK of the record open in the form, or of the first
+                // selected row when no record is open.
                 if (!strMaDk.StartsWith("01"))
                 {
                     // The commas on both sides make this an exact match on the whole value, so "1"
@@ -537,14 +537,15 @@ namespace NORLELIO.GPLX.CSDT.PM4.Vpdk
                 frmReport.Text = "In tờ khai";
                 ReportDocument rd = new ReportDocument();
                 string strFilererport = "\\PM4\\Reports\\rptInToKhai.rpt";
-                // SelectedRows[0] is read even when txtMaDK is filled, so with no selected row
-                // this throws and the catch reports it.
-                if (dgvsHoSo.SelectedRows[0].Cells["MaDK"].Value.ToString().StartsWith("01"))
+                // The open record's MaDK is used when txtMaDK is filled, otherwise the first
+                // selected row's.
+                string strMaDkChon = string.IsNullOrEmpty(txtMaDK.Text) ? dgvsHoSo.SelectedRows[0].Cells["MaDK"].Value.ToString() : txtMaDK.Text;
+                if (strMaDkChon.StartsWith("01"))
                 {
                     // strValue is overwritten with the bare MaDK, so the comma list built above is
                     // discarded on this path. This also makes the later StartsWith("01") check
                     // false, so the dataset branch is skipped.
-                    strValue = dgvsHoSo.SelectedRows[0].Cells["MaDK"].Value.ToString();
+                    strValue = strMaDkChon;
                     switch (NORLELIO.GPLX.BO.JALTAVO.TrichNgangBO.GetMaTrichNgang(strValue))
                     {
                         case "Q":
@@ -712,8 +713,9 @@ namespace NORLELIO.GPLX.CSDT.PM4.Vpdk
             // Without this, "|" would split into two empty pieces and Substring(6, 2) would throw
             // on the first one.
             strNgay = strNgay == "|" ? "" : strNgay;
-            // Splitting an empty string still yields one empty element, so an empty input reaches
-            // Substring and throws; Split never returns a zero-length array here.
+            // Splitting an empty string still yields one empty element, so an empty input is
+            // returned as no dates before reaching Substring.
+            if (strNgay.Length == 0) return strReturn;
             string[] arr = strNgay.Split('|');
 
             if (arr.Length != 0)
