@@ -506,7 +506,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.Vpdk
 			{
 				this.cboLoaiGplxDaco.SelectedIndex = 0;
 				this.txtSoGPLXHCarr.Text = "";
-				this.cboHangGPLX.SelectedIndex = 0;
+				this.cboHangGPLXHCarr.SelectedIndex = 0;
 				this.dtpNgayTrungTuyenGPLXHCarr.SetDateTimeNullableValue(DateTime.MinValue);
 				this.dtpNgayCapGPLXHCarr.SetDateTimeNullableValue(DateTime.MinValue);
 				this.dtpNgayHetHanGPLXHCarr.SetDateTimeNullableValue(DateTime.MinValue);
