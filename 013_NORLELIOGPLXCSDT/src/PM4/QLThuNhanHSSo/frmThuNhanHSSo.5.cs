@@ -530,8 +530,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo
             try
             {
                 // "All" sets the page size one larger than the last known total, so a single page
-                // holds everything. The list is not reloaded here; the new size takes effect on
-                // the next bind.
+                // holds everything.
                 if (cmbSoBanGhi_Trang.SelectedItem.ToString().Equals("Tất cả"))
                 {
                     _iPageSize = _iRowsCount + 1;
@@ -541,6 +540,10 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo
                     _iPageSize = int.Parse(cmbSoBanGhi_Trang.SelectedItem.ToString());
                 }
                 _iSelectedPage = 1;
+                // A grid that lists rows reloads from page 1; the size set while the form loads
+                // reloads nothing, so an opened record keeps its codes.
+                if (_iRowsCount > 0)
+                    BindData();
             }
             catch (Exception ex)
             {

@@ -570,9 +570,11 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo
                 {
                     _iPageSize = int.Parse(cmbSoBanGhi_Trang.SelectedItem.ToString());
                 }
-                // Only resets to page 1; the grid is not rebound until a paging button or another
-                // BindData call.
+                // A grid that lists rows reloads from page 1; the size set while the form loads
+                // reloads nothing, so an opened record keeps its codes.
                 _iSelectedPage = 1;
+                if (_iRowsCount > 0)
+                    BindData();
             }
             catch (Exception ex)
             {

@@ -550,8 +550,8 @@ namespace NORLELIO.GPLX.CSDT.PM4.Vpdk
             try
             {
                 // "Tất cả" sets the page size one above the current total, so every row fits on
-                // one page. This only changes the settings; the grid reloads on the next
-                // navigation.
+                // one page. A grid that lists rows then reloads from page 1. The size set while
+                // the form loads reloads nothing, so an opened record keeps its codes.
                 if (cmbSoBanGhi_Trang.SelectedItem.ToString().Equals("Tất cả"))
                 {
                     _iPageSize = _iRowsCount + 1;
@@ -562,6 +562,8 @@ namespace NORLELIO.GPLX.CSDT.PM4.Vpdk
                 }
 
                 _iSelectedPage = 1;
+                if (_iRowsCount > 0)
+                    LOAD_GridViewHoso();
             }
             catch (Exception ex)
             {

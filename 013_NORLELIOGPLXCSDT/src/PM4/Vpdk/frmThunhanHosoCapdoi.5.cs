@@ -553,7 +553,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.Vpdk
                 if (cmbSoBanGhi_Trang.SelectedItem.ToString().Equals("Tất cả"))
                 {
                     // "All" sets the page size one larger than the known total, so everything fits
-                    // on one page. The list is not reloaded until BindData runs again.
+                    // on one page.
                     _iPageSize = _iRowsCount + 1;
                 }
                 else
@@ -561,6 +561,10 @@ namespace NORLELIO.GPLX.CSDT.PM4.Vpdk
                     _iPageSize = Int32.Parse(cmbSoBanGhi_Trang.SelectedItem.ToString());
                 }
                 _iSelectedPage = 1;
+                // A grid that lists rows reloads from page 1; the size set while the form loads
+                // reloads nothing, so an opened record keeps its codes.
+                if (_iRowsCount > 0)
+                    BindData();
             }
             catch (Exception ex)
             {

@@ -396,8 +396,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER10
                 if (cmbSoBanGhi_Trang.SelectedItem.ToString().Equals("Tất cả"))
                 {
                     // "Tất cả" sets the page size one above the current total so all records fit
-                    // on page 1; with no records yet, the size becomes 1. This handler does not
-                    // rebind, so the new size takes effect on the next BindData.
+                    // on page 1; with no records yet, the size becomes 1.
                     _iPageSize = _iRowsCount + 1;
                 }
                 else
@@ -405,6 +404,10 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER10
                     _iPageSize = int.Parse(cmbSoBanGhi_Trang.SelectedItem.ToString());
                 }
                 _iSelectedPage = 1;
+                // A grid that lists rows reloads from page 1; the size set while the form loads
+                // reloads nothing, so an opened record keeps its codes.
+                if (_iRowsCount > 0)
+                    BindData();
             }
             catch (Exception ex)
             {

@@ -577,8 +577,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER10
                 if (cmbSoBanGhi_Trang.SelectedItem.ToString().Equals("Tất cả"))
                 {
                     // "All" sets the page size to one more than the current row count, so
-                    // everything fits on one page. Nothing is reloaded here; the next BindData
-                    // uses the new size.
+                    // everything fits on one page.
                     _iPageSize = _iRowsCount + 1;
                 }
                 else
@@ -586,6 +585,10 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER10
                     _iPageSize = int.Parse(cmbSoBanGhi_Trang.SelectedItem.ToString());
                 }
                 _iSelectedPage = 1;
+                // A grid that lists rows reloads from page 1; the size set while the form loads
+                // reloads nothing, so an opened record keeps its codes.
+                if (_iRowsCount > 0)
+                    BindData();
             }
             catch (Exception ex)
             {

@@ -447,9 +447,11 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER20
                 {
                     _iPageSize = int.Parse(cmbSoBanGhi_Trang.SelectedItem.ToString());
                 }
-                // Changing the page size only resets to page 1 and does not rebind; the grid keeps
-                // its old page until the next bind.
+                // A grid that lists rows reloads from page 1; the size set while the form loads
+                // reloads nothing, so an opened record keeps its codes.
                 _iSelectedPage = 1;
+                if (_iRowsCount > 0)
+                    BindData();
             }
             catch (Exception err)
             {

@@ -434,8 +434,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER20
                 if (cmbSoBanGhi_Trang.SelectedItem.ToString().Equals("Tất cả"))
                 {
                     // "All" sets the page size one above the current total, so every row fits on a
-                    // single page. This handler does not reload the list; the new size applies on
-                    // the next bind.
+                    // single page.
                     _iPageSize = _iRowsCount + 1;
                 }
                 else
@@ -444,6 +443,10 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER20
                 }
 
                 _iSelectedPage = 1;
+                // A grid that lists rows reloads from page 1; the size set while the form loads
+                // reloads nothing, so an opened record keeps its codes.
+                if (_iRowsCount > 0)
+                    BindData();
             }
             catch (Exception ex)
             {

@@ -516,6 +516,10 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER30
                     _iPageSize = int.Parse(cmbSoBanGhi_Trang.SelectedItem.ToString());
                 }
                 _iSelectedPage = 1;
+                // A grid that lists rows reloads from page 1; the size set while the form loads
+                // reloads nothing, so an opened record keeps its codes.
+                if (_iRowsCount > 0)
+                    BindData();
             }
             catch (Exception ex)
             {

@@ -550,15 +550,18 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER30
 				if (cmbSoBanGhi_Trang.SelectedItem.ToString().Equals("Tất cả") == true)
 				{
 					// "Tất cả" ("all") sets the page size one above the current total so that
-					// every row fits on one page. This only changes the settings. The grid is not
-					// reloaded here.
+					// every row fits on one page.
 					this._iPageSize = this._iRowsCount + 1;
 				}
 				else
 				{
 					this._iPageSize = int.Parse(cmbSoBanGhi_Trang.SelectedItem.ToString());
 				}
+				// A grid that lists rows reloads from page 1; the size set while the form loads
+				// reloads nothing, so an opened record keeps its codes.
 				_iSelectedPage = 1;
+				if (this._iRowsCount > 0)
+					this.BindData();
 			}
 			catch (Exception ex)
 			{
