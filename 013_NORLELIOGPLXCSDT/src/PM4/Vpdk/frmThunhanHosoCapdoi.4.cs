@@ -41,9 +41,10 @@ namespace NORLELIO.GPLX.CSDT.PM4.Vpdk
                 _nguoiLX_HoSoEntity.SoHoSo = txtSoHS.Text.Trim();
                 _nguoiLX_HoSoEntity.MaJaltaVo = strMaJaltaVo;
 
-                // MaCSDT is always saved as null on insert, while the update path writes
-                // strMaCSDT. The maCSDT computed above is not used on insert.
+                // MaCSDT is saved as null on insert, while the update path writes strMaCSDT.
+                // The training unit comes from the maCSDT computed above, as on update.
                 _nguoiLX_HoSoEntity.MaCSDT = null;
+                _nguoiLX_HoSoEntity.DonViHocLX = maCSDT;
                 _nguoiLX_HoSoEntity.MaDVNhanHSo = (strNoiNhanHS);
 
 
