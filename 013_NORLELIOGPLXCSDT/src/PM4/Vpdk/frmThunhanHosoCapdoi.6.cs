@@ -163,9 +163,9 @@ namespace NORLELIO.GPLX.CSDT.PM4.Vpdk
                 Cursor = Cursors.WaitCursor;
                 frmBaoCao frm = new frmBaoCao();
                 CrystalDecisions.CrystalReports.Engine.ReportDocument cr = new CrystalDecisions.CrystalReports.Engine.ReportDocument();
-                // The code comes from the grid's first row, not from txtMaDK or the selection. An
-                // empty grid throws here and ends in the error box below.
-                string strMaDK = dgvsHoSo.Rows[0].Cells["MaDK"].Value.ToString();
+                // The code comes from txtMaDK, or from the first selected grid row when the box is
+                // empty.
+                string strMaDK = string.IsNullOrEmpty(txtMaDK.Text) ? dgvsHoSo.SelectedRows[0].Cells["MaDK"].Value.ToString() : txtMaDK.Text;
                 string strReport = @"\PM4\Reports\rptInToKhai.rpt";
                 // Q and D share one slip. Any other code keeps the default report path.
                 switch (BO.JALTAVO.TrichNgangBO.GetMaTrichNgang(strMaDK))
@@ -237,11 +237,11 @@ namespace NORLELIO.GPLX.CSDT.PM4.Vpdk
                 CrystalDecisions.CrystalReports.Engine.ReportDocument cr = new CrystalDecisions.CrystalReports.Engine.ReportDocument();
                 string strReport = @"\PM4\Reports\rptInToKhai.rpt";
                 // In phieu hen
-                if (dgvsHoSo.SelectedRows[0].Cells["MaDK"].Value.ToString().StartsWith("01"))
+                if ((string.IsNullOrEmpty(txtMaDK.Text) ? dgvsHoSo.SelectedRows[0].Cells["MaDK"].Value.ToString() : txtMaDK.Text).StartsWith("01"))
                 {
                     // The comma list is replaced by this single code. The check below relies on
                     // that: it now starts with "01", so the data-set branch is skipped.
-                    strMaDKs = dgvsHoSo.SelectedRows[0].Cells["MaDK"].Value.ToString();
+                    strMaDKs = string.IsNullOrEmpty(txtMaDK.Text) ? dgvsHoSo.SelectedRows[0].Cells["MaDK"].Value.ToString() : txtMaDK.Text;
                     switch (BO.JALTAVO.TrichNgangBO.GetMaTrichNgang(strMaDKs))
                     {
                         case "Q":
