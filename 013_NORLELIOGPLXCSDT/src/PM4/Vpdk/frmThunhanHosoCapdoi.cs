@@ -382,10 +382,8 @@ namespace NORLELIO.GPLX.CSDT.PM4.Vpdk
                     }
                     this.dtpNgaySinh.SetDateTimeNullableValue(NgaySinh);
 
-                    // GioiTinh is dereferenced without a null check here, unlike the central
-                    // branch, which defaults to "M". A null therefore throws into the outer catch
-                    // and stops the remaining prefill.
-                    cboGioiTinh.SelectedValue = objTraCuuCapDoiSo.GioiTinh.ToString();
+                    // A missing gender leaves the box at the empty value NhapMoiHS gave it.
+                    cboGioiTinh.SelectedValue = objTraCuuCapDoiSo.GioiTinh == null ? string.Empty : objTraCuuCapDoiSo.GioiTinh.ToString();
                     cboQuocTich.SelectedValue = objTraCuuCapDoiSo.MaQuocTich;
                     txtSoCM_HC.Text = objTraCuuCapDoiSo.SoCMT;
                     try
