@@ -310,6 +310,48 @@ namespace GPLX.Tests.CsdtVpdk
         }
 
         /// <summary>
+        /// "Sửa" on a row chosen other than by a click (here the second of two): the intake dialog opens that
+        /// dossier, with its own number.
+        /// </summary>
+        [Fact]
+        public void SuaHoSo_MoDungHoSoDaChon()
+        {
+            string cmt = "0790" + Guid.NewGuid().ToString("N").Substring(0, 8), truoc = HoSo("01", "0"), chon = HoSo("01", "f", "00002");
+            Sql("UPDATE NguoiLX SET SoCMT = @p0 WHERE MaDK IN (@p1, @p2); UPDATE NguoiLX_HoSo SET NamcapLandau = '2008' WHERE MaDK IN (@p1, @p2)", cmt, truoc, chon);
+            string[] moRa = null;
+            List<string> thongBao = DongThongBao(delegate
+            {
+                using (Form main = MainWindow())
+                {
+                    ucTimKiemHS uc = MoTimKiem(main);
+                    Get<TextBox>(uc, "txtSoCM_HC").Text = cmt;
+                    Get<ComboBox>(uc, "cboNguoinhanHoso").SelectedValue = "";
+                    Click(uc, "TimKiemHS");
+                    DataGridViewStyle grid = Get<DataGridViewStyle>(uc, "dgvsHoSo");
+                    Assert.Equal(new[] { truoc, chon }, grid.Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells["MaDK"].Value));
+                    grid.ClearSelection();
+                    grid.Rows[1].Selected = true;
+                    using (Timer dong = new Timer { Interval = 300 })
+                    {
+                        dong.Tick += delegate
+                        {
+                            frmThuNhanHSSo f = Application.OpenForms.OfType<frmThuNhanHSSo>().FirstOrDefault();
+                            if (f == null) return;
+                            moRa = new[] { Get<TextBox>(f, "txtMaDK").Text, Get<TextBox>(f, "txtSoHS").Text };
+                            f.Close();
+                        };
+                        dong.Start();
+                        Click(uc, "tbnEdit");
+                    }
+                }
+            });
+
+            string loi = string.Join(" | ", thongBao.Where(t => !t.StartsWith("Thông báo:")));
+            Assert.True(loi.Length == 0, loi);
+            Assert.Equal(new[] { chon, "00002" }, moRa);
+        }
+
+        /// <summary>
         /// "Thu nhận chữ ký" of an international dossier in each intake form (ucMenuPM4Vpdk's, ucMenuPM4's,
         /// ucMenuThuNhanHS's): the pad (stand-in) writes the signature into DUONGDAN_ANH_CHUKY's folder of the
         /// day, which the form makes, and the form shows it and keeps its path.
@@ -355,14 +397,14 @@ namespace GPLX.Tests.CsdtVpdk
         }
 
         #region helpers
-        private string HoSo(string trangThai)
+        private string HoSo(string trangThai, string dau = "", string soHoSo = "00001")
         {
-            string maDK = MaVpdk + Guid.NewGuid().ToString("N").Substring(0, 12);
+            string maDK = MaVpdk + dau + Guid.NewGuid().ToString("N").Substring(0, 12 - dau.Length);
             Sql("INSERT INTO NguoiLX (MaDK, DonViNhanHSo, HoDemNLX, TenNLX, HoVaTen, MaQuocTich, NgaySinh, NoiTT, NoiTT_MaDVHC, NoiTT_MaDVQL, " +
                 "NoiCT, NoiCT_MaDVHC, NoiCT_MaDVQL, SoCMT, TrangThai, NgayTao, NgaySua, GioiTinh, HoVaTenIn) VALUES (@p0, @p1, N'Trần Thị', N'Mai', N'Trần Thị Mai', 'VNM', '19900101', " +
                 "N'Quận 1', '26734', '760', N'Quận 1', '26734', '760', '079090000001', 1, GETDATE(), GETDATE(), 'F', N'Trần Thị Mai')", maDK, MaVpdk);
             Sql("INSERT INTO NguoiLX_HoSo (MaDK, SoHoSo, MaJaltaVo, MaDVNhanHSo, NgayNhanHSo, NguoiNhanHSo, MaLoaiHs, TT_XuLy, HangGPLX, NgayTao, NgaySua) " +
-                "VALUES (@p0, '00001', '79', @p1, @p2, 'tester', 4, @p3, 'B2', GETDATE(), GETDATE())", maDK, MaVpdk, DateTime.Today, trangThai);
+                "VALUES (@p0, @p4, '79', @p1, @p2, 'tester', 4, @p3, 'B2', GETDATE(), GETDATE())", maDK, MaVpdk, DateTime.Today, trangThai, soHoSo);
             return maDK;
         }
 

@@ -109,6 +109,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.Vpdk
                 if (dgvsHoSo.SelectedRows.Count == 1)
                 {
                     strMaDK = dgvsHoSo.SelectedRows[0].Cells[MaDK.Name].Value.ToString();
+                    strSoHoSo = dgvsHoSo.SelectedRows[0].Cells[SoHoSo.Name].Value.ToString();
                     if (strMaDK.Equals(string.Empty))
                     {
                         Utils.ShowMessageBox(Utils.MessType.Warning, "Hãy chọn một bản ghi để xem thông tin chi tiết");
