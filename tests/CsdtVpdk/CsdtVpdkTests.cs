@@ -276,17 +276,20 @@ namespace GPLX.Tests.CsdtVpdk
             Assert.Equal(xoaDuoc ? 0L : 1L, Convert.ToInt64(Sql("SELECT COUNT(*) FROM NguoiLX_HoSo WHERE MaDK = @p0", maDK)));
         }
 
-        [Fact]
-        public void XuatExcel_DanhSachHoSoTimThay()
+        [Theory]
+        [InlineData("19900101", "01/01/1990")]
+        [InlineData("1990", "1990")] // a birth date known by its year only
+        public void XuatExcel_DanhSachHoSoTimThay(string ngaySinh, string ngaySinhXuat)
         {
-            string maDK = HoSo("01");
+            string maDK = HoSo("01"), cmt = "0790" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            Sql("UPDATE NguoiLX SET NgaySinh = @p1, SoCMT = @p2 WHERE MaDK = @p0", maDK, ngaySinh, cmt);
             System.Data.DataTable duLieu = null;
             List<string> thongBao = DongThongBao(delegate
             {
                 using (Form main = MainWindow())
                 {
                     ucTimKiemHS uc = MoTimKiem(main);
-                    Get<TextBox>(uc, "txtSoCM_HC").Text = "079090000001";
+                    Get<TextBox>(uc, "txtSoCM_HC").Text = cmt;
                     Get<ComboBox>(uc, "cboNguoinhanHoso").SelectedValue = "";
                     using (Timer dong = new Timer { Interval = 300 })
                     {
@@ -304,9 +307,10 @@ namespace GPLX.Tests.CsdtVpdk
                 }
             });
 
+            Sql("DELETE FROM NguoiLX_HoSo WHERE MaDK = @p0; DELETE FROM NguoiLX WHERE MaDK = @p0", maDK);
             string loi = string.Join(" | ", thongBao);
             Assert.True(loi.Length == 0, loi);
-            Assert.Contains(maDK, duLieu.Rows.Cast<System.Data.DataRow>().Select(r => (string)r["Mã đăng ký"]));
+            Assert.Equal(ngaySinhXuat, duLieu.Rows.Cast<System.Data.DataRow>().Single(r => (string)r["Mã đăng ký"] == maDK)["Ngày sinh"]);
         }
 
         /// <summary>

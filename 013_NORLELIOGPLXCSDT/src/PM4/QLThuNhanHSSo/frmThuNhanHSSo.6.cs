@@ -735,9 +735,16 @@ private string ConvertStrNgayGPLXHC(string strNgay)
                     newRow["Mã đăng ký"] = item.MaDK;
                     newRow["Số hồ sơ"] = item.SoHoSo;
                     newRow["Họ và tên"] = item.HoVaTen;
-                    // NgaySinh must be exactly yyyyMMdd or ParseExact throws; the export has no
-                    // catch around this.
-                    newRow["Ngày sinh"] = DateTime.ParseExact(item.NgaySinh, "yyyyMMdd", null).ToString("dd/MM/yyyy");
+                    // NgaySinh is read as yyyyMMdd; any other value is exported as stored, or as
+                    // an empty cell when missing.
+                    try
+                    {
+                        newRow["Ngày sinh"] = DateTime.ParseExact(item.NgaySinh, "yyyyMMdd", null).ToString("dd/MM/yyyy");
+                    }
+                    catch
+                    {
+                        newRow["Ngày sinh"] = string.IsNullOrEmpty(item.NgaySinh) ? "" : item.NgaySinh;
+                    }
                     newRow["Số chứng minh"] = item.SoCMT;
                     newRow["Ngày cấp CMT/HC"] = item.NgayCapCMT.HasValue ? item.NgayCapCMT.Value.ToString("dd/MM/yyyy") : null;
                     newRow["Nơi cấp CMT"] = item.TenNoiCapCMT;

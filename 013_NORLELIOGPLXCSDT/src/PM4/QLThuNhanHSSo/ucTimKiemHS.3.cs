@@ -526,9 +526,16 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo
                         tmp["Mã đăng ký"] = dr.MaDK;
                         tmp["Số hồ sơ"] = dr.SoHoSo;
                         tmp["Họ và tên"] = dr.HoVaTen;
-                        // The birth date is expected as yyyyMMdd; a null or bad value throws, and
-                        // the outer catch stops the whole export.
-                        tmp["Ngày sinh"] = DateTime.ParseExact(dr.NgaySinh, "yyyyMMdd", null).ToString("dd/MM/yyyy");
+                        // The birth date is expected as yyyyMMdd; a value in another format is
+                        // exported as stored, and a missing one as an empty cell.
+                        try
+                        {
+                            tmp["Ngày sinh"] = DateTime.ParseExact(dr.NgaySinh, "yyyyMMdd", null).ToString("dd/MM/yyyy");
+                        }
+                        catch
+                        {
+                            tmp["Ngày sinh"] = string.IsNullOrEmpty(dr.NgaySinh) ? "" : dr.NgaySinh;
+                        }
                         tmp["Số chứng minh"] = dr.SoCMT;
                         tmp["Ngày cấp CMT/HC"] = dr.NgayCapCMT == null ? string.Empty : dr.NgayCapCMT.Value.ToString("dd/MM/yyyy");
                         tmp["Nơi cấp CMT"] = string.IsNullOrEmpty(dr.TenNoiCapCMT) ? string.Empty : dr.TenNoiCapCMT;

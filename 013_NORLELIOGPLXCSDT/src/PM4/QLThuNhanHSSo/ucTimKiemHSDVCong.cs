@@ -1639,9 +1639,16 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo
                         row["Mã đăng ký"] = item.MaDK;
                         row["Số hồ sơ"] = item.SoHoSo;
                         row["Họ và tên"] = item.HoVaTen;
-                        // NgaySinh must be exactly yyyyMMdd. Otherwise the whole export stops in
-                        // the outer catch.
-                        row["Ngày sinh"] = DateTime.ParseExact(item.NgaySinh, "yyyyMMdd", null).ToString("dd/MM/yyyy");
+                        // NgaySinh is read as yyyyMMdd. Any other value is exported as stored, or as
+                        // an empty cell when missing.
+                        try
+                        {
+                            row["Ngày sinh"] = DateTime.ParseExact(item.NgaySinh, "yyyyMMdd", null).ToString("dd/MM/yyyy");
+                        }
+                        catch
+                        {
+                            row["Ngày sinh"] = string.IsNullOrEmpty(item.NgaySinh) ? "" : item.NgaySinh;
+                        }
                         row["Số chứng minh"] = item.SoCMT;
                         row["Ngày cấp CMT/HC"] = item.NgayCapCMT.HasValue ? item.NgayCapCMT.Value.ToString("dd/MM/yyyy") : string.Empty;
                         row["Nơi cấp CMT"] = string.IsNullOrEmpty(item.TenNoiCapCMT) ? string.Empty : item.TenNoiCapCMT;

@@ -84,10 +84,17 @@ namespace NORLELIO.GPLX.CSDT.PM4.Vpdk
                     dataRow["Mã đăng ký"] = item.MaDK;
                     dataRow["Số hồ sơ"] = item.SoHoSo;
                     dataRow["Họ và tên"] = item.HoVaTen;
-                    // NgaySinh must be an eight-digit "yyyyMMdd" string; null or any other shape
-                    // throws here and aborts the whole export. For example, "19850312" becomes
-                    // "12/03/1985".
-                    dataRow["Ngày sinh"] = DateTime.ParseExact(item.NgaySinh, "yyyyMMdd", null).ToString("dd/MM/yyyy");
+                    // NgaySinh is read as an eight-digit "yyyyMMdd" string. For example, "19850312"
+                    // becomes "12/03/1985"; any other shape is exported as stored, or as an empty
+                    // cell when missing.
+                    try
+                    {
+                        dataRow["Ngày sinh"] = DateTime.ParseExact(item.NgaySinh, "yyyyMMdd", null).ToString("dd/MM/yyyy");
+                    }
+                    catch
+                    {
+                        dataRow["Ngày sinh"] = string.IsNullOrEmpty(item.NgaySinh) ? "" : item.NgaySinh;
+                    }
                     dataRow["Số chứng minh"] = item.SoCMT;
                     if (item.NgayCapCMT == null)
                     {

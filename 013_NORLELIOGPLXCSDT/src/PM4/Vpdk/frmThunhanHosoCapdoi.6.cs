@@ -462,9 +462,16 @@ namespace NORLELIO.GPLX.CSDT.PM4.Vpdk
                     r["Mã đăng ký"] = objRe.MaDK;
                     r["Số hồ sơ"] = objRe.SoHoSo;
                     r["Họ và tên"] = objRe.HoVaTen;
-                    // NgaySinh must be exactly yyyyMMdd text. ParseExact throws on anything else,
-                    // and this handler has no catch.
-                    r["Ngày sinh"] = DateTime.ParseExact(objRe.NgaySinh, "yyyyMMdd", null).ToString("dd/MM/yyyy");
+                    // NgaySinh is read as yyyyMMdd text. Anything else is exported as stored, or
+                    // as an empty cell when missing.
+                    try
+                    {
+                        r["Ngày sinh"] = DateTime.ParseExact(objRe.NgaySinh, "yyyyMMdd", null).ToString("dd/MM/yyyy");
+                    }
+                    catch
+                    {
+                        r["Ngày sinh"] = string.IsNullOrEmpty(objRe.NgaySinh) ? "" : objRe.NgaySinh;
+                    }
                     r["Số chứng minh"] = objRe.SoCMT;
                     r["Ngày cấp CMT/HC"] = objRe.NgayCapCMT == null ? null : objRe.NgayCapCMT.Value.ToString("dd/MM/yyyy");
                     r["Nơi cấp CMT"] = objRe.TenNoiCapCMT;

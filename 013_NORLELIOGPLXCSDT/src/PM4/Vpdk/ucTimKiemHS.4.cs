@@ -576,9 +576,16 @@ namespace NORLELIO.GPLX.CSDT.PM4.Vpdk
                         row["Mã đăng ký"] = dr.MaDK;
                         row["Số hồ sơ"] = dr.SoHoSo;
                         row["Họ và tên"] = dr.HoVaTen;
-                        // NgaySinh must be yyyyMMdd text. Any other value throws, and the whole
-                        // export stops at the outer catch.
-                        row["Ngày sinh"] = DateTime.ParseExact(dr.NgaySinh, "yyyyMMdd", null).ToString("dd/MM/yyyy");
+                        // NgaySinh is read as yyyyMMdd text. Any other value is exported as stored,
+                        // or as an empty cell when missing.
+                        try
+                        {
+                            row["Ngày sinh"] = DateTime.ParseExact(dr.NgaySinh, "yyyyMMdd", null).ToString("dd/MM/yyyy");
+                        }
+                        catch
+                        {
+                            row["Ngày sinh"] = string.IsNullOrEmpty(dr.NgaySinh) ? "" : dr.NgaySinh;
+                        }
                         row["Số chứng minh"] = dr.SoCMT;
                         row["Ngày cấp CMT/HC"] = dr.NgayCapCMT.HasValue ? dr.NgayCapCMT.Value.ToString("dd/MM/yyyy") : string.Empty;
                         row["Nơi cấp CMT"] = String.IsNullOrEmpty(dr.TenNoiCapCMT) ? string.Empty: dr.TenNoiCapCMT;

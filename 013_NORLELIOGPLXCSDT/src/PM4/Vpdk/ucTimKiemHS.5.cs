@@ -328,9 +328,16 @@ namespace NORLELIO.GPLX.CSDT.PM4.Vpdk
                         drThemmoi["Số hồ sơ"] = item.SoHoSo;
                         drThemmoi["Họ và tên"] = item.HoVaTen;
                         // This reverses the search format, so "19900305" becomes "05/03/1990". A
-                        // null or differently formatted value throws here, and the outer catch
-                        // then stops the whole export.
-                        drThemmoi["Ngày sinh"] = DateTime.ParseExact(item.NgaySinh, "yyyyMMdd", null).ToString("dd/MM/yyyy");
+                        // null or differently formatted value is exported as stored, or as an
+                        // empty cell when missing.
+                        try
+                        {
+                            drThemmoi["Ngày sinh"] = DateTime.ParseExact(item.NgaySinh, "yyyyMMdd", null).ToString("dd/MM/yyyy");
+                        }
+                        catch
+                        {
+                            drThemmoi["Ngày sinh"] = string.IsNullOrEmpty(item.NgaySinh) ? "" : item.NgaySinh;
+                        }
                         drThemmoi["Số chứng minh"] = item.SoCMT;
                         drThemmoi["Ngày cấp CMT/HC"] = item.NgayCapCMT != null ? item.NgayCapCMT.Value.ToString("dd/MM/yyyy") : string.Empty;
                         drThemmoi["Nơi cấp CMT"] = (string.IsNullOrEmpty(item.TenNoiCapCMT) ? string.Empty : item.TenNoiCapCMT);

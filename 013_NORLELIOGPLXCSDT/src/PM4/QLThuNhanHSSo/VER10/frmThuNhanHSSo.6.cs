@@ -373,9 +373,16 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER10 {
                     dr["Mã đăng ký"] = row.MaDK;
                     dr["Số hồ sơ"] = row.SoHoSo;
                     dr["Họ và tên"] = row.HoVaTen;
-                    // NgaySinh must be exactly yyyyMMdd or ParseExact throws, and this handler has
-                    // no catch. For example, "19900315" becomes "15/03/1990".
-                    dr["Ngày sinh"] = DateTime.ParseExact(row.NgaySinh, "yyyyMMdd", null).ToString("dd/MM/yyyy");
+                    // NgaySinh is read as yyyyMMdd, e.g. "19900315" becomes "15/03/1990"; any
+                    // other value is exported as stored, or as an empty cell when missing.
+                    try
+                    {
+                        dr["Ngày sinh"] = DateTime.ParseExact(row.NgaySinh, "yyyyMMdd", null).ToString("dd/MM/yyyy");
+                    }
+                    catch
+                    {
+                        dr["Ngày sinh"] = string.IsNullOrEmpty(row.NgaySinh) ? "" : row.NgaySinh;
+                    }
                     dr["Số chứng minh"] = row.SoCMT;
                     if (row.NgayCapCMT.HasValue)
                     {

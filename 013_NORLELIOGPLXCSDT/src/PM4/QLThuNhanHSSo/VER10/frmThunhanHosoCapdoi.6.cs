@@ -486,9 +486,16 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER10
                     dr["Mã đăng ký"] = item.MaDK;
                     dr["Số hồ sơ"] = item.SoHoSo;
                     dr["Họ và tên"] = item.HoVaTen;
-                    // NgaySinh must be exactly yyyyMMdd. Any other value makes ParseExact throw,
-                    // and the whole export stops.
-                    dr["Ngày sinh"] = DateTime.ParseExact(item.NgaySinh, "yyyyMMdd", null).ToString("dd/MM/yyyy");
+                    // NgaySinh is read as yyyyMMdd. Any other value is exported as stored, or as
+                    // an empty cell when missing.
+                    try
+                    {
+                        dr["Ngày sinh"] = DateTime.ParseExact(item.NgaySinh, "yyyyMMdd", null).ToString("dd/MM/yyyy");
+                    }
+                    catch
+                    {
+                        dr["Ngày sinh"] = string.IsNullOrEmpty(item.NgaySinh) ? "" : item.NgaySinh;
+                    }
                     dr["Số chứng minh"] = item.SoCMT;
                     if (item.NgayCapCMT != null)
                     {

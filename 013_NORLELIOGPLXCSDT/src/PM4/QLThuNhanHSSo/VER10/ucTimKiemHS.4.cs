@@ -115,9 +115,16 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER10
                         row_["Số hồ sơ"] = dr.SoHoSo;
                         row_["Họ và tên"] = dr.HoVaTen;
                         // Stored as yyyyMMdd and shown as dd/MM/yyyy, e.g. "19900315" becomes
-                        // "15/03/1990". This parse has no per-row catch, so one malformed or null
-                        // birth date aborts the whole export into the outer message box.
-                        row_["Ngày sinh"] = DateTime.ParseExact(dr.NgaySinh, "yyyyMMdd", null).ToString("dd/MM/yyyy");
+                        // "15/03/1990". A malformed birth date is exported as stored, and a null one
+                        // as an empty cell.
+                        try
+                        {
+                            row_["Ngày sinh"] = DateTime.ParseExact(dr.NgaySinh, "yyyyMMdd", null).ToString("dd/MM/yyyy");
+                        }
+                        catch
+                        {
+                            row_["Ngày sinh"] = string.IsNullOrEmpty(dr.NgaySinh) ? "" : dr.NgaySinh;
+                        }
                         row_["Số chứng minh"] = dr.SoCMT;
                         row_["Ngày cấp CMT/HC"] = dr.NgayCapCMT.HasValue ? dr.NgayCapCMT.Value.ToString("dd/MM/yyyy") : string.Empty;
                         row_["Nơi cấp CMT"] = string.IsNullOrEmpty(dr.TenNoiCapCMT) ? string.Empty : dr.TenNoiCapCMT;

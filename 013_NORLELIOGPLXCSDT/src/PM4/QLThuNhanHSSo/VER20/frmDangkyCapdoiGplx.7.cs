@@ -554,9 +554,16 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER20
                     dr["Mã đăng ký"] = NLXHSentity.MaDK;
                     dr["Số hồ sơ"] = NLXHSentity.SoHoSo;
                     dr["Họ và tên"] = NLXHSentity.HoVaTen;
-                    // NgaySinh must be exactly yyyyMMdd. Anything else throws, and this handler
-                    // has no catch.
-                    dr["Ngày sinh"] = DateTime.ParseExact(NLXHSentity.NgaySinh, "yyyyMMdd", null).ToString("dd/MM/yyyy");
+                    // NgaySinh is read as yyyyMMdd. Anything else is exported as stored, or as an
+                    // empty cell when missing.
+                    try
+                    {
+                        dr["Ngày sinh"] = DateTime.ParseExact(NLXHSentity.NgaySinh, "yyyyMMdd", null).ToString("dd/MM/yyyy");
+                    }
+                    catch
+                    {
+                        dr["Ngày sinh"] = string.IsNullOrEmpty(NLXHSentity.NgaySinh) ? "" : NLXHSentity.NgaySinh;
+                    }
                     dr["Số chứng minh"] = NLXHSentity.SoCMT;
                     if (NLXHSentity.NgayCapCMT != null)
                     {

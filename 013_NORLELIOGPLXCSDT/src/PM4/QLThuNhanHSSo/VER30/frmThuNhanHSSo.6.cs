@@ -640,9 +640,16 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER30
                     dr["Mã đăng ký"] = t.MaDK;
                     dr["Số hồ sơ"] = t.SoHoSo;
                     dr["Họ và tên"] = t.HoVaTen;
-                    // NgaySinh must be an exact yyyyMMdd string. Any other format throws here and
-                    // ends the export.
-                    dr["Ngày sinh"] = DateTime.ParseExact(t.NgaySinh, "yyyyMMdd", null).ToString("dd/MM/yyyy");
+                    // NgaySinh is read as an exact yyyyMMdd string. Any other format is exported as
+                    // stored, or as an empty cell when missing.
+                    try
+                    {
+                        dr["Ngày sinh"] = DateTime.ParseExact(t.NgaySinh, "yyyyMMdd", null).ToString("dd/MM/yyyy");
+                    }
+                    catch
+                    {
+                        dr["Ngày sinh"] = string.IsNullOrEmpty(t.NgaySinh) ? "" : t.NgaySinh;
+                    }
                     dr["Số chứng minh"] = t.SoCMT;
                     if (t.NgayCapCMT != null)
                     {

@@ -550,9 +550,16 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER30
                         row["Mã đăng ký"] = dr.MaDK;
                         row["Số hồ sơ"] = dr.SoHoSo;
                         row["Họ và tên"]=dr.HoVaTen;
-                        // NgaySinh is stored as yyyyMMdd. A missing or badly formed value throws
-                        // here and ends the whole export with an error message.
-                        row["Ngày sinh"] = DateTime.ParseExact(dr.NgaySinh, "yyyyMMdd", null).ToString("dd/MM/yyyy");
+                        // NgaySinh is stored as yyyyMMdd. A badly formed value is exported as stored,
+                        // and a missing one as an empty cell.
+                        try
+                        {
+                            row["Ngày sinh"] = DateTime.ParseExact(dr.NgaySinh, "yyyyMMdd", null).ToString("dd/MM/yyyy");
+                        }
+                        catch
+                        {
+                            row["Ngày sinh"] = string.IsNullOrEmpty(dr.NgaySinh) ? "" : dr.NgaySinh;
+                        }
                         row["Số chứng minh"] = dr.SoCMT;
                         row["Ngày cấp CMT/HC"] = dr.NgayCapCMT.HasValue ? dr.NgayCapCMT.Value.ToString("dd/MM/yyyy") : String.Empty;
                         row["Nơi cấp CMT"] = string.IsNullOrEmpty(dr.TenNoiCapCMT)? string.Empty: dr.TenNoiCapCMT;
