@@ -91,11 +91,11 @@ namespace NORLELIO.GPLX.DAL.CSDT.BASE
             {
                 var re = ctx.usp_XeTap_Select(obj.BienSoXe);
 
-                // This mapping does not fill DuongDanAnh, so the image path is empty on entities
-                // read here even though insert and update store it.
+                // This mapping fills DuongDanAnh too, so the image path that insert and update
+                // store is returned on entities read here.
                 var records = re.Select(e => new XeTapEntity
                 {
-                    BienSoXe = e.BienSoXe, MaJaltaVo = e.MaJaltaVo, MaCSDT = e.MaCSDT, SoDK = e.SoDK, SoHuu = e.SoHuu, NhanHieu = e.NhanHieu, LoaiXe = e.LoaiXe, MacXe = e.MacXe, HangXe = e.HangXe, MauXe = e.MauXe, SoDongCo = e.SoDongCo, SoKhung = e.SoKhung, GiayPhepXTL = e.GiayPhepXTL, SoGPXTL = e.SoGPXTL, CoQuanCapGPXTL = e.CoQuanCapGPXTL, NgayCapGPXTL = e.NgayCapGPXTL, NgayHHGPXTL = e.NgayHHGPXTL, NamSX = e.NamSX, HeThongPP = e.HeThongPP, NgayCapGCNKD = e.NgayCapGCNKD, NgayHHGCNKD = e.NgayHHGCNKD, BaoHiem = e.BaoHiem, TuyenDuong = e.TuyenDuong, ChatLuong = e.ChatLuong, GhiChu = e.GhiChu, TrangThai = e.TrangThai, NguoiTao = e.NguoiTao, NguoiSua = e.NguoiSua, NgayTao = e.NgayTao, NgaySua = e.NgaySua
+                    BienSoXe = e.BienSoXe, MaJaltaVo = e.MaJaltaVo, MaCSDT = e.MaCSDT, SoDK = e.SoDK, SoHuu = e.SoHuu, NhanHieu = e.NhanHieu, LoaiXe = e.LoaiXe, MacXe = e.MacXe, HangXe = e.HangXe, MauXe = e.MauXe, SoDongCo = e.SoDongCo, SoKhung = e.SoKhung, GiayPhepXTL = e.GiayPhepXTL, SoGPXTL = e.SoGPXTL, CoQuanCapGPXTL = e.CoQuanCapGPXTL, NgayCapGPXTL = e.NgayCapGPXTL, NgayHHGPXTL = e.NgayHHGPXTL, NamSX = e.NamSX, HeThongPP = e.HeThongPP, NgayCapGCNKD = e.NgayCapGCNKD, NgayHHGCNKD = e.NgayHHGCNKD, BaoHiem = e.BaoHiem, TuyenDuong = e.TuyenDuong, ChatLuong = e.ChatLuong, GhiChu = e.GhiChu, TrangThai = e.TrangThai, NguoiTao = e.NguoiTao, NguoiSua = e.NguoiSua, NgayTao = e.NgayTao, NgaySua = e.NgaySua, DuongDanAnh = e.DuongDanAnh
                 });
 
                 // First throws when no vehicle has this plate, so callers must handle the
@@ -114,7 +114,7 @@ namespace NORLELIO.GPLX.DAL.CSDT.BASE
                 var re = ctx.usp_XeTap_SelectAll();
                 var records = re.Select(e => new XeTapEntity
                 {
-                    BienSoXe = e.BienSoXe, MaJaltaVo = e.MaJaltaVo, MaCSDT = e.MaCSDT, SoDK = e.SoDK, SoHuu = e.SoHuu, NhanHieu = e.NhanHieu, LoaiXe = e.LoaiXe, MacXe = e.MacXe, HangXe = e.HangXe, MauXe = e.MauXe, SoDongCo = e.SoDongCo, SoKhung = e.SoKhung, GiayPhepXTL = e.GiayPhepXTL, SoGPXTL = e.SoGPXTL, CoQuanCapGPXTL = e.CoQuanCapGPXTL, NgayCapGPXTL = e.NgayCapGPXTL, NgayHHGPXTL = e.NgayHHGPXTL, NamSX = e.NamSX, HeThongPP = e.HeThongPP, NgayCapGCNKD = e.NgayCapGCNKD, NgayHHGCNKD = e.NgayHHGCNKD, BaoHiem = e.BaoHiem, TuyenDuong = e.TuyenDuong, ChatLuong = e.ChatLuong, GhiChu = e.GhiChu, TrangThai = e.TrangThai, NguoiTao = e.NguoiTao, NguoiSua = e.NguoiSua, NgayTao = e.NgayTao, NgaySua = e.NgaySua
+                    BienSoXe = e.BienSoXe, MaJaltaVo = e.MaJaltaVo, MaCSDT = e.MaCSDT, SoDK = e.SoDK, SoHuu = e.SoHuu, NhanHieu = e.NhanHieu, LoaiXe = e.LoaiXe, MacXe = e.MacXe, HangXe = e.HangXe, MauXe = e.MauXe, SoDongCo = e.SoDongCo, SoKhung = e.SoKhung, GiayPhepXTL = e.GiayPhepXTL, SoGPXTL = e.SoGPXTL, CoQuanCapGPXTL = e.CoQuanCapGPXTL, NgayCapGPXTL = e.NgayCapGPXTL, NgayHHGPXTL = e.NgayHHGPXTL, NamSX = e.NamSX, HeThongPP = e.HeThongPP, NgayCapGCNKD = e.NgayCapGCNKD, NgayHHGCNKD = e.NgayHHGCNKD, BaoHiem = e.BaoHiem, TuyenDuong = e.TuyenDuong, ChatLuong = e.ChatLuong, GhiChu = e.GhiChu, TrangThai = e.TrangThai, NguoiTao = e.NguoiTao, NguoiSua = e.NguoiSua, NgayTao = e.NgayTao, NgaySua = e.NgaySua, DuongDanAnh = e.DuongDanAnh
                 });
 
                 return records.ToList();
