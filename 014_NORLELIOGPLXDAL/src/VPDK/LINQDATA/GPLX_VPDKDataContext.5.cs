@@ -38,7 +38,7 @@ namespace NORLELIO.GPLX.DAL.VPDK.LINQDATA
 		/// return code, not a row count read by this method.
 		/// </summary>
 		[global::System.Data.Linq.Mapping.FunctionAttribute(Name="dbo.usp_NguoiLX_HoSo_Delete")]
-		public int usp_NguoiLX_HoSo_Delete([global::System.Data.Linq.Mapping.ParameterAttribute(Name="MaDK", DbType="VarChar(25)")] string maDK, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="SoHoSo", DbType="VarChar(5)")] string soHoSo)
+		public int usp_NguoiLX_HoSo_Delete([global::System.Data.Linq.Mapping.ParameterAttribute(Name="MaDK", DbType="VarChar(25)")] string maDK, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="SoHoSo", DbType="VarChar(18)")] string soHoSo)
 		{
 			// The argument order maDK, soHoSo must match the signature order, because the
 			// parameter mapping is taken from this method's attributes.
