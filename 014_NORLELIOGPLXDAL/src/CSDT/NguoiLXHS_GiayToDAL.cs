@@ -80,6 +80,7 @@ namespace NORLELIO.GPLX.DAL.CSDT
 			{
 				//Dispose
 				linqHelper.Dispose();
+				linqHelper = new LinqHelper<GPLX_CSDTDataContext>(strConn);
 			}
 		}
 		#endregion
