@@ -179,8 +179,8 @@ namespace NORLELIO.GPLX.DAL.JALTAVO.BASE
             {
                 // Looks up by MaDK alone, as delete does.
                 var query = ctx.usp_NguoiLX_GPLX_Select(obj.MaDK);
-                // GioiTinh is written on insert and update but never mapped back here, so it stays
-                // at its default on the returned entity. First throws when MaDK matches nothing.
+                // GioiTinh is written on insert and update and mapped back here as well.
+                // First throws when MaDK matches nothing.
                 return query.Select(e => new NguoiLX_GPLXEntity()
                 {
                     SoGPLX = e.SoGPLX ,
@@ -220,7 +220,8 @@ namespace NORLELIO.GPLX.DAL.JALTAVO.BASE
                     NguoiSua = e.NguoiSua ,
                     NgayTao = e.NgayTao ,
                     NgaySua = e.NgaySua ,
-                    TrangThai = e.TrangThai 
+                    TrangThai = e.TrangThai ,
+                    GioiTinh = e.GioiTinh 
                 }).First();
             }
             catch (Exception ex)
@@ -238,7 +239,7 @@ namespace NORLELIO.GPLX.DAL.JALTAVO.BASE
             try
             {
                 var query = ctx.usp_NguoiLX_GPLX_SelectAll();
-                // The same mapping as SelectById, and it also leaves GioiTinh unmapped. ToList
+                // The same mapping as SelectById, and it also maps GioiTinh. ToList
                 // runs the query immediately.
                 return query.Select(e => new NguoiLX_GPLXEntity()
                 {
@@ -279,7 +280,8 @@ namespace NORLELIO.GPLX.DAL.JALTAVO.BASE
                     NguoiSua = e.NguoiSua ,
                     NgayTao = e.NgayTao ,
                     NgaySua = e.NgaySua ,
-                    TrangThai = e.TrangThai 
+                    TrangThai = e.TrangThai ,
+                    GioiTinh = e.GioiTinh 
                 }).ToList();
             }
             catch (Exception ex)
