@@ -310,5 +310,20 @@ namespace GPLX.Tests.JaltavoIn
                 Assert.Equal("Trần Nhận", Param(rpt, "NguoiNhan"));
             }
         }
+
+        /// <summary>
+        /// "Xóa" of "Tìm kiếm phân phối" (uc_TELVIREX_TimKiemPhanPhoi, which under the test host cannot read the
+        /// program's .config): a distribution of two print lists is deleted with both lists, as its delete calls it.
+        /// </summary>
+        [Fact]
+        public void TimKiemPhanPhoi_XoaPhanPhoiHaiDanhSach()
+        {
+            string maPP = "PP" + Ma(8);
+            Sql("INSERT INTO InPhanPhoiGPLX (MaPhanPhoi, TenPhanPhoi, NgayChuyen, TrangThai) VALUES (@p0, N'Phân phối xóa', GETDATE(), '01')", maPP);
+            foreach (string maDS in new[] { "DS" + Ma(8), "DS" + Ma(8) })
+                Sql("INSERT INTO InPhanPhoiGPLXChild (MaPhanPhoi, MaPhanPhoiChild) VALUES (@p0, @p1)", maPP, maDS);
+            NORLELIO.GPLX.DAL.JALTAVO.InPhanPhoiGPLXDAL.Delete_InPhanPhoiGPLX(maPP);
+            Assert.Equal(0, Convert.ToInt32(Sql("SELECT (SELECT COUNT(*) FROM InPhanPhoiGPLX WHERE MaPhanPhoi = @p0) + (SELECT COUNT(*) FROM InPhanPhoiGPLXChild WHERE MaPhanPhoi = @p0)", maPP)));
+        }
     }
 }

@@ -166,19 +166,18 @@ namespace NORLELIO.GPLX.DAL.JALTAVO
                         where c.MaPhanPhoi == sDanhSach
                         select c).SingleOrDefault();
 
-            // Only one child row per distribution is expected; several matching rows throw here
-            // before anything is deleted.
+            // All child rows of the distribution are loaded here, before anything is deleted.
             var ltchild = (from c in Db.GetTable<InPhanPhoiGPLXChild>()
                           where c.MaPhanPhoi == sDanhSach
-                          select c).SingleOrDefault();
+                          select c).ToList();
             try
             {
                 #region "Xóa dữ liệu Child"
-                // The child row is removed and saved first, before the parent, so it never points
+                // The child rows are removed and saved first, before the parent, so none points
                 // at a deleted parent.
                 if (ltchild != null)
                 {
-                    Db.InPhanPhoiGPLXChilds.DeleteOnSubmit(ltchild);
+                    Db.InPhanPhoiGPLXChilds.DeleteAllOnSubmit(ltchild);
                     Db.SubmitChanges();
                 }
                 #endregion
