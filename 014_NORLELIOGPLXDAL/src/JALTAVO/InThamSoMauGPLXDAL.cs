@@ -150,7 +150,8 @@ namespace NORLELIO.GPLX.DAL.JALTAVO
                     temp.DiemBatDau = sDiemBatDau;
                     temp.UseFlag = iUseFlag;
                     temp.GhiChu = sGhichu;
-                    // MaMau (sMaMau) is never assigned, so a parameter's template cannot be
+                    temp.MaMau = sMaMau;
+                    // MaMau is set from sMaMau, so a parameter's template can be
                     // changed here.
                     dtContext.SubmitChanges();
                 }
