@@ -158,9 +158,8 @@ namespace NORLELIO.GPLX.DAL.CSDT.BASE
                 // right away.
                 var result = ctx.usp_NguoiLXHS_GiayTo_Select(obj.MaGT, obj.MaDK, obj.SoHoSo);
                 var collection = result.Select(Make);
-                // First throws InvalidOperationException when no row matches, so a missing key
-                // surfaces as an exception rather than null.
-                return collection.First();
+                // FirstOrDefault returns null when no row matches.
+                return collection.FirstOrDefault();
 
             }
             catch (Exception ex)

@@ -77,9 +77,8 @@ namespace NORLELIO.GPLX.DAL.JALTAVO.BASE
                               TenGT = e.TenGT,
                               TrangThai = e.TrangThai
                           };
-                // First throws InvalidOperationException when no row matches, so callers must
-                // handle a missing record as an exception, not null.
-                var objRes = lst.First();
+                // FirstOrDefault returns null when no row matches.
+                var objRes = lst.FirstOrDefault();
                 return objRes;
             }
             catch (Exception ex) { throw ex; }

@@ -118,10 +118,9 @@ namespace NORLELIO.GPLX.DAL.VPDK.BASE
                     TrangThai = e.TrangThai,
                 });
 
-                // First throws InvalidOperationException when no row matches, unlike the CSDT
-                // SelectById methods, which return null; the exception is rethrown with its stack
-                // trace reset.
-                return list.First();
+                // FirstOrDefault returns null when no row matches, as the CSDT and JALTAVO copies
+                // do; any exception is rethrown with its stack trace reset.
+                return list.FirstOrDefault();
             }
             catch (Exception ex)
             {
