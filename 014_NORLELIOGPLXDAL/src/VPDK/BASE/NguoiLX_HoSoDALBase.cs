@@ -292,7 +292,7 @@ namespace NORLELIO.GPLX.DAL.VPDK.BASE
                                                                 NoiCapGPLXDaCo = e.NoiCapGPLXDaCo,
                                                                 NgayCapGPLXDaCo = e.NgayCapGPLXDaCo,
                                                                 NgayHHGPLXDaCo = e.NgayHHGPLXDaCo,
-                                                                NgayTTGPLXDaCo = e.NgayCapGPLXDaCo,
+                                                                NgayTTGPLXDaCo = e.NgayTTGPLXDaCo,
                                                                 DonViHocLX = e.DonViHocLX,
                                                                 NamHocLX = e.NamHocLX,
                                                                 HangGPLX = e.HangGPLX,
