@@ -52,7 +52,7 @@ namespace NORLELIO.GPLX.DM.BO
             }
             catch
             {
-                return new List<DM_QuocTichEntity>();
+                throw;
             }
         }
 
@@ -634,7 +634,7 @@ namespace NORLELIO.GPLX.DM.BO
             }
             catch
             {
-                return new List<DM_DonViGTVTEntity>();
+                throw;
             }
         }
 
@@ -715,7 +715,7 @@ namespace NORLELIO.GPLX.DM.BO
             }
             catch
             {
-                return new List<DM_HangDTEntity>();
+                throw;
             }
         }
 
@@ -789,7 +789,7 @@ namespace NORLELIO.GPLX.DM.BO
                                 }
                             }
                             catch
-                            { }
+                            { throw; }
                         }
                         break;
                     }
@@ -812,7 +812,7 @@ namespace NORLELIO.GPLX.DM.BO
                                 }
                             }
                             catch
-                            { }
+                            { throw; }
                         }
                         break;
                     }
@@ -835,7 +835,7 @@ namespace NORLELIO.GPLX.DM.BO
                                 }
                             }
                             catch
-                            { }
+                            { throw; }
                         }
                         break;
                     }
@@ -859,7 +859,7 @@ namespace NORLELIO.GPLX.DM.BO
                                     }
                                 }
                                 catch
-                                { }
+                                { throw; }
                             }
                             break;
                         }
