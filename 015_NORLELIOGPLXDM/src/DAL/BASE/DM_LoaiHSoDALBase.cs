@@ -86,7 +86,10 @@ namespace NORLELIO.GPLX.DM.DAL.BASE
                                  NguoiTao = e.NguoiTao,
                                  NguoiSua = e.NguoiSua,
                                  NgayTao = e.NgayTao,
-                                 NgaySua = e.NgaySua
+                                 NgaySua = e.NgaySua,
+                                 MaHTCap = e.MaHTCap,
+                                 MaNoiDungSH = e.MaNoiDungSH,
+                                 Nhom = e.Nhom
                              };
                 // This is null when no row has this MaLoaiHs. Only the first row is kept if
                 // several are returned.
@@ -115,7 +118,10 @@ namespace NORLELIO.GPLX.DM.DAL.BASE
                                  NguoiTao = e.NguoiTao,
                                  NguoiSua = e.NguoiSua,
                                  NgayTao = e.NgayTao,
-                                 NgaySua = e.NgaySua
+                                 NgaySua = e.NgaySua,
+                                 MaHTCap = e.MaHTCap,
+                                 MaNoiDungSH = e.MaNoiDungSH,
+                                 Nhom = e.Nhom
                              };
                 // ToList reads the single result once, before it is returned. An empty result
                 // gives an empty list.
