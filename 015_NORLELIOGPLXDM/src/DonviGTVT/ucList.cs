@@ -219,6 +219,7 @@ namespace NORLELIO.GPLX.DM.DonviGTVT
 
                     if (result == DialogResult.Yes)
                     {
+                        bool bLoi = false;
                         foreach (string maDM in _lstMaDMSelected)
                         {
                             DM_DonViGTVTEntity objDM = DM_DonViGTVTBO.SelectById(new DM_DonViGTVTEntity() { MaDV = maDM});
@@ -234,11 +235,13 @@ namespace NORLELIO.GPLX.DM.DonviGTVT
                                 {
                                     DM_DonViGTVTBO.UpdateRecord(objDM);
                                 }
-                                catch { }
+                                catch { bLoi = true; }
                             }
                         }
 
-                        if (cboUseFlag.SelectedIndex.Equals(0))
+                        if (bLoi)
+                            NORLELIO.GPLX.DM.UTILS.MessageUtils.ShowMessageBox(NORLELIO.GPLX.DM.UTILS.MessageUtils.MessType.Error, MESSAGE_LOCK_UNSESSES);
+                        else if (cboUseFlag.SelectedIndex.Equals(0))
                             NORLELIO.GPLX.DM.UTILS.MessageUtils.ShowMessageBox(NORLELIO.GPLX.DM.UTILS.MessageUtils.MessType.Susses, MESSAGE_LOCK_SUSSES);
                         else
                             NORLELIO.GPLX.DM.UTILS.MessageUtils.ShowMessageBox(NORLELIO.GPLX.DM.UTILS.MessageUtils.MessType.Susses, MESSAGE_LOCK_SUSSES2);
@@ -586,11 +589,11 @@ namespace NORLELIO.GPLX.DM.DonviGTVT
         {
             try
             {
-                // Index 0 (active units) shows the lock action and allows editing. Index 1 shows
+                // Index 0 (active units) shows the lock action and allows editing when permitted. Index 1 shows
                 // the unlock action, and editing is disabled while inactive units are listed.
                 cmdLocks.Image = ((iCboUseFlagIdx == 0) ? Properties.Resources._lock : Properties.Resources.unlock);
                 cmdLocks.Text = (iCboUseFlagIdx == 0) ? "K&hóa" : "Mở k&hóa";
-                cmdEdit.Enabled = (iCboUseFlagIdx == 0) ? true : false;
+                cmdEdit.Enabled = (iCboUseFlagIdx == 0) ? Common.EnabledEditDm() : false;
             }
             catch { throw; }
         }
@@ -620,7 +623,7 @@ namespace NORLELIO.GPLX.DM.DonviGTVT
             }
         }
         /// <summary>
-        /// Collects the value of column 1 from each fully selected row and skips rows where it is
+        /// Collects the value of the MaDV column from each fully selected row and skips rows where it is
         /// null. It returns an empty list on any error.
         /// </summary>
         private List<string> GetSelectedRowsInGrid()
@@ -632,8 +635,8 @@ namespace NORLELIO.GPLX.DM.DonviGTVT
                 {
                     foreach (DataGridViewRow r in dgvDMs.SelectedRows)
                     {
-                        if (r.Cells[1].Value != null)
-                        lstResult.Add(r.Cells[1].Value.ToString());
+                        if (r.Cells["MaDV"].Value != null)
+                        lstResult.Add(r.Cells["MaDV"].Value.ToString());
                     }
                 }
                 return lstResult;
