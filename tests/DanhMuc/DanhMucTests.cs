@@ -205,7 +205,7 @@ namespace GPLX.Tests.DanhMuc
 
         /// <summary>
         /// "Đơn vị hành chính": a top-level unit added through the list's add form is then edited through
-        /// the list's edit form.
+        /// the list's edit form; the same unit left without a code is refused first.
         /// </summary>
         [Fact]
         public void DonViHanhChinh_ThemDonViCapTinhRoiSua()
@@ -248,13 +248,16 @@ namespace GPLX.Tests.DanhMuc
                 form.Show();
                 Application.DoEvents();
                 ToolStrip ts = (ToolStrip)list.Controls.Find("toolStrip1", true)[0];
-                dien = f =>
+                foreach (string maNhap in new[] { "", ma })
                 {
-                    ((ComboBox)f.Controls.Find("cboLoaiDV", true)[0]).SelectedValue = "TI";
-                    f.Controls.Find("txtMa", true)[0].Text = ma;
-                    f.Controls.Find("txtTenDV", true)[0].Text = f.Controls.Find("txtTenNganGon", true)[0].Text = "Tỉnh " + ma;
-                };
-                ts.Items["cmdAdd"].PerformClick();
+                    dien = f =>
+                    {
+                        ((ComboBox)f.Controls.Find("cboLoaiDV", true)[0]).SelectedValue = "TI";
+                        f.Controls.Find("txtMa", true)[0].Text = maNhap;
+                        f.Controls.Find("txtTenDV", true)[0].Text = f.Controls.Find("txtTenNganGon", true)[0].Text = "Tỉnh " + ma;
+                    };
+                    ts.Items["cmdAdd"].PerformClick();
+                }
                 list.Controls.Find("txtMa", true)[0].Text = ma;
                 ((Button)list.Controls.Find("cmdTimKiem", true)[0]).PerformClick();
                 DataGridView dgv = (DataGridView)list.Controls.Find("dgvDMs", true)[0];

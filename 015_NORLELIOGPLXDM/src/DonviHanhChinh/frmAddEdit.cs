@@ -318,8 +318,6 @@ namespace NORLELIO.GPLX.DM.DonviHanhChinh
                                 oEntity.TenDayDu = Convert2String(txtTenDayDu.Text);
                                 oEntity.TrangThai = cboTrangThai.SelectedIndex.Equals(0) ? true : false;
                                 oEntity.GhiChu = Convert2String(txtGhiChu.Text);
-                                oEntity.NguoiTao = _sUserLogin;
-                                oEntity.NgayTao = DateTime.Now;
                                 oEntity.NguoiSua = _sUserLogin;
                                 oEntity.NgaySua = DateTime.Now;
 
@@ -504,6 +502,13 @@ namespace NORLELIO.GPLX.DM.DonviHanhChinh
                 {
                     errorProvider1.SetError(txtTenNganGon, "Bạn chưa nhập Tên ngắn gọn.");
                     txtTenNganGon.Focus();
+                    isValidated = false;
+                }
+
+                if (string.IsNullOrEmpty(Convert2String(txtMa.Text)))
+                {
+                    errorProvider1.SetError(txtMa, "Bạn chưa nhập Mã đơn vị.");
+                    txtMa.Focus();
                     isValidated = false;
                 }
 
