@@ -203,6 +203,7 @@ namespace NORLELIO.GPLX.DM.DonviHanhChinh
 
                     if (res == DialogResult.Yes)
                     {
+                        int iErrors = 0;
                         // Each record is reloaded by code before it changes, so a code that no
                         // longer exists is skipped.
                         foreach (string sMaDVHC in _lstMaDMSelected)
@@ -215,19 +216,20 @@ namespace NORLELIO.GPLX.DM.DonviHanhChinh
 
                                 try
                                 {
-                                    // A failed update for one record is ignored and the rest
-                                    // continue. The success message that follows does not depend
-                                    // on how many updates succeeded.
+                                    // A failed update for one record is counted and the rest
+                                    // continue. The success message is shown only when every
+                                    // update succeeded.
                                     DM_DVHCBO.UpdateRecord(entity);
                                 }
                                 catch
                                 {
-
+                                    iErrors++;
                                 }
                             }
                         }
 
-                        if (cboUseFlag.SelectedIndex.Equals(0)) MessageUtils.ShowMessageBox(MessageUtils.MessType.Susses, MESSAGE_LOCK_SUSSES);
+                        if (iErrors > 0) MessageUtils.ShowMessageBox(MessageUtils.MessType.Error, MESSAGE_LOCK_UNSESSES);
+                        else if (cboUseFlag.SelectedIndex.Equals(0)) MessageUtils.ShowMessageBox(MessageUtils.MessType.Susses, MESSAGE_LOCK_SUSSES);
                         else MessageUtils.ShowMessageBox(MessageUtils.MessType.Susses, MESSAGE_LOCK_SUSSES2);
 
                         cmdTimKiem_Click(sender, e);
@@ -603,7 +605,7 @@ namespace NORLELIO.GPLX.DM.DonviHanhChinh
 
         /// <summary>
         /// Switches the lock button between lock and unlock to match the status filter. Editing is
-        /// allowed only while active units are listed.
+        /// allowed only while active units are listed and the edit permission is granted.
         /// </summary>
         private void SetCmdLocks(int iCboUseFlagIdx)
         {
@@ -611,7 +613,7 @@ namespace NORLELIO.GPLX.DM.DonviHanhChinh
             {
                 cmdLocks.Image = iCboUseFlagIdx.Equals(0) ? Properties.Resources._lock : Properties.Resources.unlock;
                 cmdLocks.Text = iCboUseFlagIdx.Equals(0) ? "K&hóa" : "Mở k&hóa";
-                cmdEdit.Enabled = iCboUseFlagIdx.Equals(0) ? true : false;
+                cmdEdit.Enabled = iCboUseFlagIdx.Equals(0) ? Common.EnabledEditDm() : false;
             }
             catch
             {
