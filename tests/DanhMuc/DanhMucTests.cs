@@ -78,7 +78,7 @@ namespace GPLX.Tests.DanhMuc
         public void HTCapList_ChoSuaChiKhiSuaDanhMucBang1()
         {
             DatThamSo("SUA_DANH_MUC", "0");
-            bool? sua = null;
+            bool? sua = null, suaSauLoc = null;
             List<string> thongBao = DongThongBao(delegate
             {
                 using (Form form = new Form())
@@ -90,13 +90,25 @@ namespace GPLX.Tests.DanhMuc
                     form.Controls.Add(tsFooter);
                     form.Show();
                     Application.DoEvents();
-                    sua = ((ToolStripButton)typeof(NORLELIO.GPLX.DM.HTCap.ucList)
-                        .GetField("cmdEdit", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(list)).Enabled;
+                    ToolStripButton cmdEdit = (ToolStripButton)typeof(NORLELIO.GPLX.DM.HTCap.ucList)
+                        .GetField("cmdEdit", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(list);
+                    sua = cmdEdit.Enabled;
+                    // The status filter picked from its list: the entries not in force, then those in force again.
+                    ComboBox loc = (ComboBox)list.Controls.Find("cboUseFlag", true)[0];
+                    foreach (int i in new[] { 1, 0 })
+                    {
+                        loc.DroppedDown = true;
+                        loc.SelectedIndex = i;
+                        loc.DroppedDown = false;
+                        Application.DoEvents();
+                    }
+                    suaSauLoc = cmdEdit.Enabled;
                 }
             });
 
             Assert.Empty(thongBao);
             Assert.False(sua);
+            Assert.False(suaSauLoc);
         }
 
         /// <summary>Runs the action with a timer that closes each message box as it opens and keeps its caption.</summary>

@@ -137,6 +137,7 @@ namespace NORLELIO.GPLX.DM.HTCap
                                 }
                                 catch
                                 {
+                                    throw;
                                 }
                             }
                         }
@@ -500,7 +501,7 @@ namespace NORLELIO.GPLX.DM.HTCap
             cmdLocks.Image = (iCboUseFlagIdx.Equals(0) ? Properties.Resources._lock : Properties.Resources.unlock);
             cmdLocks.Text = (iCboUseFlagIdx.Equals(0) ? "K&hóa" : "Mở k&hóa");
 
-            cmdEdit.Enabled = (iCboUseFlagIdx.Equals(0) ? true : false);
+            cmdEdit.Enabled = (iCboUseFlagIdx.Equals(0) ? Common.EnabledEditDm() : false);
          }
          catch
          {
