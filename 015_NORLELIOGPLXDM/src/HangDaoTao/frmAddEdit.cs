@@ -173,7 +173,7 @@ namespace NORLELIO.GPLX.DM.HangDaoTao
                 {
                     xpPanelMain.Caption = FORM_TITLE_ADD;
                     Text = FORM_TITLE_ADD;
-                    txtMaHangDT.ReadOnly = true;
+                    txtMaHangDT.ReadOnly = false;
                     txtMaHangDT.Focus();
                 }
             }
@@ -352,7 +352,7 @@ namespace NORLELIO.GPLX.DM.HangDaoTao
         {
             try
             {
-                return string.Format(FORMAT_DDMMYYYY, dtInput);
+                return string.Format(FORMAT_DDMMYYYYHHMMSS, dtInput);
             }
             catch
             {
