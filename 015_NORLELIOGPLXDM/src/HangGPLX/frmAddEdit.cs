@@ -120,6 +120,7 @@ namespace NORLELIO.GPLX.DM.HangGPLX
                             // second Save updates the same code instead of inserting it again, and
                             // the duplicate-code check in ValidationData is skipped from then on.
                             _isUpdate = true;
+                            txtMa.ReadOnly = _isUpdate;
                         }
                         else { MessageBox.Show(MESSAGE_INSERT_FALSE, MESSAGE_TITLE, MessageBoxButtons.OK, MessageBoxIcon.Warning); }
                     }
@@ -141,8 +142,6 @@ namespace NORLELIO.GPLX.DM.HangGPLX
                             Entity.MoTaEN = Convert2String(txtMoTaEN.Text);
                             Entity.TrangThai = cboTrangThai.SelectedIndex.Equals(0);
                             Entity.GhiChu = Convert2String(txtGhiChu.Text);
-                            Entity.NguoiTao = _sUserLogin;
-                            Entity.NgayTao = System.DateTime.Now;
                             Entity.NguoiSua = _sUserLogin;
                             Entity.NgaySua = System.DateTime.Now;
 
@@ -171,6 +170,7 @@ namespace NORLELIO.GPLX.DM.HangGPLX
             try
             {
                 _isUpdate = false;
+                txtMa.ReadOnly = _isUpdate;
                 ClearControlsInForm();
 
                 // _isUpdate was just set to false, so this always shows the add title. Unlike
