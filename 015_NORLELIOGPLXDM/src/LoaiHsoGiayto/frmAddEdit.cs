@@ -191,8 +191,6 @@ namespace NORLELIO.GPLX.DM.LoaiHsoGiayto
                             entity.TrangThai = cboTrangThai.SelectedIndex.Equals(0) ? true : false;
                             entity.GhiChu = Convert2String(txtGhiChu.Text);
 
-                            entity.NguoiTao = _sUserLogin;
-                            entity.NgayTao = DateTime.Now;
                             entity.NguoiSua = _sUserLogin;
                             entity.NgaySua = DateTime.Now;
                             if (DM_LoaiHSo_GiayToBOBase.UpdateRecord(entity))
