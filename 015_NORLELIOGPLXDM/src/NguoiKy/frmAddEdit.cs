@@ -638,8 +638,6 @@ namespace NORLELIO.GPLX.DM.NguoiKy
                             dmLoaiVeEntity.AnhConDau = Convert2String(txtAnhConDau.Text);
                             dmLoaiVeEntity.TrangThai = cboTrangThai.SelectedIndex.Equals(0) ? true : false;
                             dmLoaiVeEntity.GhiChu = Convert2String(txtGhiChu.Text);
-                            dmLoaiVeEntity.NguoiTao = _sUserLogin;
-                            dmLoaiVeEntity.NgayTao = DateTime.Now;
                             dmLoaiVeEntity.NguoiSua = _sUserLogin;
                             dmLoaiVeEntity.NgaySua = DateTime.Now;
 

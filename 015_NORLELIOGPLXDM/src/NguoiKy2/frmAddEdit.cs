@@ -214,10 +214,6 @@ namespace NORLELIO.GPLX.DM.NguoiKy2
                             objInfo.ChucVuNguoiKy = Convert2String(this.txtChucVu.Text);
                             objInfo.TrangThai = this.cboTrangThai.SelectedIndex.Equals(0) ? true : false;
                             objInfo.GhiChu = Convert2String(this.txtGhiChu.Text);
-                            // Creator and creation time are overwritten on every update with the
-                            // current user and time.
-                            objInfo.NguoiTao = this._sUserLogin;
-                            objInfo.NgayTao = DateTime.Now;
                             objInfo.NguoiSua = this._sUserLogin;
                             objInfo.NgaySua = DateTime.Now;
 
