@@ -17,7 +17,7 @@ namespace NORLELIO.GPLX.DM.UTILS
                         break;
 
                     case ImgFormat.Jpeg:
-                        imageIn.Save(stream, System.Drawing.Imaging.ImageFormat.Bmp);
+                        imageIn.Save(stream, System.Drawing.Imaging.ImageFormat.Jpeg);
                         break;
 
                     default:
