@@ -857,7 +857,7 @@ namespace NORLELIO.GPLX.DM.ViPham {
             try {
                 this.cmdLocks.Image = iCboUseFlagIdx.Equals(0) ? Properties.Resources._lock : Properties.Resources.unlock;
                 this.cmdLocks.Text = iCboUseFlagIdx.Equals(0) ? "K&hóa" : "Mở k&hóa";
-                this.cmdEdit.Enabled = iCboUseFlagIdx.Equals(0);
+                this.cmdEdit.Enabled = iCboUseFlagIdx.Equals(0) && Common.EnabledEditDm();
             } catch {
                 throw;
             }
@@ -960,9 +960,10 @@ namespace NORLELIO.GPLX.DM.ViPham {
                         result = MessageBox.Show("Bạn có muốn mở khóa danh mục đã chọn không?", "Thông báo", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                     }
                     if (result == DialogResult.Yes) {
-                        // Each code is reloaded by id before updating. Missing rows and failed
-                        // updates are skipped silently, and the success message below is still
-                        // shown.
+                        // Each code is reloaded by id before updating. Missing rows are skipped
+                        // silently; a failed update is noted, and the success message below is
+                        // shown only when none failed.
+                        bool loi = false;
                         foreach (string str in this._lstMaDMSelected) {
                             DM_ViPhamEntity entity = DM_ViPhamBOBase.SelectById(new DM_ViPhamEntity {
                                 MaViPham = Convert.ToInt32(str)
@@ -976,11 +977,14 @@ namespace NORLELIO.GPLX.DM.ViPham {
                                     DM_ViPhamBOBase.UpdateRecord(entity);
                                     continue;
                                 } catch {
+                                    loi = true;
                                     continue;
                                 }
                             }
                         }
-                        if (this.cboUseFlag.SelectedIndex.Equals(0)) {
+                        if (loi) {
+                            MessageUtils.ShowMessageBox(MessageUtils.MessType.Error, "Khóa không thành công");
+                        } else if (this.cboUseFlag.SelectedIndex.Equals(0)) {
                             MessageUtils.ShowMessageBox(MessageUtils.MessType.Susses, "Khóa danh mục thành công!");
                         } else {
                             MessageUtils.ShowMessageBox(MessageUtils.MessType.Susses, "Mở khóa danh mục thành công!");
@@ -1006,7 +1010,7 @@ namespace NORLELIO.GPLX.DM.ViPham {
                 this.LoadAutoTxtMaTenVN();
                 this.txtAutoMaDM.Focus();
                 // Add, edit and lock are enabled only for users that Common.EnabledEditDm allows.
-                // SetCmdLocks later changes cmdEdit.Enabled from the status filter alone, without
+                // SetCmdLocks later changes cmdEdit.Enabled from the status filter together with
                 // this check.
                 var isSysAdmin = Common.EnabledEditDm();
                 this.cmdAdd.Enabled = isSysAdmin;
