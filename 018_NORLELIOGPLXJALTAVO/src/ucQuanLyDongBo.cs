@@ -28,6 +28,10 @@ namespace NORLELIO.GPLX.JALTAVO
         private System.Threading.Thread threadDongBo;
         private System.Threading.Thread threadDongBoHoSoDuocChon;
         /// <summary>
+        /// MaDK of the selected rows, read on the UI thread for DongBoDuLieuInBySelected.
+        /// </summary>
+        private List<string> listMaDkChon = new List<string>();
+        /// <summary>
         /// total, count, noiDungDongBo and dangDongBo are written by the sync threads and polled by
         /// timer1_Tick.
         /// </summary>
@@ -204,7 +208,7 @@ namespace NORLELIO.GPLX.JALTAVO
         {
             try
             {
-                List<string> list_MaDk = GetListGplxSelected();
+                List<string> list_MaDk = listMaDkChon;
                 // With no usable MaDK in the selection, nothing is sent and no message is shown.
                 if (list_MaDk.Count > 0)
                 {
@@ -866,6 +870,7 @@ namespace NORLELIO.GPLX.JALTAVO
             selectedRows = grvDanhDachPhoiHong.SelectedRows;
             if (selectedRows == null) return;
             if (selectedRows.Count == 0) return;
+            listMaDkChon = GetListGplxSelected();
             dangDongBo = true;
             OnThreadDongBoDuLieuHoSoDuocChon();
         }

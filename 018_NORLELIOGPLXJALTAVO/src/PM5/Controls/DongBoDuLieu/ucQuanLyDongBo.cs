@@ -18,10 +18,13 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.DongBoDuLieu
         /// </summary>
         private IList<DongBoGPLXLenTW> lstHoSo;
         /// <summary>
-        /// Captured on the UI thread by the menu handlers, then read later by
-        /// DongBoDuLieuGPLX_Selected and NhapSoPhoiThe.
+        /// Captured on the UI thread by the menu handlers, then read later by NhapSoPhoiThe.
         /// </summary>
         private DataGridViewSelectedRowCollection selectedRows;
+        /// <summary>
+        /// grMaDK cell values copied on the UI thread for DongBoDuLieuGPLX_Selected.
+        /// </summary>
+        private List<object> selectedMaDK = new List<object>();
         public string userLogin = "";
         /// <summary>
         /// total, count, noiDungDongBo and dangDongBo are written by the sync thread and read by
@@ -433,8 +436,8 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.DongBoDuLieu
         }
 
         /// <summary>
-        /// Works on the rows captured in selectedRows when the menu item was clicked, not on the
-        /// current selection. The service timeout is not set here, unlike the full run.
+        /// Works on the MaDK values captured in selectedMaDK when the menu item was clicked, not on
+        /// the current selection. The service timeout is not set here, unlike the full run.
         /// </summary>
         private void DongBoDuLieuGPLX_Selected()
         {
@@ -449,13 +452,14 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.DongBoDuLieu
                 noiDungDongBo = "Đang kiểm tra kết nối tới máy chủ trung ương...";
                 if (ServiceExists(strURL)) //Kiểm tra server có sống hay không
                 {
-                    total = selectedRows.Count;
+                    List<object> dsMaDK = selectedMaDK;
+                    total = dsMaDK.Count;
                     count = 0;
-                    foreach (DataGridViewRow row in selectedRows)
+                    foreach (object maDKValue in dsMaDK)
                     {
                         try
                         {
-                            string maDK = row.Cells["grMaDK"].Value.ToString();
+                            string maDK = maDKValue.ToString();
 
                             List<NORLELIO.GPLX.DAL.JALTAVO.LINQDATA.usp_GPLX_SyncDataPrintToTW_SelectedResult> lstDAPT =
                                 NguoiLX_GPLXBO.GPLX_SyncDataPrintToTW_Selected(maDK);
@@ -858,6 +862,10 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.DongBoDuLieu
             selectedRows = grvDanhDachPhoiHong.SelectedRows;
             if (selectedRows == null) return;
             if (selectedRows.Count == 0) return;
+            List<object> dsMaDK = new List<object>();
+            foreach (DataGridViewRow row in selectedRows)
+                dsMaDK.Add(row.Cells["grMaDK"].Value);
+            selectedMaDK = dsMaDK;
             dangDongBo = true;
             OnThreadDongBoDuLieuHoSoDuocChon();
         }
