@@ -311,6 +311,33 @@ namespace GPLX.Tests.JaltavoHoSo
             Assert.Equal(new object[] { 1 }, Row("SELECT NoiDungSH FROM dbo.NguoiLX_HoSo WHERE MaDK = @p0", maDK));
         }
 
+        /// <summary>
+        /// The editor opened at step 2, as "Sửa hồ sơ" of "GPLX chờ đồng bộ lên TW" opens it: the save keeps
+        /// the name's parts, sends the numbered application back to "chờ sinh số" (36) and frees its number.
+        /// </summary>
+        [Fact]
+        public void SuaHoSoDaSinhSo_Buoc2_QuayVeChoSinhSo()
+        {
+            Sql("IF NOT EXISTS (SELECT 1 FROM dbo.DM_QuocTich WHERE Ma = @p0) INSERT INTO dbo.DM_QuocTich (Ma, TenVN) VALUES (@p0, @p1)", "VNM", "Việt Nam");
+            Sql("IF NOT EXISTS (SELECT 1 FROM dbo.DM_DVHC WHERE MaDvhc = @p0) INSERT INTO dbo.DM_DVHC (MaDvhc, MaDVQL, TenDVHC) VALUES (@p0, @p1, @p2)", "001", "01", "Ba Đình");
+            Sql("IF NOT EXISTS (SELECT 1 FROM dbo.DM_HangGPLX WHERE MaHang = @p0) INSERT INTO dbo.DM_HangGPLX (MaHang, TenHang, TrangThai, NgaySua) VALUES (@p0, @p0, 1, GETDATE())", "B2");
+            string maDK = HoSo("Đỗ Văn Hùng", "34", MaSo + "-" + Ma().Substring(2)), so = Ma().Substring(0, 12);
+            Sql("UPDATE dbo.NguoiLX SET DonViNhanHSo = @p2 WHERE MaDK = @p0; UPDATE dbo.NguoiLX_HoSo SET NamcapLandau = '2015', SoGPLXTmp = @p1 WHERE MaDK = @p0; INSERT INTO dbo.SoGPLXQuanLy (SoGPLX, MaDK, SoHS) VALUES (@p1, @p0, '00001')", maDK, so, MaSo);
+            var screen = new Screen(new UserControl());
+            screen.OnDialog = f =>
+            {
+                f.Controls.Find("txtLydo", true).Single().Text = "Sửa nơi cư trú";
+                ((Button)f.Controls.Find("cmdLuu", true).Single()).PerformClick();
+                f.Close();
+            };
+            screen.Run(() => new NORLELIO.GPLX.JALTAVO.PM5.Forms.frmUpdateHoso(maDK, 2, "").ShowDialog());
+
+            Assert.Contains("Cập nhật hồ sơ thành công!", screen.Messages);
+            Assert.Equal(new object[] { "Đỗ Văn", "Hùng", "36", DBNull.Value },
+                Row("SELECT n.HoDemNLX, n.TenNLX, h.TT_XuLy, h.SoGPLXTmp FROM dbo.NguoiLX n JOIN dbo.NguoiLX_HoSo h ON h.MaDK = n.MaDK WHERE n.MaDK = @p0", maDK));
+            Assert.Equal(new object[] { 0 }, Row("SELECT COUNT(*) FROM dbo.SoGPLXQuanLy WHERE SoGPLX = @p0", so));
+        }
+
         #region Data
         private static string Ma()
         {

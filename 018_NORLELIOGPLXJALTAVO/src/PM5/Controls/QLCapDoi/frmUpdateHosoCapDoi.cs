@@ -186,7 +186,7 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.QLCapDoi
                 _DbConnectionString = Common.GetConnectionString();
                 _UserLogin = AppConfigUtils.GetUserLogin();
                 _MaDangKy = maDangKy;
-                _BuocXuLyHoSo = -1;
+                _BuocXuLyHoSo = buocXuLyHoSo;
                 // userLogin becomes the editor name written to NguoiLX; the record row gets
                 // _UserLogin from the application config instead.
                 _sNguoiSua = userLogin;
@@ -751,6 +751,8 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.QLCapDoi
                                 //Thong tin ca nhan cua nguoi lai xe
                                 objNguoiLx.HoVaTen = StringUtils.ChuanHoaChuoi(txtHoVaTen.Text);
                                 objNguoiLx.HoVaTenIn = StringUtils.ChuanHoaChuoi(txtHovaTenIn.Text.Trim());
+                                // TachHoTendemVaTen fills its second argument with the given name and
+                                // its third with the family and middle names: hoTenLot gets the given name.
                                 string hoTenLot = string.Empty;
                                 string ten = string.Empty;
                                 StringUtils.TachHoTendemVaTen(StringUtils.ChuanHoaChuoi(txtHoVaTen.Text), ref hoTenLot, ref ten);
@@ -831,7 +833,6 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.QLCapDoi
                                         }
                                         else// neu cap lai thi quay ho so
                                         {
-                                            varHoso.SoGPLXTmp = null;
                                             maTrangThaiQuayLai = "36";
 
                                             #region Xóa Ds số GPLX thay đổi
@@ -845,6 +846,7 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.QLCapDoi
                                             catch
                                             {
                                             }
+                                            varHoso.SoGPLXTmp = null;
 
                                             #endregion Xóa Ds số GPLX thay đổi
 
@@ -888,6 +890,7 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.QLCapDoi
                                             }
                                             #endregion Xóa Hàng đợi liên quan theo trạng thái
                                         }
+                                        varHoso.TT_XuLy = maTrangThaiQuayLai;
                                     }
 
                                     #endregion Kiểm tra trạng thái hồ sơ
@@ -1645,7 +1648,10 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.QLCapDoi
                     bool isSuccess = LORMETEC.GPLX.DAL.Common.CommonBO.KiemSoatSoLuongHangInTrenGplx(lstGplxDaCap);
                     if (isSuccess) return true;
                     else
+                    {
                         errorProvider1.SetError(cboInGplx, @"Số lượng hạng in trên GPLX không được nhiều hơn 03 hạng");
+                        return false;
+                    }
                 }
                 catch
                 {
