@@ -334,6 +334,7 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.QLCapDoi
                     TrangThaiHosoApiBO bo = new TrangThaiHosoApiBO();
 
 
+                    string lydo = _Lydotuchoihoso;
                     foreach (var itemMadk in _LstMadkHsTuchoi)
                     {
                         // Each code is sent on its own, so one failure is logged with its code and
@@ -348,7 +349,7 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.QLCapDoi
                                 maDangKy = itemMadk,
                                 maDangKyDvc = "",
                                 trangThai = 3.ToString(),
-                                lydoTuChoi = _Lydotuchoihoso
+                                lydoTuChoi = lydo
                             };
                             bo.UploadTrangThaiXulyHoso(model);
 
@@ -369,7 +370,7 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.QLCapDoi
 
                 try
                 {
-                    if (_ThreadDvcc42 != null && _ThreadDvcc42.ThreadState == System.Threading.ThreadState.Running)
+                    if (_ThreadDvcc42 != null && _ThreadDvcc42 == System.Threading.Thread.CurrentThread && _ThreadDvcc42.ThreadState == System.Threading.ThreadState.Running)
                     {
                         _ThreadDvcc42.Abort();
                     }
@@ -442,7 +443,7 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.QLCapDoi
 
                 try
                 {
-                    if (_ThreadDvcc4 != null && _ThreadDvcc4.ThreadState == System.Threading.ThreadState.Running)
+                    if (_ThreadDvcc4 != null && _ThreadDvcc4 == System.Threading.Thread.CurrentThread && _ThreadDvcc4.ThreadState == System.Threading.ThreadState.Running)
                     {
                         _ThreadDvcc4.Abort();
                     }
