@@ -138,7 +138,7 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.QLGiayPhep
                     NguoiLX_HoSoBO.usp_NguoiLX_HoSo_DuyetHSGPLX(item);
                 }
             
-                    lbStatus.Text = "Kết xuất file dữ liệu thành công.";
+                    SetStatus("Kết xuất file dữ liệu thành công.");
                     Common.WriteLog(this, "Kết xuất dữ liệu thành công.", "Thành công", Utils.GetUser(this.ParentForm));
 
                     string strDirInputFile = Path.GetDirectoryName(_outputFile);
@@ -157,15 +157,27 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.QLGiayPhep
                     hangDoiGuiEntity.NgayTao = DateTime.Now;
                     hangDoiGuiEntity.KieuDuLieu = "PM5ToPM7";
                     TRANS_CLI_HangDoiGuiBOBase.InsertRecord(hangDoiGuiEntity);
-                    lbStatus.Text = "Kết thúc quá trình kết xuất dữ liệu.";
+                    SetStatus("Kết thúc quá trình kết xuất dữ liệu.");
                     // Cleared on both the success and failure paths so the form can be closed
                     // afterwards.
                     runningStatus = false;
             }
             catch (Exception ex)
             {
-                lbStatus.Text = "Lỗi xuát dữ liệu: " + ex.Message;
+                SetStatus("Lỗi xuát dữ liệu: " + ex.Message);
                 runningStatus = false;
+            }
+        }
+
+        private void SetStatus(string text)
+        {
+            if (lbStatus.InvokeRequired)
+            {
+                lbStatus.Invoke(new MethodInvoker(delegate { lbStatus.Text = text; }));
+            }
+            else
+            {
+                lbStatus.Text = text;
             }
         }
 
