@@ -154,7 +154,7 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.QLGiayPhep
                     NguoiLX_HoSoEntity hs = sinhso.HoSo;
                     NguoiLXEntity nguoilai = sinhso.NguoiLai;
 
-                    LoadThongTin(sinhso);
+                    this.Invoke((MethodInvoker)delegate { LoadThongTin(sinhso); });
 
                     SinhSoBO.SinhSoGPLX(hs.MaDK, hs.SoHoSo);
                     
