@@ -30,6 +30,11 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.QLGiayPhep
         /// before the worker starts and read by it.
         /// </summary>
         private int intTT_XuLy = 0;
+        /// <summary>
+        /// MaDK and SoHoSo of the rows selected when the export was started. It is set on the UI
+        /// thread before the worker starts and read by it.
+        /// </summary>
+        private List<NguoiLX_HoSoEntity> lstHoSoKetXuat = new List<NguoiLX_HoSoEntity>();
         #region Constructors
         NguoiLX_HoSoEntity _obj = new NguoiLX_HoSoEntity();
         NguoiLX_HoSoEntity objDuyet = new NguoiLX_HoSoEntity();
@@ -225,14 +230,12 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.QLGiayPhep
             {
                 cmdXacNhanTruyenTinText = "Đang kết xuất";
                 List<NguoiLX_HoSoEntity> lstHoSo = new List<NguoiLX_HoSoEntity>();
-                // One detail lookup per selected row, keyed by MaDK and SoHoSo. A row with an
-                // empty key cell throws, and the whole export goes to the catch before anything is
-                // written.
-                foreach (DataGridViewRow row in dgvDanhSachHoSoGPLX.SelectedRows)
+                // One detail lookup per selected row, keyed by MaDK and SoHoSo. The keys were read
+                // from the grid on the UI thread; a row with an empty key cell throws there, before
+                // the export starts.
+                foreach (NguoiLX_HoSoEntity hsChon in lstHoSoKetXuat)
                 {
-                    NguoiLX_HoSoEntity hs = new NguoiLX_HoSoEntity();
-                    hs.MaDK = row.Cells[MaDK.Name].Value.ToString();
-                    hs.SoHoSo = row.Cells[SoHoSo.Name].Value.ToString();
+                    NguoiLX_HoSoEntity hs = hsChon;
                     hs = NguoiLX_HoSoBO.SelectThongTinChiTietHSGPLX(hs);
                     lstHoSo.Add(hs);
                 }
@@ -361,6 +364,15 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.QLGiayPhep
                     // Captured on the UI thread before the worker starts, because the worker reads
                     // it to decide whether to mark records.
                     intTT_XuLy = rptChuaKetxuatFile.Checked ? 0 : 1; //TT_XuLy = 34: Hồ sơ đã kết xuất file xml
+                    List<NguoiLX_HoSoEntity> lstChon = new List<NguoiLX_HoSoEntity>();
+                    foreach (DataGridViewRow row in dgvDanhSachHoSoGPLX.SelectedRows)
+                    {
+                        NguoiLX_HoSoEntity hs = new NguoiLX_HoSoEntity();
+                        hs.MaDK = row.Cells[MaDK.Name].Value.ToString();
+                        hs.SoHoSo = row.Cells[SoHoSo.Name].Value.ToString();
+                        lstChon.Add(hs);
+                    }
+                    lstHoSoKetXuat = lstChon;
                     // A new Thread is a foreground thread by default, so closing the application
                     // waits for a running export to finish.
                     Thread thnKetXuatDuLieu = new Thread(new ThreadStart(threadKetXuatDuLieu));
