@@ -205,6 +205,8 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.QLGiayPhep
             // example, PageIndex 3 and PageSize 20 skip 40 and take 20, showing rows 41 to 60. A
             // PageIndex of 0 gives a negative Skip, which LINQ treats as skipping nothing, so the
             // first page is shown.
+            if (this.PageIndex > 1 && (this.PageIndex - 1) * this.PageSize >= this.TotalRows)
+                this.PageIndex = 1;
             gplxInfoListHopLe = gplxInfoListHopLe.Skip((PageIndex - 1) * PageSize).Take(PageSize).ToList();
 
             this.lblTongSoBanGhi.Text = "Tổng số bản ghi: " + this.TotalRows.ToString();
@@ -246,6 +248,8 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.QLGiayPhep
             // Phân trang trên grid
             this.TotalRows_KhongHopLe = gplxInfoListKhongHopLe.Count;
             this.PageSize_KhongHopLe = int.Parse(cbxSoBanGhiTrenTrang_KhongHopLe.SelectedItem.ToString());
+            if (this.PageIndex_KhongHopLe > 1 && (this.PageIndex_KhongHopLe - 1) * this.PageSize_KhongHopLe >= this.TotalRows_KhongHopLe)
+                this.PageIndex_KhongHopLe = 1;
             gplxInfoListKhongHopLe =
                 gplxInfoListKhongHopLe.Skip((PageIndex_KhongHopLe - 1) * PageSize_KhongHopLe).Take(PageSize_KhongHopLe).ToList();
 
