@@ -330,8 +330,12 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.QLGiayPhep
                 }
                 if (iMaloaihoso.Equals(17) || iMaloaihoso.Equals(19))
                 {
-                    strOutMessage = string.Format("Từ chối phê duyệt hồ sơ:\n\t(Mã đăng ký: {0}; Họ và tên: {1})\n\tDo thiếu thông tin 'Ngày HH GPLX Nước ngoài'!", strMaDK, strHoten);
-                    return false;
+                    uspv20_BaBT_PheduyetCapdoi_DetailsResult objDetails = NguoiLX_HoSoBO.DuyetHosoCapdoiDetails(strMaDK);
+                    if (objDetails == null || !objDetails.NgayHHGplxNN.HasValue)
+                    {
+                        strOutMessage = string.Format("Từ chối phê duyệt hồ sơ:\n\t(Mã đăng ký: {0}; Họ và tên: {1})\n\tDo thiếu thông tin 'Ngày HH GPLX Nước ngoài'!", strMaDK, strHoten);
+                        return false;
+                    }
                 }
                 return true;
             }
@@ -609,13 +613,13 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.QLGiayPhep
                 _obj.HangGPLX = "";
                 _obj.MaLoaiHs = Convert.ToInt16(cboLoaiHS.SelectedValue.ToString());
                 _obj.SoCMT = txtSoCMT.Text.Trim();
-                _obj.NgaySinh = dtpNgaySinh.GetDateTimeNullableValue().ToString();
+                _obj.NgaySinh = dtpNgaySinh.GetDateTimeNullableValue().HasValue ? dtpNgaySinh.GetDateTimeNullableValue().Value.ToString("MM'/'dd'/'yyyy HH:mm:ss") : "";
                 if (_obj.NgaySinh != "")
                 {
                     //cat du lieu de truyen vao sp
                     _obj.NgaySinh = _obj.NgaySinh.Substring(0, 10).Replace("/", "");
-                    // This assumes the current culture prints the date as MM/dd/yyyy with
-                    // two-digit month and day. Example: "03/25/1990 00:00:00" is cut to
+                    // The date is printed above as MM/dd/yyyy with two-digit month and day,
+                    // whatever the culture. Example: "03/25/1990 00:00:00" is cut to
                     // "03/25/1990", becomes "03251990" and is rearranged to "19900325". A null
                     // date prints as "" and skips this block.
                     _obj.NgaySinh = (_obj.NgaySinh).Substring(4, 4) + (_obj.NgaySinh).Substring(0, 2) + (_obj.NgaySinh).Substring(2, 2);
@@ -624,6 +628,8 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.QLGiayPhep
                 _dtNgayNhanHSDen = dtpNhanHSDenNgay.GetDateTimeNullableValue();
                 _obj.MaDVNhanHSo = cboDonviNhanHoso.SelectedValue.ToString();
                 _obj.NguoiNhanHSo = txtNguoinhanHoso.Text.Trim();
+                PageIndex = 1;
+                cbxTrang.Items.Clear();
                 BindDataDanhSachHoSoGPLX();
             }
             catch (Exception exception)
@@ -855,7 +861,7 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.QLGiayPhep
                     }
                     catch { }
                     txtQuocTich.Text = hoso.TenQuocTich;
-                    txtSoCMT.Text = hoso.SoCMT;
+                    txtSoCMT_Detail.Text = hoso.SoCMT;
                     atxtTT_HC.Text = hoso.DiachiHanhchinh;
                     txtTT_ChiTiet.Text = hoso.NoiCT;
                     txtSoGPLXDaCo_Detail.Text = hoso.SoGPLXDaCo;
@@ -863,35 +869,35 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.QLGiayPhep
                     txtNgayTT_Detail.Text = hoso.NgayTTGPLXDaCo;
                     if (!string.IsNullOrEmpty(hoso.NgayTTGPLXDaCo))
                     {
-                        string[] arr = hoso.NgayTTGPLXDaCo.Split('|');
+                        string[] arr = hoso.NgayTTGPLXDaCo.Split(new char[] { '|' }, StringSplitOptions.RemoveEmptyEntries);
                         string strNgayhh1 = string.Empty;
                         foreach (string s in arr)
                         {
                             if (!"9999".Equals(s.Substring(0, 4))) strNgayhh1 += s.Substring(6, 2) + "/" + s.Substring(4, 2) + "/" + s.Substring(0, 4) + "|";
                         }
-                        txtNgayTT_Detail.Text = strNgayhh1.Remove((strNgayhh1.Length - 2), 2);
+                        txtNgayTT_Detail.Text = strNgayhh1.TrimEnd('|');
                     }
                     txtNgayCap_Detail.Text = hoso.NgayCapGPLXDaCo;
                     if (!string.IsNullOrEmpty(hoso.NgayCapGPLXDaCo))
                     {
-                        string[] arr = hoso.NgayCapGPLXDaCo.Split('|');
+                        string[] arr = hoso.NgayCapGPLXDaCo.Split(new char[] { '|' }, StringSplitOptions.RemoveEmptyEntries);
                         string strNgayhh1 = string.Empty;
                         foreach (string s in arr)
                         {
                             if (!"9999".Equals(s.Substring(0, 4))) strNgayhh1 += s.Substring(6, 2) + "/" + s.Substring(4, 2) + "/" + s.Substring(0, 4) + "|";
                         }
-                        txtNgayCap_Detail.Text = strNgayhh1.Remove((strNgayhh1.Length - 2), 2);
+                        txtNgayCap_Detail.Text = strNgayhh1.TrimEnd('|');
                     }
                     txtNgayHH_Detail.Text = hoso.NgayHHGPLXDaCo;
                     if (!string.IsNullOrEmpty(hoso.NgayHHGPLXDaCo))
                     {
-                        string[] arr = hoso.NgayHHGPLXDaCo.Split('|');
+                        string[] arr = hoso.NgayHHGPLXDaCo.Split(new char[] { '|' }, StringSplitOptions.RemoveEmptyEntries);
                         string strNgayhh1 = string.Empty;
                         foreach (string s in arr)
                         {
                             if (!"9999".Equals(s.Substring(0, 4))) strNgayhh1 += s.Substring(6, 2) + "/" + s.Substring(4, 2) + "/" + s.Substring(0, 4) + "|";
                         }
-                        txtNgayHH_Detail.Text = strNgayhh1.Remove((strNgayhh1.Length - 2), 2);
+                        txtNgayHH_Detail.Text = strNgayhh1.TrimEnd('|');
                     }
                     txtNamCapGPLX_Detail.Text = hoso.NamcapLandau;
                 }
