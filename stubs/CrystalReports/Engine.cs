@@ -57,6 +57,14 @@ namespace CrystalDecisions.CrystalReports.Engine
             OnChanged();
         }
 
+        /// <summary>Unloads the report: the layout path and the data handed to it are let go.</summary>
+        public virtual void Close()
+        {
+            FileName = null;
+            IsLoaded = false;
+            dataTables.Clear();
+        }
+
         public virtual void SetDataSource(DataSet dataSet)
         {
             dataTables.Clear();

@@ -72,6 +72,9 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.QLSatHach.BBKySH
             {
                 this.Cursor = Cursors.Default;
                 Utils.ShowMessageBox(Utils.MessType.Loi, "Lỗi hệ thống:" + System.Environment.NewLine + "Không kết nối được với CSDL báo cáo");
+                mReport.Close();
+                mReport.Dispose();
+                frm.Dispose();
                 return;
             }
 
@@ -82,6 +85,9 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.QLSatHach.BBKySH
 
             frm.crystalReportViewer1.ReportSource = mReport;
             frm.ShowDialog();
+            frm.Dispose();
+            mReport.Close();
+            mReport.Dispose();
 
             this.Cursor = Cursors.Default;
 

@@ -129,12 +129,18 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.QLSatHach.BBKySH
                 if (!NORLELIO.GPLX.COMMON.rptUtils.ConnectTo(ref rpt, QTHT.Common.GetConnectionString()))
                 {
                     Utils.ShowMessageBox(Utils.MessType.Error, "Lỗi hệ thống:" + Environment.NewLine + "Không kết nối được với CSDL báo cáo");
+                    rpt.Close();
+                    rpt.Dispose();
+                    f.Dispose();
                     return;
                 }
                 rpt.SetParameterValue("@p_MaKySH", dgvsKySH.SelectedRows[0].Cells["MaKySH"].Value.ToString());
                 rpt.SetParameterValue("@p_MaCSDT", dgvsCSDT.SelectedRows[0].Cells["MaCSDT"].Value.ToString());
                 f.crystalReportViewer1.ReportSource = rpt;
                 f.ShowDialog();
+                f.Dispose();
+                rpt.Close();
+                rpt.Dispose();
                 // The cursor is reset and the buttons are refreshed only after the modal viewer
                 // closes. Focus then moves to list printing as the usual next step.
                 this.Cursor = Cursors.Default;
@@ -239,6 +245,9 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.QLSatHach.BBKySH
                 if (!NORLELIO.GPLX.COMMON.rptUtils.ConnectTo(ref rpt, QTHT.Common.GetConnectionString()))
                 {
                     Utils.ShowMessageBox(Utils.MessType.Error, "Lỗi hệ thống:" + Environment.NewLine + "Không kết nối được với CSDL báo cáo");
+                    rpt.Close();
+                    rpt.Dispose();
+                    f.Dispose();
                     return;
                 }
                 rpt.SetParameterValue("@p_MaKySH", dgvsKySH.SelectedRows[0].Cells["MaKySH"].Value.ToString());
@@ -246,6 +255,9 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.QLSatHach.BBKySH
                 
                 f.crystalReportViewer1.ReportSource = rpt;
                 f.ShowDialog();
+                f.Dispose();
+                rpt.Close();
+                rpt.Dispose();
             }
             catch (Exception ex)
             {

@@ -71,6 +71,9 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.QLSatHach.BBKySH
 
                 frm.crystalReportViewer1.ReportSource = mReport;
                 frm.ShowDialog();
+                frm.Dispose();
+                mReport.Close();
+                mReport.Dispose();
             }
             catch (Exception ex)
             {
