@@ -209,6 +209,8 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.QLSatHach
                             }
                         }
                         _lstNguoiLXHS = lstNguoiLXHS;
+                        PageIndex = 1;
+                        cbxTrang.Items.Clear();
                         BindDataToGrid(lstNguoiLXHS);
                         QTHT.Common.WriteLog(this, "Đọc dữ liệu kết quả sát hạch thành công.", "Thành công", COMMON.Utils.GetUser(this.ParentForm));
                     }
