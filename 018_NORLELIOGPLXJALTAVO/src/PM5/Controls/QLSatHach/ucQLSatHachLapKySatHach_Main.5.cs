@@ -75,7 +75,7 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.QLSatHach
         {
             // Setting SelectedIndex raises SelectedIndexChanged, which runs the search. The button
             // states are set again here only because the event can return early.
-            cbxTrang_HoiPhuc_DaChon.SelectedIndex = 0;
+            if (cbxTrang_HoiPhuc_DaChon.Items.Count > 0) cbxTrang_HoiPhuc_DaChon.SelectedIndex = 0;
             SetButtonPagingStatus_HoiPhuc_DaChon();
         }
 
