@@ -52,7 +52,7 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.QLSatHach
                 for (int j = 1; j <= intNgay; j++)
                 {
                     string strRun = Convert.ToString(intThang) + "/" + Convert.ToString(j) + "/" + Convert.ToString(intNam);
-                    DateTime dtRun = Convert.ToDateTime(strRun);
+                    DateTime dtRun = new DateTime(intNam, intThang, j);
                     string loIntThu = dtRun.DayOfWeek.ToString();
                     string getUnicodeDayOfWeek = "";
                     switch (loIntThu.ToUpper())
@@ -94,15 +94,15 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.QLSatHach
                             objNews.SoLuongThiSinh = objentityKH[i].SoLuongThiSinh;
                             objNews.TenTTSH = objentityKH[i].TenTTSH;
 
-                            // The school list is built from every result for the day, not just row
-                            // i. Each entry is "name(course code)," and keeps its trailing comma.
+                            // The school list is built from every result for the day that shares
+                            // row i's plan code. Each entry is "name(course code)," and keeps its trailing comma.
                             if (!string.IsNullOrEmpty(objentityKH[i].MaKhoaHoc))
                             {
                                 for (int y = 0; y < objentityKH.Count; y++)
                                 {
                                     if (y == 0)
                                     {
-                                        if (!string.IsNullOrEmpty(objentityKH[y].MaKhoaHoc))
+                                        if (!string.IsNullOrEmpty(objentityKH[y].MaKhoaHoc) && objentityKH[y].MaKHSH.ToUpper() == objentityKH[i].MaKHSH.ToUpper())
                                         {
                                             objNews.TenCSDT = objNews.TenCSDT + objentityKH[y].TenCSDT + "(" + objentityKH[y].MaKhoaHoc + "),";
                                         }
@@ -110,10 +110,10 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.QLSatHach
                                     else
                                     {
                                         // Result 1 is only appended when it shares its plan code
-                                        // (MaKHSH, compared case-insensitively) with result 0.
+                                        // (MaKHSH, compared case-insensitively) with row i.
                                         if (y == 1)
                                         {
-                                            if (objentityKH[0].MaKHSH.ToUpper() == objentityKH[1].MaKHSH.ToUpper())
+                                            if (objentityKH[i].MaKHSH.ToUpper() == objentityKH[1].MaKHSH.ToUpper())
                                             {
                                                 if (!string.IsNullOrEmpty(objentityKH[y].MaKhoaHoc))
                                                 {
@@ -124,12 +124,11 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.QLSatHach
                                         else
                                         {
                                             // From result 2 onwards, a school is appended only if
-                                            // its plan code matches every result from index 1 up
-                                            // to the one before it.
+                                            // its plan code matches that of row i.
                                             bool bIn = true;
                                             for (int k = 1; k < y; k++)
                                             {
-                                                if (objentityKH[y].MaKHSH.ToUpper() != objentityKH[k].MaKHSH.ToUpper())
+                                                if (objentityKH[y].MaKHSH.ToUpper() != objentityKH[i].MaKHSH.ToUpper())
                                                 {
                                                     bIn = false;
                                                 }
@@ -148,16 +147,16 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.QLSatHach
                             }
                             if (objentityKH[i].NgaySH != null)
                             {
-                                // Formatting as MM/dd/yyyy and parsing again keeps only the date,
-                                // so rows for the same day compare equal whatever the time was.
-                                objNews.NgaySH = Convert.ToDateTime(string.Format("{0:MM/dd/yyyy}", objentityKH[i].NgaySH));
+                                // Taking only the date part means rows for the same day compare
+                                // equal whatever the time was.
+                                objNews.NgaySH = Convert.ToDateTime(objentityKH[i].NgaySH).Date;
                             }
                             objNews.MaKHSH = objentityKH[i].MaKHSH;
                             objNews.LoaiTTSH = objentityKH[i].LoaiTTSH;
                             objNews.TenKySH = objentityKH[i].TenKySH;
                             // Results with the same plan code collapse into one row. Result 0 is
                             // always added. Result 1 is added only if its code differs from result
-                            // 0. Later results are added only if no result from index 1 up to the
+                            // 0. Later results are added only if no result from index 0 up to the
                             // one before shares their code.
                             if (i == 0)
                             {
@@ -175,7 +174,7 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.QLSatHach
                                 else
                                 {
                                     bool bIn = false;
-                                    for (int k = 1; k < i; k++)
+                                    for (int k = 0; k < i; k++)
                                     {
                                         if (objentityKH[i].MaKHSH.ToUpper() == objentityKH[k].MaKHSH.ToUpper())
                                         {
