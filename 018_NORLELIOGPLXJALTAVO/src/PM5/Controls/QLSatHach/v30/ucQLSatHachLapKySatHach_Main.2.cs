@@ -53,9 +53,9 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.QLSatHach.v30
                 for (int i = 1; i <= iNgaySH; i++)
                 {
                     // The date text is built as month/day/year, e.g. "4/7/2024" for 7 April 2024,
-                    // and then parsed by Convert.ToDateTime with the current culture.
+                    // and then parsed by Convert.ToDateTime with the invariant culture.
                     string strCheckDate = Convert.ToString(iThangSH) + "/" + Convert.ToString(i) + "/" + Convert.ToString(iNamSH);
-                    DateTime dtCheckDate = Convert.ToDateTime(strCheckDate);
+                    DateTime dtCheckDate = Convert.ToDateTime(strCheckDate, System.Globalization.CultureInfo.InvariantCulture);
                     string strCheckThu = dtCheckDate.DayOfWeek.ToString();
                     string strThu = "";
                     // Maps DayOfWeek to the short Vietnamese weekday labels: Monday..Saturday
@@ -121,15 +121,14 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.QLSatHach.v30
                             // "Name(Course)," and keeps the trailing comma, e.g. "A(K1),B(K2),".
                             if (!string.IsNullOrEmpty(obj1[j].MaKhoaHoc))
                             {
-                                // Rows are scanned by position: row 0 is always taken, row 1 only
-                                // if it has the same MaKHSH as row 0, and a later row only if its
-                                // MaKHSH matches every row from 1 up to the one before it. MaKHSH
+                                // Rows are scanned by position and a row is taken only if it has
+                                // the same MaKHSH as row j. MaKHSH
                                 // is compared case-insensitively.
                                 for (int index = 0; index < obj1.Count; index++)
                                 {
                                     if (index == 0)
                                     {
-                                        if (!string.IsNullOrEmpty(obj1[index].MaKhoaHoc))
+                                        if (!string.IsNullOrEmpty(obj1[index].MaKhoaHoc) && obj1[0].MaKHSH.ToUpper() == obj1[j].MaKHSH.ToUpper())
                                         {
                                             objTemp.TenCSDT = objTemp.TenCSDT + obj1[index].TenCSDT + "(" + obj1[index].MaKhoaHoc + "),";
                                         }
@@ -141,7 +140,7 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.QLSatHach.v30
                                         {
                                             // ToUpper is called on MaKHSH, so a null MaKHSH in the
                                             // results throws here.
-                                            if (obj1[0].MaKHSH.ToUpper() == obj1[1].MaKHSH.ToUpper())
+                                            if (obj1[j].MaKHSH.ToUpper() == obj1[1].MaKHSH.ToUpper())
                                             {
                                                 if (!string.IsNullOrEmpty(obj1[index].MaKhoaHoc))
                                                 {
@@ -154,7 +153,7 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.QLSatHach.v30
                                             bool kt = true;
                                             for (int index1 = 1; index1 < index; index1++)
                                             {
-                                                if (obj1[index].MaKHSH.ToUpper() != obj1[index1].MaKHSH.ToUpper())
+                                                if (obj1[index].MaKHSH.ToUpper() != obj1[j].MaKHSH.ToUpper())
                                                 {
                                                     kt = false;
                                                 }
@@ -171,11 +170,11 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.QLSatHach.v30
                                 }
                             }
                             
-                            // The date is formatted as MM/dd/yyyy and parsed back, which drops the
+                            // Only the date part is kept, which drops the
                             // time of day so the grid shows only the date.
                             if (obj1[j].NgaySH.HasValue)
                             {
-                                objTemp.NgaySH = Convert.ToDateTime(string.Format("{0:MM/dd/yyyy}", obj1[j].NgaySH));
+                                objTemp.NgaySH = obj1[j].NgaySH.Value.Date;
                             }
 
                             objTemp.MaKHSH = obj1[j].MaKHSH;
@@ -183,8 +182,7 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.QLSatHach.v30
                             objTemp.TenKySH = obj1[j].TenKySH;
                             // Sessions are grouped by MaKHSH. Row 0 is always added, row 1 only
                             // when its MaKHSH differs from row 0, and row j (j ≥ 2) only when no
-                            // row from 1 to j-1 has the same MaKHSH. Row 0 is not part of that
-                            // last check.
+                            // row from 0 to j-1 has the same MaKHSH.
                             if (j == 0)
                             {
                                 Items.Add(objTemp);
@@ -201,7 +199,7 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.QLSatHach.v30
                                 else
                                 {
                                     bool bl = false;
-                                    for (int l = 1; l < j; l++)
+                                    for (int l = 0; l < j; l++)
                                     {
                                         if (obj1[j].MaKHSH.ToUpper() == obj1[l].MaKHSH.ToUpper())
                                         {
