@@ -217,6 +217,7 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.QLSatHach.v30
 
                 if (MessageBox.Show("Bạn có chắc chắn chọn các thí sinh này không?", "Thông báo", MessageBoxButtons.OKCancel) == DialogResult.OK)
                 {
+                    _lstDuyetCapMoi.Clear();
                     foreach (DataGridViewRow item in dgvDSThiSinh.Rows)
                     {
                         // Column 0 is the tick box. An unticked cell may hold null as well as
@@ -227,9 +228,9 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.QLSatHach.v30
                             _entity.MaDK = item.Cells[MaDK.Name].Value.ToString();
                             _entity.SoHoSo = item.Cells[SoHoSo.Name].Value.ToString();
                             _entity = NguoiLX_HoSoBO.SelectThongTinChiTietHSGPLX(_entity);
-                            // _lstDuyetCapMoi is a field and is not cleared here. Candidates added
-                            // on an earlier save stay in it and are written again, and
-                            // _intSoTSCapMoi counts them too.
+                            // _lstDuyetCapMoi is a field and is cleared before each save, so it
+                            // holds only the candidates ticked for this save, and
+                            // _intSoTSCapMoi counts only them.
                             _lstDuyetCapMoi.Add(_entity);
                         }
                     }
@@ -457,6 +458,7 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.QLSatHach.v30
 
                 if (MessageBox.Show("Bạn có chắc chắn chọn các thí sinh này không?", "Thông báo", MessageBoxButtons.OKCancel) == DialogResult.OK)
                 {
+                    _lstDuyetPhucHoi.Clear();
                     foreach (DataGridViewRow item in dgvDanhSachTS_PhucHoi.Rows)
                     {
                         if (item.Cells[0].Value != null && (bool)item.Cells[0].Value == true)
@@ -465,7 +467,7 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.QLSatHach.v30
                             _entity.MaDK = item.Cells[MaDK_PhucHoi.Name].Value.ToString();
                             _entity.SoHoSo = item.Cells[SoHoSo_PhucHoi.Name].Value.ToString();
                             _entity = NguoiLX_HoSoBO.SelectThongTinChiTietHSGPLX(_entity);
-                            // _lstDuyetPhucHoi also accumulates across saves, just like the
+                            // _lstDuyetPhucHoi is also cleared before each save, just like the
                             // new-candidate list.
                             _lstDuyetPhucHoi.Add(_entity);
                         }
