@@ -534,9 +534,8 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.QLSatHach.v30
                 }
 
                 KeHoachSH_SHVEntity obj = new KeHoachSH_SHVEntity();
-                // MaKHSH is taken from the session code box, txtMaKySH_KySH, not the plan code
-                // box.
-                obj.MaKHSH = txtMaKySH_KySH.Text;
+                // MaKHSH is taken from the plan code box, txtMaKHSH_KySH.
+                obj.MaKHSH = txtMaKHSH_KySH.Text;
                 obj.TenSatHachVien = atxtCanBo_SHV.Text;
                 obj.MaSHV = (atxtCanBo_SHV.Value == null ? "" : (atxtCanBo_SHV.Value as SatHachVienEntity).MaSHV);
                 obj.NhiemVuSHV = cbxNhiemVu_SHV.Text;
