@@ -577,6 +577,7 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.QLSatHach.v30
                 var result = MessageBox.Show("Bạn có chắc chắn chọn các thí sinh này không?", "Thông báo", MessageBoxButtons.OKCancel);
                 if (result == DialogResult.OK)
                 {
+                    _lstDuyetPhucHoi.Clear();
                     foreach (DataGridViewRow item in dgvDanhSachTS_PhucHoi.Rows)
                     {
                         if (item.Cells[0].Value != null && (bool)item.Cells[0].Value == true)
