@@ -334,7 +334,7 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.QLSatHach.v30
                     return;
                 if (dgvsKySatHachDuKien.SelectedRows.Count > 0)
                 {
-                    int curIdx = dgvsKySatHachDuKien.SelectedRows[0].Index;
+                    int curIdx = e.RowIndex;
                     // A selected row without a valid index leaves the course grid as it was.
                     if (curIdx == -1) return;
                     ViewGiridCsdtKh(curIdx);
