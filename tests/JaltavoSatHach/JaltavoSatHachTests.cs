@@ -200,6 +200,34 @@ namespace GPLX.Tests.JaltavoSatHach
         }
 
         /// <summary>
+        /// The planning screen's month view under a day-first culture (vi-VN, as the offices run): the month's
+        /// session is listed on its own day.
+        /// </summary>
+        [Fact]
+        public void LapKySH_VanHoaNgayTruoc_ThangVanLietKeKySH()
+        {
+            string tt = Ma(6);
+            ThemDonVi(tt, "79", "SH", "TTSH " + tt);
+            var ky = LapKySH(tt, DateTime.Today, 900);
+            System.Globalization.CultureInfo cu = System.Globalization.CultureInfo.CurrentCulture;
+            System.Globalization.CultureInfo.CurrentCulture = new System.Globalization.CultureInfo("vi-VN");
+            try
+            {
+                var lap = new ManHinh<ucQLSatHachLapKySatHach_MainNew>(() => new ucQLSatHachLapKySatHach_MainNew());
+                lap.Run(() =>
+                {
+                    DataGridViewRow row = lap.Get<DataGridViewStyle>("dgvsKySatHachDuKien").Rows.Cast<DataGridViewRow>().SingleOrDefault(r => ky.Item1.Equals(r.Cells["MaKySH"].Value));
+                    Assert.True(row != null, string.Join("\n", lap.ThongBao));
+                    Assert.Equal(DateTime.Today, row.Cells["NgaySH"].Value);
+                });
+            }
+            finally
+            {
+                System.Globalization.CultureInfo.CurrentCulture = cu;
+            }
+        }
+
+        /// <summary>
         /// The checks "Ghi lại" makes before a new session of a centre: the centre's plan has no session at
         /// that day and time, and the centre has no session still being planned.
         /// </summary>

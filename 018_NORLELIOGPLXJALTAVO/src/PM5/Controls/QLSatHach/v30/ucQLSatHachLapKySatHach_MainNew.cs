@@ -10,6 +10,7 @@ using NORLELIO.GPLX.DAL.JALTAVO.Entities;
 using NORLELIO.GPLX.DAL.JALTAVO.LINQDATA;
 using NORLELIO.GPLX.QTHT.BO;
 using System.Collections;
+using System.Globalization;
 using DM_DonViGTVTBO = NORLELIO.GPLX.BO.JALTAVO.DM_DonViGTVTBO;
 
 namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.QLSatHach.v30
@@ -478,7 +479,7 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.QLSatHach.v30
                     string strNgayThang = Convert.ToString(intThan) + "/" + Convert.ToString(i) + "/" + Convert.ToString(intNam);
                     // The string is built month/day/year, without zero padding, and parsed with
                     // Convert.ToDateTime.
-                    DateTime dt = Convert.ToDateTime(strNgayThang);
+                    DateTime dt = Convert.ToDateTime(strNgayThang, CultureInfo.InvariantCulture);
 
                     // DayOfWeek.ToString returns the English enum name whatever the UI culture, so
                     // the switch can match on fixed English names.
@@ -545,7 +546,7 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.QLSatHach.v30
                             // The String.Format/Convert round trip keeps only the calendar date
                             // and drops any time of day.
                             if (lstKeHoach[j].NgaySH != null)
-                                objEntity.NgaySH = Convert.ToDateTime(String.Format("{0:MM/dd/yyyy}", lstKeHoach[j].NgaySH));
+                                objEntity.NgaySH = Convert.ToDateTime(String.Format(CultureInfo.InvariantCulture, "{0:MM/dd/yyyy}", lstKeHoach[j].NgaySH), CultureInfo.InvariantCulture);
                             objEntity.MaKHSH = lstKeHoach[j].MaKHSH;
                             objEntity.LoaiTTSH = lstKeHoach[j].LoaiTTSH;
                             objEntity.TenKySH = lstKeHoach[j].TenKySH;
