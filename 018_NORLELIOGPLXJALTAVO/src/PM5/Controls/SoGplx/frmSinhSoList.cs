@@ -141,8 +141,7 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.SoGplx
 
                 // Trim drops the trailing space before the unit name is appended. For example, "12
                 // A, " plus name N gives "12 A,N".
-                if(nguoilai.NoiCT != null && nguoilai.NoiCT.Length > 0)
-                    txtNoiCuTru.Text = string.Format("{0}, ",nguoilai.NoiCT);
+                txtNoiCuTru.Text = (nguoilai.NoiCT != null && nguoilai.NoiCT.Length > 0) ? string.Format("{0}, ",nguoilai.NoiCT) : string.Empty;
                 if (nguoilai.NoiCT_MaDVHC != null && nguoilai.NoiCT_MaDVHC.Length > 0 && nguoilai.NoiCT_MaDVQL != null && nguoilai.NoiCT_MaDVQL.Length > 0)
                     txtNoiCuTru.Text = string.Format("{0}{1}", txtNoiCuTru.Text.Trim(), DM_DVHCBOBase.SelectById(new DM_DVHCEntity { MaDvhc = nguoilai.NoiCT_MaDVHC, MaDVQL = nguoilai.NoiCT_MaDVQL }).TenDayDu);
 
@@ -197,7 +196,7 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.SoGplx
                     ObjSinhSo objSinhSo = lstData[i];
                     NguoiLX_HoSoEntity hoso = objSinhSo.HoSo;
                     NguoiLXEntity nguoilai = objSinhSo.NguoiLai;
-                    LoadThongTin(objSinhSo);
+                    this.Invoke(new MethodInvoker(delegate { LoadThongTin(objSinhSo); }));
                     SinhSoBO.SinhSoGPLX(hoso.MaDK, hoso.SoHoSo);
 
                     string str = string.Format("Hồ sơ số: {0}/{1} Hs", (i + 1).ToString(), lstData.Count);
