@@ -205,7 +205,11 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.SoGplx
                 dgvNL.DataSource = lst;
 
             }
-            catch { }
+            catch (Exception ex)
+            {
+                lblTotalRows.Text = TotalRows.ToString();
+                MessageBox.Show(ex.Message);
+            }
         }
 
         #endregion
@@ -497,6 +501,8 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.SoGplx
                 // Setting the partner radio raises its CheckedChanged only when the value actually
                 // changes, so the two handlers stop after one exchange.
                 rdbCapMoiPhucHoi.Checked = !rdbCapDoiCapLai.Checked;
+                if (!rdbCapDoiCapLai.Checked)
+                    return;
                 cboKySh.Enabled = rdbCapMoiPhucHoi.Checked;
                 cboDonvi.DataSource = null;
                 cboKySh.DataSource = null;
@@ -559,6 +565,8 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.SoGplx
                     dtpNhanHSTuNgay.SetDateTimeNullableValue(DateTime.Today.AddDays(-90));
                 LoadDSAtxDonViNhanHS(false);
                 LoadDsKySathach(cboKySh.Enabled);
+                if (rdbCapMoiPhucHoi.Checked)
+                    btnSearch_Click(null, null);
             }
             catch (Exception ex)
             {
