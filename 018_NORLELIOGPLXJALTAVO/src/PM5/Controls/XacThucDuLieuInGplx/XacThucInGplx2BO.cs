@@ -210,14 +210,13 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.XacThucDuLieuInGplx
                 lstDomain.AddRange(lstFromTelvirex);
                 lstDomain.AddRange(lstFromTw);
 
-                // Only the centrally found results are written back, and only those rows are
-                // returned; when no row needed a central lookup, the whole input list is returned
-                // unchanged, and lstFromTelvirex and lstDomain do not affect the result.
-                if (lstFromTw != null && lstFromTw.Count > 0)
+                // Results from both the central and the local lookup are written back to their
+                // rows, and the whole input list is returned.
+                if (lstDomain.Count > 0)
                 {
-                    foreach (GplxInfo domain in lstFromTw)
+                    foreach (GplxInfo domain in lstDomain)
                     {
-                        XacThucInGplxGridViewModel model = lstDgv3.FirstOrDefault(x => x.Id == domain.Id);
+                        XacThucInGplxGridViewModel model = lstFromTelvirex.Contains(domain) ? lstDgv3.FirstOrDefault(x => x.MaDkGplxDaco == domain.MaDK && string.IsNullOrWhiteSpace(x.SoGplxGplxDaco)) : lstDgv3.FirstOrDefault(x => x.Id == domain.Id);
                         if (model != null)
                         {
                             model.MaDkGplxDaco = domain.MaDK;
@@ -232,7 +231,7 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.XacThucDuLieuInGplx
                             lstResult.Add(model);
                         }
                     }
-                    return lstResult;
+                    return lstDgv3;
                 }
             }
             return lstDgv3;
@@ -371,7 +370,7 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.XacThucDuLieuInGplx
                                                         // a second licence of the same class is dropped, and
                                                         // the incoming licence wins over a stored one with
                                                         // the same class.
-                                                        if (arrHangs.Exists(x => x.ToUpper() == nHang.ToUpper()) == false)
+                                                        if (arrHangs.Exists(x => (x ?? "").ToUpper() == nHang.ToUpper()) == false)
                                                         {
                                                             arrHangs.Add(nHang);
                                                             arrSogplxes.Add(strSogplx);
@@ -426,23 +425,17 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.XacThucDuLieuInGplx
                                         }
                                         else
                                         {
+                                            bool bFirst = string.IsNullOrWhiteSpace(strSogplxes);
                                             strSogplxes = string.IsNullOrWhiteSpace(strSogplxes) ? string.Format("{0}", sogplxText) : string.Format("{0}|{1}", strSogplxes, sogplxText);
-                                            // Blank values are skipped rather than written as
-                                            // empty slots, so after a save the pipe-joined columns
-                                            // can hold fewer items than SoGPLXDaCo and lose index
-                                            // alignment.
-                                            if (!string.IsNullOrWhiteSpace(arrHangs[jj]))
-                                                strhangs = string.IsNullOrWhiteSpace(strhangs) ? string.Format("{0}", arrHangs[jj]) : string.Format("{0}|{1}", strhangs, arrHangs[jj]);
-                                            if (!string.IsNullOrWhiteSpace(arrNgayCaps[jj]))
-                                                strNgayCaps = string.IsNullOrWhiteSpace(strNgayCaps) ? string.Format("{0}", arrNgayCaps[jj].Replace("-", "")) : string.Format("{0}|{1}", strNgayCaps, arrNgayCaps[jj].Replace("-", ""));
-                                            if (!string.IsNullOrWhiteSpace(arrNgayTTs[jj]))
-                                                strNgayTts = string.IsNullOrWhiteSpace(strNgayTts) ? string.Format("{0}", arrNgayTTs[jj].Replace("-", "")) : string.Format("{0}|{1}", strNgayTts, arrNgayTTs[jj].Replace("-", ""));
-                                            if (!string.IsNullOrWhiteSpace(arrNgayHHs[jj]))
-                                                strNgayHhs = string.IsNullOrWhiteSpace(strNgayHhs) ? string.Format("{0}", arrNgayHHs[jj].Replace("-", "")) : string.Format("{0}|{1}", strNgayHhs, arrNgayHHs[jj].Replace("-", ""));
-                                            if (!string.IsNullOrWhiteSpace(arrDvCaps[jj]))
-                                                strDoncapGplx = string.IsNullOrWhiteSpace(strDoncapGplx) ? string.Format("{0}", arrDvCaps[jj]) : string.Format("{0}|{1}", strDoncapGplx, arrDvCaps[jj]);
-                                            if (!string.IsNullOrWhiteSpace(arrHoSoNgoaiNuocs[jj]))
-                                                strHsNgoaiNuocs = string.IsNullOrWhiteSpace(strHsNgoaiNuocs) ? string.Format("{0}", arrHoSoNgoaiNuocs[jj]) : string.Format("{0}|{1}", strHsNgoaiNuocs, arrHoSoNgoaiNuocs[jj]);
+                                            // Blank values are written as empty slots, so after a
+                                            // save the pipe-joined columns hold as many items as
+                                            // SoGPLXDaCo and keep index alignment.
+                                            strhangs = bFirst ? string.Format("{0}", arrHangs[jj]) : string.Format("{0}|{1}", strhangs, arrHangs[jj]);
+                                            strNgayCaps = bFirst ? string.Format("{0}", (arrNgayCaps[jj] ?? "").Replace("-", "")) : string.Format("{0}|{1}", strNgayCaps, (arrNgayCaps[jj] ?? "").Replace("-", ""));
+                                            strNgayTts = bFirst ? string.Format("{0}", (arrNgayTTs[jj] ?? "").Replace("-", "")) : string.Format("{0}|{1}", strNgayTts, (arrNgayTTs[jj] ?? "").Replace("-", ""));
+                                            strNgayHhs = bFirst ? string.Format("{0}", (arrNgayHHs[jj] ?? "").Replace("-", "")) : string.Format("{0}|{1}", strNgayHhs, (arrNgayHHs[jj] ?? "").Replace("-", ""));
+                                            strDoncapGplx = bFirst ? string.Format("{0}", arrDvCaps[jj]) : string.Format("{0}|{1}", strDoncapGplx, arrDvCaps[jj]);
+                                            strHsNgoaiNuocs = bFirst ? string.Format("{0}", arrHoSoNgoaiNuocs[jj]) : string.Format("{0}|{1}", strHsNgoaiNuocs, arrHoSoNgoaiNuocs[jj]);
                                         }
                                         jj++;
                                     }
