@@ -223,15 +223,15 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.XacThucDuLieuInGplx
                 mergeGplxInfos.AddRange(lstGplxDaCoSaiDvqlTw);
                 mergeGplxInfos.AddRange(lstGplxDaCo);
 
-                // When any rows went to the central lookup, only the rows it returned come back.
-                // Rows looked up locally and rows that were never queried are then left out of the
-                // result. If no row went to the central lookup, the input list comes back
-                // unchanged.
-                if (lstGplxDaCo!=null && lstGplxDaCo.Count>0)
+                // Rows found by either lookup are filled in place, and the whole input list comes
+                // back, including rows that were never queried.
+                if (mergeGplxInfos.Count>0)
                 {
-                    foreach (var domain in lstGplxDaCo)
+                    foreach (var domain in mergeGplxInfos)
                     {
-                        var hoso = lstDgv3.FirstOrDefault(x => x.Id == domain.Id);
+                        var hoso = lstGplxDaCoSaiDvqlTw.Contains(domain)
+                            ? lstDgv3.FirstOrDefault(x => x.MaDkGplxDaco == domain.MaDK && string.IsNullOrWhiteSpace(x.SoGplxGplxDaco))
+                            : lstDgv3.FirstOrDefault(x => x.Id == domain.Id);
                         if (hoso != null)
                         {
                             hoso.MaDkGplxDaco = domain.MaDK;
@@ -246,7 +246,7 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.XacThucDuLieuInGplx
                             newLstDgv3.Add(hoso);
                         }
                     }
-                    return newLstDgv3;
+                    return lstDgv3;
                 }
                 return lstDgv3;
             }
@@ -369,7 +369,7 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.XacThucDuLieuInGplx
                                         // Compares the class with the stored classes, after
                                         // converting it to upper case, so a class already recorded
                                         // is not added twice.
-                                        exists = Array.Exists(splits, x => x == model.HangGplxDaco.ToUpper());
+                                        exists = Array.Exists(splits, x => x == (model.HangGplxDaco ?? "").ToUpper());
                                     }
                                 }
                                 // New licence data is only added in states "34" and "46". The
@@ -435,6 +435,8 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.XacThucDuLieuInGplx
                                                         }
                                                     }
                                                 } 
+                                                if (!string.IsNullOrWhiteSpace(hoso.DonViCapGPLXDaCo))
+                                                    strDonViCap = $"{hoso.DonViCapGPLXDaCo}|";
                                                 hoso.DonViCapGPLXDaCo = $"{strDonViCap}{maDv}";
                                             }
                                         }
