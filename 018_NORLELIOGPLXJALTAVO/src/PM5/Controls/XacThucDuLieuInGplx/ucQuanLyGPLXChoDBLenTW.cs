@@ -14,6 +14,7 @@ using LORMETEC.GPLX.DAL.DanhMuc.DTO;
 using LORMETEC.GPLX.DAL.TELVIREX.DTO;
 using System.Threading;
 using System.Drawing;
+using System.Globalization;
 
 namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.XacThucDuLieuInGplx
 {
@@ -283,12 +284,12 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.XacThucDuLieuInGplx
                 List<LORMETEC.GPLX.DAL.TELVIREX.DTO.HosoGplxDto> lstDuyet = new List<HosoGplxDto>();
                 List<string> lstKetQua = new List<string>();
                 LORMETEC.GPLX.DAL.TELVIREX.DTO.HosoGplxDto objWrongData = null;
-                foreach (DataGridViewRow item in dgvDanhSachHoSoGPLX.SelectedRows)
+                foreach (string selMaDk in (List<string>)this.Invoke(new Func<List<string>>(() => dgvDanhSachHoSoGPLX.SelectedRows.Cast<DataGridViewRow>().Select(r => r.Cells[dgvMaDK.Name].Value == null ? "" : r.Cells[dgvMaDK.Name].Value.ToString()).ToList())))
                 {
                     // The grid is bound to GridViewModel rows, so the full HosoGplxDto is found
                     // again by MaDK in _ListHosos. If two records share a MaDK, the first one
                     // wins.
-                    string strMaDk = item.Cells[dgvMaDK.Name].Value == null ? "" : item.Cells[dgvMaDK.Name].Value.ToString();
+                    string strMaDk = selMaDk;
                     if (!string.IsNullOrWhiteSpace(strMaDk) && _ListHosos != null)
                     {
                         HosoGplxDto hoso = _ListHosos.FirstOrDefault(x => x.MaDK == strMaDk);
@@ -319,7 +320,7 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.XacThucDuLieuInGplx
                     if (lstDuyet != null && lstDuyet.Count > 0)
                     {
                         {
-                            string strFileName = txtPathSave.Text;
+                            string strFileName = (string)this.Invoke(new Func<string>(() => txtPathSave.Text));
                             // The batch code is the unit code, "99" and a 17-digit timestamp down
                             // to milliseconds, e.g. "X_99_" followed by 17 digits for unit "X".
                             // The same code names the files and is saved with the records.
@@ -364,8 +365,8 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.XacThucDuLieuInGplx
                 // export. Set to true there before the thread starts.
                 IsthreadKetXuatDuLieu = false;
                 // The search is re-run after every export attempt, whether it succeeded or failed,
-                // so the grid shows fresh statuses.
-                cmdTimKiem_Click(null, null);
+                // so the grid shows fresh statuses; timerReBindData_Tick runs it on the UI thread.
+                reBindData = true;
             }
         }
         /// <summary>
@@ -408,8 +409,8 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.XacThucDuLieuInGplx
                     objGplx.SoHoSo = objDuyet.NguoiLxHoso.SoHoSo;
                     objGplx.SoGPLXCu = objDuyet.NguoiLxHoso.SoGPLXDaCo;
                     // The first two characters of MaDK fill all three issuing fields. If MaDK is
-                    // shorter than two characters, this throws, and the catch below drops that
-                    // record from both the XML and the returned list.
+                    // shorter than two characters, this throws, and the catch below stops the
+                    // whole export.
                     objGplx.NoiCapGPLX = objDuyet.MaDK.Substring(0, 2);
                     objGplx.NgayCapGPLX = dtmNow.ToString("yyyy-MM-dd");
                     objGplx.CoQuanCapGPLX = objDuyet.MaDK.Substring(0, 2);
@@ -463,7 +464,8 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.XacThucDuLieuInGplx
                 }
                 catch
                 {
-                    // Doing nothing
+                    // Any failure stops the whole export before anything is written.
+                    throw;
                 }
             }
 
@@ -1008,10 +1010,10 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.XacThucDuLieuInGplx
                 {
                     // A null date turns into an empty string here, and the reformatting is
                     // skipped.
-                    _obj.NgaySinh = dtpNgaySinh.GetDateTimeNullableValue().ToString();
+                    _obj.NgaySinh = dtpNgaySinh.GetDateTimeNullableValue().HasValue ? dtpNgaySinh.GetDateTimeNullableValue().Value.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture) : "";
                     if (_obj.NgaySinh != string.Empty)
                     {
-                        // Relies on the current culture printing the date as MM/dd/yyyy in the
+                        // The date is printed as MM/dd/yyyy with the invariant culture, in the
                         // first 10 characters. "MM/dd/yyyy" becomes "MMddyyyy" and then
                         // "yyyyMMdd". Any failure is swallowed.
                         _obj.NgaySinh = _obj.NgaySinh.Substring(0, 10).Replace("/", "");
@@ -1166,7 +1168,7 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.XacThucDuLieuInGplx
                 // The timer stays stopped while rebinding, and reBindData is cleared only after
                 // the rebind returns.
                 timerReBindData.Stop();
-                BindDataDanhSachHoSoGPLX();
+                cmdTimKiem_Click(null, null);
                 reBindData = false;
                 timerReBindData.Start();
             }
