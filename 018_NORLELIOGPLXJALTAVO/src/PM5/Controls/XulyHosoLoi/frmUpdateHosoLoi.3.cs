@@ -437,7 +437,7 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.XulyHosoLoi
                     errorProvider1.SetError(txtMaNoiCuTru, "chưa nhập địa chỉ hành chính");
                     return false;
                 }
-                if (this.txtMaNoiCuTru.Value == null && !string.IsNullOrEmpty(this.txtMaNoiCuTru.Text) && !((DataRow)txtMaNoiCuTru.Value)["TenDVHC"].ToString().Equals(this.txtMaNoiCuTru.Text.Trim()))
+                if (this.txtMaNoiCuTru.Value == null && !string.IsNullOrEmpty(this.txtMaNoiCuTru.Text))
                 {
                     errorProvider1.SetError(txtMaNoiCuTru, "địa chỉ hành chính không hợp lệ");
                     return false;
@@ -447,7 +447,7 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.XulyHosoLoi
                     errorProvider1.SetError(txtMaNoiThuongTru, "chưa nhập địa chỉ hành chính");
                     return false;
                 }
-                if (this.txtMaNoiThuongTru.Value == null && !string.IsNullOrEmpty(this.txtMaNoiThuongTru.Text) && !((DataRow)txtMaNoiThuongTru.Value)["TenDVHC"].ToString().Equals(this.txtMaNoiThuongTru.Text.Trim()))
+                if (this.txtMaNoiThuongTru.Value == null && !string.IsNullOrEmpty(this.txtMaNoiThuongTru.Text))
                 {
                     errorProvider1.SetError(txtMaNoiThuongTru, "địa chỉ hành chính không hợp lệ");
                     return false;
