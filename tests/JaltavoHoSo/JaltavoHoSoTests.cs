@@ -338,6 +338,56 @@ namespace GPLX.Tests.JaltavoHoSo
             Assert.Equal(new object[] { 0 }, Row("SELECT COUNT(*) FROM dbo.SoGPLXQuanLy WHERE SoGPLX = @p0", so));
         }
 
+        /// <summary>
+        /// The edit form of "Xử lý hồ sơ lỗi" (frmUpdateHosoLoi): the stored address (its code shown) passes, a typed
+        /// address naming no unit is reported; a held licence of another class is added, the same licence again refused.
+        /// </summary>
+        [Fact]
+        public void SuaHoSoLoi_DiaChiKhongChonBaoLoi_GplxHienCoTrungBiTuChoi()
+        {
+            Sql("IF NOT EXISTS (SELECT 1 FROM dbo.DM_DVHC WHERE MaDvhc = @p0) INSERT INTO dbo.DM_DVHC (MaDvhc, MaDVQL, TenDVHC) VALUES (@p0, @p1, @p2)", "001", "01", "Ba Đình");
+            Sql("IF NOT EXISTS (SELECT 1 FROM dbo.DM_QuocTich WHERE Ma = @p0) INSERT INTO dbo.DM_QuocTich (Ma, TenVN) VALUES (@p0, @p1)", "VNM", "Việt Nam");
+            Sql("IF NOT EXISTS (SELECT 1 FROM dbo.DM_LoaiHSo WHERE MaLoaiHS = 1) INSERT INTO dbo.DM_LoaiHSo (MaLoaiHS, TenLoaiHS, TrangThai, MaHTCap, NgayTao, NgaySua) VALUES (1, N'Cấp mới', 1, 'CM', GETDATE(), GETDATE())");
+            foreach (string hang in new[] { "A1", "B2" })
+                Sql("IF NOT EXISTS (SELECT 1 FROM dbo.DM_HangGPLX WHERE MaHang = @p0) INSERT INTO dbo.DM_HangGPLX (MaHang, TenHang, TrangThai, NgaySua) VALUES (@p0, @p0, 1, GETDATE())", hang);
+            Sql("DELETE FROM dbo.QTHT_ThamSoHT WHERE TenTS IN ('CHECK_TUOI_NAM_E', 'CHECK_TUOI_NU_E')");
+            Param("CHECK_TUOI_NAM_E", "55");
+            Param("CHECK_TUOI_NU_E", "50");
+            string maDK = HoSo("Đỗ Văn Nam");
+            Sql("UPDATE dbo.NguoiLX_HoSo SET MaLoaiHs = 1, HangDaoTao = 'B2' WHERE MaDK = @p0", maDK);
+            var screen = new Screen(new UserControl());
+            screen.Run(() =>
+            {
+                using (var f = new NORLELIO.GPLX.JALTAVO.PM5.Controls.XulyHosoLoi.frmUpdateHosoLoi(maDK, 0, ""))
+                {
+                    f.Show();
+                    Application.DoEvents();
+                    Func<string, object> o = n => f.GetType().GetField(n, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f);
+                    var loi = (ErrorProvider)o("errorProvider1");
+                    var luu = (Button)o("cmdLuu");
+                    ((Control)o("txtLyDoXulyHosoLoi")).Text = "Sửa địa chỉ";
+                    luu.PerformClick();
+                    Assert.Single(screen.Messages, m => m.StartsWith("Cập nhật hồ sơ thành công!"));
+                    ((Control)o("txtMaNoiCuTru")).Text = "Phường không có";
+                    luu.PerformClick();
+                    Assert.Equal("địa chỉ hành chính không hợp lệ", loi.GetError((Control)o("txtMaNoiCuTru")));
+                    Assert.Single(screen.Messages, m => m.StartsWith("Cập nhật hồ sơ thành công!"));
+
+                    var gplx = (DataGridView)o("dgvsDSGPLXHienCo");
+                    for (int lan = 0; lan < 2; lan++)
+                    {
+                        ((Control)o("txtSoGPLXHienCo")).Text = "680111111111";
+                        ((ComboBox)o("cboHangGPLXHienCo")).SelectedValue = "A1";
+                        ((NORLELIO.GPLX.Controls.DateTimePickerEx)o("dtpNgayTrungTuyen")).SetDateTimeValue(new DateTime(2016, 1, 1));
+                        ((NORLELIO.GPLX.Controls.DateTimePickerEx)o("dtpNgayCap")).SetDateTimeValue(new DateTime(2016, 1, 1));
+                        ((Button)o("btnThemGPLXHienCo")).PerformClick();
+                        Assert.Equal(2, gplx.Rows.Count);
+                    }
+                    Assert.Equal("số GPLX & hạng GPLX đã có trong danh sách", loi.GetError((Control)o("txtSoGPLXHienCo")));
+                }
+            });
+        }
+
         #region Data
         private static string Ma()
         {

@@ -97,7 +97,7 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.XulyHosoLoi
                         {
                             // Number and class are joined before comparing. The typed number is
                             // trimmed, but the grid cells are not.
-                            if ((rowDaCo.Cells["SoGPLX"].Value.ToString() + rowDaCo.Cells["HangGPLX"].Value.ToString())
+                            if ((Convert.ToString(rowDaCo.Cells[grSoGplx.Name].Value) + Convert.ToString(rowDaCo.Cells[grHang.Name].Value))
                                 .Equals(txtSoGPLXHienCo.Text.Trim() + cboHangGPLXHienCo.SelectedValue.ToString()))
                             {
                                 errorProvider1.SetError(txtSoGPLXHienCo, "số GPLX & hạng GPLX đã có trong danh sách");
@@ -164,7 +164,7 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.XulyHosoLoi
             }
             catch
             {
-                return false;
+                return true;
             }
         }
         /// <summary>
