@@ -43,7 +43,8 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Forms.QLDaoTao
         private NORLELIO.GPLX.DAL.JALTAVO.LINQDATA.GPLX_JALTAVODataContext _dbCtx;
         /// <summary>
         /// Static, so every open instance of this form shares the registration and file codes, and
-        /// the most recently constructed one sets them.
+        /// the most recently constructed one sets them. The form itself loads and saves through its
+        /// own _sMaDangKy.
         /// </summary>
         public static string strDangKy;
         public static string strHoSo;
@@ -54,12 +55,14 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Forms.QLDaoTao
         private string _sNguoiSua = string.Empty;
         private string _sMaKhoahoc = string.Empty;
         private int _iCountHovaTenIn = 0;
+        private string _sMaDangKy = string.Empty;
         public frmHoSoBaoCao2(string strMaDangKy,string strMaHoSo,string MaKH)
         {
             InitializeComponent();
             try
             {
                 strDangKy = strMaDangKy;
+                _sMaDangKy = strMaDangKy;
                 strHoSo = strMaHoSo;
                 _sConn = Common.GetConnectionString();
                 _sNguoiSua = Utils.GetUser(this.ParentForm);
@@ -118,7 +121,7 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Forms.QLDaoTao
                 {
                     var data = (from nlx in _dbcontext.NguoiLXes
                                 join hoso in _dbcontext.NguoiLX_HoSos on nlx.MaDK equals hoso.MaDK
-                                where nlx.MaDK.Equals(strDangKy)
+                                where nlx.MaDK.Equals(_sMaDangKy)
                                 select new
                                 {
                                     nlx.HoVaTen,
@@ -182,13 +185,17 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Forms.QLDaoTao
                         catch { }
                         txtMaNoiCuTru.Text = data.NoiCT_MaDVHC;
                         LoadDataToAtxt(ref txtMaNoiCuTru);
-                        // Takes the first lookup row as the selected unit. This relies on the
-                        // lookup having found at least one row for the stored code.
-                        txtMaNoiCuTru.Value = ((DataTable)txtMaNoiCuTru.DataSource).Rows[0];
+                        // Takes the first lookup row as the selected unit when the lookup found
+                        // at least one row for the stored code.
+                        DataTable dtCuTru = txtMaNoiCuTru.DataSource as DataTable;
+                        if (dtCuTru != null && dtCuTru.Rows.Count > 0)
+                            txtMaNoiCuTru.Value = dtCuTru.Rows[0];
                         txtNoiCuTru.Text = data.NoiCT;
                         txtMaNoiThuongTru.Text = data.NoiTT_MaDVHC;
                         LoadDataToAtxt(ref txtMaNoiThuongTru);
-                        txtMaNoiThuongTru.Value = ((DataTable)txtMaNoiThuongTru.DataSource).Rows[0];
+                        DataTable dtThuongTru = txtMaNoiThuongTru.DataSource as DataTable;
+                        if (dtThuongTru != null && dtThuongTru.Rows.Count > 0)
+                            txtMaNoiThuongTru.Value = dtThuongTru.Rows[0];
                         txtNoiThuongTru.Text = data.NoiTT;
                         cboHangDaotao.SelectedValue = data.HangDaoTao;
                         if (!string.IsNullOrWhiteSpace(data.SoGPLXDaCo))
@@ -224,9 +231,8 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Forms.QLDaoTao
                             rbKhong.Checked = false;
                         }
                         int iMaLyDoTuChoi = data.MaLyDoTCBC2.HasValue ? data.MaLyDoTCBC2.Value : 0;
-                        // The stored reason code is passed on as a list position, not a value. It
-                        // lands on the right entry only while code N sits at index N, with "Hợp
-                        // lệ" at index 0. A null code becomes 0, which selects "Hợp lệ".
+                        // The stored reason code is passed on and matched against each entry's
+                        // value. A null code becomes 0, which selects "Hợp lệ".
                         LoadDMTC(iMaLyDoTuChoi);
 
                         int iMaNDSH = data.NoiDungSH.HasValue ? data.NoiDungSH.Value : 0;
@@ -273,19 +279,20 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Forms.QLDaoTao
             {
                 ArrayList arraylists = new ArrayList();
                 arraylists.Add(new DictionaryEntry("-- Tất cả--", ""));
+                int iIndex = 0;
                 foreach (var item in DM_NoiDungSHBOBase.SelectAll())
                 {
 
                     DictionaryEntry di = new DictionaryEntry(item.TenNoiDungSH, item.MaNoiDungSH);
+                    if (Convert.ToInt32(item.MaNoiDungSH) == key) iIndex = arraylists.Count;
                     arraylists.Add(di);
                 }
                 cboNDSH.DataSource = arraylists;
                 cboNDSH.DisplayMember = "Key";
                 cboNDSH.ValueMember = "Value";
-                // Selects by position, so the stored code must equal its index in SelectAll order
-                // plus the placeholder at 0. An index outside the list throws, and the empty catch
-                // leaves the list loaded but the selection unset.
-                cboNDSH.SelectedIndex = key;
+                // Selects the entry whose code equals the stored code, or the placeholder at 0
+                // when none matches.
+                cboNDSH.SelectedIndex = iIndex;
             }
             catch
             {
@@ -357,15 +364,17 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Forms.QLDaoTao
                     // Index and value 0 mean the file is valid. On save, cmdLuu turns 0 back into
                     // a null MaLyDoTCBC2.
                     arr.Add(new DictionaryEntry("Hợp lệ", 0));
+                    int iIndex = 0;
                     foreach (var item in NORLELIO.GPLX.BO.JALTAVO.BASE.DM_LyDoTCBC2BOBase.SelectAll())
                     {
                         DictionaryEntry di = new DictionaryEntry(item.TenLD, item.MaLD);
+                        if (Convert.ToInt32(item.MaLD) == key) iIndex = arr.Count;
                         arr.Add(di);
                     }
                     cboDMTC.DataSource = arr;
                     cboDMTC.DisplayMember = "Key";
                     cboDMTC.ValueMember = "Value";
-                    cboDMTC.SelectedIndex = key;
+                    cboDMTC.SelectedIndex = iIndex;
                 }
                 catch
                 {
@@ -511,7 +520,7 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Forms.QLDaoTao
                         // Attaching the transaction to the context makes SubmitChanges run inside
                         // it, so both records commit or roll back together.
                         _dbCtx.Transaction = tran;
-                        var objnguoilx = _dbCtx.NguoiLXes.Where(item => item.MaDK.Equals(strDangKy)).FirstOrDefault();
+                        var objnguoilx = _dbCtx.NguoiLXes.Where(item => item.MaDK.Equals(_sMaDangKy)).FirstOrDefault();
                         if (objnguoilx != null)
                         {
                             objnguoilx.HoVaTen = txtHoVaTen.Text.ChuanHoaChuoi();
@@ -543,7 +552,7 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Forms.QLDaoTao
                             objnguoilx.NoiTT_MaDVQL = _dbCtx.DM_DVHCs.Where(item => item.MaDvhc.Equals(strMaTT) && item.TrangThai.Equals(true)).FirstOrDefault().MaDVQL;
                             objnguoilx.NguoiSua = _sNguoiSua;
                             objnguoilx.NgaySua = DateTime.Now;
-                            var objupdate = _dbCtx.NguoiLX_HoSos.Where(item => item.MaDK.Equals(strDangKy)).FirstOrDefault();
+                            var objupdate = _dbCtx.NguoiLX_HoSos.Where(item => item.MaDK.Equals(_sMaDangKy)).FirstOrDefault();
                             if (objupdate != null)
                             {
                                 objupdate.NguoiSua = _sNguoiSua;
