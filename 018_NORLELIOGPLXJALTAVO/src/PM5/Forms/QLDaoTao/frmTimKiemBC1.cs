@@ -52,9 +52,9 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Forms.QLDaoTao
                 BaoCaoIEntity objBC1 = new BaoCaoIEntity();
                 if (atxtCoSoDaoTao.Value != null)
                     objBC1.MaCSDT = ((DM_DonViGTVTEntity)atxtCoSoDaoTao.Value).MaDV;
-                // SelectedValue is null until a facility has loaded the course list, so the search
-                // then falls into the catch and leaves the grid unchanged.
-                objBC1.MaKH = cboKhoaHoc.SelectedValue.ToString();
+                // SelectedValue is null until a facility has loaded the course list, so an empty
+                // course code is used then, as for the blank entry.
+                objBC1.MaKH = cboKhoaHoc.SelectedValue == null ? "" : cboKhoaHoc.SelectedValue.ToString();
                 objBC1.NgayKGTu = dtpFrom.GetDateTimeNullableValue();
                 objBC1.NgayKGDen = dtpTo.GetDateTimeNullableValue();
                 objBC1.TrangThai = 3;
