@@ -107,6 +107,34 @@ namespace GPLX.Tests.JaltavoHoSo
         }
 
         /// <summary>
+        /// "Gửi lỗi" with more ticked applications than the list's page (20): every one is sent back, and the
+        /// entry on the second page, which has no reason, is asked about first.
+        /// </summary>
+        [Fact]
+        public void GuiLoi_HonMotTrang_GuiCaHoSoTrangSau()
+        {
+            for (int i = 0; i < 21; i++)
+                HoSo("Ngô Văn Lỗi");
+            var screen = new Screen(new ucQLHoSoCapDoiGplx());
+            screen.OnDialog = f =>
+            {
+                foreach (DataGridViewRow r in ((DataGridView)f.Controls.Find("dgvDanhSachHoSoGuiLoi", true).Single()).Rows)
+                    r.Cells["NoiDungLoi"].Value = "Ảnh chân dung mờ";
+                ((Button)f.Controls.Find("cmdGuiLoi", true).Single()).PerformClick();
+            };
+            screen.Run(() =>
+            {
+                screen.Get<Button>("cmdTimKiem").PerformClick();
+                foreach (DataGridViewRow r in screen.Get<DataGridView>("dgvDanhSachHoSoGPLX").Rows)
+                    r.Cells[0].Value = true;
+                screen.Get<Button>("cmdGuiLoi").PerformClick();
+            });
+            Assert.Equal(new object[] { 21, 20 }, Row("SELECT COUNT(*), COUNT(NULLIF(GhiChu, '')) FROM dbo.NguoiLX_HoSo WHERE MaDVNhanHSo = @p0 AND TT_XuLy = '15'", MaVp));
+            Assert.Contains("Gửi thành công thông tin hồ sơ lỗi.", screen.Messages);
+            Assert.Contains(screen.Messages, m => m.StartsWith("Trong danh sách bạn chọn có tồn tại hồ sơ chưa nhập lý do gửi lỗi."));
+        }
+
+        /// <summary>
         /// The screen's export of approved applications (frmExportHosoDaDuyet: type and receiving unit; the
         /// folder picker closed, so the file goes to the working folder) writes only the approved one.
         /// </summary>

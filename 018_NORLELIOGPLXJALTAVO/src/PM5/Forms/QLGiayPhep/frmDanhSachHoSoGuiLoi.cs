@@ -119,8 +119,8 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Forms.QLGiayPhep
         }
 
         /// <summary>
-        /// Returns true when any row in the grid lacks a reason. The grid holds only the page on
-        /// screen, so only those rows are checked.
+        /// Returns true when any listed entry lacks a reason, in the page shown in the grid or on
+        /// another page.
         /// </summary>
         private bool KiemTraLyDoTuChoi()
         {
@@ -139,6 +139,8 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Forms.QLGiayPhep
                     return isChapNhan;
                 }
             }
+            if (LayHoSoNgoaiTrang().Exists(x => string.IsNullOrEmpty(LayLyDo(x))))
+                isChapNhan = true;
 
             return isChapNhan;
         }
@@ -169,6 +171,7 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Forms.QLGiayPhep
                                 obj.NgayNhanHSo = Convert.ToDateTime(row.Cells[NgayNhanHso.Name].Value.ToString());
                                 NguoiLX_HoSoBO.usp_NguoiLX_PheDuyetCapDoi_PM5(obj, Convert.ToInt32(TT_XULY_GUILOI_15), _strNguoiPheDuyet);
                             }
+                            GuiLoiHoSoNgoaiTrang();
                             Utils.ShowMessageBox(Utils.MessType.Success, string.Format("Gửi thành công thông tin hồ sơ lỗi."));
                         }
                         else
@@ -191,6 +194,7 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Forms.QLGiayPhep
                             obj.NgayNhanHSo = Convert.ToDateTime(row.Cells[NgayNhanHso.Name].Value.ToString());
                             NguoiLX_HoSoBO.usp_NguoiLX_PheDuyetCapDoi_PM5(obj, Convert.ToInt32(TT_XULY_GUILOI_15), _strNguoiPheDuyet);
                         }
+                        GuiLoiHoSoNgoaiTrang();
 
                         Utils.ShowMessageBox(Utils.MessType.Success, string.Format("Gửi thành công thông tin hồ sơ lỗi."));
                     }
@@ -229,7 +233,7 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Forms.QLGiayPhep
         }
 
         /// <summary>
-        /// Marks each grid row's application as refused (35) and writes one approval record per
+        /// Marks each listed application as refused (35) and writes one approval record per
         /// MaDK and receipt date. It inserts the record when none matches. Rows with an empty MaDK
         /// or no matching application are skipped.
         /// </summary>
@@ -239,12 +243,14 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Forms.QLGiayPhep
             {
                 // One timestamp is taken so all rows in this batch carry the same time.
                 DateTime CurrentDate = DateTime.Now;
-                foreach (DataGridViewRow item in dgvDanhSachHoSoGuiLoi.Rows)
+                foreach (var item in dgvDanhSachHoSoGuiLoi.Rows.Cast<DataGridViewRow>()
+                    .Select(r => new { MaDK = r.Cells[MaDK.Name].Value, LyDo = r.Cells[NoiDungLoi.Name].Value })
+                    .Concat(LayHoSoNgoaiTrang().Select(x => new { MaDK = (object)x.MaDK, LyDo = (object)LayLyDo(x) })))
                 {
-                    string strMaDK = item.Cells[MaDK.Name].Value == null ? "" : item.Cells[MaDK.Name].Value.ToString();
+                    string strMaDK = item.MaDK == null ? "" : item.MaDK.ToString();
                     if (string.IsNullOrWhiteSpace(strMaDK) == false)
                     {
-                        string strLyDoKhongPheDuyet = item.Cells[NoiDungLoi.Name].Value == null ? "" : item.Cells[NoiDungLoi.Name].Value.ToString();
+                        string strLyDoKhongPheDuyet = item.LyDo == null ? "" : item.LyDo.ToString();
                         NguoiLX_HoSo objHs = db.NguoiLX_HoSos.FirstOrDefault(x => x.MaDK == strMaDK);
                         if (objHs != null)
                         {
@@ -294,6 +300,37 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Forms.QLGiayPhep
                 // A single SubmitChanges, which LINQ to SQL runs in one transaction, so the
                 // refusals are saved all together or not at all.
                 db.SubmitChanges();
+            }
+        }
+
+        /// <summary>
+        /// Entries of the full list that are not on the page shown in the grid.
+        /// </summary>
+        private List<NguoiLX_HoSoEntity> LayHoSoNgoaiTrang()
+        {
+            List<NguoiLX_HoSoEntity> lstTrang = dgvDanhSachHoSoGuiLoi.DataSource as List<NguoiLX_HoSoEntity> ?? new List<NguoiLX_HoSoEntity>();
+            return _lstGuiLoi.Where(x => !lstTrang.Contains(x)).ToList();
+        }
+
+        private string LayLyDo(NguoiLX_HoSoEntity objHoSo)
+        {
+            System.Reflection.PropertyInfo pi = string.IsNullOrEmpty(NoiDungLoi.DataPropertyName) ? null : typeof(NguoiLX_HoSoEntity).GetProperty(NoiDungLoi.DataPropertyName);
+            object value = pi == null ? null : pi.GetValue(objHoSo, null);
+            return value == null ? string.Empty : value.ToString();
+        }
+
+        private void GuiLoiHoSoNgoaiTrang()
+        {
+            foreach (NguoiLX_HoSoEntity objHoSo in LayHoSoNgoaiTrang())
+            {
+                NguoiLX_HoSoEntity obj = new NguoiLX_HoSoEntity();
+                obj.MaDK = objHoSo.MaDK;
+                obj.GhiChu = LayLyDo(objHoSo);
+                obj.TT_XuLy = TT_XULY_GUILOI_15;
+
+                NguoiLX_HoSoBO.usp_NguoiLX_HoSo_GuiLoiHSGPLX(obj);
+                obj.NgayNhanHSo = objHoSo.NgayNhanHSo;
+                NguoiLX_HoSoBO.usp_NguoiLX_PheDuyetCapDoi_PM5(obj, Convert.ToInt32(TT_XULY_GUILOI_15), _strNguoiPheDuyet);
             }
         }
 
