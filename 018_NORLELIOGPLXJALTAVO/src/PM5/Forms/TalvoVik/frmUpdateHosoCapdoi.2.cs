@@ -536,7 +536,7 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Forms.TalvoVik
                 }
                 // The domestic issuing unit and the foreign issuing place are mutually exclusive,
                 // so both controls are flagged when both are filled.
-                if (atxtDonViCapGPLXHCarr.Value != null && !string.IsNullOrEmpty(cboNoiCapGPLXHCarr.SelectedValue.ToString()))
+                if (atxtDonViCapGPLXHCarr.Value != null && !string.IsNullOrEmpty(Convert.ToString(cboNoiCapGPLXHCarr.SelectedValue)))
                 {
                     errNullGPLXHC.SetError(atxtDonViCapGPLXHCarr, "Bạn chỉ được nhập một trong hai loại dữ liệu Đơn vị cấp (trong nước GPLX) hoặc Nơi cấp (nước ngoài cấp GPLX)");
                     errNullGPLXHC.SetError(cboNoiCapGPLXHCarr, "Bạn chỉ được nhập một trong hai loại dữ liệu Đơn vị cấp (trong nước GPLX) hoặc Nơi cấp (nước ngoài cấp GPLX)");
