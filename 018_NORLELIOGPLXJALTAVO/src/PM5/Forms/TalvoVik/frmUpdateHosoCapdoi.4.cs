@@ -101,6 +101,7 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Forms.TalvoVik
                 {
                     entHoSo.NamHocLX = null;
                 }
+                entHoSo.DonViHocLX = strDV_NoiDaHocLX;
                 entHoSo.LyDoCapDoi = string.IsNullOrEmpty(txtLyDo.Text.Trim()) ? null : txtLyDo.Text.Trim();
                 entHoSo.MucDichCapDoi = string.IsNullOrEmpty(txtMucDich.Text.Trim()) ? null : txtMucDich.Text.Trim();
                 entHoSo.GhiChu = string.IsNullOrEmpty(txtGhiChu.Text.Trim()) ? null : txtGhiChu.Text.Trim();
@@ -397,9 +398,9 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Forms.TalvoVik
                 }
                 entHoSo.HangGPLX = cboHangGPLX.SelectedValue == null ? null : cboHangGPLX.SelectedValue.ToString();
                 entHoSo.NgayHenTra = dtpNgayTraGPLXDukien.GetDateTimeNullableValue();
-                // NgayTao is taken from the received-date box, so editing that date rewrites
-                // NgayTao.
-                entHoSo.NgayTao = dtpNgayNhanHS.GetDateTimeValue();
+                // NgayNhanHSo is taken from the received-date box. NgayTao keeps its stored
+                // value.
+                entHoSo.NgayNhanHSo = dtpNgayNhanHS.GetDateTimeValue();
                 entHoSo.NgaySua = NguoiLX_HoSoBO.GetNgayHeThong();
                 entHoSo.NguoiSua = strNguoiTao;
 
