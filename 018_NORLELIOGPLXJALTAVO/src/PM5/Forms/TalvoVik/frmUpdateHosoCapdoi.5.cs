@@ -823,6 +823,10 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Forms.TalvoVik
             // long, or Substring throws.
             string strKetqua = string.Empty;
             strNgay = strNgay == "|" ? "" : strNgay;
+            if (strNgay == "")
+            {
+                return strKetqua;
+            }
             string[] lstNgay = strNgay.Split('|');
             if (lstNgay.Length > 0)
             {
