@@ -81,27 +81,15 @@ namespace GPLX.Tests.Capture
                 ? new[] { new MCvAvgComp { rect = new Rectangle(250, 150, 140, 140), neighbors = 20 } }
                 : new MCvAvgComp[0];
 
-            var captions = new List<string>();
-            using (var closer = new Timer { Interval = 100 })
+            List<string> captions = CaptionsOfMessageBoxes(() =>
             {
-                // Message boxes are modal: close each one as it opens and keep its caption.
-                closer.Tick += (s, e) =>
-                {
-                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name.Contains("MessageBox")).ToList())
-                    {
-                        captions.Add(f.Text);
-                        f.Close();
-                    }
-                };
-                closer.Start();
-
                 // As 013/018 open it: (user, MaDK, SoHS, HoTen).
                 var form = new frmThuNhanTrucTiepEOS("nv_anh", maDK, soHS, "");
                 Call(form, "frmThuNhanTrucTiepEOS_Load");
                 Call(form, "btnCapture_Click");
                 Call(form, "cmdSave_Click");
                 form.Dispose();
-            }
+            });
 
             Assert.Equal(new[] { "Lưu ảnh" }, captions);
             using (var conn = new SqlConnection(db.ConnectionString("GPLX_JALTAVO")))
@@ -167,18 +155,8 @@ namespace GPLX.Tests.Capture
             HaarCascade.StandInDetector = (cascade, img) => cascade.FileName.Contains("frontalface") ? found(250, 150, 140)
                 : !eyesFound ? new MCvAvgComp[0] : cascade.FileName.Contains("ojoI") ? found(30, 40, 20) : found(80, 40, 20);
 
-            var captions = new List<string>();
-            using (var closer = new Timer { Interval = 100 })
+            List<string> captions = CaptionsOfMessageBoxes(() =>
             {
-                closer.Tick += (s, e) =>
-                {
-                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name.Contains("MessageBox")).ToList())
-                    {
-                        captions.Add(f.Text);
-                        f.Close();
-                    }
-                };
-                closer.Start();
                 var form = new frmThuNhanTrucTiepEOS("nv_anh", maDK, soHS, "");
                 form.Show();
                 Application.DoEvents();
@@ -186,7 +164,7 @@ namespace GPLX.Tests.Capture
                 Call(form, "pnMainTakePicture_SelectionChanged");
                 ((Button)form.Controls["cmdSave"]).PerformClick();
                 form.Dispose();
-            }
+            });
 
             Assert.Equal(new[] { "Lưu ảnh" }, captions);
             string path;
@@ -203,6 +181,26 @@ namespace GPLX.Tests.Capture
                 Func<int, bool> white = x => portrait.GetPixel(x, 70).GetBrightness() > 0.8;
                 Assert.True(white(16) && !white(59) && white(104));
             }
+        }
+
+        /// <summary>Runs the steps; message boxes are modal, so each is closed as it opens and its caption kept.</summary>
+        private static List<string> CaptionsOfMessageBoxes(Action steps)
+        {
+            var captions = new List<string>();
+            using (var closer = new Timer { Interval = 100 })
+            {
+                closer.Tick += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name.Contains("MessageBox")).ToList())
+                    {
+                        captions.Add(f.Text);
+                        f.Close();
+                    }
+                };
+                closer.Start();
+                steps();
+            }
+            return captions;
         }
 
         private static void Call(Form form, string handler)
