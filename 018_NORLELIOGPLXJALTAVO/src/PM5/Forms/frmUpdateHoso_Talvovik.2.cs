@@ -69,7 +69,7 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Forms
                     else if (sNoidungSH.Equals("5"))
                     {
                         chkSHThucHanh.Checked = true;
-                        chkSHThucHanh.Checked = true;
+                        chkSathachDuong.Checked = true;
                     }
                     else if (sNoidungSH.Equals("6"))
                     {
@@ -328,7 +328,7 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Forms
                             objNLX.NgaySua = DateTime.Now;
 
                             //Cap nhat ho so cu
-                            GPLX_JALTAVODataContext db_MEOM = new GPLX_JALTAVODataContext(_sConn);
+                            GPLX_JALTAVODataContext db_MEOM = _dbCtx;
                             NguoiLX_HoSo objHoso = db_MEOM.NguoiLX_HoSos.Where(item => item.MaDK.Equals(strDangKy)).FirstOrDefault();
                             if (objHoso != null)
                             {
@@ -403,13 +403,16 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Forms
                                             // number, printer and print date, and then deletes the
                                             // history entry.
                                             InHangDoiGPLX_hi a11 = db_MEOM.InHangDoiGPLX_his.Where(q => q.MaDK == objHoso.MaDK).FirstOrDefault();
-                                            GPLX_PhoiHong obj = new GPLX_PhoiHong();
-                                            obj.SoSeri = a11.SoSeri;
-                                            obj.SoGPLX = a11.SoGPLX;
-                                            obj.NguoiIn = a11.NguoiIn;
-                                            obj.NgayIn = a11.NgayIn;
-                                            db_MEOM.GPLX_PhoiHongs.InsertOnSubmit(obj);
-                                            db_MEOM.InHangDoiGPLX_his.DeleteOnSubmit(a11);
+                                            if (a11 != null)
+                                            {
+                                                GPLX_PhoiHong obj = new GPLX_PhoiHong();
+                                                obj.SoSeri = a11.SoSeri;
+                                                obj.SoGPLX = a11.SoGPLX;
+                                                obj.NguoiIn = a11.NguoiIn;
+                                                obj.NgayIn = a11.NgayIn;
+                                                db_MEOM.GPLX_PhoiHongs.InsertOnSubmit(obj);
+                                                db_MEOM.InHangDoiGPLX_his.DeleteOnSubmit(a11);
+                                            }
 
                                         }
                                         // Step 6 does the same move as step 5 and also deletes the
@@ -417,16 +420,20 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Forms
                                         if (_iBuocXuly.Equals(6))
                                         {
                                             InHangDoiGPLX_hi a11 = db_MEOM.InHangDoiGPLX_his.Where(q => q.MaDK == objHoso.MaDK).FirstOrDefault();
-                                            GPLX_PhoiHong obj = new GPLX_PhoiHong();
-                                            obj.SoSeri = a11.SoSeri;
-                                            obj.SoGPLX = a11.SoGPLX;
-                                            obj.NguoiIn = a11.NguoiIn;
-                                            obj.NgayIn = a11.NgayIn;
-                                            db_MEOM.GPLX_PhoiHongs.InsertOnSubmit(obj);
-                                            db_MEOM.InHangDoiGPLX_his.DeleteOnSubmit(a11);
+                                            if (a11 != null)
+                                            {
+                                                GPLX_PhoiHong obj = new GPLX_PhoiHong();
+                                                obj.SoSeri = a11.SoSeri;
+                                                obj.SoGPLX = a11.SoGPLX;
+                                                obj.NguoiIn = a11.NguoiIn;
+                                                obj.NgayIn = a11.NgayIn;
+                                                db_MEOM.GPLX_PhoiHongs.InsertOnSubmit(obj);
+                                                db_MEOM.InHangDoiGPLX_his.DeleteOnSubmit(a11);
+                                            }
 
                                             NguoiLX_GPLX objGPLX = db_MEOM.NguoiLX_GPLXes.Where(q => q.MaDK.Equals(objHoso.MaDK)).FirstOrDefault();
-                                            db_MEOM.NguoiLX_GPLXes.DeleteOnSubmit(objGPLX);
+                                            if (objGPLX != null)
+                                                db_MEOM.NguoiLX_GPLXes.DeleteOnSubmit(objGPLX);
                                         }
                                     }
                                     objHoso.TT_XuLy = TT_XULY;
@@ -498,8 +505,8 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Forms
                     catch (Exception ex)
                     {
                         MessageBox.Show(ex.Message, "Thông báo lỗi", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                        // Rollback covers only the _dbCtx transaction. Changes already submitted
-                        // through db_MEOM stay saved.
+                        // Rollback covers the _dbCtx transaction, which includes the record
+                        // changes submitted through db_MEOM.
                         if (tran != null)
                         {
                             tran.Rollback();

@@ -861,32 +861,39 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.QLCapDoi
                                             else if (_BuocXuLyHoSo.Equals(5))
                                             {
                                                 InHangDoiGPLX_hi objIhdgplx_hi = _dbCtx.InHangDoiGPLX_his.Where(q => q.MaDK == varHoso.MaDK).FirstOrDefault();
-                                                //Trả số phôi về lại
-                                                GPLX_PhoiHong objPhoi_hong = new GPLX_PhoiHong();
-                                                objPhoi_hong.SoSeri = objIhdgplx_hi.SoSeri;
-                                                objPhoi_hong.SoGPLX = objIhdgplx_hi.SoGPLX;
-                                                objPhoi_hong.NguoiIn = objIhdgplx_hi.NguoiIn;
-                                                objPhoi_hong.NgayIn = objIhdgplx_hi.NgayIn;
-                                                _dbCtx.GPLX_PhoiHongs.InsertOnSubmit(objPhoi_hong);
-                                                //Xóa trong Hàng đợi
-                                                _dbCtx.InHangDoiGPLX_his.DeleteOnSubmit(objIhdgplx_hi);
+                                                if (objIhdgplx_hi != null)
+                                                {
+                                                    //Trả số phôi về lại
+                                                    GPLX_PhoiHong objPhoi_hong = new GPLX_PhoiHong();
+                                                    objPhoi_hong.SoSeri = objIhdgplx_hi.SoSeri;
+                                                    objPhoi_hong.SoGPLX = objIhdgplx_hi.SoGPLX;
+                                                    objPhoi_hong.NguoiIn = objIhdgplx_hi.NguoiIn;
+                                                    objPhoi_hong.NgayIn = objIhdgplx_hi.NgayIn;
+                                                    _dbCtx.GPLX_PhoiHongs.InsertOnSubmit(objPhoi_hong);
+                                                    //Xóa trong Hàng đợi
+                                                    _dbCtx.InHangDoiGPLX_his.DeleteOnSubmit(objIhdgplx_hi);
+                                                }
                                             }
                                             else if (_BuocXuLyHoSo.Equals(6))
                                             {
                                                 InHangDoiGPLX_hi objIhdgplx_hi = _dbCtx.InHangDoiGPLX_his.Where(q => q.MaDK == varHoso.MaDK).FirstOrDefault();
-                                                //Trả số phôi về lại
-                                                GPLX_PhoiHong objPhoi_hong = new GPLX_PhoiHong();
-                                                objPhoi_hong.SoSeri = objIhdgplx_hi.SoSeri;
-                                                objPhoi_hong.SoGPLX = objIhdgplx_hi.SoGPLX;
-                                                objPhoi_hong.NguoiIn = objIhdgplx_hi.NguoiIn;
-                                                objPhoi_hong.NgayIn = objIhdgplx_hi.NgayIn;
-                                                _dbCtx.GPLX_PhoiHongs.InsertOnSubmit(objPhoi_hong);
-                                                //Xóa trong Hàng đợi
-                                                _dbCtx.InHangDoiGPLX_his.DeleteOnSubmit(objIhdgplx_hi);
+                                                if (objIhdgplx_hi != null)
+                                                {
+                                                    //Trả số phôi về lại
+                                                    GPLX_PhoiHong objPhoi_hong = new GPLX_PhoiHong();
+                                                    objPhoi_hong.SoSeri = objIhdgplx_hi.SoSeri;
+                                                    objPhoi_hong.SoGPLX = objIhdgplx_hi.SoGPLX;
+                                                    objPhoi_hong.NguoiIn = objIhdgplx_hi.NguoiIn;
+                                                    objPhoi_hong.NgayIn = objIhdgplx_hi.NgayIn;
+                                                    _dbCtx.GPLX_PhoiHongs.InsertOnSubmit(objPhoi_hong);
+                                                    //Xóa trong Hàng đợi
+                                                    _dbCtx.InHangDoiGPLX_his.DeleteOnSubmit(objIhdgplx_hi);
+                                                }
 
                                                 //Xóa GPLX
                                                 NguoiLX_GPLX objNlxgplx = _dbCtx.NguoiLX_GPLXes.Where(q => q.MaDK.Equals(varHoso.MaDK)).FirstOrDefault();
-                                                _dbCtx.NguoiLX_GPLXes.DeleteOnSubmit(objNlxgplx);
+                                                if (objNlxgplx != null)
+                                                    _dbCtx.NguoiLX_GPLXes.DeleteOnSubmit(objNlxgplx);
                                             }
                                             #endregion Xóa Hàng đợi liên quan theo trạng thái
                                         }
