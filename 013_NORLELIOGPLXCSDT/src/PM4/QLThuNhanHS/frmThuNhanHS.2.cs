@@ -391,7 +391,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHS
                         break;
                     }
                 }
-                cboHangGPLXHienCo.SelectedValue = theDGVRow.Cells["MaNoiCap"].Value.ToString();
+                cboNoiCapGPLXHienCo.SelectedValue = theDGVRow.Cells["MaNoiCap"].Value.ToString();
             }
             catch { }
         }

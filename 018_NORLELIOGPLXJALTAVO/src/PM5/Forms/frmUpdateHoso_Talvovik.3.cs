@@ -238,7 +238,7 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Forms
             try
             {
                 if (!pnNoidungSathach.Enabled)
-                    NSH = null;
+                    return null;
 
                 if (chkSHLyThuyet.Checked && chkSHThucHanh.Checked && chkSathachDuong.Checked)
                 {
@@ -840,7 +840,7 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Forms
                     dtpNgayCap.Value = DateTime.Parse(row.Cells["NgayCap"].Value.ToString());
                     dtpNgayHetHan.Value = DateTime.Parse(row.Cells["NgayHH"].Value.ToString());
                     cboDonviCapGplxDaco.SelectedValue = row.Cells["MaDVCap"].Value.ToString();
-                    cboHangGPLXHienCo.SelectedValue = row.Cells["MaNoiCap"].Value.ToString();
+                    cboNoiCapGPLXHienCo.SelectedValue = row.Cells["MaNoiCap"].Value.ToString();
                 }
                 catch
                 {

@@ -62,7 +62,7 @@ namespace NORLELIO.GPLX.JALTAVO.TalvoVik.SatHach
                         atxtDonViCapGPLXHienCo.Value = DR; break;
                     }
                 }
-                cboHangGPLXHienCo.SelectedValue = row.Cells["MaNoiCap"].Value.ToString();
+                cboNoiCapGPLXHienCo.SelectedValue = row.Cells["MaNoiCap"].Value.ToString();
             } catch { }
         }
 
