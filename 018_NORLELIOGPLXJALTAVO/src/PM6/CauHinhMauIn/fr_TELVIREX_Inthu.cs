@@ -947,6 +947,8 @@ namespace NORLELIO.GPLX.JALTAVO.PM6.CauHinhMauIn
                 cboGioiTinh.SelectedIndexChanged += new EventHandler(cboGioiTinh_SelectedIndexChanged);
                 cboQuocTich.SelectedIndexChanged += new EventHandler(cboQuocTich_SelectedIndexChanged);
                 cboTinhTP.SelectedIndexChanged += new EventHandler(cboTinhTP_SelectedIndexChanged);
+                sQuocTich = cboQuocTich.Text;
+                sTinhTP = cboTinhTP.Text;
                 // The certificate list is filled after the combos, and its SelectedIndex is always
                 // set.
                 SetCertificateKey();
@@ -1366,7 +1368,7 @@ namespace NORLELIO.GPLX.JALTAVO.PM6.CauHinhMauIn
                     Bitmap anhDau = new Bitmap(sAnhDau, true);
                     // The size limits match the 1036 x 664 card canvas. An oversized stamp stops
                     // the whole front image.
-                    if (anhDau.Width + 30 > 1036 || anhDau.Height + 245 > 664)
+                    if (anhDau.Width + 626 > 1036 || anhDau.Height + 410 > 664)
                     {
                         MessageBox.Show("Kích thước ảnh dấu quá lớn", "Thông báo");
                         return false;
@@ -1924,6 +1926,12 @@ namespace NORLELIO.GPLX.JALTAVO.PM6.CauHinhMauIn
                     s_trang_thai = "Trạng thái: Đang in thẻ " + sSoGPLX;
                     s_truoc = temp_anh_truoc;
                     s_sau = temp_anh_sau;
+                    if (!Print_card())
+                    {
+                        s_trang_thai = "Trạng thái: In lỗi thẻ " + sSoGPLX;
+                        print_complete = true;
+                        return;
+                    }
                     s_trang_thai = "Trạng thái: Đã in xong thẻ " + sSoGPLX;
                 }
                 s_trang_thai = "finish";
