@@ -838,6 +838,8 @@ namespace NORLELIO.GPLX.JALTAVO.PM6.PhanPhoiGPLX
                 cboCountPages.SelectedIndexChanged -= cboCountPages_SelectedIndexChanged;
 
 
+                currentPageIndex = 0;
+                iSelectedIndex = 0;
                 BindGrid();
                 // The page selection goes back to the first page once the page size changes.
                 if (cboCountPages.SelectedIndex > -1)
