@@ -279,6 +279,8 @@ namespace NORLELIO.GPLX.JALTAVO.PM6.PhanPhoiGPLX
             try
             {
                 pageSize = short.Parse(this.cboCount.SelectedItem.ToString());
+                currentPageIndex = 0;
+                iSelectedIndex = 0;
 
                 // Detached so that the SelectedIndex assignments in BindGrid and InitComboxData do
                 // not re-enter either handler.
@@ -480,6 +482,11 @@ namespace NORLELIO.GPLX.JALTAVO.PM6.PhanPhoiGPLX
                         currentPageIndex = cboCountPages.SelectedIndex;
                     }
                     BindGrid();
+                    if (currentPageIndex > totalPages)
+                    {
+                        currentPageIndex = iSelectedIndex = totalPages;
+                        BindGrid();
+                    }
                     this.InitComboxData();
                     this.cboCount.SelectedIndexChanged += cboCount_SelectedIndexChanged;
                     this.cboCountPages.SelectedIndexChanged += cboCountPages_SelectedIndexChanged;
