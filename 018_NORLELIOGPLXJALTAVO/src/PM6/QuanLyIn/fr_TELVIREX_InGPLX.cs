@@ -430,9 +430,9 @@ namespace NORLELIO.GPLX.JALTAVO.PM6.QuanLyIn
                 this.TotalCheckBoxes = TotalRow;
                 this.TotalCheckedCheckBoxes = 0;
 
-                // Integer division truncates. 45 rows at 20 per page gives totalPages = 2, so Next
-                // and Last stay enabled while currentPageIndex is 0 or 1.
-                totalPages = TotalRow / pageSize;
+                // Zero-based index of the last page. 45 rows at 20 per page gives (45 - 1) / 20 = 2,
+                // so Next and Last stay enabled while currentPageIndex is 0 or 1.
+                totalPages = (TotalRow - 1) / pageSize;
 
 
                 //Initializing page size
@@ -457,11 +457,11 @@ namespace NORLELIO.GPLX.JALTAVO.PM6.QuanLyIn
                         break;
 
                 }
-                // Sizes the page list. 45 rows at 20 per page: 45 / 20 = 2, and 2 % 20 = 2 > 0, so
+                // Sizes the page list. 45 rows at 20 per page: 45 / 20 = 2, and 45 % 20 = 5 > 0, so
                 // iPages = 3. With no rows, iPages is raised from 0 to 1, so the page list always
                 // has at least one entry.
                 iPages = TotalRow / pageSize;
-                if ((iPages % pageSize > 0) || (iPages == 0))
+                if ((TotalRow % pageSize > 0) || (iPages == 0))
                 {
                     iPages++;
                 }
@@ -614,8 +614,8 @@ namespace NORLELIO.GPLX.JALTAVO.PM6.QuanLyIn
 
                     Bitmap anhConDau = new Bitmap(imagePathConDau, true);
 
-                    // Rejects a seal wider than 1006 or taller than 419 pixels.
-                    if (anhConDau.Width + 30 > 1036 || anhConDau.Height + 245 > 664)
+                    // Rejects a seal wider than 410 or taller than 254 pixels.
+                    if (anhConDau.Width + 626 > 1036 || anhConDau.Height + 410 > 664)
                     {
                         MessageBox.Show("Kích thước ảnh dấu quá lớn", "Thông báo");
                         return false;
@@ -1285,6 +1285,10 @@ namespace NORLELIO.GPLX.JALTAVO.PM6.QuanLyIn
                     string sPath_tsin = Application.StartupPath + "\\PM6\\XML\\ThamSoIn\\ThamSoIn.xml";
                     if (File.Exists(sPath_tsin) == true)
                     {
+                        if (timer1.Enabled && !print_complete)
+                        {
+                            return;
+                        }
                         // Cleared before the thread starts so the timer does not treat an earlier
                         // run's completion as this one's.
                         print_complete = false;
@@ -1318,14 +1322,20 @@ namespace NORLELIO.GPLX.JALTAVO.PM6.QuanLyIn
         {
             try
             {
-                dgvsDSThisinh.CommitEdit(DataGridViewDataErrorContexts.LeaveControl);
-
+                int iSoDongChon = 0;
+                List<DataGridViewRow> lstDong = null;
                 i_count = 0;
                 int scan = 0;
                 int piSlot = 0;
                 int piID = 0;
                 s_trang_thai = "Trạng thái: Đang chờ in ";
-                lblCount.Text = "Số thẻ đã in được " + i_SoTheDaIn;
+                this.Invoke((MethodInvoker)delegate
+                {
+                    dgvsDSThisinh.CommitEdit(DataGridViewDataErrorContexts.LeaveControl);
+                    iSoDongChon = dgvsDSThisinh.GetSelectedRows().Count;
+                    lstDong = dgvsDSThisinh.Rows.Cast<DataGridViewRow>().ToList();
+                    lblCount.Text = "Số thẻ đã in được " + i_SoTheDaIn;
+                });
                 // The printer is checked once before the loop. Print_card checks it again for
                 // every card.
                 scan = CXCMD_ScanPrinter(ref piSlot, ref piID);
@@ -1337,16 +1347,17 @@ namespace NORLELIO.GPLX.JALTAVO.PM6.QuanLyIn
                     return;
                 }
 
-                if (dgvsDSThisinh.GetSelectedRows().Count == 0)
+                if (iSoDongChon == 0)
                 {
                     MessageBox.Show("Chưa có bản ghi nào được chọn", "Thông báo", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    print_complete = true;
                     return;
                 }
 
 
                 string strNguoiIn = "";
                 bool check_print = false;
-                foreach (DataGridViewRow row in dgvsDSThisinh.Rows)
+                foreach (DataGridViewRow row in lstDong)
                 {
                     //checked box
                     DataGridViewCheckBoxCell checkCell = row.Cells[0] as DataGridViewCheckBoxCell;
@@ -1412,7 +1423,7 @@ namespace NORLELIO.GPLX.JALTAVO.PM6.QuanLyIn
                                 // long as this form is open.
                                 i_SoTheDaIn = i_SoTheDaIn + 1;
                                 InDanhSachGPLXDAL.InUpdateInHangDoiGPLX_OK(sSoGPLX);
-                                lblCount.Text = "Số thẻ đã in được " + i_SoTheDaIn;
+                                this.Invoke((MethodInvoker)delegate { lblCount.Text = "Số thẻ đã in được " + i_SoTheDaIn; });
                             }
                             else
                             {
@@ -1443,7 +1454,6 @@ namespace NORLELIO.GPLX.JALTAVO.PM6.QuanLyIn
             {
                 s_trang_thai = "Trạng thái: Lỗi in: " + ex.Message;
                 print_complete = true;
-                throw ex;
             }
         }
 
