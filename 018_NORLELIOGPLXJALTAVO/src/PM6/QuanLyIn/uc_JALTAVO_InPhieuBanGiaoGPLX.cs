@@ -384,10 +384,11 @@ namespace NORLELIO.GPLX.JALTAVO.PM6.QuanLyIn
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message, "Thông báo", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
             }
-            // This runs only when the try block finishes or throws. Every early return above
-            // leaves the method before reaching it, so a cancelled or empty run skips the XML
-            // export, but a caught error still goes on to it.
+            // This runs only when the try block finishes. Every early return above and a caught
+            // error leave the method before reaching it, so a cancelled, empty or failed run
+            // skips the XML export.
             ExportXML();
         }
 
