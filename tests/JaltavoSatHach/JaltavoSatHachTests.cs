@@ -469,5 +469,30 @@ namespace GPLX.Tests.JaltavoSatHach
             Assert.Contains(mh.ThongBao, t => t.Contains("Đã thêm sát hạch viên " + ma));
             Assert.Equal(0, Convert.ToInt32(Sql("SELECT COUNT(*) FROM SatHachVien WHERE HoTen = @p0", ten)));
         }
+
+        /// <summary>
+        /// The Hà Nội exam list's candidate "Thêm mới": the intake form opens on the newest open course, with that
+        /// course's candidates listed.
+        /// </summary>
+        [Fact]
+        public void QLSH_ThemThiSinh_MoKhoaHocVaDanhSachHocVien()
+        {
+            string csdt = Ma(6), maKH = Ma(13), maDK = "H" + Ma(12);
+            ThemDonVi(csdt, "79", "DT", "CSĐT " + csdt);
+            Sql("INSERT INTO KhoaHoc (MaKH, MaCSDT, MaJaltaVo, TenKH, HangGPLX, HangDT, NgayKG, TrangThai) VALUES (@p0, @p1, '79', N'Khóa B2', 'B2', 'B2', '20991231', 1)", maKH, csdt);
+            ThemThiSinh(maDK, csdt, maKH, "Hà");
+            object khoa = null;
+            System.Data.DataTable hocVien = null;
+            var mh = new ManHinh<NORLELIO.GPLX.JALTAVO.TalvoVik.SatHach.ucQLSH_List>(() => new NORLELIO.GPLX.JALTAVO.TalvoVik.SatHach.ucQLSH_List());
+            mh.KhiMo = f =>
+            {
+                if (!(f is NORLELIO.GPLX.JALTAVO.TalvoVik.SatHach.frmNhapHoso)) return;
+                khoa = f.Controls.Find("cboKySatHach", true).Cast<ComboBox>().Single().SelectedValue;
+                hocVien = (System.Data.DataTable)f.Controls.Find("dgvsDSHocVien", true).Cast<DataGridView>().Single().DataSource;
+            };
+            mh.Run(() => mh.Get<ToolStripMenuItem>("toolStripMnuThisinh_Add").PerformClick());
+            Assert.Equal(maKH, khoa);
+            Assert.Equal(new[] { maDK }, hocVien.Rows.Cast<System.Data.DataRow>().Select(r => (string)r["MaDK"]));
+        }
     }
 }

@@ -457,6 +457,7 @@ namespace NORLELIO.GPLX.JALTAVO.TalvoVik.SatHach
             // Detach the session handler before picking the first session, so that selection does
             // not clear the form and query applicants before the lookup lists below are loaded.
             this.cboKySatHach.SelectedIndexChanged -= new System.EventHandler(this.cboKhoaHoc_SelectedIndexChanged);
+            LoadKhoaHoc();
 
             if (cboKySatHach.Items.Count > 0)
             {
@@ -493,6 +494,7 @@ namespace NORLELIO.GPLX.JALTAVO.TalvoVik.SatHach
             {
                 NhapMoi();
             }
+            TimKiemDSHocVien();
 
         }
         private void NhapMoi()
@@ -639,6 +641,13 @@ namespace NORLELIO.GPLX.JALTAVO.TalvoVik.SatHach
                     adapter.Fill(d);
                     dgvsDSHocVien.DataSource = d;
                     grbDSHocVien.Text = "Danh sách học viên của khóa " + cboKySatHach.SelectedValue.ToString() + txtBC1;
+                    if (d.Rows.Count == 0 && currentPage > 1)
+                    {
+                        currentPage = 1;
+                        sqlCmd.Parameters["@p_currentPage"].Value = currentPage;
+                        d.Clear();
+                        adapter.Fill(d);
+                    }
                     // An empty page clears the page list and disables navigation and export.
                     if (d.Rows.Count == 0)
                     {
