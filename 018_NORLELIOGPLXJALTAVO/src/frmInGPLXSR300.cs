@@ -299,8 +299,8 @@ namespace NORLELIO.GPLX.JALTAVO
                 byte[] planeM = new byte[687904];
                 byte[] planeY = new byte[687904];
                 byte[] planeK = new byte[687904];
-                int n = _lstHoSo.Count;
-                for (int i = 0; i < n; i++)
+                int n = _lstHoSo.Count, i;
+                for (i = 0; i < n; i++)
                 {
                     // OnPrintError and OnPrintied read HoSoDangIn to know which record to update,
                     // so it must be set before any failure can occur.
@@ -529,7 +529,8 @@ namespace NORLELIO.GPLX.JALTAVO
                     soHoSoDaIn++;
                 }
                 isPrinting = false;
-                sStatus = "In xong";
+                if (i == n)
+                    sStatus = "In xong";
             }
             catch (Exception ex)
             {
