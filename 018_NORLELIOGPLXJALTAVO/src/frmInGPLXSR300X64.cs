@@ -543,7 +543,8 @@ namespace NORLELIO.GPLX.JALTAVO
                     #endregion
                 }
                 isPrinting = false;
-                sStatus = "In xong";
+                if (soHoSoDaIn == numItem)
+                    sStatus = "In xong";
             }
             catch (Exception ex)
             {
