@@ -262,12 +262,14 @@ namespace NORLELIO.GPLX.TTSH.BO
                                     try
                                     {
                                         // Absent candidates always get 0, and an unparseable score
-                                        // also becomes 0 instead of being reported as an error.
+                                        // is reported as an error and the record is skipped.
                                         objKQSH.DiemSH = objKQSH.VangSH ? 0 : Convert.ToInt32(item.DiemSH);
                                     }
                                     catch
                                     {
-                                        objKQSH.DiemSH = 0;
+                                        sError += "\nMã kỳ sát hạch: " + sMaKySH + "; Số báo danh: " + sSoBaoDanh + ": " + "Thông tin Điểm sát hạch trong file XML không đúng định dạng!";
+                                        lstError.Add(sError);
+                                        continue;
                                     }
                                     objKQSH.SatHachVien = string.IsNullOrEmpty(item.SatHachVien) ? string.Empty : item.SatHachVien;
                                     objKQSH.NhanXetSHV = string.IsNullOrEmpty(item.NhanXetSHV) ? string.Empty : item.NhanXetSHV;
