@@ -187,8 +187,8 @@ namespace NORLELIO.GPLX.TTSH.DAL.BASE
                     from e in allResults
                     select new ThiSinhEntity
                                {
-                                   // Unlike SelectById, this projection also leaves NgayTT_HienCo
-                                   // unset, as well as MaKhoaHoc.
+                                   // Like SelectById, this projection leaves MaKhoaHoc
+                                   // unset.
                                    MaKySH = e.MaKySH,
                                    SoBaoDanh = e.SoBaoDanh,
                                    MaDK = e.MaDK,
@@ -211,6 +211,7 @@ namespace NORLELIO.GPLX.TTSH.DAL.BASE
                                    SoGPLX_HienCo = e.SoGPLX_HienCo,
                                    CoQuanQLGPLX_HienCo = e.CoQuanQLGPLX_HienCo,
                                    NgayHH_HienCo = e.NgayHH_HienCo,
+                                   NgayTT_HienCo = e.NgayTT_HienCo,
                                    SoNamLX = e.SoNamLX,
                                    SoKmLX = e.SoKmLX,
                                    SoCCN = e.SoCCN,
