@@ -71,22 +71,21 @@ namespace NORLELIO.GPLX.TTSH.DAL
                 objNguoiKyKQSinhHach.UV_GD_TTSH = objKySH.UvGdTtsh;
                 objNguoiKyKQSinhHach.UV_ToTruong = objKySH.UvTotruong;
                 objNguoiKyKQSinhHach.UV_ThuKy = objKySH.UvThuky;
-                // The null check here calls Equals on the value itself, so a null field throws
-                // NullReferenceException before the empty test, and that aborts the whole insert.
-                if (!objKySH.NgaySH.Equals(null) && !objKySH.NgaySH.Equals(""))
+                // A null or empty field is skipped and left unset.
+                if (objKySH.NgaySH != null && !objKySH.NgaySH.Equals(""))
                 {
                     objNguoiKyKQSinhHach.NgaySH = Convert.ToDateTime(objKySH.NgaySH);
                 }
-                if (!objKySH.NgayQD.Equals(null) && !objKySH.NgayQD.Equals(""))
+                if (objKySH.NgayQD != null && !objKySH.NgayQD.Equals(""))
                 {
                     objNguoiKyKQSinhHach.NgayQD = Convert.ToDateTime(objKySH.NgayQD);
                 }
-                if (!objKySH.GioSH.Equals(null) && !objKySH.GioSH.Equals(""))
+                if (objKySH.GioSH != null && !objKySH.GioSH.Equals(""))
                 {
                     objNguoiKyKQSinhHach.GioSH = Convert.ToInt32(objKySH.GioSH);
                 }
 
-                if (!objKySH.TongSoDK.Equals(null) && !objKySH.TongSoDK.Equals(""))
+                if (objKySH.TongSoDK != null && !objKySH.TongSoDK.Equals(""))
                 {
                     objNguoiKyKQSinhHach.TongSoDK = Convert.ToInt32(objKySH.TongSoDK);
                 }
@@ -137,35 +136,35 @@ namespace NORLELIO.GPLX.TTSH.DAL
 
                         objTS.HangGPLX = infoTS.HoSo.HangGPLX;
 
-                        if (!infoTS.GioiTinh.Equals(null) && !infoTS.GioiTinh.Equals(""))
+                        if (infoTS.GioiTinh != null && !infoTS.GioiTinh.Equals(""))
                         {
                             objTS.GioiTinh = Convert.ToChar(infoTS.GioiTinh);
                         }
-                        if (!infoTS.MaQuocTich.Equals(null) && !infoTS.MaQuocTich.Equals(""))
+                        if (infoTS.MaQuocTich != null && !infoTS.MaQuocTich.Equals(""))
                         {
                             objTS.QuocTich = infoTS.MaQuocTich;
                         }
-                        if (!infoTS.SoCMT.Equals(null) && !infoTS.SoCMT.Equals(""))
+                        if (infoTS.SoCMT != null && !infoTS.SoCMT.Equals(""))
                         {
                             objTS.SoCMT = infoTS.SoCMT;
                         }
-                        if (!infoTS.HoSo.MaCSDT.Equals(null) && !infoTS.HoSo.MaCSDT.Equals(""))
+                        if (infoTS.HoSo.MaCSDT != null && !infoTS.HoSo.MaCSDT.Equals(""))
                         {
                             objTS.MaCSDT = infoTS.HoSo.MaCSDT;
                         }
-                        if (!infoTS.HoSo.SoGPLXDaco.Equals(null) && !infoTS.HoSo.SoGPLXDaco.Equals(""))
+                        if (infoTS.HoSo.SoGPLXDaco != null && !infoTS.HoSo.SoGPLXDaco.Equals(""))
                         {
                             objTS.SoGPLX_HienCo = infoTS.HoSo.SoGPLXDaco;
                         }
-                        if (!infoTS.HoSo.HangGPLXDaco.Equals(null) && !infoTS.HoSo.HangGPLXDaco.Equals(""))
+                        if (infoTS.HoSo.HangGPLXDaco != null && !infoTS.HoSo.HangGPLXDaco.Equals(""))
                         {
                             objTS.HangGPLX_HienCo = infoTS.HoSo.HangGPLXDaco;
                         }
-                        if (!infoTS.HoSo.DonviQLGPLXDaco.Equals(null) && !infoTS.HoSo.DonviQLGPLXDaco.Equals(""))
+                        if (infoTS.HoSo.DonviQLGPLXDaco != null && !infoTS.HoSo.DonviQLGPLXDaco.Equals(""))
                         {
                             objTS.CoQuanQLGPLX_HienCo = infoTS.HoSo.DonviQLGPLXDaco;
                         }
-                        if (!infoTS.HoSo.NgayHHGPLXDaco.Equals(null) && !infoTS.HoSo.NgayHHGPLXDaco.Equals(""))
+                        if (infoTS.HoSo.NgayHHGPLXDaco != null && !infoTS.HoSo.NgayHHGPLXDaco.Equals(""))
                         {
                             objTS.NgayHH_HienCo = infoTS.HoSo.NgayHHGPLXDaco;
                         }
@@ -175,32 +174,32 @@ namespace NORLELIO.GPLX.TTSH.DAL
                         objTS.GiayCNSK = string.IsNullOrEmpty(infoTS.HoSo.GiayCNSK)
                                                             ? false : (infoTS.HoSo.GiayCNSK.Equals("1") ? true : false);
 
-                        if (!infoTS.HoSo.SoNamLaixe.Equals(null) && !infoTS.HoSo.SoNamLaixe.Equals(""))
+                        if (infoTS.HoSo.SoNamLaixe != null && !infoTS.HoSo.SoNamLaixe.Equals(""))
                         {
                             objTS.SoNamLX = Convert.ToInt32(infoTS.HoSo.SoNamLaixe);
                         }
-                        if (!infoTS.HoSo.SoKmLaixeAntoan.Equals(null) && !infoTS.HoSo.SoKmLaixeAntoan.Equals(""))
+                        if (infoTS.HoSo.SoKmLaixeAntoan != null && !infoTS.HoSo.SoKmLaixeAntoan.Equals(""))
                         {
                             objTS.SoKmLX = Convert.ToInt32(infoTS.HoSo.SoKmLaixeAntoan);
                         }
-                        if (!infoTS.HoSo.SoCCN.Equals(null) && !infoTS.HoSo.SoCCN.Equals(""))
+                        if (infoTS.HoSo.SoCCN != null && !infoTS.HoSo.SoCCN.Equals(""))
                         {
                             objTS.SoCCN = infoTS.HoSo.SoCCN;
                         }
-                        if (!infoTS.HoSo.KetQuaSH.Equals(null) && !infoTS.HoSo.KetQuaSH.Equals(""))
+                        if (infoTS.HoSo.KetQuaSH != null && !infoTS.HoSo.KetQuaSH.Equals(""))
                         {
                             objTS.KetQuaSH = infoTS.HoSo.KetQuaSH;
                         }
-                        if (!infoTS.HoSo.GhiChuSH.Equals(null) && !infoTS.HoSo.GhiChuSH.Equals(""))
+                        if (infoTS.HoSo.GhiChuSH != null && !infoTS.HoSo.GhiChuSH.Equals(""))
                         {
                             objTS.GhiChu = infoTS.HoSo.GhiChuSH;
                         }
-                        if (!infoTS.HoSo.NoiDungSH.Equals(null) && !infoTS.HoSo.NoiDungSH.Equals(""))
+                        if (infoTS.HoSo.NoiDungSH != null && !infoTS.HoSo.NoiDungSH.Equals(""))
                         {
                             objTS.NoiDungSH = Convert.ToInt32(infoTS.HoSo.NoiDungSH);
                         }
 
-                        if (!infoTS.HoSo.LyDoSH.Equals(null) && !infoTS.HoSo.LyDoSH.Equals(""))
+                        if (infoTS.HoSo.LyDoSH != null && !infoTS.HoSo.LyDoSH.Equals(""))
                         {
                             // A LyDoSH value that is not an integer falls back to NoiDungSH, which
                             // is still unset when NoiDungSH itself was empty.
@@ -213,41 +212,42 @@ namespace NORLELIO.GPLX.TTSH.DAL
                                 objTS.LyDoSH = objTS.NoiDungSH;
                             }
                         }
-                        if (!infoTS.HoSo.KetQuaSHLyThuyet.Equals(null) && !infoTS.HoSo.KetQuaSHLyThuyet.Equals(""))
+                        if (infoTS.HoSo.KetQuaSHLyThuyet != null && !infoTS.HoSo.KetQuaSHLyThuyet.Equals(""))
                         {
                             objTS.KetQuaSHLT = Convert.ToInt32(infoTS.HoSo.KetQuaSHLyThuyet);
                         }
-                        if (!infoTS.HoSo.KetQuaSHHinh.Equals(null) && !infoTS.HoSo.KetQuaSHHinh.Equals(""))
+                        if (infoTS.HoSo.KetQuaSHHinh != null && !infoTS.HoSo.KetQuaSHHinh.Equals(""))
                         {
                             objTS.KetQuaSHTH = Convert.ToInt32(infoTS.HoSo.KetQuaSHHinh);
                         }
-                        if (!infoTS.HoSo.KetQuaSHDuong.Equals(null) && !infoTS.HoSo.KetQuaSHDuong.Equals(""))
+                        if (infoTS.HoSo.KetQuaSHDuong != null && !infoTS.HoSo.KetQuaSHDuong.Equals(""))
                         {
                             objTS.KetQuaSHD = Convert.ToInt32(infoTS.HoSo.KetQuaSHDuong);
                         }
-                        if (!infoTS.HoSo.NgayTTGPLXDaco.Equals(null) && !infoTS.HoSo.NgayTTGPLXDaco.Equals(""))
+                        if (infoTS.HoSo.NgayTTGPLXDaco != null && !infoTS.HoSo.NgayTTGPLXDaco.Equals(""))
                         {
                             objTS.NgayTT_HienCo = infoTS.HoSo.NgayTTGPLXDaco;
                         }
-                        if (!infoTS.HoSo.MaKhoaHoc.Equals(null) && !infoTS.HoSo.MaKhoaHoc.Equals(""))
+                        if (infoTS.HoSo.MaKhoaHoc != null && !infoTS.HoSo.MaKhoaHoc.Equals(""))
                         {
                             objTS.MaKhoaHoc = infoTS.HoSo.MaKhoaHoc;
                         }
-                        if (!infoTS.HoSo.SoQDSH.Equals(null) && !infoTS.HoSo.SoQDSH.Equals(""))
+                        if (infoTS.HoSo.SoQDSH != null && !infoTS.HoSo.SoQDSH.Equals(""))
                         {
                             objTS.SoQDSH = infoTS.HoSo.SoQDSH;
                         }
-                        // No empty check here: a null NgayQDSH converts to DateTime.MinValue
-                        // rather than null, and only an unparsable string falls into the catch.
+                        // A null or empty NgayQDSH is stored as null, and an unparsable string
+                        // falls into the catch.
                         try
                         {
-                            objTS.NgayQDSH = Convert.ToDateTime(infoTS.HoSo.NgayQDSH);
+                            objTS.NgayQDSH = (infoTS.HoSo.NgayQDSH == null || infoTS.HoSo.NgayQDSH.Equals(""))
+                                                ? (DateTime?)null : Convert.ToDateTime(infoTS.HoSo.NgayQDSH);
                         }
                         catch
                         {
                             objTS.NgayQDSH = null;
                         }
-                        if (!infoTS.HoSo.NguoiQDSH.Equals(null) && !infoTS.HoSo.NguoiQDSH.Equals(""))
+                        if (infoTS.HoSo.NguoiQDSH != null && !infoTS.HoSo.NguoiQDSH.Equals(""))
                         {
                             objTS.NguoiQDSH = infoTS.HoSo.NguoiQDSH;
                         }
@@ -364,32 +364,31 @@ namespace NORLELIO.GPLX.TTSH.DAL
 
                 foreach (Gplx2OtherEntity infoKQ in lstKQSH)
                 {
-                    // Each result object is filled in but never passed to Insert, and bIsSuccess
-                    // is never set, so this method always returns false when it does not throw.
+                    // Each result object is filled in and inserted within the shared transaction.
                     ThiSinh_KQSH objKQSH = new ThiSinh_KQSH();
                     objKQSH.MaKySH = infoKQ.MaKySH;
                     objKQSH.SoBaoDanh = infoKQ.SoBaoDanh;
-                    if (!infoKQ.HinhThucSH.Equals(null) && !infoKQ.HinhThucSH.Equals(""))
+                    if (infoKQ.HinhThucSH != null && !infoKQ.HinhThucSH.Equals(""))
                     {
                         objKQSH.LoaiSH = Convert.ToChar(infoKQ.HinhThucSH);
                     }
-                    if (!infoKQ.NgaySH.Equals(null) && !infoKQ.NgaySH.Equals(""))
+                    if (infoKQ.NgaySH != null && !infoKQ.NgaySH.Equals(""))
                     {
                         objKQSH.NgaySH = Convert.ToDateTime(infoKQ.NgaySH);
                     }
-                    if (!infoKQ.DiemSH.Equals(null) && !infoKQ.DiemSH.Equals(""))
+                    if (infoKQ.DiemSH != null && !infoKQ.DiemSH.Equals(""))
                     {
                         objKQSH.DiemSH = Convert.ToInt32(infoKQ.DiemSH);
                     }
-                    if (!infoKQ.DiemToiThieu.Equals(null) && !infoKQ.DiemToiThieu.Equals(""))
+                    if (infoKQ.DiemToiThieu != null && !infoKQ.DiemToiThieu.Equals(""))
                     {
                         objKQSH.DiemToiThieu = Convert.ToInt32(infoKQ.DiemToiThieu);
                     }
-                    if (!infoKQ.DiemToiDa.Equals(null) && !infoKQ.DiemToiDa.Equals(""))
+                    if (infoKQ.DiemToiDa != null && !infoKQ.DiemToiDa.Equals(""))
                     {
                         objKQSH.DiemToiDa = Convert.ToInt32(infoKQ.DiemToiDa);
                     }
-                    if (!infoKQ.VangSH.Equals(null) && !infoKQ.VangSH.Equals(""))
+                    if (infoKQ.VangSH != null && !infoKQ.VangSH.Equals(""))
                     {
                         objKQSH.VangSH = Convert.ToBoolean(infoKQ.VangSH);
                     }
@@ -398,9 +397,11 @@ namespace NORLELIO.GPLX.TTSH.DAL
 
                     objKQSH.NgaySua = l.GetServerDateTime();
                     objKQSH.NgayTao = l.GetServerDateTime();
+                    l.Insert(objKQSH);
                 }
 
                 l.Transaction.CommitAndDispose();
+                bIsSuccess = true;
             }
             catch (Exception ex)
             {
