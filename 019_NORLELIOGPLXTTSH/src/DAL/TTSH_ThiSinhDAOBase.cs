@@ -68,9 +68,9 @@ namespace NORLELIO.GPLX.TTSH.DAL
             //set the command Type
             insert_cmd.CommandType = CommandType.StoredProcedure;
 
-            // The connection string is set again on every call because the same connection object
-            // serves each method of this instance.
-            m_scoMainConnection.ConnectionString = m_strConnectionString;
+            // The connection string is set again on each call while the connection is closed,
+            // because the same connection object serves each method of this instance.
+            if (m_scoMainConnection.State == ConnectionState.Closed) m_scoMainConnection.ConnectionString = m_strConnectionString;
             insert_cmd.Connection = m_scoMainConnection;
 			try
 			{
@@ -180,7 +180,7 @@ namespace NORLELIO.GPLX.TTSH.DAL
             //set the command Type
             update_cmd.CommandType = CommandType.StoredProcedure;
 
-            m_scoMainConnection.ConnectionString = m_strConnectionString;
+            if (m_scoMainConnection.State == ConnectionState.Closed) m_scoMainConnection.ConnectionString = m_strConnectionString;
             update_cmd.Connection = m_scoMainConnection;
 			try
 			{
@@ -276,7 +276,7 @@ namespace NORLELIO.GPLX.TTSH.DAL
 			//set the command Type
 			update_cmd.CommandType = CommandType.StoredProcedure;
 
-			m_scoMainConnection.ConnectionString = m_strConnectionString;
+			if (m_scoMainConnection.State == ConnectionState.Closed) m_scoMainConnection.ConnectionString = m_strConnectionString;
 			update_cmd.Connection = m_scoMainConnection;
 			try
 			{
@@ -334,7 +334,7 @@ namespace NORLELIO.GPLX.TTSH.DAL
 			//set the command Type
 			update_cmd.CommandType = CommandType.StoredProcedure;
 
-			m_scoMainConnection.ConnectionString = m_strConnectionString;
+			if (m_scoMainConnection.State == ConnectionState.Closed) m_scoMainConnection.ConnectionString = m_strConnectionString;
 			update_cmd.Connection = m_scoMainConnection;
 			try
 			{
@@ -381,7 +381,7 @@ namespace NORLELIO.GPLX.TTSH.DAL
 			//set the command Type
 			update_cmd.CommandType = CommandType.StoredProcedure;
 
-			m_scoMainConnection.ConnectionString = m_strConnectionString;
+			if (m_scoMainConnection.State == ConnectionState.Closed) m_scoMainConnection.ConnectionString = m_strConnectionString;
 			update_cmd.Connection = m_scoMainConnection;
 			try
 			{
@@ -432,7 +432,7 @@ namespace NORLELIO.GPLX.TTSH.DAL
 			//set the command Type
 			update_cmd.CommandType = CommandType.StoredProcedure;
 
-			m_scoMainConnection.ConnectionString = m_strConnectionString;
+			if (m_scoMainConnection.State == ConnectionState.Closed) m_scoMainConnection.ConnectionString = m_strConnectionString;
 			update_cmd.Connection = m_scoMainConnection;
 			try
 			{
@@ -483,7 +483,7 @@ namespace NORLELIO.GPLX.TTSH.DAL
             //set the command Type
             InsertOrUpdate_cmd.CommandType = CommandType.StoredProcedure;
 
-            m_scoMainConnection.ConnectionString = m_strConnectionString;
+            if (m_scoMainConnection.State == ConnectionState.Closed) m_scoMainConnection.ConnectionString = m_strConnectionString;
             InsertOrUpdate_cmd.Connection = m_scoMainConnection;
 			try
 			{
@@ -582,7 +582,7 @@ namespace NORLELIO.GPLX.TTSH.DAL
             //set the command Type
             delete_cmd.CommandType = CommandType.StoredProcedure;
 
-            m_scoMainConnection.ConnectionString = m_strConnectionString;
+            if (m_scoMainConnection.State == ConnectionState.Closed) m_scoMainConnection.ConnectionString = m_strConnectionString;
             delete_cmd.Connection = m_scoMainConnection;
 			try
 			{
@@ -633,7 +633,7 @@ namespace NORLELIO.GPLX.TTSH.DAL
             //set the command Type
             delete_cmd.CommandType = CommandType.StoredProcedure;
 
-            m_scoMainConnection.ConnectionString = m_strConnectionString;
+            if (m_scoMainConnection.State == ConnectionState.Closed) m_scoMainConnection.ConnectionString = m_strConnectionString;
             delete_cmd.Connection = m_scoMainConnection;
             try
             {
@@ -692,7 +692,7 @@ namespace NORLELIO.GPLX.TTSH.DAL
             // used by Fill.
             SqlDataAdapter p_adapter = new SqlDataAdapter(select_cmd);
 
-            m_scoMainConnection.ConnectionString = m_strConnectionString;
+            if (m_scoMainConnection.State == ConnectionState.Closed) m_scoMainConnection.ConnectionString = m_strConnectionString;
             select_cmd.Connection = m_scoMainConnection;
 			try
 			{
@@ -809,7 +809,7 @@ namespace NORLELIO.GPLX.TTSH.DAL
             DataTable p_dt_orign = new DataTable("THISINH");
             SqlDataAdapter p_adapter = new SqlDataAdapter(select_cmd);
 
-            m_scoMainConnection.ConnectionString = m_strConnectionString;
+            if (m_scoMainConnection.State == ConnectionState.Closed) m_scoMainConnection.ConnectionString = m_strConnectionString;
             select_cmd.Connection = m_scoMainConnection;
 			try
 			{
@@ -864,7 +864,7 @@ namespace NORLELIO.GPLX.TTSH.DAL
             DataTable dtTemp = new DataTable();
             SqlDataAdapter p_adapter = new SqlDataAdapter(sqlCommand);
 
-            m_scoMainConnection.ConnectionString = m_strConnectionString;
+            if (m_scoMainConnection.State == ConnectionState.Closed) m_scoMainConnection.ConnectionString = m_strConnectionString;
             sqlCommand.Connection = m_scoMainConnection;
             try
             {
@@ -917,7 +917,7 @@ namespace NORLELIO.GPLX.TTSH.DAL
             DataTable dtTemp = new DataTable();
             SqlDataAdapter p_adapter = new SqlDataAdapter(sqlCommand);
 
-            m_scoMainConnection.ConnectionString = m_strConnectionString;
+            if (m_scoMainConnection.State == ConnectionState.Closed) m_scoMainConnection.ConnectionString = m_strConnectionString;
             sqlCommand.Connection = m_scoMainConnection;
             try
             {
@@ -977,7 +977,7 @@ namespace NORLELIO.GPLX.TTSH.DAL
             DataTable p_dt_orign = new DataTable("THISINH");
             SqlDataAdapter p_adapter = new SqlDataAdapter(select_cmd);
 
-            m_scoMainConnection.ConnectionString = m_strConnectionString;
+            if (m_scoMainConnection.State == ConnectionState.Closed) m_scoMainConnection.ConnectionString = m_strConnectionString;
             select_cmd.Connection = m_scoMainConnection;
 			try
 			{
@@ -1032,7 +1032,7 @@ namespace NORLELIO.GPLX.TTSH.DAL
 			DataTable p_dt_orign = new DataTable("THISINH");
 			SqlDataAdapter p_adapter = new SqlDataAdapter(select_cmd);
 
-			m_scoMainConnection.ConnectionString = m_strConnectionString;
+			if (m_scoMainConnection.State == ConnectionState.Closed) m_scoMainConnection.ConnectionString = m_strConnectionString;
 			select_cmd.Connection = m_scoMainConnection;
 			try
 			{
@@ -1082,7 +1082,7 @@ namespace NORLELIO.GPLX.TTSH.DAL
 			//set the command Type
 			update_cmd.CommandType = CommandType.StoredProcedure;
 
-			m_scoMainConnection.ConnectionString = m_strConnectionString;
+			if (m_scoMainConnection.State == ConnectionState.Closed) m_scoMainConnection.ConnectionString = m_strConnectionString;
 			update_cmd.Connection = m_scoMainConnection;
 			try
 			{
@@ -1131,7 +1131,7 @@ namespace NORLELIO.GPLX.TTSH.DAL
 			//set the command Type
 			update_cmd.CommandType = CommandType.StoredProcedure;
 
-			m_scoMainConnection.ConnectionString = m_strConnectionString;
+			if (m_scoMainConnection.State == ConnectionState.Closed) m_scoMainConnection.ConnectionString = m_strConnectionString;
 			update_cmd.Connection = m_scoMainConnection;
 			try
 			{
@@ -1186,7 +1186,7 @@ namespace NORLELIO.GPLX.TTSH.DAL
 			DataTable p_dt_orign = new DataTable("THISINH");
 			SqlDataAdapter p_adapter = new SqlDataAdapter(select_cmd);
 
-			m_scoMainConnection.ConnectionString = m_strConnectionString;
+			if (m_scoMainConnection.State == ConnectionState.Closed) m_scoMainConnection.ConnectionString = m_strConnectionString;
 			select_cmd.Connection = m_scoMainConnection;
 			try
 			{
@@ -1239,7 +1239,7 @@ namespace NORLELIO.GPLX.TTSH.DAL
 			DataTable p_dt_orign = new DataTable("THISINH");
 			SqlDataAdapter p_adapter = new SqlDataAdapter(select_cmd);
 
-			m_scoMainConnection.ConnectionString = m_strConnectionString;
+			if (m_scoMainConnection.State == ConnectionState.Closed) m_scoMainConnection.ConnectionString = m_strConnectionString;
 			select_cmd.Connection = m_scoMainConnection;
 			try
 			{
