@@ -30,5 +30,16 @@ namespace NORLELIO.GPLX.TTSH.Report
                 cryRpt.SetParameterValue(p.Key, p.Value);
             crystalReportViewer1.ReportSource = cryRpt;
         }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                crystalReportViewer1.ReportSource = null;
+                cryRpt.Close();
+                cryRpt.Dispose();
+            }
+            base.Dispose(disposing);
+        }
     }
 }

@@ -14,6 +14,16 @@ namespace NORLELIO.GPLX.TTSH.PM3.BaoCao
         /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
         protected override void Dispose(bool disposing)
         {
+            if (disposing && (crystalReportViewer1 != null))
+            {
+                CrystalDecisions.CrystalReports.Engine.ReportDocument doc = crystalReportViewer1.ReportSource as CrystalDecisions.CrystalReports.Engine.ReportDocument;
+                if (doc != null)
+                {
+                    crystalReportViewer1.ReportSource = null;
+                    doc.Close();
+                    doc.Dispose();
+                }
+            }
             if (disposing && (components != null))
             {
                 components.Dispose();

@@ -711,8 +711,8 @@ namespace NORLELIO.GPLX.TTSH.PM3.QLDanhSachSH
                 if (listMaKySHMaBD.Count > 0)
                 {
                     DataTable data = ThiSinhBO.GetGiayHenTraKetQua(listMaKySHMaBD);
-                    frmReport frm = new frmReport(reportPath, parameters, data);
-                    frm.ShowDialog();
+                    using (frmReport frm = new frmReport(reportPath, parameters, data))
+                        frm.ShowDialog();
                 }
                 else
                 {
