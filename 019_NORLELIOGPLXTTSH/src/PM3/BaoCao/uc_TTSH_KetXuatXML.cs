@@ -155,6 +155,7 @@ namespace NORLELIO.GPLX.TTSH.PM3.BaoCao
         {
             if (keyData == Keys.Return)
             {
+                PageIndex = 1;
                 TimKiem();
                 BindPage();
                 CheckNutChuyenTrang();

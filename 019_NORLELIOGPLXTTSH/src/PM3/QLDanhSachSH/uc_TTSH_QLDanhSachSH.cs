@@ -315,13 +315,14 @@ namespace NORLELIO.GPLX.TTSH.PM3.QLDanhSachSH
         }
 
         /// <summary>
-        /// Enter anywhere inside the control reruns the search on the current PageIndex. The key is
-        /// still passed on to the base handler afterwards.
+        /// Enter anywhere inside the control reruns the search from page 1. The key is still passed
+        /// on to the base handler afterwards.
         /// </summary>
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
             if (keyData == Keys.Enter)
             {
+                PageIndex = 1;
                 TimKiem();
                 BindPage();
                 CheckNutChuyenTrang();
