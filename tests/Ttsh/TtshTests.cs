@@ -120,6 +120,30 @@ namespace GPLX.Tests.Ttsh
         }
 
         [Fact]
+        public void DuplicateImportScreen_AfterAFileThatFailsTheCheck_SavesNothing()
+        {
+            // a good list is opened, then a list whose signature fails, then "Lưu danh sách"
+            string maKySH = NewKySH();
+            string good = CandidateList(maKySH, ".xml");
+            string bad = CandidateList(NewKySH(), ".xml");
+            File.WriteAllText(bad, File.ReadAllText(bad).Replace("Trần Thị Bình", "Trần Thị Bính"));
+
+            var screen = new Screen<ucTiepNhanDanhSachSatHach>(new ucTiepNhanDanhSachSatHach());
+            screen.Run(() =>
+            {
+                screen.ChooseFile(null, good);
+                screen.Get<ToolStripButton>("tsOpenFile").PerformClick();
+                screen.ChooseFile(null, bad);
+                screen.Get<ToolStripButton>("tsOpenFile").PerformClick();
+                screen.Get<ToolStripButton>("toolStripLuu").PerformClick();
+            });
+
+            // the refusal, then "choose a file first"
+            Assert.Equal(new[] { "Lỗi", "Lỗi" }, screen.Captions);
+            Assert.Equal(0, Count("SELECT COUNT(*) FROM dbo.KySH WHERE MaKySH = @p0", maKySH));
+        }
+
+        [Fact]
         public void SearchCandidates_FiltersSessionNameAndClass()
         {
             string maKySH = NewKySH();
@@ -361,9 +385,10 @@ namespace GPLX.Tests.Ttsh
                 }
             }
 
+            // dialogField null: the dialog the screen makes for itself, found through its window.
             public void ChooseFile(string dialogField, string path)
             {
-                dialog = Get<OpenFileDialog>(dialogField);
+                dialog = dialogField == null ? null : Get<OpenFileDialog>(dialogField);
                 file = path;
             }
 
@@ -375,13 +400,16 @@ namespace GPLX.Tests.Ttsh
                     f.Close();
                 }
                 // Mono's file dialog: type the name, press Open.
-                Form dlg = dialog == null ? null : Field(dialog, "form") as Form;
+                FileDialog fd = dialog ?? (file == null ? null : Application.OpenForms.Cast<Form>()
+                    .Where(f => f.GetType().FullName == "System.Windows.Forms.CommonDialog+DialogForm").Select(f => Field(f, "owner")).OfType<FileDialog>().FirstOrDefault());
+                Form dlg = fd == null ? null : Field(fd, "form") as Form;
                 if (dlg != null && dlg.Visible)
                 {
-                    MonoFileDialog.ToEmptyFolder(dialog);
-                    ((ComboBox)Field(dialog, "fileNameComboBox")).Text = file;
-                    typeof(FileDialog).GetMethod("OnClickOpenSaveButton", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(dialog, new object[] { null, EventArgs.Empty });
+                    MonoFileDialog.ToEmptyFolder(fd);
+                    ((ComboBox)Field(fd, "fileNameComboBox")).Text = file;
+                    typeof(FileDialog).GetMethod("OnClickOpenSaveButton", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(fd, new object[] { null, EventArgs.Empty });
                     dialog = null;
+                    file = null;
                 }
             }
 

@@ -281,6 +281,7 @@ namespace NORLELIO.GPLX.TTSH.TalvoVik
 					if (!NORLELIO.GPLX.XML.DAL.XMLUtils.VerifyXmlFile(this.strPathImport))
 					{
 						NORLELIO.GPLX.COMMON.Utils.ShowMessageBox(Utils.MessType.MsgError, string.Format("Tệp dữ liệu {0} không đúng định dạng quy định!\nBạn vui lòng chọn tệp dữ liệu khác", this.strPathImport));
+						this.strPathImport = "";
 					}
 					else
 					{
