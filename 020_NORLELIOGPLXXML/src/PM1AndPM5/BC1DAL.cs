@@ -396,7 +396,7 @@ namespace NORLELIO.GPLX.XML.PM1AndPM5
         }
 
         /// <summary>
-        /// sErrorMsg is set only when validation runs and the course check passes.
+        /// sErrorMsg is set only when validation runs.
         /// listBC1GioHocEntity, listBC1LichHocEntity and listBC1GiaoVienXeTapEntity are accepted
         /// but not written.
         /// </summary>
@@ -407,12 +407,15 @@ namespace NORLELIO.GPLX.XML.PM1AndPM5
             // Course codes containing "DB" (case-sensitive) skip every required-field check and go
             // straight to writing. In that case sErrorMsg is never assigned, so the caller keeps
             // whatever value it passed in.
-            if (!objKhoaHocEntity.MaKhoaHoc.Contains("DB"))
+            if (objKhoaHocEntity.MaKhoaHoc == null || !objKhoaHocEntity.MaKhoaHoc.Contains("DB"))
             {
                 try
                 {
                     if (!CheckKhoaHocInXMLBC1(objKhoaHocEntity, ref sErrorMessage))
+                    {
+                        sErrorMsg = sErrorMessage;
                         return false;
+                    }
 
                     // Checking stops at the first trainee that fails, so the message describes
                     // that one trainee only. An empty list passes and writes an empty NGUOI_LXS
