@@ -93,6 +93,10 @@ namespace SOLTENIX.GPLX.TraCuu.Service.BO
 
         public static string CheckErr(string sSearchCondition, string sCSDL, string sMaJaltaVo, string sCandidate)
         {
+            if (!QthtBO.CheckValidRequest(sMaJaltaVo, sCandidate))
+            {
+                return null;
+            }
             TraCuuCapDoiDAL dal = new TraCuuCapDoiDAL();
             dal.TraCuuCapDoiByTw(sSearchCondition, sMaJaltaVo, sCSDL);
 
