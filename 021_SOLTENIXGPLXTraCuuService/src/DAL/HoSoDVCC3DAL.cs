@@ -154,7 +154,7 @@ namespace SOLTENIX.GPLX.TraCuu.Service.DAL
             try
             {
                 //Lưu file ảnh chữ ký.
-                XMLUtils.WriteByteToFile(sb.ToString(), Convert.FromBase64String(strAnhChuKyDATA));
+                if (!XMLUtils.WriteByteToFile(sb.ToString(), Convert.FromBase64String(strAnhChuKyDATA))) throw new Exception("Không đọc được thông tin ảnh chữ ký");
                 return sb.ToString();
             }
             catch (Exception ex)
