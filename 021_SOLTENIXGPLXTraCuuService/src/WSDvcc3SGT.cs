@@ -23,6 +23,7 @@ namespace SOLTENIX.GPLX.TraCuu.Service
             }
             catch
             {
+                CustomSoapException("GetListHosoDaIn", "Lookup failed");
                 return new List<DVCC3HosoDaIn>();
             }
         }

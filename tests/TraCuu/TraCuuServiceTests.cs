@@ -53,6 +53,14 @@ namespace GPLX.Tests.TraCuu
             Assert.Empty(result.Elements());
         }
 
+        /// <summary>The online-dossier status list reports a failure, not an empty list (no dossiers).</summary>
+        [Fact]
+        public void GetListHosoDaIn_KhiKhongKetNoiDuocCsdl_BaoLoi()
+        {
+            Assert.Throws<InvalidOperationException>(() => Call(site.UrlWithoutDatabase(), "WSDvcc3SGT.asmx", "GetListHosoDaIn",
+                P("fromDate", "01/03/2024"), P("toDate", "31/03/2024")));
+        }
+
         /// <summary>
         /// A province sends a printed licence to the centre: only a manual sync ("M") is stored, and the
         /// central look-up then finds it; any other sync way is refused with the message the code gives.

@@ -214,8 +214,8 @@ namespace SOLTENIX.GPLX.TraCuu.Service.DAL
         }
 
         /// <summary>
-        /// fromDate and toDate are passed to the procedure as text, unchanged. Any exception
-        /// returns an empty list, so a failure looks the same as having no matching applications.
+        /// fromDate and toDate are passed to the procedure as text, unchanged. Any exception is
+        /// rethrown to the caller.
         /// </summary>
         public List<DVCC3HosoDaIn> GetListTrangThaiHosoDangKyOnline(string fromDate, string toDate)
         {
@@ -234,7 +234,7 @@ namespace SOLTENIX.GPLX.TraCuu.Service.DAL
             }
             catch (Exception)
             {
-                return new List<DVCC3HosoDaIn>();
+                throw;
             }
         }
 
