@@ -34,7 +34,7 @@ namespace SOLTENIX.GPLX.TraCuu.Service
             }
             catch
             {
-                return new List<ObjTraCuuCapDoiTw>();
+                throw;
             }
         }
 

@@ -53,6 +53,15 @@ namespace GPLX.Tests.TraCuu
             Assert.Empty(result.Elements());
         }
 
+        /// <summary>The centre's look-up by person details reports a failure, not an empty list (no match).</summary>
+        [Fact]
+        public void TraCuuCapDoiTW_KhiKhongKetNoiDuocCsdl_BaoLoi()
+        {
+            Assert.Throws<InvalidOperationException>(() => Call(site.UrlWithoutDatabase(), "WSTraCuuGPLXTw.asmx", "TraCuuCapDoiTW",
+                P("sHoTen", "Trần Văn Nam"), P("sNgaySinhyyyyMMdd", "19850312"), P("sSoCMT", ""), P("sSoGPLX", ""),
+                P("sNoiCapGPLX", ""), P("sCSDL", "OLD"), P("sMaJaltaVo", "01"), P("sCandidate", "")));
+        }
+
         /// <summary>The online-dossier status list reports a failure, not an empty list (no dossiers).</summary>
         [Fact]
         public void GetListHosoDaIn_KhiKhongKetNoiDuocCsdl_BaoLoi()

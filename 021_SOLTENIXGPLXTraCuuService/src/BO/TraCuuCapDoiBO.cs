@@ -85,10 +85,7 @@ namespace SOLTENIX.GPLX.TraCuu.Service.BO
                 }
                 return new TraCuuCapDoiDAL().TraCuuCapDoiTW(sHoTen, sNgaySinhyyyyMMdd, sSoCMT, sSoGPLX, sNoiCapGPLX, sCSDL);
             }
-            catch (Exception)
-            {
-                return new List<ObjTraCuuCapDoiTw>();
-            }
+            catch (Exception) { throw; }
         }
 
         public static string CheckErr(string sSearchCondition, string sCSDL, string sMaJaltaVo, string sCandidate)

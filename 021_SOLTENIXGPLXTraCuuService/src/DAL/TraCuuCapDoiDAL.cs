@@ -406,7 +406,7 @@ namespace SOLTENIX.GPLX.TraCuu.Service.DAL
             catch (Exception ex)
             {
                 errMessage = ex.Message;
-                return new List<ObjTraCuuCapDoiTw>();
+                throw;
             }
         }
 
