@@ -390,7 +390,7 @@ namespace NORLELIO.GPLX.CDDL
                 if (dataSet.Tables[0].Rows.Count > 0)
                 {
                     int num = 0;
-                    for (int i = 0; i < (dataSet.Tables[0].Rows.Count - 1); i++)
+                    for (int i = 0; i < dataSet.Tables[0].Rows.Count; i++)
                     {
                         try
                         {
@@ -1521,6 +1521,7 @@ namespace NORLELIO.GPLX.CDDL
             // The department must be picked before this point. strMaSo and strTenSo are read for
             // every row and are empty otherwise.
             this.btnImport.Enabled = false;
+            this.btnBrowse.Enabled = false;
             this.pgbStatus.Visible = true;
             this.lblStatus.Visible = true;
             this.lblStatus.Text = "Bắt đầu chuyển đổi dữ liệu ..";
@@ -1537,11 +1538,15 @@ namespace NORLELIO.GPLX.CDDL
                     if (this.lstFI[i].Exists)
                     {
                         this.InsertData(this.lstFI[i], this.lstFI[i].Name);
-                        if (i > 0)
+                        int row = i;
+                        this.dgvCDDLSGTVT.Invoke((MethodInvoker)delegate
                         {
-                            this.dgvCDDLSGTVT.Rows[i - 1].Selected = false;
-                        }
-                        this.dgvCDDLSGTVT.Rows[i].Selected = true;
+                            if (row > 0)
+                            {
+                                this.dgvCDDLSGTVT.Rows[row - 1].Selected = false;
+                            }
+                            this.dgvCDDLSGTVT.Rows[row].Selected = true;
+                        });
                     }
                 }
             }
@@ -1573,6 +1578,7 @@ namespace NORLELIO.GPLX.CDDL
             // Import stays disabled after a run, so the user has to browse again before importing
             // again.
             this.btnImport.Enabled = false;
+            this.btnBrowse.Enabled = true;
         }
 
         private void grwLoadFiles_DoWork(object sender, DoWorkEventArgs e)

@@ -1319,6 +1319,7 @@ namespace NORLELIO.GPLX.CDDL
         private void btnImport_Click(object sender, EventArgs e)
         {
             this.btnImport.Enabled = false;            
+            this.btnBrowse.Enabled = false;
             this.pgbStatus.Visible = true;
             this.lblStatus.Visible = true;
             this.lblStatus.Text = "Bắt đầu chuyển đổi dữ liệu ..";
@@ -1366,6 +1367,7 @@ namespace NORLELIO.GPLX.CDDL
             lblStatus.Text = "Kết thúc";
             MessageBox.Show("Hệ thống đã kết thúc việc chuyển đổi dữ liệu.\n Bạn có thể vào menu Thống kê quá trình chuyển đổi để xem chi tiết", "Thông báo");
             this.btnImport.Enabled = false;
+            this.btnBrowse.Enabled = true;
         }
         private void grwLoadFiles_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
         {

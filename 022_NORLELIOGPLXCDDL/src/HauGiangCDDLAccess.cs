@@ -1173,6 +1173,7 @@ namespace NORLELIO.GPLX.CDDL
         private void btnImport_Click(object sender, EventArgs e)
         {
             btnImport.Enabled = false;
+            btnBrowse.Enabled = false;
             pgbStatus.Visible = true;
             lblStatus.Visible = true;
             lblStatus.Text = "Bắt đầu chuyển đổi dữ liệu ..";
@@ -1223,6 +1224,7 @@ namespace NORLELIO.GPLX.CDDL
             lblStatus.Text = "Kết thúc";
             MessageBox.Show("Hệ thống đã kết thúc việc chuyển đổi dữ liệu.\n Bạn có thể vào menu Thống kê quá trình chuyển đổi để xem chi tiết", "Thông báo");
             btnImport.Enabled = false;
+            btnBrowse.Enabled = true;
         }
 
         private void grwLoadFiles_DoWork(object sender, DoWorkEventArgs e)

@@ -644,6 +644,7 @@ namespace NORLELIO.GPLX.CDDL
         private void btnImport_Click(object sender, EventArgs e)
         {
             btnImport.Enabled = false;
+            btnBrowse.Enabled = false;
             pgbStatus.Visible = true;
             lblStatus.Visible = true;
             this.lblStatus.Text = "Bắt đầu chuyển đổi dữ liệu ..";
@@ -696,6 +697,7 @@ namespace NORLELIO.GPLX.CDDL
             this.lblStatus.Text = "Kết thúc";
             System.Windows.Forms.MessageBox.Show("Hệ thống đã kết thúc việc chuyển đổi dữ liệu.\n Bạn có thể vào menu Thống kê quá trình chuyển đổi để xem chi tiết", "Thông báo");
             btnImport.Enabled = false;
+            btnBrowse.Enabled = true;
         }
 
         private void grwLoadFiles_DoWork(object sender, DoWorkEventArgs e)

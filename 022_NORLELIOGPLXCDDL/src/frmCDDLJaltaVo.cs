@@ -462,6 +462,7 @@ namespace NORLELIO.GPLX.CDDL
         private void btnImport_Click(object sender, EventArgs e)
         {
             btnImport.Enabled = false;
+            btnBrowse.Enabled = false;
             pgbStatus.Visible = true;
             lblStatus.Visible = true;
             lblStatus.Text = "Bắt đầu chuyển đổi dữ liệu ..";
@@ -515,6 +516,7 @@ namespace NORLELIO.GPLX.CDDL
             MessageBox.Show("Hệ thống đã kết thúc việc chuyển đổi dữ liệu.\n Bạn có thể vào menu Thống kê quá trình chuyển đổi để xem chi tiết", "Thông báo");
             // Import stays disabled after a run, so converting again needs a new folder search.
             btnImport.Enabled = false;
+            btnBrowse.Enabled = true;
 
         }
         #endregion
