@@ -1336,11 +1336,15 @@ namespace NORLELIO.GPLX.CDDL
                     if (lstFI[i].Exists)
                     {
                         this.InsertData(lstFI[i], lstFI[i].Name);
-                        if (i > 0)
+                        int idx = i;
+                        dgvCDDLSGTVT.Invoke((MethodInvoker)delegate
                         {
-                            dgvCDDLSGTVT.Rows[i - 1].Selected = false;
-                        }
-                        dgvCDDLSGTVT.Rows[i].Selected = true;
+                            if (idx > 0)
+                            {
+                                dgvCDDLSGTVT.Rows[idx - 1].Selected = false;
+                            }
+                            dgvCDDLSGTVT.Rows[idx].Selected = true;
+                        });
                     }
                 }
 
@@ -1381,7 +1385,7 @@ namespace NORLELIO.GPLX.CDDL
                 for (int i = 0; i <= listDirectory.Count - 1; i++)
                 {
                     List<FileInfo> listFile = new List<FileInfo>();                    
-                    listFile = listDirectory[i].GetFiles("*.xls", SearchOption.AllDirectories).ToList();
+                    listFile = listDirectory[i].GetFiles("*.xls", SearchOption.TopDirectoryOnly).ToList();
                     if (listFile.Count > 0)
                     {                        
                         kiemtra(listFile);                        

@@ -1,8 +1,11 @@
 using System;
+using System.Collections;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Configuration;
 using System.Data;
 using System.Data.SqlClient;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -61,6 +64,53 @@ namespace GPLX.Tests.Cddl
             log = LogsBOBase.SelectAll().Rows.Cast<DataRow>().Last(r => r["SourceName"].ToString() == "79/GPLX2001.DBF");
             Assert.Equal(1, Convert.ToInt32(log["TotalFailed"]));
             Assert.Contains("Dữ liệu đã tồn tại", log["ErrorLog"].ToString());
+        }
+
+        [Fact]
+        public void ExcelHaTayOto_ChonThuMuc_FileTrongThuMucConLietKeMotLan()
+        {
+            string goc = ThuMucTam();
+            Directory.CreateDirectory(Path.Combine(goc, "NAM2008", "T1"));
+            File.WriteAllBytes(Path.Combine(goc, "NAM2008", "T1", "OTO.xls"), new byte[4096]);
+            using (var form = new CDDLExcelHaTayOto())
+            {
+                ChonThuMuc(form, goc);
+                // one file, one row (each row is imported once on "Chuyển đổi")
+                Assert.Equal(1, ((IList)Field<DataGridView>(form, "dgvCDDLSGTVT").DataSource).Count);
+            }
+            Directory.Delete(goc, true);
+        }
+
+        private static string ThuMucTam()
+        {
+            return Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "gplx-cddl-" + Guid.NewGuid().ToString("N"))).FullName;
+        }
+
+        private static TC Field<TC>(Form form, string name)
+        {
+            return (TC)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+        }
+
+        /// <summary>A converter form's "Chọn thư mục": the folder dialog closes on the folder it was given (the one the
+        /// user picked), then the scan runs to its end.</summary>
+        private static void ChonThuMuc(Form form, string thuMuc)
+        {
+            Field<FolderBrowserDialog>(form, "folderBrw").SelectedPath = thuMuc;
+            var browse = Field<Button>(form, "btnBrowse");
+            var scan = Field<BackgroundWorker>(form, "grwLoadFiles");
+            using (var closer = new Timer { Interval = 100 })
+            {
+                closer.Tick += (s, e) => { foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f != form).ToList()) f.Close(); };
+                form.Show();
+                closer.Start();
+                browse.PerformClick();
+                DateTime het = DateTime.Now.AddSeconds(60);
+                while ((scan.IsBusy || !browse.Enabled) && DateTime.Now < het)
+                {
+                    Application.DoEvents();
+                    System.Threading.Thread.Sleep(20);
+                }
+            }
         }
 
         /// <summary>frmDataSourceSelect as the user leaves it: the saved target settings in its boxes (Load fills
