@@ -102,6 +102,10 @@ namespace NORLELIO.GPLX.CDDL
         }
 
         #region Lấy dữ liệu từ CSDL nguồn
+        private string getFieldText(DataRow dr, string name)
+        {
+            return string.IsNullOrEmpty(name) ? string.Empty : dr[name].ToString();
+        }
         private void getQuangNgaiData(DataRow dr)
         {
             // The mapping holds column names as strings, and dr[string] looks each one up by name,
@@ -115,9 +119,9 @@ namespace NORLELIO.GPLX.CDDL
                 NgayHHGPLX = dr[fieldsInfo.N_HET_HAN].ToString(),
                 HoVaTen = NORLELIO.GPLX.CDDL.Converter.TCVN3ToUnicode(dr[fieldsInfo.HO_VA_TEN].ToString()).ToUpper(),
                 NgaySinh = dr[fieldsInfo.NAM_SINH].ToString(),
-                TenQuocTich = NORLELIO.GPLX.CDDL.Converter.TCVN3ToUnicode(dr[fieldsInfo.QUOC_TICH].ToString()).ToUpper()
+                TenQuocTich = NORLELIO.GPLX.CDDL.Converter.TCVN3ToUnicode(getFieldText(dr, fieldsInfo.QUOC_TICH)).ToUpper()
             };
-            if (dr[fieldsInfo.NGAYTRA].ToString().Length > 0)
+            if (getFieldText(dr, fieldsInfo.NGAYTRA).Length > 0)
             {
                 // Convert.ToDateTime parses with the current culture, so day/month order in the
                 // source text must match the machine's settings. Text that cannot be parsed throws
@@ -157,9 +161,9 @@ namespace NORLELIO.GPLX.CDDL
             }
             #endregion
             nlxInfo.NoiCT = NORLELIO.GPLX.CDDL.Converter.TCVN3ToUnicode(dr[fieldsInfo.DIA_CHI].ToString());
-            nlxInfo.SoCMT = NORLELIO.GPLX.CDDL.Converter.TCVN3ToUnicode(dr[fieldsInfo.SO_CMT].ToString());
+            nlxInfo.SoCMT = NORLELIO.GPLX.CDDL.Converter.TCVN3ToUnicode(getFieldText(dr, fieldsInfo.SO_CMT));
 
-            if (dr[fieldsInfo.NGAY_KY].ToString().Length > 0)
+            if (getFieldText(dr, fieldsInfo.NGAY_KY).Length > 0)
             {
                 nlxInfo.NgayCapGPLX = dr[fieldsInfo.NGAY_KY].ToString();
             }
