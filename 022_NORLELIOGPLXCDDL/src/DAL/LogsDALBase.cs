@@ -257,8 +257,9 @@ namespace NORLELIO.GPLX.CDDL.DAL
                     MyObject.TotalSuccess = Utils.Obj2Int(myTable.Rows[0][fn_TotalSuccess]);
                     MyObject.TotalFailed = Utils.Obj2Int(myTable.Rows[0][fn_TotalFailed]);
                     MyObject.StartTime = Utils.Obj2DateTime(myTable.Rows[0][fn_StartTime]);
-                    // ErrorLog is not read back, so the returned entity never carries error text.
+                    // ErrorLog is read back, so the returned entity carries the stored error text.
                     MyObject.EndTime = Utils.Obj2DateTime(myTable.Rows[0][fn_EndTime]);
+                    MyObject.ErrorLog = Utils.Obj2String(myTable.Rows[0][fn_ErrorLog]);
                 }
                 else
                 {
