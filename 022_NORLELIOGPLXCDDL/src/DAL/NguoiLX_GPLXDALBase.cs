@@ -201,7 +201,7 @@ namespace NORLELIO.GPLX.CDDL.DAL
 				cmdInsert.Parameters.AddWithValue(pn_HoVaTen, Utils.SetParameterValue(obj.HoVaTen ?? string.Empty));
 				// Slashes are stripped from the birth date, so "01/02/1990" is sent as "01021990".
 				// The bulk inserts send NgaySinh unchanged, so the procedure receives both shapes.
-				cmdInsert.Parameters.AddWithValue(pn_NgaySinh, Utils.SetParameterValue(obj.NgaySinh.Replace("/", "") ?? string.Empty));
+				cmdInsert.Parameters.AddWithValue(pn_NgaySinh, Utils.SetParameterValue((obj.NgaySinh ?? string.Empty).Replace("/", "")));
 				cmdInsert.Parameters.AddWithValue(pn_MaQuocTich, Utils.SetParameterValue(obj.MaQuocTich ?? string.Empty));
 				cmdInsert.Parameters.AddWithValue(pn_TenQuocTich, Utils.SetParameterValue(obj.TenQuocTich ?? string.Empty));
 				cmdInsert.Parameters.AddWithValue(pn_NoiCT, Utils.SetParameterValue(obj.NoiCT ?? string.Empty));
@@ -655,7 +655,7 @@ namespace NORLELIO.GPLX.CDDL.DAL
 				cmdUpdate.Parameters.AddWithValue(pn_DuongDanAnh, Utils.SetParameterValue(obj.DuongDanAnh ?? string.Empty));
 				cmdUpdate.Parameters.AddWithValue(pn_HoVaTen, Utils.SetParameterValue(obj.HoVaTen ?? string.Empty));
 				// As in the single Insert, slashes are removed from the birth date before sending.
-				cmdUpdate.Parameters.AddWithValue(pn_NgaySinh, Utils.SetParameterValue(obj.NgaySinh.Replace("/", "") ?? string.Empty));
+				cmdUpdate.Parameters.AddWithValue(pn_NgaySinh, Utils.SetParameterValue((obj.NgaySinh ?? string.Empty).Replace("/", "")));
 				cmdUpdate.Parameters.AddWithValue(pn_MaQuocTich, Utils.SetParameterValue(obj.MaQuocTich ?? string.Empty));
 				cmdUpdate.Parameters.AddWithValue(pn_NoiCT, Utils.SetParameterValue(obj.NoiCT ?? string.Empty));
 				cmdUpdate.Parameters.AddWithValue(pn_SoCMT, Utils.SetParameterValue(obj.SoCMT ?? string.Empty));
