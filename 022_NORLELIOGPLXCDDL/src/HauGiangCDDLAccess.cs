@@ -1192,11 +1192,14 @@ namespace NORLELIO.GPLX.CDDL
                     if (lstFI[i].Exists)
                     {
                         InsertData(lstFI[i], lstFI[i].Name);
-                        if (i > 0)
+                        dgvCDDLSGTVT.Invoke((MethodInvoker)delegate
                         {
-                            dgvCDDLSGTVT.Rows[i - 1].Selected = false;
-                        }
-                        dgvCDDLSGTVT.Rows[i].Selected = true;
+                            if (i > 0)
+                            {
+                                dgvCDDLSGTVT.Rows[i - 1].Selected = false;
+                            }
+                            dgvCDDLSGTVT.Rows[i].Selected = true;
+                        });
                     }
                 }
             }
