@@ -225,9 +225,9 @@ namespace NORLELIO.GPLX.CDDL
                     if (fInfo[i-1].Length > 3072)
                     {
                         var dir = new DirectoryInfo(fInfo[i - 1].DirectoryName);
-                        var dbName = fInfo[i - 1].Name.ToUpper().Replace(".MDB", "").Trim();
+                        var dbName = fInfo[i - 1].Name.ToUpper().Replace(".MDB", "").Trim() + "_" + Guid.NewGuid().ToString("N");
                         // Each database is copied into a subfolder named after the file (name
-                        // upper-cased, ".MDB" removed) and opened from there, so the scan never
+                        // upper-cased, ".MDB" removed, plus a unique suffix) and opened from there, so the scan never
                         // opens the source file itself; the copy has its read-only flag cleared.
                         var dbDir = dir.CreateSubdirectory(dbName);
                         fInfo[i - 1].CopyTo(dbDir.FullName + "\\" + fInfo[i - 1].Name, true).IsReadOnly = false;

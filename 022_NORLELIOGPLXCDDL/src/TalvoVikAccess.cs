@@ -626,9 +626,9 @@ namespace NORLELIO.GPLX.CDDL
                 if (fInfo[i - 1].Length > (3 * 1024))
                 {
                     DirectoryInfo dir = new DirectoryInfo(fInfo[i - 1].DirectoryName);
-                    string folderName = fInfo[i - 1].Name.ToUpper().Replace(".MDB", "").Trim();
-                    // Each candidate is copied into a subfolder named after the file (upper-cased,
-                    // ".MDB" removed) and opened from there, so the file the user picked is never
+                    string folderName = fInfo[i - 1].Name.ToUpper().Replace(".MDB", "").Trim() + "_" + Guid.NewGuid().ToString("N");
+                    // Each candidate is copied into a new subfolder named after the file (upper-cased,
+                    // ".MDB" removed, plus a unique suffix) and opened from there, so the file the user picked is never
                     // the one Jet opens. The copy's read-only flag is cleared so the provider can
                     // open it.
                     DirectoryInfo tempDir = dir.CreateSubdirectory(folderName);
@@ -1438,6 +1438,7 @@ namespace NORLELIO.GPLX.CDDL
         private void btnImport_Click(object sender, EventArgs e)
         {
             btnImport.Enabled = false;
+            btnBrowse.Enabled = false;
             pgbStatus.Visible = true;
             lblStatus.Visible = true;
             lblStatus.Text = "Bắt đầu chuyển đổi dữ liệu ..";
@@ -1458,11 +1459,15 @@ namespace NORLELIO.GPLX.CDDL
                     if (lstFI[i].Exists)
                     {
                         InsertData(lstFI[i], lstFI[i].Name);
-                        if (i > 0)
+                        int row = i;
+                        dgvCDDLSGTVT.Invoke((MethodInvoker)delegate
                         {
-                            dgvCDDLSGTVT.Rows[i - 1].Selected = false;
-                        }
-                        dgvCDDLSGTVT.Rows[i].Selected = true;
+                            if (row > 0)
+                            {
+                                dgvCDDLSGTVT.Rows[row - 1].Selected = false;
+                            }
+                            dgvCDDLSGTVT.Rows[row].Selected = true;
+                        });
                     }
                 }
             }
@@ -1493,6 +1498,7 @@ namespace NORLELIO.GPLX.CDDL
             lblStatus.Text = "Kết thúc";
             MessageBox.Show("Hệ thống đã kết thúc việc chuyển đổi dữ liệu.\n Bạn có thể vào menu Thống kê quá trình chuyển đổi để xem chi tiết", "Thông báo");
             this.btnImport.Enabled = false;
+            this.btnBrowse.Enabled = true;
         }
 
         private void grwLoadFiles_DoWork(object sender, DoWorkEventArgs e)

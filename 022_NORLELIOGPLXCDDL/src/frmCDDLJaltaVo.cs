@@ -74,9 +74,10 @@ namespace NORLELIO.GPLX.CDDL
                 {
 
                     DirectoryInfo NewDirInfor = new DirectoryInfo(fInfo[j - 1].DirectoryName);
-                    string filePath = fInfo[j-1].Name.ToUpper().Replace(".DBF", "").Trim();
-                    // Each file is copied alone into a subfolder named after it, so the schema
-                    // read below sees only that one table instead of every .dbf in the directory.
+                    string filePath = fInfo[j-1].Name.ToUpper().Replace(".DBF", "").Trim() + "_" + Guid.NewGuid().ToString("N");
+                    // Each file is copied alone into a new subfolder named after it (plus a unique
+                    // suffix), so the schema read below sees only that one table instead of every
+                    // .dbf in the directory.
                     DirectoryInfo newDir = NewDirInfor.CreateSubdirectory(filePath);
                     // The copy overwrites any earlier copy and clears the read-only flag before
                     // the folder is opened as a dBASE data source.
