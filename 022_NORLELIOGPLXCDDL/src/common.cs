@@ -163,13 +163,13 @@ namespace NORLELIO.GPLX.CDDL
                     strConn = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source={0};Extended Properties=dBASE IV;User ID=Admin;Password=;";
                     break;
                 case 7:// Microsoft OLE DB Provider for SQL Server
-                    strConn = "Provider=SQLOLEDB;Data Source={0};Initial Catalog={1};Integrated Security=SSPI;User ID={2};Password={3}";
+                    strConn = "Provider=SQLOLEDB;Data Source={0};Initial Catalog={1};User ID={2};Password={3}";
                     break;
                 case 6:// Microsoft OLE DB Provider for Visul Foxpro
                     strConn = "Provider=vfpoledb;Data Source={0};Collating Sequence=general;";
                     break;
                 case 8:// Microsoft OLE DB Provider for SQL Server
-                    strConn = "Provider=SQLOLEDB;Data Source={0};Initial Catalog=;Integrated Security=SSPI;User ID={1};Password={2}";
+                    strConn = "Provider=SQLOLEDB;Data Source={0};Initial Catalog=;User ID={1};Password={2}";
                     break;
             }
             return strConn;
@@ -303,6 +303,9 @@ namespace NORLELIO.GPLX.CDDL
             catch (Exception error)
             {
                 errorMsg += "\n" + error.Message;
+                if (conn.State == ConnectionState.Open)
+                    conn.Close();
+                throw;
             }
 
             return columns;
