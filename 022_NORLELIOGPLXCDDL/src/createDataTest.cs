@@ -111,22 +111,34 @@ namespace NORLELIO.GPLX.CDDL
 
         private void backgroundWorker1_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                lblStatus.Text = e.Error.Message;
+                MessageBox.Show(e.Error.Message, "Thông báo");
+                return;
+            }
             lblStatus.Text = "Kết thúc";
         }
 
         private void btnCreate_Click(object sender, EventArgs e)
         {
+            if (backgroundWorker1.IsBusy)
+                return;
             if (cboSourceRecord.Text != "Chọn số lượng bản ghi mẫu")
             {
                 if (cboNumberRecords.Text != "Chọn số lượng bản ghi Test")
                 {
-                    lblStatus.Text = "Đang nạp dữ liệu";
                     // Convert.ToInt32 throws FormatException on non-numeric text, including a
-                    // combo box still showing its placeholder. A per-insert size of 0 causes a
-                    // division by zero in DoWork.
+                    // combo box still showing its placeholder. The per-insert size must be a
+                    // positive number, since DoWork divides by it.
                     totalTestRecord = Convert.ToInt32(cboNumberRecords.Text);
                     numberSourceRecord = Convert.ToInt32(cboSourceRecord.Text);
-                    numberRecordPerIns = Convert.ToInt32(cboRecordsPerIns.Text);
+                    if (!int.TryParse(cboRecordsPerIns.Text, out numberRecordPerIns) || numberRecordPerIns <= 0)
+                    {
+                        MessageBox.Show("Chưa chọn số lượng bản ghi !", "Thông báo");
+                        return;
+                    }
+                    lblStatus.Text = "Đang nạp dữ liệu";
                     // RunWorkerAsync throws InvalidOperationException if the worker is still busy
                     // from an earlier click.
                     backgroundWorker1.RunWorkerAsync();

@@ -113,6 +113,34 @@ namespace GPLX.Tests.Cddl
             }
         }
 
+        /// <summary>createDataTest ("Tạo dữ liệu test"): sample and test counts picked, the per-insert count left
+        /// at its prompt; "Bắt đầu" says so instead of failing on the prompt text.</summary>
+        [Fact]
+        public void TaoDuLieuTest_SoBanGhiMoiLanInsertChuaChon_BaoChuaChon()
+        {
+            var messages = new List<string>();
+            using (var form = new createDataTest())
+            using (var closer = new Timer { Interval = 100 })
+            {
+                Func<string, Control> ctl = n => form.Controls.Find(n, true).Single();
+                ctl("cboSourceRecord").Text = "1000";
+                ctl("cboNumberRecords").Text = "5000";
+                closer.Tick += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name.Contains("MessageBox") && f.Visible).ToList())
+                    {
+                        messages.Add(f.Text);
+                        f.Hide();
+                        f.Close();
+                    }
+                };
+                closer.Start();
+                form.Show();
+                ((Button)ctl("btnCreate")).PerformClick();
+            }
+            Assert.Equal(new[] { "Thông báo" }, messages);
+        }
+
         /// <summary>frmDataSourceSelect as the user leaves it: the saved target settings in its boxes (Load fills
         /// them from GPLX_ConvertConnectionString), "Khởi tạo thông tin" pressed; its message boxes are closed.</summary>
         private static void KhoiTaoThongTin()
