@@ -1590,16 +1590,21 @@ namespace NORLELIO.GPLX.CDDL
             {
                 this.setFolderPath(this.folderBrw.SelectedPath);
                 this.setTotalFiles("Đang tìm kiếm file dữ liệu ...");
-                // The scan covers every subfolder plus the chosen folder itself. The folder is
-                // read back from txtFolderPath, which setFolderPath has just set.
-                List<DirectoryInfo> list = new DirectoryInfo(this.txtFolderPath.Text).GetDirectories("*", SearchOption.AllDirectories).ToList<DirectoryInfo>();
-                list.Add(new DirectoryInfo(this.txtFolderPath.Text));
+                // The scan covers every readable subfolder plus the chosen folder itself.
+                List<DirectoryInfo> list = new List<DirectoryInfo>();
+                common.getDirectories(new DirectoryInfo(this.folderBrw.SelectedPath), list);
+                list.Add(new DirectoryInfo(this.folderBrw.SelectedPath));
                 for (int i = 0; i <= (list.Count - 1); i++)
                 {
                     List<FileInfo> fInfo = new List<FileInfo>();
                     // With a three-letter extension pattern, Windows also matches longer
                     // extensions that begin with ".mdb".
-                    fInfo = list[i].GetFiles("*.mdb", SearchOption.TopDirectoryOnly).ToList<FileInfo>();
+                    try
+                    {
+                        fInfo = list[i].GetFiles("*.mdb", SearchOption.TopDirectoryOnly).ToList<FileInfo>();
+                    }
+                    catch
+                    { }
                     if (fInfo.Count > 0)
                     {
                         this.kiemtra(fInfo);

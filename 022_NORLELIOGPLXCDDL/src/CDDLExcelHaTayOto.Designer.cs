@@ -1380,12 +1380,18 @@ namespace NORLELIO.GPLX.CDDL
             {
                 this.setFolderPath(folderBrw.SelectedPath);
                 setTotalFiles("Đang tìm kiếm file dữ liệu ...");
-                List<DirectoryInfo> listDirectory = new DirectoryInfo(txtFolderPath.Text).GetDirectories("*", SearchOption.AllDirectories).ToList();
-                listDirectory.Add(new DirectoryInfo(txtFolderPath.Text));
+                List<DirectoryInfo> listDirectory = new List<DirectoryInfo>();
+                common.getDirectories(new DirectoryInfo(folderBrw.SelectedPath), listDirectory);
+                listDirectory.Add(new DirectoryInfo(folderBrw.SelectedPath));
                 for (int i = 0; i <= listDirectory.Count - 1; i++)
                 {
                     List<FileInfo> listFile = new List<FileInfo>();                    
-                    listFile = listDirectory[i].GetFiles("*.xls", SearchOption.TopDirectoryOnly).ToList();
+                    try
+                    {
+                        listFile = listDirectory[i].GetFiles("*.xls", SearchOption.TopDirectoryOnly).ToList();
+                    }
+                    catch
+                    { }
                     if (listFile.Count > 0)
                     {                        
                         kiemtra(listFile);                        

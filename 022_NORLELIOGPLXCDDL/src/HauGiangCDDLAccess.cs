@@ -1241,15 +1241,20 @@ namespace NORLELIO.GPLX.CDDL
                 setFolderPath(folderBrw.SelectedPath);
                 setTotalFiles("Đang tìm kiếm file dữ liệu ...");
 
-                // Every subfolder is listed, and each is searched again with AllDirectories, so
-                // nested files are found several times. The duplicate check when files are added
-                // keeps just one copy.
-                var lstDirs = new DirectoryInfo(txtFolderPath.Text).GetDirectories("*", SearchOption.AllDirectories).ToList();
-                lstDirs.Add(new DirectoryInfo(txtFolderPath.Text));
+                // Every readable subfolder is listed and searched on its own level. The duplicate
+                // check when files are added keeps one copy of files with the same name and size.
+                var lstDirs = new List<DirectoryInfo>();
+                common.getDirectories(new DirectoryInfo(folderBrw.SelectedPath), lstDirs);
+                lstDirs.Add(new DirectoryInfo(folderBrw.SelectedPath));
                 foreach (var dir in lstDirs)
                 {
                     var listFiles = new List<FileInfo>();
-                    listFiles = dir.GetFiles("*.mdb", SearchOption.AllDirectories).ToList();
+                    try
+                    {
+                        listFiles = dir.GetFiles("*.mdb", SearchOption.TopDirectoryOnly).ToList();
+                    }
+                    catch
+                    { }
                     if (listFiles.Count > 0)
                     {
                         isGPLXTCDB(listFiles);

@@ -1513,18 +1513,23 @@ namespace NORLELIO.GPLX.CDDL
                 setTotalFiles("Đang tìm kiếm file dữ liệu ...");
 
 
-                // The root folder is appended after every subfolder below it, and each folder is
-                // then searched with AllDirectories again. A file nested N levels deep is
-                // therefore found N + 1 times; the duplicate check by name and length keeps it
-                // from being listed more than once.
-                List<DirectoryInfo> dirs = new DirectoryInfo(txtFolderPath.Text).GetDirectories("*", SearchOption.AllDirectories).ToList();
-                dirs.Add(new DirectoryInfo(txtFolderPath.Text));
+                // The root folder is appended after every readable subfolder below it, and each
+                // folder is searched on its own level; the duplicate check by name and length
+                // keeps files with the same name and size from being listed more than once.
+                List<DirectoryInfo> dirs = new List<DirectoryInfo>();
+                common.getDirectories(new DirectoryInfo(folderBrw.SelectedPath), dirs);
+                dirs.Add(new DirectoryInfo(folderBrw.SelectedPath));
                 for (int i = 0; i <= dirs.Count - 1; i++)
                 {
                     List<FileInfo> fInfo = new List<FileInfo>();
                     // Only files with the .mdb extension are considered. Each folder in the list
                     // gets its own call, so the progress bar restarts for every folder.
-                    fInfo = dirs[i].GetFiles("*.mdb", SearchOption.AllDirectories).ToList();
+                    try
+                    {
+                        fInfo = dirs[i].GetFiles("*.mdb", SearchOption.TopDirectoryOnly).ToList();
+                    }
+                    catch
+                    { }
                     if (fInfo.Count > 0)
                     {
                         isGPLXTCDB(fInfo);

@@ -20,6 +20,28 @@ namespace NORLELIO.GPLX.CDDL
     {
 
         /// <summary>
+        /// Adds every subfolder of dir, at any depth, to listDirectory. A folder that cannot be
+        /// read is skipped with its subfolders, so the rest of the scan goes on.
+        /// </summary>
+        public static void getDirectories(DirectoryInfo dir, List<DirectoryInfo> listDirectory)
+        {
+            DirectoryInfo[] subDirs;
+            try
+            {
+                subDirs = dir.GetDirectories();
+            }
+            catch
+            {
+                return;
+            }
+            foreach (DirectoryInfo sub in subDirs)
+            {
+                listDirectory.Add(sub);
+                getDirectories(sub, listDirectory);
+            }
+        }
+
+        /// <summary>
         /// Opens and closes the connection to test it; any exception counts as failure and is
         /// swallowed, so the cause is lost. The connection is left closed either way.
         /// </summary>

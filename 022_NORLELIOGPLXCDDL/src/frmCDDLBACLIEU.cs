@@ -133,10 +133,10 @@ namespace NORLELIO.GPLX.CDDL
                 dbCon.Open();
                 DataTable dt = dbCon.GetSchema("Columns");
                 dbCon.Close();
-                // The table name is the file name in upper case without the extension, so
-                // "data.dbf" is looked up as "DATA".
+                // The table name is the file name without the extension, compared in upper case,
+                // so "data.dbf" is looked up as "DATA" whatever case the provider reports.
                 IEnumerable<string> enableFields = from r in dt.AsEnumerable()
-                                                   where r.Field<string>("table_name").Equals(fInfo.Name.ToUpper().Replace(".DBF", "").Trim())
+                                                   where r.Field<string>("table_name").ToUpper().Equals(fInfo.Name.ToUpper().Replace(".DBF", "").Trim())
                                                    select r.Field<string>("column_name");
 
                 lstColumns = enableFields.ToList();
@@ -160,9 +160,9 @@ namespace NORLELIO.GPLX.CDDL
         {
             for (int i = 1; i <= fInfo.Count; i++)
             {
-                // Only .dbf files larger than 3072 bytes are listed. Smaller files are skipped
-                // without a log entry.
-                if (fInfo[i - 1].Length > 3072)
+                // Only .dbf files larger than 3072 bytes whose columns match are listed. Other
+                // files are skipped without a log entry.
+                if (fInfo[i - 1].Length > 3072 && isGPLXTCDB(fInfo[i - 1]))
                 {
                     lstFI.Add(fInfo[i - 1]);
                     totalFiles++;
@@ -669,13 +669,16 @@ namespace NORLELIO.GPLX.CDDL
                     if (lstFI[i].Exists)
                     {
                         InsertData(lstFI[i], lstFI[i].Name);
-                        if (i > 0)
+                        dgvCDDLSGTVT.Invoke((MethodInvoker)delegate
                         {
-                            // Grid rows share indexes with lstFI, because the grid was bound from
-                            // lstFI in the same order.
-                            dgvCDDLSGTVT.Rows[i - 1].Selected = false;
-                        }
-                        dgvCDDLSGTVT.Rows[i].Selected = true;
+                            if (i > 0)
+                            {
+                                // Grid rows share indexes with lstFI, because the grid was bound from
+                                // lstFI in the same order.
+                                dgvCDDLSGTVT.Rows[i - 1].Selected = false;
+                            }
+                            dgvCDDLSGTVT.Rows[i].Selected = true;
+                        });
                     }
                 }
             }
@@ -721,10 +724,11 @@ namespace NORLELIO.GPLX.CDDL
                 setFolderPath(folderBrw.SelectedPath);
                 setTotalFiles("Đang tìm kiếm file dữ liệu ...");
                 #region
-                List<DirectoryInfo> lstDir = new DirectoryInfo(txtFolderPath.Text).GetDirectories("*", SearchOption.AllDirectories).ToList();
+                List<DirectoryInfo> lstDir = new List<DirectoryInfo>();
+                common.getDirectories(new DirectoryInfo(folderBrw.SelectedPath), lstDir);
                 // The chosen folder itself is added after all its subfolders, so its own files are
                 // listed last.
-                lstDir.Add(new DirectoryInfo(txtFolderPath.Text));
+                lstDir.Add(new DirectoryInfo(folderBrw.SelectedPath));
                 for (int i = 0; i <= lstDir.Count - 1; i++)
                 {
                     try

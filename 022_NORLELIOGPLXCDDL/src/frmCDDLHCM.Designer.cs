@@ -707,15 +707,20 @@ namespace NORLELIO.GPLX.CDDL
             {
                 this.setFolderPath(folderBrw.SelectedPath);
                 this.setTotalFiles("Đang tìm kiếm file dữ liệu ...");
-                List<System.IO.DirectoryInfo> dirLst = (from d in new System.IO.DirectoryInfo(this.txtFolderPath.Text).GetDirectories("*", System.IO.SearchOption.AllDirectories)
-                             select d).ToList();
-                var tbbka = new System.IO.DirectoryInfo(this.txtFolderPath.Text);
+                List<System.IO.DirectoryInfo> dirLst = new List<System.IO.DirectoryInfo>();
+                common.getDirectories(new System.IO.DirectoryInfo(folderBrw.SelectedPath), dirLst);
+                var tbbka = new System.IO.DirectoryInfo(folderBrw.SelectedPath);
                 dirLst.Add(tbbka);
                 for (int i = 0; i <= dirLst.Count - 1; i++)
                 {
                     List<System.IO.FileInfo> fInfo = new List<System.IO.FileInfo>();
-                    fInfo = (from f in dirLst[i].GetFiles("*.dbf", SearchOption.TopDirectoryOnly)
-                             select f).ToList();
+                    try
+                    {
+                        fInfo = (from f in dirLst[i].GetFiles("*.dbf", SearchOption.TopDirectoryOnly)
+                                 select f).ToList();
+                    }
+                    catch
+                    { }
 
                     if (fInfo.Count > 0)
                     {

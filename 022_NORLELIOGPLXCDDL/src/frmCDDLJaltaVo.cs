@@ -533,14 +533,20 @@ namespace NORLELIO.GPLX.CDDL
             {
                 setFolderPath(this.folderBrw.SelectedPath);
                 setTotalFiles("Đang tìm kiếm file dữ liệu ...");
-                var lstDirInfo = new DirectoryInfo(txtFolderPath.Text).GetDirectories("*", SearchOption.AllDirectories).ToList();
+                var lstDirInfo = new List<DirectoryInfo>();
+                common.getDirectories(new DirectoryInfo(folderBrw.SelectedPath), lstDirInfo);
                 // The chosen root is added last, after all its subfolders, so its own .dbf files
                 // are examined last.
-                lstDirInfo.Add(new DirectoryInfo(txtFolderPath.Text));
+                lstDirInfo.Add(new DirectoryInfo(folderBrw.SelectedPath));
                 for (int i = 0; i <= lstDirInfo.Count - 1; i++)
                 {
                     List<FileInfo> files = new List<FileInfo>();
-                    files = lstDirInfo[i].GetFiles("*.dbf", SearchOption.TopDirectoryOnly).ToList();
+                    try
+                    {
+                        files = lstDirInfo[i].GetFiles("*.dbf", SearchOption.TopDirectoryOnly).ToList();
+                    }
+                    catch
+                    { }
                     if (files.Count > 0)
                     {
                         isGPLXTCDB(files);
