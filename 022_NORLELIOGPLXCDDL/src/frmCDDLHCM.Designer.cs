@@ -661,12 +661,16 @@ namespace NORLELIO.GPLX.CDDL
                     if (lstFI[i].Exists)
                     {
                         this.InsertData(lstFI[i], lstFI[i].Name);
-                        if (i > 0)
+                        int idx = i;
+                        dgvCDDLSGTVT.Invoke((MethodInvoker)delegate
                         {
-                            dgvCDDLSGTVT.Rows[i - 1].Selected = false;
-                        }
+                            if (idx > 0)
+                            {
+                                dgvCDDLSGTVT.Rows[idx - 1].Selected = false;
+                            }
 
-                        dgvCDDLSGTVT.Rows[i].Selected = true;
+                            dgvCDDLSGTVT.Rows[idx].Selected = true;
+                        });
 
                     }
 
