@@ -284,7 +284,7 @@ namespace NORLELIO.GPLX.CDDL
             }
             // Whatever this block sets for MaHTCap is overwritten below with the raw CAP_DOI
             // value; only TenHTCap keeps the result of this branch.
-            if (nguoiLX.MaHTCap == "1")
+            if (dr["CAP_DOI"].ToString() == "1")
             {
                 nguoiLX.TenHTCap = "Cấp đổi";
                 if (nguoiLX.MaQuocTich == "VNM")
@@ -481,14 +481,17 @@ namespace NORLELIO.GPLX.CDDL
                     if (lstFI[j].Exists)
                     {
                         InsertData(lstFI[j], lstFI[j].Name);
-                        if (j > 0)
+                        dgvCDDLSGTVT.Invoke((MethodInvoker)delegate
                         {
-                            // Grid rows are addressed by the same index as lstFI because the grid
-                            // is bound to lstFI in that order.
-                            dgvCDDLSGTVT.Rows[j - 1].Selected = false;
+                            if (j > 0)
+                            {
+                                // Grid rows are addressed by the same index as lstFI because the grid
+                                // is bound to lstFI in that order.
+                                dgvCDDLSGTVT.Rows[j - 1].Selected = false;
 
-                        }
-                        dgvCDDLSGTVT.Rows[j].Selected = true;
+                            }
+                            dgvCDDLSGTVT.Rows[j].Selected = true;
+                        });
                     }
                 }
             }
