@@ -367,7 +367,7 @@ namespace NORLELIO.GPLX.CDDL
                 if (!checkProcExists("usp_NguoiLX_GPLX_Convert_Select_DSNhapTay", getProcedures(strDatabase)))
                 {
                     // The paging range is inclusive at both ends. With pageSize 20 and
-                    // selectedPage 3, startNumber is 40 and endNumber is 60, and rows numbered 40
+                    // selectedPage 3, startNumber is 41 and endNumber is 60, and rows numbered 41
                     // to 60 are returned. Row numbers follow MaDK ascending.
                     sqlcmd = @"
                         CREATE PROCEDURE [dbo].[usp_NguoiLX_GPLX_Convert_Select_DSNhapTay]
@@ -386,8 +386,8 @@ namespace NORLELIO.GPLX.CDDL
                         BEGIN
 	                        DECLARE @startNumber INT 
 							DECLARE @endNumber INT
-							SET @startNumber = (@selectedPage * @pageSize) - @pageSize
-							SET @endNumber = @startNumber + @pageSize;
+							SET @startNumber = (@selectedPage * @pageSize) - @pageSize + 1
+							SET @endNumber = @startNumber + @pageSize - 1;
 							
 							WITH PAGING(PageNumber,madk, hovaten,sogplx,hanggplx,ngaycapgplx,ngayhhgplx,noict,ngaytao,ngaysua)
 								AS
@@ -908,7 +908,7 @@ namespace NORLELIO.GPLX.CDDL
             ConnectionStringsSection connStringsSecton = (ConnectionStringsSection)config.GetSection("connectionStrings");
             // The entry is removed before the new one is added, so the section keeps a single
             // entry under this name.
-            connStringsSecton.ConnectionStrings.Remove(connectionStringsSettingsNew);
+            connStringsSecton.ConnectionStrings.Remove(connectionStringsSettingsNew.Name);
             connStringsSecton.ConnectionStrings.Add(connectionStringsSettingsNew);
             config.Save(ConfigurationSaveMode.Modified);
             // This refreshes the appSettings section, not connectionStrings.

@@ -51,8 +51,8 @@ AS
 BEGIN
 	DECLARE @startNumber INT
 	DECLARE @endNumber INT
-	SET @startNumber = (@selectedPage * @pageSize) - @pageSize
-	SET @endNumber = @startNumber + @pageSize;
+	SET @startNumber = (@selectedPage * @pageSize) - @pageSize + 1
+	SET @endNumber = @startNumber + @pageSize - 1;
 
 	WITH PAGING(PageNumber,madk, hovaten,sogplx,hanggplx,ngaycapgplx,ngayhhgplx,noict,ngaytao,ngaysua)
 AS
