@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Collections.Generic;
 using System.Windows.Forms;
 using System.IO;
 
@@ -23,9 +24,8 @@ namespace NORLELIO.GPLX.CDDL
                 return;
             }
             DirectoryInfo di = new DirectoryInfo(accessFBD.SelectedPath);
-            // Searches every subfolder; an unreadable subfolder makes GetFiles throw and no files
-            // are listed.
-            FileInfo[] fi= di.GetFiles("*.*",SearchOption.AllDirectories);
+            // Searches every subfolder; an unreadable subfolder is skipped and the rest are listed.
+            FileInfo[] fi= GetReadableFiles(di).ToArray();
             var AccessFI = from access in fi
                                where ((access.Extension.ToUpper() == ".MDB") || (access.Extension.ToUpper() == ".ACCDB"))
                                select access;
@@ -36,6 +36,21 @@ namespace NORLELIO.GPLX.CDDL
             this.dgvFilesInFolder.AutoGenerateColumns = false;
             this.dgvFilesInFolder.DataSource = AccessFI.ToList();
             this.txtFileName.Text = accessFBD.SelectedPath;
+        }
+
+        private static List<FileInfo> GetReadableFiles(DirectoryInfo dir)
+        {
+            List<FileInfo> files = new List<FileInfo>();
+            try
+            {
+                files.AddRange(dir.GetFiles("*.*"));
+                foreach (DirectoryInfo sub in dir.GetDirectories())
+                {
+                    files.AddRange(GetReadableFiles(sub));
+                }
+            }
+            catch (UnauthorizedAccessException) { }
+            return files;
         }
 
         private void dgvFilesInFolder_CellContentClick(object sender, DataGridViewCellEventArgs e)
