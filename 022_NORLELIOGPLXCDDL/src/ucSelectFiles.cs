@@ -51,7 +51,7 @@ namespace NORLELIO.GPLX.CDDL
             }
 
             DirectoryInfo dir = new DirectoryInfo(folderBrowser.SelectedPath);
-            FileInfo[] files = dir.GetFiles("*.*", SearchOption.AllDirectories);
+            FileInfo[] files = getFilesSafe(dir);
 
             // Any other _sourceType leaves _lstSourceFile from the previous browse, so the grid
             // shows the old list.
@@ -94,6 +94,32 @@ namespace NORLELIO.GPLX.CDDL
 
             sourceInfo.sRootFolder = folderBrowser.SelectedPath;
             txtFileName.Text = folderBrowser.SelectedPath;
+        }
+
+        /// <summary>
+        /// Collects files in the folder and all subfolders, skipping folders that cannot be read.
+        /// </summary>
+        private static FileInfo[] getFilesSafe(DirectoryInfo root)
+        {
+            List<FileInfo> result = new List<FileInfo>();
+            Stack<DirectoryInfo> pending = new Stack<DirectoryInfo>();
+            pending.Push(root);
+            while (pending.Count > 0)
+            {
+                DirectoryInfo current = pending.Pop();
+                try
+                {
+                    result.AddRange(current.GetFiles("*.*"));
+                    foreach (DirectoryInfo sub in current.GetDirectories())
+                    {
+                        pending.Push(sub);
+                    }
+                }
+                catch (UnauthorizedAccessException)
+                {
+                }
+            }
+            return result.ToArray();
         }
 
         private void dgvFilesInFolder_CellMouseUp(object sender, DataGridViewCellMouseEventArgs e)
