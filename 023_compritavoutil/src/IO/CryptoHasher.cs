@@ -33,7 +33,9 @@ namespace com.pritavo.util.IO
         
         public static String computeHash(String filePath, HashAlgorithm hashAlgorithm) {
             FileInfo file = new FileInfo(filePath);
-            return computeHash(file.OpenRead(), hashAlgorithm);
+            using (Stream stream = file.OpenRead()) {
+                return computeHash(stream, hashAlgorithm);
+            }
         }      
         
         private static String computeHash(Stream stream, System.Security.Cryptography.HashAlgorithm algorithm) {
