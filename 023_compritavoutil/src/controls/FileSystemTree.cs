@@ -33,9 +33,16 @@ namespace com.pritavo.util.controls
               childNode = new TreeNode(childDirs[i].Name, childDirs[i].FullName);
               // A node is marked expandable only when it has something to show. This costs an
               // extra listing per child.
-              if (childDirs[i].GetDirectories().Length > 0 || (includeFiles && childDirs[i].GetFiles().Length > 0))
+              try
               {
-                childNode.PopulateOnDemand = true;
+                if (childDirs[i].GetDirectories().Length > 0 || (includeFiles && childDirs[i].GetFiles().Length > 0))
+                {
+                  childNode.PopulateOnDemand = true;
+                }
+              }
+              catch (UnauthorizedAccessException)
+              {
+                // The child cannot be listed, so it is left without an expander.
               }
 
               // Add the new node.
