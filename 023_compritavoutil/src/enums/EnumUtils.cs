@@ -13,6 +13,10 @@ namespace com.pritavo.util.enums
 		public static string stringValueOf(Enum value)
 		{
 			FieldInfo fi = value.GetType().GetField(value.ToString());
+			if(fi == null)
+			{
+				return value.ToString();
+			}
 
 			DescriptionAttribute[] attributes = (DescriptionAttribute[])fi.GetCustomAttributes(typeof(DescriptionAttribute),false);
 
