@@ -13,7 +13,7 @@ namespace com.pritavo.util.web.caching
 
 		public static void add(string key, object value)
 		{			
-            HttpContext.Current.Application.Add(key, value);
+            HttpContext.Current.Application.Set(key, value);
 		}
 
         public static object get(string key)
