@@ -103,5 +103,22 @@ namespace GPLX.Tests.Libraries
                 File.Delete(path);
             }
         }
+
+        [Fact]
+        public void RssFeed_ImageAsChildElementsAndItemWithoutPubDate()
+        {
+            var feed = new RssFeed("Tin GPLX", "http://127.0.0.1/rss", "Thông báo");
+            feed.Image = new RssFeedImage { URL = "http://127.0.0.1/logo.png", Title = "Tin GPLX", Link = "http://127.0.0.1/rss", Width = 88 };
+            feed.FeedItems = new[] { new RssFeedItem("Kỳ sát hạch", "http://127.0.0.1/ksh/1") }.ToList();
+            var stream = new MemoryStream();
+
+            new RssFeedWriter(feed).write(stream);
+
+            var channel = System.Xml.Linq.XDocument.Load(new MemoryStream(stream.ToArray())).Root.Element("channel");
+            var image = channel.Element("image");
+            Assert.Equal("http://127.0.0.1/logo.png", (string)image.Element("url"));
+            Assert.Equal("88", (string)image.Element("width"));
+            Assert.Null(Assert.Single(channel.Elements("item")).Element("pubDate"));
+        }
     }
 }

@@ -72,12 +72,12 @@ namespace com.pritavo.util.web.rss
 		
             if (feed.Image != null) {
 			    writer.WriteStartElement(RssFeedAttributes.ELEMENT_IMAGE);
-			    writer.WriteAttributeString(RssFeedAttributes.ATTRIB_URL, feed.Image.URL);
-			    writer.WriteAttributeString(RssFeedAttributes.ATTRIB_TITLE, feed.Image.Title);
-			    writer.WriteAttributeString(RssFeedAttributes.ATTRIB_LINK, feed.Image.Link);
-			    writeOptionalAttribute(writer, RssFeedAttributes.ATTRIB_WIDTH, feed.Image.Width);
-			    writeOptionalAttribute(writer, RssFeedAttributes.ATTRIB_HEIGHT, feed.Image.Height);
-			    writeOptionalAttribute(writer, RssFeedAttributes.ATTRIB_DESCRIPTION, feed.Image.Description);
+			    writer.WriteElementString(RssFeedAttributes.ATTRIB_URL, feed.Image.URL);
+			    writer.WriteElementString(RssFeedAttributes.ELEMENT_TITLE, feed.Image.Title);
+			    writer.WriteElementString(RssFeedAttributes.ELEMENT_LINK, feed.Image.Link);
+			    writeOptionalElement(writer, RssFeedAttributes.ATTRIB_WIDTH, feed.Image.Width);
+			    writeOptionalElement(writer, RssFeedAttributes.ATTRIB_HEIGHT, feed.Image.Height);
+			    writeOptionalElement(writer, RssFeedAttributes.ELEMENT_DESCRIPTION, feed.Image.Description);
 			    writer.WriteEndElement();
 		    }
 		
@@ -112,7 +112,9 @@ namespace com.pritavo.util.web.rss
 				    writer.WriteElementString(RssFeedAttributes.ELEMENT_DESCRIPTION, item.Description);
 				    writer.WriteElementString(RssFeedAttributes.ELEMENT_LINK, item.LinkURL);
 				    writer.WriteElementString(RssFeedAttributes.ELEMENT_GUID, item.Guid);
-				    writer.WriteElementString(RssFeedAttributes.ELEMENT_PUBDATE, item.PubDate.Value.ToString(DateFormat));
+				    if (item.PubDate.HasValue) {
+					    writer.WriteElementString(RssFeedAttributes.ELEMENT_PUBDATE, item.PubDate.Value.ToString(DateFormat));
+				    }
 				    writer.WriteElementString(RssFeedAttributes.ELEMENT_AUTHOR, item.Author);
 				
 				    writer.WriteEndElement();
@@ -127,6 +129,12 @@ namespace com.pritavo.util.web.rss
 		
 		    writer.Flush();
 		    writer.Close();
+        }
+
+        private void writeOptionalElement(XmlWriter writer, String element, Object value) {
+            if (value != null) {
+                writer.WriteElementString(element, value.ToString());
+            }
         }
 
         private void writeOptionalAttribute(XmlWriter writer, String attribute, Object value) {
