@@ -68,6 +68,14 @@ namespace GPLX.Tests.JaltavoSatHach
             return Guid.NewGuid().ToString("N").Substring(0, n).ToUpperInvariant();
         }
 
+        /// <summary>A two-letter province code that no unit of the shared database holds yet.</summary>
+        private string MaSoMoi()
+        {
+            string so;
+            do so = Ma(2); while (Convert.ToInt32(Sql("SELECT COUNT(*) FROM DM_DonViGTVT WHERE MaDV = @p0", so)) > 0);
+            return so;
+        }
+
         private void ThemDonVi(string maDV, string maDVQL, string loaiDV, string tenDV)
         {
             Sql("INSERT INTO DM_DonViGTVT (MaDV, MaDVQL, LoaiDV, TenDV, TrangThai, NgayTao, NgaySua) VALUES (@p0, @p1, @p2, @p3, 1, @p4, @p4)", maDV, maDVQL, loaiDV, tenDV, DateTime.Today);
@@ -136,7 +144,7 @@ namespace GPLX.Tests.JaltavoSatHach
         [Fact]
         public void LapKySH_HaiCSDTQuaManHinh_ThiSinhCaHaiTruongDuocSinhSoVaKetXuat()
         {
-            string so = Ma(2), tt = Ma(6);
+            string so = MaSoMoi(), tt = Ma(6);
             string[] csdt = { Ma(6), Ma(6) }, khoa = { Ma(10), Ma(10) }, maDK = { "A" + Ma(12), "B" + Ma(12) };
             DatThamSo("MA_SO_GTVT", so);
             ThemDonVi(so, so, "SO", "Sở GTVT " + so);
@@ -251,7 +259,7 @@ namespace GPLX.Tests.JaltavoSatHach
         [Fact]
         public void KySH_KetXuatXmlVaCapNhatKetQuaTuFileCuaTrungTam()
         {
-            string so = Ma(2), tt = Ma(6);
+            string so = MaSoMoi(), tt = Ma(6);
             DatThamSo("MA_SO_GTVT", so);
             ThemDonVi(so, so, "SO", "Sở GTVT " + so);
             ThemDonVi(tt, so, "SH", "TTSH " + tt);
@@ -403,7 +411,7 @@ namespace GPLX.Tests.JaltavoSatHach
         [Fact]
         public void MenuPM5_QuanLySatHach_MoCacManHinhSatHach()
         {
-            string so = Ma(2);
+            string so = MaSoMoi();
             DatThamSo("MA_SO_GTVT", so);
             ThemDonVi(so, so, "SO", "Sở GTVT " + so);
             // The signed-in user's group holds the exam functions, not "Quản lý GPLX" (0503).
