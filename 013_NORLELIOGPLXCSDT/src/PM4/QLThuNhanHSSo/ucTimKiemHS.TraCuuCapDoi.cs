@@ -5,7 +5,7 @@ using System.Linq;
 using System.Net;
 using System.Windows.Forms;
 // The renewal look-up of the search screen: TraCuuCapDoi, TraCuuCapDoiTw, LoadDataToGridGplxTracuuCapdoi,
-// rdbCapSo_Click, rdbCapTW_Click and FillInfoToAddNew (as in the VER30 copy, VER30/ucTimKiemHS.3.cs).
+// rdbCapSo_Click, rdbCapTW_Click and FillInfoToAddNew (as in the VER30 copy of ucTimKiemHS).
 using NORLELIO.GPLX.DAL.VPDK.Entities;
 using NORLELIO.GPLX.DAL.VPDK.LINQDATA;
 using NORLELIO.GPLX.COMMON;
