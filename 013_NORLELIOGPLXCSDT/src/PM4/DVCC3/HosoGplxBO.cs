@@ -36,8 +36,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.DVCC3
                 string jstr = JsonHelper.DownloadJsonStringData(url);
                 // Array items that fail to map are skipped and left in
                 // JsonHelper.InvalidJsonElements rather than failing the whole download.
-                List<DanhSachDangKyOnline> items = JsonHelper.DeserializeToList<DanhSachDangKyOnline>(jstr);
-                return items;
+                return JsonHelper.DeserializeToList<DanhSachDangKyOnline>(jstr);
             }
             catch
             {
