@@ -36,9 +36,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.DVCC3.JsonUtils
             // UriKind.Absolute makes a relative or malformed address throw here, before any
             // request is sent.
             Uri serviceUri = new Uri(formattedUri, UriKind.Absolute);
-            var ret = (HttpWebRequest)System.Net.WebRequest.Create(serviceUri);
-
-            return ret;
+            return (HttpWebRequest)System.Net.WebRequest.Create(serviceUri);
         }
 
         /// <summary>
