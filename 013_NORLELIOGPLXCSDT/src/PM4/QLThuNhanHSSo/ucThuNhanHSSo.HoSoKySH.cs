@@ -332,8 +332,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo
                 // The service URL is read from system settings on every call, so a change takes
                 // effect without a restart.
                 hServices.Url = strURL;
-                ObjKySatHachSo[] iList = hServices.TraCuuKySatHachBySo(strMaJaltaVo, fillter.MaTTSH, fillter.MaKySH, Utils.EncodeTo64(strMaJaltaVo));
-                return iList;
+                return hServices.TraCuuKySatHachBySo(strMaJaltaVo, fillter.MaTTSH, fillter.MaKySH, Utils.EncodeTo64(strMaJaltaVo));
             }
             catch (Exception)
             {

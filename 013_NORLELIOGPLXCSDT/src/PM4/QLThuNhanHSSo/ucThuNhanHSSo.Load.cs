@@ -327,9 +327,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo
         private bool InvalidLogicDateHS()
         {
             errNull_HS.Clear();
-            bool flag = false;
-
-            return flag;
+            return false;
         }
 
         private void cmdLuuHS_Click(object sender, EventArgs e)
