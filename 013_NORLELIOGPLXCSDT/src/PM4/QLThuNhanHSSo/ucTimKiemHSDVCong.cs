@@ -1207,8 +1207,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo
 
         private TracuuGplxSo.ObjTraCuuCapDoiSo[] TraCuuCapDoi(NguoiLX_GPLXEntity fillter)
         {
-            TracuuGplxSo.ObjTraCuuCapDoiSo[] result = new ObjTraCuuCapDoiSo[0];
-            return result;
+            return new ObjTraCuuCapDoiSo[0];
         }
 
         /// <summary>
@@ -1246,8 +1245,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo
 
         private TraCuuGPLXTw.ObjTraCuuCapDoiTw[] TraCuuCapDoiTw(NguoiLX_GPLXEntity fillter)
         {
-            TraCuuGPLXTw.ObjTraCuuCapDoiTw[] result = new ObjTraCuuCapDoiTw[0];
-            return result;
+            return new ObjTraCuuCapDoiTw[0];
         }
 
         public static bool MessageBoxConfirm(string sMessage)
