@@ -1919,10 +1919,9 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo
                     {
                         foreach (var item in ListKetquaduyet)
                         {
-                            var item1 = item;
                             // Rows whose MaDK has no match in NguoiLX_HoSos are skipped without
                             // error.
-                            var objToUpdate = _dbCtx.NguoiLX_HoSos.FirstOrDefault(q => q.MaDK == item1.MaDK);
+                            var objToUpdate = _dbCtx.NguoiLX_HoSos.FirstOrDefault(q => q.MaDK == item.MaDK);
                             if (objToUpdate != null)
                             {
                                 objToUpdate.TT_XuLy = item.TrangThaiXuly;
