@@ -88,7 +88,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo
                                     insUpdate.TT_XuLy = it.TrangThaiXuly;
                                     // Status "15" also resets Transfer_flag to 0; other statuses
                                     // leave it unchanged.
-                                    if (!string.IsNullOrEmpty(it.TrangThaiXuly) && it.TrangThaiXuly.Equals("15")) { insUpdate.Transfer_flag = 0; }
+                                    if (!string.IsNullOrEmpty(it.TrangThaiXuly) && it.TrangThaiXuly.Equals(HoSoTrangThai.CHUYEN_TRA.GiaTri)) { insUpdate.Transfer_flag = 0; }
                                     insUpdate.NguoiKTBC2 = it.NguoiPheDuyet;
                                     // An approval date that cannot be converted is saved as null
                                     // instead of aborting the import.

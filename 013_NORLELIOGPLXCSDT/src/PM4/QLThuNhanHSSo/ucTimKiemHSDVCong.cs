@@ -1099,7 +1099,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo
                 var tracuuSo = new TracuuGplxSo.TraCuuGPLXSo();
                 string url = QTHT_ThamSoHTBO.GetGiaTriThamSo("URL_TRACUU_JALTAVO");
                 tracuuSo.Url = url;
-                string strTrangThai = "15";
+                string strTrangThai = HoSoTrangThai.CHUYEN_TRA.GiaTri;
                 if (ServiceExists(url))
                 {
                     // The department code is sent both as plain text and Base64-encoded.
