@@ -511,7 +511,7 @@ namespace NORLELIO.GPLX.CSDT.PM2
                     {
                         // The copy keeps the source DPI because DrawImage(image, x, y) draws at
                         // physical size; matching resolutions keeps it 1:1.
-                        Bitmap cloneBmp1 = new Bitmap((int)captureImage.Width, (int)captureImage.Height);
+                        Bitmap cloneBmp1 = new Bitmap(captureImage.Width, captureImage.Height);
                         cloneBmp1.SetResolution(captureImage.HorizontalResolution, captureImage.VerticalResolution);
                         Graphics grSource1 = Graphics.FromImage(cloneBmp1);
                         grSource1.DrawImage(captureImage, 0, 0);
@@ -1117,7 +1117,7 @@ namespace NORLELIO.GPLX.CSDT.PM2
             // whatever EmguVer holds.
             captureImage = originImage;
             pnMainTakePicture.Image = captureImage;
-            Bitmap cloneBmp1 = new Bitmap((int)captureImage.Width, (int)captureImage.Height);
+            Bitmap cloneBmp1 = new Bitmap(captureImage.Width, captureImage.Height);
             cloneBmp1.SetResolution(captureImage.HorizontalResolution, captureImage.VerticalResolution);
             Graphics grSource1 = Graphics.FromImage(cloneBmp1);
             grSource1.DrawImage(captureImage, 0, 0);
@@ -1144,7 +1144,7 @@ namespace NORLELIO.GPLX.CSDT.PM2
             // originImage is left alone for cmdReset.
             captureImage = pnMainTakePicture.Image;
 
-            Bitmap cloneBmp1 = new Bitmap((int)captureImage.Width, (int)captureImage.Height);
+            Bitmap cloneBmp1 = new Bitmap(captureImage.Width, captureImage.Height);
             cloneBmp1.SetResolution(captureImage.HorizontalResolution, captureImage.VerticalResolution);
             Graphics grSource1 = Graphics.FromImage(cloneBmp1);
             grSource1.DrawImage(captureImage, 0, 0);
