@@ -241,15 +241,15 @@ namespace NORLELIO.GPLX.CSDT.PM2
                         {
                             // Among several left-eye hits the leftmost is kept; the right-eye
                             // branch keeps the rightmost one.
-                            Rectangle ttemp = lEyes[0].rect;
+                            Rectangle leftmostEye = lEyes[0].rect;
                             for (int i = 1; i < lEyes.Length; i++)
                             {
-                                if (lEyes[i].rect.Left < ttemp.Left)
+                                if (lEyes[i].rect.Left < leftmostEye.Left)
                                 {
-                                    ttemp = lEyes[i].rect;
+                                    leftmostEye = lEyes[i].rect;
                                 }
                             }
-                            leftEyeRect = new Rectangle(ttemp.Left + faceRect.Left, ttemp.Top + faceRect.Top, ttemp.Width, ttemp.Height);
+                            leftEyeRect = new Rectangle(leftmostEye.Left + faceRect.Left, leftmostEye.Top + faceRect.Top, leftmostEye.Width, leftmostEye.Height);
                             find_a_leftEye = true;
                         }
 
@@ -270,15 +270,15 @@ namespace NORLELIO.GPLX.CSDT.PM2
                         }
                         else if (rEyes.Length > 1)
                         {
-                            Rectangle ttemp = rEyes[0].rect;
+                            Rectangle rightmostEye = rEyes[0].rect;
                             for (int i = 1; i < rEyes.Length; i++)
                             {
-                                if (rEyes[i].rect.Left > ttemp.Left)
+                                if (rEyes[i].rect.Left > rightmostEye.Left)
                                 {
-                                    ttemp = rEyes[i].rect;
+                                    rightmostEye = rEyes[i].rect;
                                 }
                             }
-                            rightEyeRect = new Rectangle(ttemp.Left + faceRect.Left, ttemp.Top + faceRect.Top, ttemp.Width, ttemp.Height);
+                            rightEyeRect = new Rectangle(rightmostEye.Left + faceRect.Left, rightmostEye.Top + faceRect.Top, rightmostEye.Width, rightmostEye.Height);
                             find_a_rightEye = true;
                         }
                         if (find_a_leftEye && find_a_rightEye) ret = 2;
