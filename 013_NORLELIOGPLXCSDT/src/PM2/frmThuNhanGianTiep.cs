@@ -1157,8 +1157,8 @@ namespace NORLELIO.GPLX.CSDT.PM2
         /// </summary>
         private double doNghiengDau(Point leftEye, Point rightEye)
         {
-            decimal delta_y = (decimal)Math.Abs(rightEye.Y - leftEye.Y);
-            decimal delta_x = (decimal)Math.Abs(rightEye.X - leftEye.X);
+            decimal delta_y = Math.Abs(rightEye.Y - leftEye.Y);
+            decimal delta_x = Math.Abs(rightEye.X - leftEye.X);
             double ratio = (double)(delta_y / delta_x);
             double angle = Math.Atan(ratio);
             return (angle * 180 / Math.PI);
