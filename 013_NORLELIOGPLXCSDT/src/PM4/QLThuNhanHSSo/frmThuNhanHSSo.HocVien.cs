@@ -231,10 +231,10 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo
 						// counts as unticked.
 						foreach (DataGridViewRow row in dgvsHS_GT.Rows)
 						{
-							bool blTmp1 = row.Cells[0].Value != null ? (bool)row.Cells[0].Value : false;
-							if (blTmp1)
+							bool blChon = row.Cells[0].Value != null ? (bool)row.Cells[0].Value : false;
+							if (blChon)
 							{
-								var obj1 = new NguoiLXHS_GiayTo()
+								var objGiayTo = new NguoiLXHS_GiayTo()
 											{
 												MaDK = txtMaDK.Text.Trim(),
 												MaGT = Convert.ToInt32(row.Cells[MaGT.Name].Value),
@@ -242,7 +242,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo
 												SoHoSo = txtSoHS.Text.Trim(),
 												TrangThai = true
 											};
-								vDb.NguoiLXHS_GiayTos.InsertOnSubmit(obj1);
+								vDb.NguoiLXHS_GiayTos.InsertOnSubmit(objGiayTo);
 							}
 						}
 						vDb.SubmitChanges();
