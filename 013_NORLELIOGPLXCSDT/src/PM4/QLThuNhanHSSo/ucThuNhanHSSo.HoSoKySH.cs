@@ -8,7 +8,7 @@ using NORLELIO.GPLX.COMMON;
 using NORLELIO.GPLX.Controls;
 
 //DAL Entities
-using QTHTEntities = NORLELIO.GPLX.DAL.VPDK.Entities;
+using VPDKEntities = NORLELIO.GPLX.DAL.VPDK.Entities;
 using LINQ_DB=NORLELIO.GPLX.DAL.VPDK.LINQDATA;
 using System.Xml.Linq;
 using NORLELIO.GPLX.CSDT.TracuuGplxSo;
@@ -40,14 +40,14 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo
 
                 // The selected item must be a DM_DonViGTVTEntity; any other type throws an invalid
                 // cast here.
-                string strMaDvHocLX = atxtNoiDaHocLX.Value == null ? null : ((QTHTEntities.DM_DonViGTVTEntity)atxtNoiDaHocLX.Value).MaDV;
+                string strMaDvHocLX = atxtNoiDaHocLX.Value == null ? null : ((VPDKEntities.DM_DonViGTVTEntity)atxtNoiDaHocLX.Value).MaDV;
 
                 // Cập nhật hồ sơ
 
-                QTHTEntities.NguoiLX_HoSoEntity iNguoiLxHS = new QTHTEntities.NguoiLX_HoSoEntity();
-                QTHTEntities.NguoiLXHS_GiayToEntity iHsGiayTo;
+                VPDKEntities.NguoiLX_HoSoEntity iNguoiLxHS = new VPDKEntities.NguoiLX_HoSoEntity();
+                VPDKEntities.NguoiLXHS_GiayToEntity iHsGiayTo;
 
-                QTHTEntities.NguoiLX_HoSoEntity iNguoiLxHSTemp = new QTHTEntities.NguoiLX_HoSoEntity();
+                VPDKEntities.NguoiLX_HoSoEntity iNguoiLxHSTemp = new VPDKEntities.NguoiLX_HoSoEntity();
                 iNguoiLxHSTemp.MaDK = txtMaDKHS.Text.Trim();
                 iNguoiLxHSTemp.SoHoSo = txtSoHS.Text.Trim();
                 // The record is reloaded first so that columns this screen does not edit survive
@@ -161,7 +161,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo
                 iNguoiLxHS.NguoiSua = strNguoiTao;
 
                 // Xoá danh mục giấy tờ trong Hồ sơ
-                iHsGiayTo = new QTHTEntities.NguoiLXHS_GiayToEntity();
+                iHsGiayTo = new VPDKEntities.NguoiLXHS_GiayToEntity();
                 iHsGiayTo.MaDK = txtMaDKHS.Text.Trim();
                 iHsGiayTo.SoHoSo = txtSoHS.Text.Trim();
                 if (!NORLELIO.GPLX.BO.VPDK.NguoiLXHS_GiayToBO.DeleteRecord2(iHsGiayTo))
@@ -245,7 +245,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo
         /// </summary>
         private void NapKySatHach(string sMaKySH)
         {
-            QTHTEntities.KySHEntity iKySH = new QTHTEntities.KySHEntity();
+            VPDKEntities.KySHEntity iKySH = new VPDKEntities.KySHEntity();
             ObjKySatHachSo[] iList = TraCuuKySH(iKySH);
             // When the session is found in the list it is added twice, once at the top and once in
             // its own position.
@@ -298,9 +298,9 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo
                         dtpNgaySH.SetDateTimeNullableValue(Convert.ToDateTime(iKySH.NgaySH));
                         if (!string.IsNullOrEmpty(iKySH.MaTTSH))
                         {
-                            QTHTEntities.DM_DonViGTVTEntity iSokSHTem = new QTHTEntities.DM_DonViGTVTEntity();
+                            VPDKEntities.DM_DonViGTVTEntity iSokSHTem = new VPDKEntities.DM_DonViGTVTEntity();
                             iSokSHTem.MaDV = iKySH.MaTTSH;
-                            QTHTEntities.DM_DonViGTVTEntity iTTSH = NORLELIO.GPLX.BO.VPDK.BASE.DM_DonViGTVTBOBase.SelectById(iSokSHTem);
+                            VPDKEntities.DM_DonViGTVTEntity iTTSH = NORLELIO.GPLX.BO.VPDK.BASE.DM_DonViGTVTBOBase.SelectById(iSokSHTem);
                             // Throws if SelectById returns null; the empty catch below swallows
                             // that and the centre name is left unchanged.
                             txtTrungTamSH.Text = iTTSH.TenDV.ToString();
@@ -322,7 +322,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo
         /// Both filters are cleared so the service returns every session of the department; any
         /// failure, including a bad URL setting, yields an empty array instead of an exception.
         /// </summary>
-        private ObjKySatHachSo[] TraCuuKySH(QTHTEntities.KySHEntity fillter)
+        private ObjKySatHachSo[] TraCuuKySH(VPDKEntities.KySHEntity fillter)
         {
             try
             {
@@ -346,7 +346,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo
         /// </summary>
         void XuLy_KySatHach(string sMaKySH)
         {
-            QTHTEntities.KySHEntity iKySH = new QTHTEntities.KySHEntity();
+            VPDKEntities.KySHEntity iKySH = new VPDKEntities.KySHEntity();
             ObjKySatHachSo[] iList = TraCuuKySH(iKySH);
             ObjKySatHachSo oKySatHachSoFind = iList.Where(X => X.MaKySH == sMaKySH).FirstOrDefault();
             List<ObjKySatHachSo> listKySH = new List<ObjKySatHachSo>();
@@ -392,9 +392,9 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo
                     dtpNgaySH.SetDateTimeNullableValue(Convert.ToDateTime(iKySH1.NgaySH));
                     if (!string.IsNullOrEmpty(iKySH1.MaTTSH))
                     {
-                        QTHTEntities.DM_DonViGTVTEntity iSokSHTem = new QTHTEntities.DM_DonViGTVTEntity();
+                        VPDKEntities.DM_DonViGTVTEntity iSokSHTem = new VPDKEntities.DM_DonViGTVTEntity();
                         iSokSHTem.MaDV = iKySH1.MaTTSH;
-                        QTHTEntities.DM_DonViGTVTEntity iTTSH = NORLELIO.GPLX.BO.VPDK.BASE.DM_DonViGTVTBOBase.SelectById(iSokSHTem);
+                        VPDKEntities.DM_DonViGTVTEntity iTTSH = NORLELIO.GPLX.BO.VPDK.BASE.DM_DonViGTVTBOBase.SelectById(iSokSHTem);
                         txtTrungTamSH.Text = iTTSH.TenDV.ToString();
                     }
                 }
