@@ -9,7 +9,6 @@ using NORLELIO.GPLX.Controls;
 
 //DAL Entities
 using VPDKEntities = NORLELIO.GPLX.DAL.VPDK.Entities;
-using LINQ_DB=NORLELIO.GPLX.DAL.VPDK.LINQDATA;
 using System.Xml.Linq;
 using NORLELIO.GPLX.CSDT.TracuuGplxSo;
 
