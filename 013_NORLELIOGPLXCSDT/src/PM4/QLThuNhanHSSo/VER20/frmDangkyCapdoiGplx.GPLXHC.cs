@@ -372,11 +372,11 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER20
                         // Removes every entry with the selected class. The matches are copied with
                         // ToList first, because removing while enumerating _lstGplxHienco would
                         // throw.
-                        List<GPLXHCEntity> list2 = _lstGplxHienco.Where(delegate(GPLXHCEntity b)
+                        List<GPLXHCEntity> lstGPLXHCarrXoa = _lstGplxHienco.Where(delegate(GPLXHCEntity b)
                         {
                             return b.HangGPLXHC == name;
                         }).ToList<GPLXHCEntity>();
-                        foreach (GPLXHCEntity item in list2)
+                        foreach (GPLXHCEntity item in lstGPLXHCarrXoa)
                         {
                             _lstGplxHienco.Remove(item);
                         }
@@ -470,26 +470,26 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER20
             List<GPLXHCEntity> list = new List<GPLXHCEntity>();
             if (!string.IsNullOrEmpty(sSoGplx))
             {
-                string[] array = sSoGplx.Split('|');
-                string[] array2 = sHang.Split('|');
-                string[] array3 = sDonviCap.Split('|');
-                string[] array4 = sNoicap.Split('|');
-                string[] array5 = sNgaycap.Split('|');
-                string[] array6 = sNgayTT.Split('|');
-                string[] array7 = sNgayHH.Split('|');
-                for (int i = 0; i < array.Length; i++)
+                string[] arrSoGplx = sSoGplx.Split('|');
+                string[] arrHang = sHang.Split('|');
+                string[] arrDonviCap = sDonviCap.Split('|');
+                string[] arrNoicap = sNoicap.Split('|');
+                string[] arrNgaycap = sNgaycap.Split('|');
+                string[] arrNgayTT = sNgayTT.Split('|');
+                string[] arrNgayHH = sNgayHH.Split('|');
+                for (int i = 0; i < arrSoGplx.Length; i++)
                 {
                     GPLXHCEntity item = new GPLXHCEntity();
                     string value = string.Empty;
-                    item.SoGPLXHC = array[i];
-                    item.HangGPLXHC = array2[i];
-                    item.MaDonViCapGPLXHC = array3[i];
-                    item.NoiCapGPLXHC = array4[i];
-                    value = array5[i];
+                    item.SoGPLXHC = arrSoGplx[i];
+                    item.HangGPLXHC = arrHang[i];
+                    item.MaDonViCapGPLXHC = arrDonviCap[i];
+                    item.NoiCapGPLXHC = arrNoicap[i];
+                    value = arrNgaycap[i];
                     // The issue date must be an exact yyyyMMdd string. The sentinel is not treated
                     // specially here, so every entry needs a real issue date.
                     item.NgayCap = DateTime.ParseExact(value, "yyyyMMdd", null);
-                    value = array7[i];
+                    value = arrNgayHH[i];
                     if (value == "99991231")
                     {
                         item.NgayHetHan = null;
@@ -498,7 +498,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER20
                     {
                         item.NgayHetHan = DateTime.ParseExact(value, "yyyyMMdd", null);
                     }
-                    value = array6[i];
+                    value = arrNgayTT[i];
                     if (value == "99991231")
                     {
                         item.NgayTrungTuyen = null;
@@ -521,38 +521,37 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER20
         /// </summary>
         private void GetGPLXHCInfo(List<GPLXHCEntity> iLstGPLXHCs, ref string sSoGplx, ref string sHang, ref string sDonviCap, ref string sNoicap, ref string sNgaycap, ref string sNgayTT, ref string sNgayHH)
         {
-            string text = "";
-            string text2 = "";
-            string text3 = "";
-            string text4 = "";
-            string text5 = "";
-            string text6 = "";
-            string text7 = "";
+            string strSoGplx = "";
+            string strHangGPLXHC = "";
+            string strDonviCap = "";
+            string strNoicap = "";
+            string strNgaycap = "";
+            string strNgayHH = "";
+            string strNgayTT = "";
             if (iLstGPLXHCs != null && iLstGPLXHCs.Count > 0)
             {
                 foreach (GPLXHCEntity gPLXHCEntity in iLstGPLXHCs)
                 {
-                    text = text + "|" + gPLXHCEntity.SoGPLXHC;
-                    text2 = text2 + "|" + gPLXHCEntity.HangGPLXHC;
-                    text3 = text3 + "|" + gPLXHCEntity.MaDonViCapGPLXHC;
-                    text4 = text4 + "|" + gPLXHCEntity.NoiCapGPLXHC;
-                    text5 = text5 + "|" + String.Format("{0:yyyyMMdd}", gPLXHCEntity.NgayCap);
-                    // The expiry date collects in text6 and the pass date in text7. They are
-                    // handed out crosswise below so that sNgayHH gets the expiry and sNgayTT gets
-                    // the pass date.
-                    string str = gPLXHCEntity.NgayHetHan.HasValue ? string.Format("{0:yyyyMMdd}", gPLXHCEntity.NgayHetHan.Value) : "99991231";
-                    text6 = text6 + "|" + str;
-                    string str2 = gPLXHCEntity.NgayTrungTuyen.HasValue ? string.Format("{0:yyyyMMdd}", gPLXHCEntity.NgayTrungTuyen.Value) : "99991231";
-                    text7 = text7 + "|" + str2;
+                    strSoGplx = strSoGplx + "|" + gPLXHCEntity.SoGPLXHC;
+                    strHangGPLXHC = strHangGPLXHC + "|" + gPLXHCEntity.HangGPLXHC;
+                    strDonviCap = strDonviCap + "|" + gPLXHCEntity.MaDonViCapGPLXHC;
+                    strNoicap = strNoicap + "|" + gPLXHCEntity.NoiCapGPLXHC;
+                    strNgaycap = strNgaycap + "|" + String.Format("{0:yyyyMMdd}", gPLXHCEntity.NgayCap);
+                    // The expiry date collects in strNgayHH and the pass date in strNgayTT, so that
+                    // sNgayHH gets the expiry and sNgayTT gets the pass date.
+                    string sNgayHetHan = gPLXHCEntity.NgayHetHan.HasValue ? string.Format("{0:yyyyMMdd}", gPLXHCEntity.NgayHetHan.Value) : "99991231";
+                    strNgayHH = strNgayHH + "|" + sNgayHetHan;
+                    string sNgayTrungTuyen = gPLXHCEntity.NgayTrungTuyen.HasValue ? string.Format("{0:yyyyMMdd}", gPLXHCEntity.NgayTrungTuyen.Value) : "99991231";
+                    strNgayTT = strNgayTT + "|" + sNgayTrungTuyen;
                 }
             }
-            sSoGplx = text;
-            sHang = text2;
-            sDonviCap = text3;
-            sNoicap = text4;
-            sNgaycap = text5;
-            sNgayTT = text7;
-            sNgayHH = text6;
+            sSoGplx = strSoGplx;
+            sHang = strHangGPLXHC;
+            sDonviCap = strDonviCap;
+            sNoicap = strNoicap;
+            sNgaycap = strNgaycap;
+            sNgayTT = strNgayTT;
+            sNgayHH = strNgayHH;
         }
 
         #region LoadGPLXHC
