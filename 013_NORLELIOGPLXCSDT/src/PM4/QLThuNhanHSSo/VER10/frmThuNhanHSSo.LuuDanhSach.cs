@@ -88,25 +88,25 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER10
                             // from txtMaDK holding text.
                             if (!string.IsNullOrEmpty(txtMaDK.Text) && !string.IsNullOrEmpty(txtSoHS.Text))
                             {
-                                NguoiLXHS_GiayToEntity t = new NguoiLXHS_GiayToEntity()
+                                NguoiLXHS_GiayToEntity giayTo = new NguoiLXHS_GiayToEntity()
                                 {
                                     MaDK = txtMaDK.Text.Trim(),
                                     SoHoSo = txtSoHS.Text.Trim()
                                 };
-                                NguoiLXHS_GiayToBO.DeleteRecord2(t);
+                                NguoiLXHS_GiayToBO.DeleteRecord2(giayTo);
 
-                                NguoiLX_HoSoEntity h = new NguoiLX_HoSoEntity()
+                                NguoiLX_HoSoEntity hoSo = new NguoiLX_HoSoEntity()
                                 {
                                     MaDK = txtMaDK.Text.Trim(),
                                     SoHoSo = txtSoHS.Text.Trim()
                                 };
-                                NguoiLX_HoSoBOBase.DeleteRecord(h);
+                                NguoiLX_HoSoBOBase.DeleteRecord(hoSo);
 
-                                NguoiLXEntity a = new NguoiLXEntity()
+                                NguoiLXEntity nguoiLX = new NguoiLXEntity()
                                 {
                                     MaDK = txtMaDK.Text.Trim()
                                 };
-                                NguoiLXBOBase.DeleteRecord(a);
+                                NguoiLXBOBase.DeleteRecord(nguoiLX);
                                 txtMaDK.Text = string.Empty;
                                 txtSoHS.Text = string.Empty;
 
