@@ -485,7 +485,6 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER10
         /// </summary>
         private bool ValidNgaySinh()
         {
-            bool b = false;
             DateTime tmpNgaySinh;
             tmpNgaySinh = dtpNgaySinh.GetDateTimeValue();
             DateTime tmpNgayCapLanDau = tmpNgaySinh.AddYears(18);
@@ -497,7 +496,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER10
                     return true;
                 }
             }
-            return b;
+            return false;
         }
 
         #endregion[IsNull]
