@@ -547,8 +547,8 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER10
 
                         syncTime = Convert.ToInt32(appConfig.getSettingValue("SYNC_PM4_PM5"));
 
-                        bool flag = NguoiLXBO.SyncDataFromPm4ToPm5(ref strSyncLog);
-                        if (flag)
+                        bool isSynced = NguoiLXBO.SyncDataFromPm4ToPm5(ref strSyncLog);
+                        if (isSynced)
                         {
                             MessageBox.Show("Đồng bộ dữ liệu thành công");
                         }
@@ -659,9 +659,9 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER10
                         strFileName += ".xml";
                         pathExpXML += strFileName;
 
-                        bool flag = XMLBO.ExpDulieuDangky2XML(pathExpXML, maDK, maTT115, MA_SO_GTVT, strUserLogin, ref strReasonInvalid);
+                        bool isExported = XMLBO.ExpDulieuDangky2XML(pathExpXML, maDK, maTT115, MA_SO_GTVT, strUserLogin, ref strReasonInvalid);
 
-                        if (flag)
+                        if (isExported)
                         {
                             MessageBox.Show(string.Format("Kết xuất dữ liệu đăng ký ra file XML thành công.\nFile XML được lưu tại: {0}", pathExpXML), "Thông báo", MessageBoxButtons.OK, MessageBoxIcon.Information);
                             // The search is rerun after a successful export so the grid reflects
