@@ -474,7 +474,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER10
                 NguoiLX_HoSoEntity objHoSo = new NguoiLX_HoSoEntity();
                 // With no selection, Convert.ToInt32(null) gives 0.
                 objHoSo.MaLoaiHs = Convert.ToInt32(cboLoaiHS.SelectedValue);
-                objHoSo.HangGPLX = cboHangGPLX.SelectedValue == null ? string.Empty : (string)cboHangGPLX.SelectedValue.ToString();
+                objHoSo.HangGPLX = cboHangGPLX.SelectedValue == null ? string.Empty : cboHangGPLX.SelectedValue.ToString();
                 // Only applications with status "01" are listed.
                 objHoSo.TT_XuLy = "01";
                 objHoSo.NgayHenTra = dtpNgayNhanHS.GetDateTimeNullableValue();
