@@ -483,7 +483,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER10
                     List<DM_LoaiHSoEntity> listLoaiHoSo = new List<DM_LoaiHSoEntity>();
                     // Code 0 stands for "all"; the list is bound only when the catalogue returns
                     // at least one row, so an empty catalogue leaves the combo with nothing in it.
-                    listLoaiHoSo.Add(new DM_LoaiHSoEntity { MaLoaiHs = (int)0, TenLoaiHs = "-- Tất cả --" });
+                    listLoaiHoSo.Add(new DM_LoaiHSoEntity { MaLoaiHs = 0, TenLoaiHs = "-- Tất cả --" });
                     foreach (var hsuatientity in ldm)
                     {
                         if (_isRALVOBEX)
@@ -509,7 +509,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER10
 
                     }
                     //Add Hồ sơ đăng ký online:90
-                    listLoaiHoSo.Add(new DM_LoaiHSoEntity { MaLoaiHs = (int)90, TenLoaiHs = "Hồ sơ đăng ký Online" });
+                    listLoaiHoSo.Add(new DM_LoaiHSoEntity { MaLoaiHs = 90, TenLoaiHs = "Hồ sơ đăng ký Online" });
 
                     // Type 90 is added after the catalogue rows, so it always comes last in the
                     // list.
