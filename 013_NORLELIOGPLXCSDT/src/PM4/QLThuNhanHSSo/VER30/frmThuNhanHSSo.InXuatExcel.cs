@@ -801,10 +801,10 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER30
             loadDSHocVien();
             if (cboLoaiHS.SelectedValue != null)
             {
-                string vcl = cboLoaiHS.SelectedValue.ToString();
+                string sMaLoaiHS = cboLoaiHS.SelectedValue.ToString();
                 // Convert.ToInt32 throws if the selected value is not numeric. The KeyUp handler
                 // compares strings instead and has no such case.
-                switch (Convert.ToInt32(vcl))
+                switch (Convert.ToInt32(sMaLoaiHS))
                 {
                     case 4:
                         chkSHLyThuyet.Checked = true;
