@@ -165,18 +165,18 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER30
                     // no row is selected in the held-licence grid, because SelectedRows[0] is read
                     // directly. In that case the postal status is simply not updated and the save
                     // is still reported through the other paths.
-                    DichVuBuuChinhEntity djBc3 = new DichVuBuuChinhEntity();
-                    djBc3.MaDK = CommonBO.GetStringValueFromGrid(txtMaDK.Text);
-                    djBc3.MaDK_DVC = CommonBO.GetStringValueFromGrid(lblMaDK_DVC.Text);
-                    djBc3.SoGPLX = CommonBO.GetStringValueFromGrid(dgvsGPLXHCarr.SelectedRows[0].Cells[dgvsGPLXHCarr_SoGplx.Name].Value);
-                    djBc3.BuuChinhDiaChi = CommonBO.GetStringValueFromGrid(txtChuyenPhatNhanh_DiaChi.Text.Trim());
-                    djBc3.BuuChinhDienThoai = CommonBO.GetStringValueFromGrid(txtChuyenPhatNhanh_DienThoai.Text.Trim());
-                    djBc3.BuuChinhTen = CommonBO.GetStringValueFromGrid(txtChuyenPhatNhanh_Ten.Text.Trim());
-                    djBc3.BuuChinhMaDVHC = txtChuyenPhatNhanh_DiaChiDVHC.Value != null ? ((DM_DVHC)txtChuyenPhatNhanh_DiaChiDVHC.Value).MaDV : string.Empty;
+                    DichVuBuuChinhEntity objDichVuBuuChinh = new DichVuBuuChinhEntity();
+                    objDichVuBuuChinh.MaDK = CommonBO.GetStringValueFromGrid(txtMaDK.Text);
+                    objDichVuBuuChinh.MaDK_DVC = CommonBO.GetStringValueFromGrid(lblMaDK_DVC.Text);
+                    objDichVuBuuChinh.SoGPLX = CommonBO.GetStringValueFromGrid(dgvsGPLXHCarr.SelectedRows[0].Cells[dgvsGPLXHCarr_SoGplx.Name].Value);
+                    objDichVuBuuChinh.BuuChinhDiaChi = CommonBO.GetStringValueFromGrid(txtChuyenPhatNhanh_DiaChi.Text.Trim());
+                    objDichVuBuuChinh.BuuChinhDienThoai = CommonBO.GetStringValueFromGrid(txtChuyenPhatNhanh_DienThoai.Text.Trim());
+                    objDichVuBuuChinh.BuuChinhTen = CommonBO.GetStringValueFromGrid(txtChuyenPhatNhanh_Ten.Text.Trim());
+                    objDichVuBuuChinh.BuuChinhMaDVHC = txtChuyenPhatNhanh_DiaChiDVHC.Value != null ? ((DM_DVHC)txtChuyenPhatNhanh_DiaChiDVHC.Value).MaDV : string.Empty;
                     // Status "4" is written on every successful save, whether it was an insert or
                     // an update.
-                    djBc3.TrangThai = "4";
-                    DichVuBuuChinhBO.UpdateTrangthaiXulyHosoDVCC3(djBc3);
+                    objDichVuBuuChinh.TrangThai = "4";
+                    DichVuBuuChinhBO.UpdateTrangthaiXulyHosoDVCC3(objDichVuBuuChinh);
                 }
                 catch
                 {
