@@ -439,7 +439,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER30
                     }
                     // The parsed result is discarded. The only effect is that an unparseable
                     // receive date throws, and the whole bind then ends in the catch.
-                    Convert.ToDateTime((object)ep.NgayNhanHSo, dtfi);
+                    Convert.ToDateTime(ep.NgayNhanHSo, dtfi);
                 }
                 dgvsHoSo.AutoGenerateColumns = false;
                 if (bindData.Count == 0)
