@@ -563,20 +563,20 @@ namespace NORLELIO.GPLX.CSDT.PM4.Vpdk
                     if (!string.IsNullOrEmpty(txtMaDK.Text) && !string.IsNullOrEmpty(txtSoHS.Text))
                     {
 
-                        var NguoiLX_HoSoEntity1 = new NguoiLXHS_GiayToEntity
+                        var objGiayTo = new NguoiLXHS_GiayToEntity
                         {
                             MaDK = txtMaDK.Text.Trim(),
                             SoHoSo = txtSoHS.Text.Trim()
                         };
-                        NguoiLXHS_GiayToBO.DeleteRecord2(NguoiLX_HoSoEntity1);
+                        NguoiLXHS_GiayToBO.DeleteRecord2(objGiayTo);
 
 
-                        var NguoiLX_HoSoEntity = new NguoiLX_HoSoEntity
+                        var objHoSo = new NguoiLX_HoSoEntity
                         {
                             MaDK = txtMaDK.Text.Trim(),
                             SoHoSo = txtSoHS.Text.Trim()
                         };
-                        NguoiLX_HoSoBOBase.DeleteRecord(NguoiLX_HoSoEntity);
+                        NguoiLX_HoSoBOBase.DeleteRecord(objHoSo);
 
                         var objHocVien = new NguoiLXEntity();
                         objHocVien.MaDK = txtMaDK.Text.Trim();
