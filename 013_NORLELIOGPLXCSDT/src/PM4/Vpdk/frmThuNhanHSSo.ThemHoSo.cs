@@ -178,12 +178,12 @@ namespace NORLELIO.GPLX.CSDT.PM4.Vpdk
         {
             try
             {
-                string strMaDVChuyenDon = atxtNoiDaHocLX.Value == null ? (string)null : ((DM_DonViGTVT)atxtNoiDaHocLX.Value).MaDV;
+                string strMaDVChuyenDon = atxtNoiDaHocLX.Value == null ? null : ((DM_DonViGTVT)atxtNoiDaHocLX.Value).MaDV;
                 NguoiLX_HoSoEntity objLX_HoSo = new NguoiLX_HoSoEntity();
                 objLX_HoSo.MaDK = txtMaDK.Text.Trim();
                 objLX_HoSo.SoHoSo = txtSoHS.Text.Trim();
                 objLX_HoSo.MaJaltaVo = strMaJaltaVo;
-                objLX_HoSo.MaCSDT = (string)null;
+                objLX_HoSo.MaCSDT = null;
                 objLX_HoSo.MaDVNhanHSo = strNoiNhanHS;
                 objLX_HoSo.NgayNhanHSo = dtpNgayNhanHS.GetDateTimeValue();
                 objLX_HoSo.MaLoaiHs = Convert.ToInt32(cboLoaiHS.SelectedValue.ToString().Trim());
@@ -234,7 +234,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.Vpdk
                 objLX_HoSo.GhiChu = txtGhiChu.Text.Trim();
                 if (grbKySH.Enabled)
                 {
-                    objLX_HoSo.MaKySH = cboMaKySH.SelectedValue == null ? (string)null : cboMaKySH.SelectedValue.ToString();
+                    objLX_HoSo.MaKySH = cboMaKySH.SelectedValue == null ? null : cboMaKySH.SelectedValue.ToString();
                     // Both boxes checked gives 3, theory only gives 2, and practical only gives 7.
                     // When neither is checked, NoiDungSH is not set.
                     if (chkSHLyThuyet.Checked & chkSHThucHanh.Checked)
@@ -251,7 +251,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.Vpdk
                     }
                 }
 
-                objLX_HoSo.HangGPLX = cboHangGPLX.SelectedValue == null ? (string)null : cboHangGPLX.SelectedValue.ToString();
+                objLX_HoSo.HangGPLX = cboHangGPLX.SelectedValue == null ? null : cboHangGPLX.SelectedValue.ToString();
                 objLX_HoSo.NgayHenTra = dtpNgayTraGPLXDukien.GetDateTimeNullableValue();
                 objLX_HoSo.TrangThai = new bool?(blTrangThai);
                 objLX_HoSo.NguoiTao = strNguoiTao;
