@@ -282,8 +282,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER30
         /// </summary>
         private TracuuGplxSo.ObjTraCuuCapDoiSo[] TraCuuCapDoi(NguoiLX_GPLXEntity fillter)
         {
-            TracuuGplxSo.ObjTraCuuCapDoiSo[] objGplxs = new TracuuGplxSo.ObjTraCuuCapDoiSo[0];
-            return objGplxs;
+            return new TracuuGplxSo.ObjTraCuuCapDoiSo[0];
         }
 
         /// <summary>
@@ -320,8 +319,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER30
         /// </summary>
         private TraCuuGPLXTw.ObjTraCuuCapDoiTw[] TraCuuCapDoiTw(NguoiLX_GPLXEntity fillter)
         {
-            TraCuuGPLXTw.ObjTraCuuCapDoiTw[] objGplx = new TraCuuGPLXTw.ObjTraCuuCapDoiTw[0];
-            return objGplx;
+            return new TraCuuGPLXTw.ObjTraCuuCapDoiTw[0];
         }
         #endregion
 
