@@ -210,8 +210,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.Vpdk
                 {
                     // The last argument is the department code again, Base64-encoded by
                     // EncodeTo64.
-                    ObjKySatHachSo[] arrKySH = hServices.TraCuuKySatHachBySo(strMaJaltaVo, fillter.MaTTSH, fillter.MaKySH, COMMON.Utils.EncodeTo64(strMaJaltaVo));
-                    return arrKySH;
+                    return hServices.TraCuuKySatHachBySo(strMaJaltaVo, fillter.MaTTSH, fillter.MaKySH, COMMON.Utils.EncodeTo64(strMaJaltaVo));
                 }
                 else
                 {
