@@ -157,7 +157,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.Vpdk
                     return;
                 }
                 txtSoGPLXHCarr.Text = _lstGplxHienco[nIndex].SoGPLXHC;
-                cboHangGPLXHCarr.SelectedValue = (object)_lstGplxHienco[nIndex].HangGPLXHC == null ? string.Empty : _lstGplxHienco[nIndex].HangGPLXHC;
+                cboHangGPLXHCarr.SelectedValue = _lstGplxHienco[nIndex].HangGPLXHC == null ? string.Empty : _lstGplxHienco[nIndex].HangGPLXHC;
                 DM_DonViGTVTEntity objDonViGTVTEntity = new DM_DonViGTVTEntity();
                 objDonViGTVTEntity.MaDV = _lstGplxHienco[nIndex].MaDonViCapGPLXHC;
                 // "TRONG" and a single space both mean no issuing unit; the unit text is cleared
@@ -199,7 +199,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.Vpdk
                 }
                 else
                 {
-                    cboNoiCapGPLXHCarr.SelectedValue = (object)_lstGplxHienco[nIndex].NoiCapGPLXHC == null ? string.Empty : _lstGplxHienco[nIndex].NoiCapGPLXHC;
+                    cboNoiCapGPLXHCarr.SelectedValue = _lstGplxHienco[nIndex].NoiCapGPLXHC == null ? string.Empty : _lstGplxHienco[nIndex].NoiCapGPLXHC;
                 }
                 // .Value throws when NgayCap is null; the outer catch then leaves the later fields
                 // unset.
