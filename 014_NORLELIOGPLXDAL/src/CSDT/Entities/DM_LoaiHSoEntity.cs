@@ -9,7 +9,7 @@ namespace NORLELIO.GPLX.DAL.CSDT.Entities
     public partial class DM_LoaiHSoEntity
     {
 
-        // The columns are the mapped members of the LINQ base class (see DM_LoaiHSoEntity.2.cs).
+        // The columns are the mapped members of the LINQ base class (see DM_LoaiHSoEntity.TenCot.cs).
 
         #region Constructors
 
