@@ -9,7 +9,7 @@ namespace NORLELIO.GPLX.DAL.CSDT.Entities
     public partial class DM_LyDoTCBC2Entity
     {
 
-        // The columns are the mapped members of the LINQ base class (see DM_LyDoTCBC2Entity.2.cs).
+        // The columns are the mapped members of the LINQ base class (see DM_LyDoTCBC2Entity.TenCot.cs).
 
         #region Constructors
 
