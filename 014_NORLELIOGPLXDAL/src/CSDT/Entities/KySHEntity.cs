@@ -9,7 +9,7 @@ namespace NORLELIO.GPLX.DAL.CSDT.Entities
     public partial class KySHEntity
     {
 
-        // The columns are the mapped members of the LINQ base class (see KySHEntity.2.cs).
+        // The columns are the mapped members of the LINQ base class (see KySHEntity.TenCot.cs).
 
         #region Constructors
 
