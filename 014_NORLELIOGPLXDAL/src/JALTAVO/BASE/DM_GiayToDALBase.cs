@@ -71,7 +71,7 @@ namespace NORLELIO.GPLX.DAL.JALTAVO.BASE
 		{
 			try
 			{
-				ctx.usp_DM_GiayTo_Insert((int?)obj.MaGT,(string)obj.TenGT,(string)obj.SoVBPL,(string)obj.GhiChu,(bool?)obj.TrangThai,(string)obj.NguoiTao,(string)obj.NguoiSua,(DateTime?)obj.NgayTao,(DateTime?)obj.NgaySua);
+				ctx.usp_DM_GiayTo_Insert((int?)obj.MaGT,obj.TenGT,obj.SoVBPL,obj.GhiChu,obj.TrangThai,obj.NguoiTao,obj.NguoiSua,obj.NgayTao,obj.NgaySua);
 				ctx.SubmitChanges();
 				
 				return true;
@@ -86,7 +86,7 @@ namespace NORLELIO.GPLX.DAL.JALTAVO.BASE
 		{
 			try
 			{
-				ctx.usp_DM_GiayTo_Update((int?)obj.MaGT,(string)obj.TenGT,(string)obj.SoVBPL,(string)obj.GhiChu,(bool?)obj.TrangThai,(string)obj.NguoiTao,(string)obj.NguoiSua,(DateTime?)obj.NgayTao,(DateTime?)obj.NgaySua);
+				ctx.usp_DM_GiayTo_Update((int?)obj.MaGT,obj.TenGT,obj.SoVBPL,obj.GhiChu,obj.TrangThai,obj.NguoiTao,obj.NguoiSua,obj.NgayTao,obj.NgaySua);
 				ctx.SubmitChanges();
 				return true;
 			}
