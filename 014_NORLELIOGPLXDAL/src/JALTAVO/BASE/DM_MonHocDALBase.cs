@@ -29,7 +29,7 @@ namespace NORLELIO.GPLX.DAL.JALTAVO.BASE
             {
                 // Every field, including the audit names and dates, is passed straight through;
                 // this method fills in no creator or timestamp itself.
-                ctx.usp_DM_MonHoc_Insert((int?)obj.MaMH, (string)obj.TenMH, (string)obj.VPPL, (string)obj.GhiChu, (bool?)obj.TrangThai, (string)obj.NguoiTao, (string)obj.NguoiSua, (DateTime?)obj.NgayTao, (DateTime?)obj.NgaySua);
+                ctx.usp_DM_MonHoc_Insert((int?)obj.MaMH, obj.TenMH, obj.VPPL, obj.GhiChu, obj.TrangThai, obj.NguoiTao, obj.NguoiSua, obj.NgayTao, obj.NgaySua);
                 ctx.SubmitChanges();
                 return true;
             }
@@ -45,7 +45,7 @@ namespace NORLELIO.GPLX.DAL.JALTAVO.BASE
             {
                 // The update sends the creation fields too, so a caller that leaves NguoiTao or
                 // NgayTao unset passes nulls for them to the procedure.
-                ctx.usp_DM_MonHoc_Update((int?)obj.MaMH, (string)obj.TenMH, (string)obj.VPPL, (string)obj.GhiChu, (bool?)obj.TrangThai, (string)obj.NguoiTao, (string)obj.NguoiSua, (DateTime?)obj.NgayTao, (DateTime?)obj.NgaySua);
+                ctx.usp_DM_MonHoc_Update((int?)obj.MaMH, obj.TenMH, obj.VPPL, obj.GhiChu, obj.TrangThai, obj.NguoiTao, obj.NguoiSua, obj.NgayTao, obj.NgaySua);
                 ctx.SubmitChanges();
                 return true;
             }
