@@ -37,7 +37,7 @@ namespace NORLELIO.GPLX.DAL.JALTAVO.BASE
             {
                 // The stored procedure runs as soon as it is called; SubmitChanges afterwards only
                 // flushes tracked entity changes, which this class never makes.
-                ctx.usp_InTinhHinhGPLX_Insert((int?)obj.IDTinhHinhIn, (string)obj.ma, (DateTime?)obj.NgayIn, (bool?)obj.TrangThai);
+                ctx.usp_InTinhHinhGPLX_Insert((int?)obj.IDTinhHinhIn, obj.ma, obj.NgayIn, obj.TrangThai);
                 ctx.SubmitChanges();
                 return true;
             }
@@ -53,7 +53,7 @@ namespace NORLELIO.GPLX.DAL.JALTAVO.BASE
         {
             try
             {
-                ctx.usp_InTinhHinhGPLX_Update((int?)obj.IDTinhHinhIn, (string)obj.ma, (DateTime?)obj.NgayIn, (bool?)obj.TrangThai);
+                ctx.usp_InTinhHinhGPLX_Update((int?)obj.IDTinhHinhIn, obj.ma, obj.NgayIn, obj.TrangThai);
                 ctx.SubmitChanges();
                 return true;
             }
