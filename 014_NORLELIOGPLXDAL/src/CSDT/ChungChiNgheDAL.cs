@@ -67,8 +67,7 @@ namespace NORLELIO.GPLX.DAL.CSDT
             {
                 // An empty object with every field at its default value. Callers cannot tell "not
                 // found" from "query failed".
-                usp_NguoiLX_HoSo_CCNgheResult objNew = new usp_NguoiLX_HoSo_CCNgheResult();
-                return objNew;
+                return new usp_NguoiLX_HoSo_CCNgheResult();
             }
         }
         public bool UpdateCCN(ChungChiNgheEntity obj)
