@@ -41,8 +41,7 @@ namespace NORLELIO.GPLX.DAL.CSDT
             {
                 // Results are materialised with ToList so the list stays usable after the query
                 // reader closes.
-                var list = ctx.usp_KySH_SearchMaKySH(NgayNhanHS).Select(SearchMaKySHSelector).ToList();
-                return list;
+                return ctx.usp_KySH_SearchMaKySH(NgayNhanHS).Select(SearchMaKySHSelector).ToList();
             }
             catch (Exception ex)
             {
