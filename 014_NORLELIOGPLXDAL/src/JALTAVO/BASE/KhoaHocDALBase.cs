@@ -191,9 +191,7 @@ public class KhoaHocDALBase
 		{
 			// First throws InvalidOperationException when no course matches MaKH; callers must
 			// handle that rather than expect null.
-			var list = ctx.usp_KhoaHoc_Select(obj.MaKH).Select(SelectByIdSelector).First();
-
-			return list;
+			return ctx.usp_KhoaHoc_Select(obj.MaKH).Select(SelectByIdSelector).First();
 		}
 		catch(Exception ex) 
 		{
