@@ -77,8 +77,7 @@ namespace NORLELIO.GPLX.DAL.JALTAVO.BASE
                               GhiChu = e.GhiChu
                           };
                 // First throws when MaLichHoc matches nothing; SelectById never returns null.
-                var objRes = lst.First();
-                return objRes;
+                return lst.First();
             }
             catch (Exception ex) { throw ex; }
         }
@@ -102,8 +101,7 @@ namespace NORLELIO.GPLX.DAL.JALTAVO.BASE
                               GhiChu = e.GhiChu
                           };
                 // Materialises the single-pass result; an empty timetable gives an empty list.
-                var objRes = lst.ToList();
-                return objRes;
+                return lst.ToList();
             }
             catch (Exception ex) { throw ex; }
         }
