@@ -78,8 +78,7 @@ namespace NORLELIO.GPLX.DAL.JALTAVO.BASE
                               TrangThai = e.TrangThai
                           };
                 // FirstOrDefault returns null when no row matches.
-                var objRes = lst.FirstOrDefault();
-                return objRes;
+                return lst.FirstOrDefault();
             }
             catch (Exception ex) { throw ex; }
         }
@@ -98,8 +97,7 @@ namespace NORLELIO.GPLX.DAL.JALTAVO.BASE
                               TenGT = e.TenGT,
                               TrangThai = e.TrangThai
                           };
-                var objRes = lst.ToList();
-                return objRes;
+                return lst.ToList();
             }
             catch (Exception ex) { throw ex; }
         }
