@@ -368,8 +368,7 @@ namespace NORLELIO.GPLX.DAL.JALTAVO
         {
             try
             {
-                int value = (nullable_value == null) ? 0 : (int)nullable_value;
-                return value;
+                return (nullable_value == null) ? 0 : (int)nullable_value;
             }
             catch
             {
