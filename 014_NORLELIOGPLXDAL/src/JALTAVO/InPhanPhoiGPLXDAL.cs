@@ -81,8 +81,7 @@ namespace NORLELIO.GPLX.DAL.JALTAVO
             {
                 // A new context per call keeps this static method apart from any instance state.
                 var lst = new GPLX_JALTAVODataContext(NORLELIO.GPLX.QTHT.Common.GetConnectionString()).usp_InPhanPhoiGPLX_Select(MaPhanPhoi);
-                var io = (from d in lst select d).ToList();
-                return io;
+                return (from d in lst select d).ToList();
             }
             catch (Exception ex)
             {
@@ -100,8 +99,7 @@ namespace NORLELIO.GPLX.DAL.JALTAVO
             try
             {
                 var lst = new GPLX_JALTAVODataContext(NORLELIO.GPLX.QTHT.Common.GetConnectionString()).usp_In_GetDanhSach_Data(MaDS);
-                var io = (from d in lst select d).ToList();
-                return io;
+                return (from d in lst select d).ToList();
             }
             catch (Exception ex)
             {
