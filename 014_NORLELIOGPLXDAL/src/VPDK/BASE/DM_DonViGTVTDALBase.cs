@@ -111,8 +111,7 @@ namespace NORLELIO.GPLX.DAL.VPDK.BASE
                           };
                 // The procedure result can be enumerated only once; this call consumes it, so lst
                 // must not be enumerated again.
-                var objRes = lst.FirstOrDefault();
-                return objRes;
+                return lst.FirstOrDefault();
             }
             catch (Exception ex) { throw ex; }
         }
@@ -148,8 +147,7 @@ namespace NORLELIO.GPLX.DAL.VPDK.BASE
                           };
                 // ToList materialises the single-pass procedure result so the caller gets a list
                 // it can enumerate many times; an empty result gives an empty list.
-                var objRes = lst.ToList();
-                return objRes;
+                return lst.ToList();
             }
             catch (Exception ex) { throw ex; }
         }
