@@ -41,8 +41,8 @@ namespace NORLELIO.GPLX.DAL.JALTAVO
                 // Arguments are passed by position and must follow the stored procedure's
                 // parameter order. inf must not be null, because its fields are read before the
                 // call.
-                ISingleResult<usp_NguoiLX_GPLX_SelectDanhSachGPLXResult> temp = ctx.usp_NguoiLX_GPLX_SelectDanhSachGPLX(inf.SoGPLX, inf.HangGPLX, inf.HoVaTen, inf.NoiCT, inf.NgaySinh, inf.MaQuocTich, dtNgayHHGPLXTu, dtNgayHHGPLXDen, strMaTP, inf.NoiCT_MaDVQL, inf.NoiCT_MaDVHC, intNamCapGPLX);
-                var temp1 = from e in temp
+                ISingleResult<usp_NguoiLX_GPLX_SelectDanhSachGPLXResult> result = ctx.usp_NguoiLX_GPLX_SelectDanhSachGPLX(inf.SoGPLX, inf.HangGPLX, inf.HoVaTen, inf.NoiCT, inf.NgaySinh, inf.MaQuocTich, dtNgayHHGPLXTu, dtNgayHHGPLXDen, strMaTP, inf.NoiCT_MaDVQL, inf.NoiCT_MaDVHC, intNamCapGPLX);
+                var query = from e in result
                             select new NguoiLX_GPLXEntity()
                             {
                                 SoGPLX = e.SoGPLX,
@@ -92,7 +92,7 @@ namespace NORLELIO.GPLX.DAL.JALTAVO
                             };
                 // ToList runs the mapping once. A single result from a procedure cannot be
                 // enumerated a second time.
-                return (temp1).ToList();
+                return (query).ToList();
             }
             catch (Exception ex) { throw ex; }
         }
@@ -107,8 +107,8 @@ namespace NORLELIO.GPLX.DAL.JALTAVO
             {
                 // The lookup key is the pair SoGPLX and HangGPLX. The same number under another
                 // class is a different licence.
-                ISingleResult<usp_NguoiLX_GPLX_SelectThongTinChiTietGPLXResult> temp = ctx.usp_NguoiLX_GPLX_SelectThongTinChiTietGPLX(inf.SoGPLX, inf.HangGPLX);
-                var temp1 = from e in temp
+                ISingleResult<usp_NguoiLX_GPLX_SelectThongTinChiTietGPLXResult> result = ctx.usp_NguoiLX_GPLX_SelectThongTinChiTietGPLX(inf.SoGPLX, inf.HangGPLX);
+                var query = from e in result
                             select new NguoiLX_GPLXEntity()
                             {
                                 SoGPLX = e.SoGPLX,
@@ -156,7 +156,7 @@ namespace NORLELIO.GPLX.DAL.JALTAVO
                             };
                 // Returns null when no licence matches. If more than one row comes back, only the
                 // first is used.
-                return temp1.FirstOrDefault();
+                return query.FirstOrDefault();
             }
             catch (Exception ex) { throw ex; }
         }
@@ -170,10 +170,10 @@ namespace NORLELIO.GPLX.DAL.JALTAVO
             try
             {
                 // Rows are returned in the generated result type with no mapping to an entity.
-                ISingleResult<usp_GPLX_SyncDataPrintToTWResult> temp = ctx.usp_GPLX_SyncDataPrintToTW();
-                var temp1 = from e in temp
+                ISingleResult<usp_GPLX_SyncDataPrintToTWResult> result = ctx.usp_GPLX_SyncDataPrintToTW();
+                var query = from e in result
                             select e;
-                return (temp1).ToList();
+                return (query).ToList();
             }
             catch (Exception ex) { throw ex; }
         }
@@ -188,10 +188,10 @@ namespace NORLELIO.GPLX.DAL.JALTAVO
             {
                 // maDK is passed straight to the procedure. An empty list means no print rows for
                 // that registration code.
-                ISingleResult<usp_GPLX_SyncDataPrintToTW_SelectedResult> temp = ctx.usp_GPLX_SyncDataPrintToTW_Selected(maDK);
-                var temp1 = from e in temp
+                ISingleResult<usp_GPLX_SyncDataPrintToTW_SelectedResult> result = ctx.usp_GPLX_SyncDataPrintToTW_Selected(maDK);
+                var query = from e in result
                             select e;
-                return (temp1).ToList();
+                return (query).ToList();
             }
             catch (Exception ex) { throw ex; }
         }
