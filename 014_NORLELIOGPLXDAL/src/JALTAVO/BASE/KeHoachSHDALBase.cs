@@ -95,8 +95,8 @@ namespace NORLELIO.GPLX.DAL.JALTAVO.BASE
         {
             try
             {
-                ISingleResult<usp_KeHoachSH_SelectResult> temp = ctx.usp_KeHoachSH_Select(obj.MaKHSH);
-                var temp1 = from e in temp
+                ISingleResult<usp_KeHoachSH_SelectResult> result = ctx.usp_KeHoachSH_Select(obj.MaKHSH);
+                var query = from e in result
                             select new KeHoachSHEntity()
                             {
                                 MaKHSH = e.MaKHSH,
@@ -117,7 +117,7 @@ namespace NORLELIO.GPLX.DAL.JALTAVO.BASE
                             };
                 // First throws InvalidOperationException when no schedule has this MaKHSH. If
                 // several rows return, only the first is kept.
-                return temp1.First();
+                return query.First();
             }
             catch (Exception ex) { throw ex; }
         }
@@ -130,8 +130,8 @@ namespace NORLELIO.GPLX.DAL.JALTAVO.BASE
         {
             try
             {
-                ISingleResult<usp_KeHoachSH_SelectAllResult> temp = ctx.usp_KeHoachSH_SelectAll();
-                var temp1 = from e in temp
+                ISingleResult<usp_KeHoachSH_SelectAllResult> result = ctx.usp_KeHoachSH_SelectAll();
+                var query = from e in result
                             select new KeHoachSHEntity()
                             {
                                 MaKHSH = e.MaKHSH,
@@ -151,7 +151,7 @@ namespace NORLELIO.GPLX.DAL.JALTAVO.BASE
                                 ToTruongToSH = e.ToTruongToSH
                             };
                 // Returns an empty list, not null, when there are no schedules.
-                return (temp1).ToList();
+                return (query).ToList();
             }
             catch (Exception ex) { throw ex; }
         }
