@@ -70,13 +70,13 @@ namespace NORLELIO.GPLX.DAL.JALTAVO.BASE
 
         public InDanhSachGPLXChildEntity SelectById(InDanhSachGPLXChildEntity obj)
         {
-            InDanhSachGPLXChildEntity temp;
+            InDanhSachGPLXChildEntity objRes;
             try
             {
                 // The procedure result can be enumerated only once; res is consumed by the single
                 // First call below.
-                var temps = ctx.usp_InDanhSachGPLXChild_Select(obj.ID);
-                var res = temps.Select(e => new InDanhSachGPLXChildEntity
+                var result = ctx.usp_InDanhSachGPLXChild_Select(obj.ID);
+                var res = result.Select(e => new InDanhSachGPLXChildEntity
                 {
 
                     ID = e.ID,
@@ -90,14 +90,14 @@ namespace NORLELIO.GPLX.DAL.JALTAVO.BASE
 
                 // First throws InvalidOperationException when the procedure returns no row, so a
                 // missing ID surfaces as an exception, never as null.
-                temp = res.First();
+                objRes = res.First();
 
             }
             catch (Exception ex)
             {
                 throw ex;
             }
-            return temp;
+            return objRes;
         }
 
         public IList<InDanhSachGPLXChildEntity> SelectAll()
@@ -105,9 +105,9 @@ namespace NORLELIO.GPLX.DAL.JALTAVO.BASE
             IList<InDanhSachGPLXChildEntity> lst;
             try
             {
-                var temps = ctx.usp_InDanhSachGPLXChild_SelectAll();
+                var result = ctx.usp_InDanhSachGPLXChild_SelectAll();
 
-                var res = temps.Select(e => new InDanhSachGPLXChildEntity
+                var res = result.Select(e => new InDanhSachGPLXChildEntity
                 {
 
                     ID = e.ID,
