@@ -49,12 +49,12 @@ namespace NORLELIO.GPLX.DAL.JALTAVO
             GPLX_JALTAVODataContext dtContext = new GPLX_JALTAVODataContext(QTHT.Common.GetConnectionString());
             // SingleOrDefault throws when more than one row matches, and returns null when none
             // does.
-            InThamSoMauGPLX temp = dtContext.InThamSoMauGPLXes.SingleOrDefault(c => c.MaThamSo == MaThamSo);
+            InThamSoMauGPLX objThamSo = dtContext.InThamSoMauGPLXes.SingleOrDefault(c => c.MaThamSo == MaThamSo);
             try
             {
-                // When no row matched, temp is null and DeleteOnSubmit throws, so a missing key
+                // When no row matched, objThamSo is null and DeleteOnSubmit throws, so a missing key
                 // ends in an exception rather than a silent no-op.
-                dtContext.InThamSoMauGPLXes.DeleteOnSubmit(temp);
+                dtContext.InThamSoMauGPLXes.DeleteOnSubmit(objThamSo);
                 dtContext.SubmitChanges();
             }
             catch (Exception eCat)
@@ -128,29 +128,29 @@ namespace NORLELIO.GPLX.DAL.JALTAVO
             GPLX_JALTAVODataContext dtContext = new GPLX_JALTAVODataContext(QTHT.Common.GetConnectionString());
             Table<InThamSoMauGPLX> objTable = dtContext.GetTable<InThamSoMauGPLX>();
             // When no row has this key, nothing is updated and no error is raised.
-            InThamSoMauGPLX temp = objTable.SingleOrDefault(c => c.MaThamSo == sMaThamSo);
-            if (temp != null)
+            InThamSoMauGPLX objThamSo = objTable.SingleOrDefault(c => c.MaThamSo == sMaThamSo);
+            if (objThamSo != null)
             {
                 try
                 {
-                    temp.TenThamSo = sTenThamSo;
-                    temp.FontChu = sFontChu;
-                    temp.KieuChu = sKieuChu;
-                    temp.KieuVe = sKieuVe;
-                    temp.LoaiMauChu = sMauChu;
-                    temp.ViTri = sViTri;
-                    temp.CoChu = iCoChu;
-                    temp.NguoiTao = sNguoiTao;
-                    temp.NguoiSua = sNguoiSua;
+                    objThamSo.TenThamSo = sTenThamSo;
+                    objThamSo.FontChu = sFontChu;
+                    objThamSo.KieuChu = sKieuChu;
+                    objThamSo.KieuVe = sKieuVe;
+                    objThamSo.LoaiMauChu = sMauChu;
+                    objThamSo.ViTri = sViTri;
+                    objThamSo.CoChu = iCoChu;
+                    objThamSo.NguoiTao = sNguoiTao;
+                    objThamSo.NguoiSua = sNguoiSua;
                     // Convert.ToDateTime parses with the current culture; an unparsable string
                     // throws FormatException, and a null gives DateTime.MinValue, which SQL Server
                     // datetime rejects.
-                    temp.NgayTao = Convert.ToDateTime(sNgayTao);
-                    temp.NgaySua = Convert.ToDateTime(sNgaySua);
-                    temp.DiemBatDau = sDiemBatDau;
-                    temp.UseFlag = iUseFlag;
-                    temp.GhiChu = sGhichu;
-                    temp.MaMau = sMaMau;
+                    objThamSo.NgayTao = Convert.ToDateTime(sNgayTao);
+                    objThamSo.NgaySua = Convert.ToDateTime(sNgaySua);
+                    objThamSo.DiemBatDau = sDiemBatDau;
+                    objThamSo.UseFlag = iUseFlag;
+                    objThamSo.GhiChu = sGhichu;
+                    objThamSo.MaMau = sMaMau;
                     // MaMau is set from sMaMau, so a parameter's template can be
                     // changed here.
                     dtContext.SubmitChanges();
