@@ -18,9 +18,7 @@ namespace NORLELIO.GPLX.TTSH.BO.BASE
             try
             {
                 DM_HangGPLXDAL dao = new DM_HangGPLXDAL();
-                bool objReturn = dao.InsertRecord(obj);
-            
-                return objReturn;
+                return dao.InsertRecord(obj);
             }
             catch (Exception ex)
             {
@@ -36,9 +34,7 @@ namespace NORLELIO.GPLX.TTSH.BO.BASE
             try
             {
                  DM_HangGPLXDAL dao = new DM_HangGPLXDAL();
-                bool objReturn = dao.UpdateRecord(obj);
-            
-                return objReturn;
+                return dao.UpdateRecord(obj);
            }
             catch (Exception ex)
             {
@@ -52,9 +48,7 @@ namespace NORLELIO.GPLX.TTSH.BO.BASE
             try
             {
                  DM_HangGPLXDAL dao = new DM_HangGPLXDAL();
-                bool objReturn = dao.DeleteRecord(obj);
-        
-                return objReturn;
+                return dao.DeleteRecord(obj);
           }
             catch (Exception ex)
             {
@@ -68,9 +62,7 @@ namespace NORLELIO.GPLX.TTSH.BO.BASE
             try
             {
                 DM_HangGPLXDAL dao = new DM_HangGPLXDAL();
-                DM_HangGPLXEntity objReturn = dao.SelectById(obj);
-    
-                return objReturn;
+                return dao.SelectById(obj);
             }
             catch (Exception ex)
             {
