@@ -101,8 +101,7 @@ namespace NORLELIO.GPLX.TTSH.DAL.BASE
 								MaDV = e.MaDV
 						};
                 // First throws InvalidOperationException when no row matches.
-                DM_DVHCEntity result = q.First();
-				return result;
+                return q.First();
 				
 			}
 			catch(Exception e)
@@ -132,8 +131,7 @@ namespace NORLELIO.GPLX.TTSH.DAL.BASE
 								NgaySua = e.NgaySua,
 								MaDV = e.MaDV
 						};
-                IList<DM_DVHCEntity> result = q.ToList<DM_DVHCEntity>();
-				return result;
+                return q.ToList<DM_DVHCEntity>();
 				
 			}
 			catch(Exception e)
