@@ -117,8 +117,7 @@ namespace NORLELIO.GPLX.TTSH.DAL.BASE
 						};
                 // First throws InvalidOperationException when no row matches; it is rethrown to
                 // the caller.
-                DM_DonViGTVTEntity result = q.First();
-				return result;
+                return q.First();
 				
 			}
 			catch(Exception e)
@@ -155,8 +154,7 @@ namespace NORLELIO.GPLX.TTSH.DAL.BASE
 						};
                 // ToList runs the procedure once and copies the rows, so the list outlives the
                 // result reader.
-                IList<DM_DonViGTVTEntity> result = q.ToList<DM_DonViGTVTEntity>();
-				return result;
+                return q.ToList<DM_DonViGTVTEntity>();
 				
 			}
 			catch(Exception e)
