@@ -97,8 +97,7 @@ namespace NORLELIO.GPLX.TTSH.DAL.BASE
 								NgaySua = e.NgaySua
 						};
                 // First throws InvalidOperationException when no row matches.
-                DM_HangGPLXEntity result = q.First();
-				return result;
+                return q.First();
 				
 			}
 			catch(Exception e)
@@ -128,8 +127,7 @@ namespace NORLELIO.GPLX.TTSH.DAL.BASE
 						};
                 // Materialised at once so the caller can enumerate the list after the reader
                 // closes.
-                IList<DM_HangGPLXEntity> result = q.ToList<DM_HangGPLXEntity>();
-				return result;
+                return q.ToList<DM_HangGPLXEntity>();
 				
 			}
 			catch(Exception e)
