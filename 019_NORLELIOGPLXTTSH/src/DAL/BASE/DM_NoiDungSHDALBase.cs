@@ -94,8 +94,7 @@ namespace NORLELIO.GPLX.TTSH.DAL.BASE
 								NgaySua = e.NgaySua
 						};
                 // First throws InvalidOperationException when no row matches.
-                DM_NoiDungSHEntity result = q.First();
-				return result;
+                return q.First();
 				
 			}
 			catch(Exception e)
@@ -122,8 +121,7 @@ namespace NORLELIO.GPLX.TTSH.DAL.BASE
 						};
                 // Materialised at once so the caller can enumerate the list after the reader
                 // closes.
-                IList<DM_NoiDungSHEntity> result = q.ToList<DM_NoiDungSHEntity>();
-				return result;
+                return q.ToList<DM_NoiDungSHEntity>();
 				
 			}
 			catch(Exception e)
