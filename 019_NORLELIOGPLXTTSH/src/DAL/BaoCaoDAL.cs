@@ -73,7 +73,7 @@ namespace NORLELIO.GPLX.TTSH.DAL
                 });
                 // ToList forces the procedure to run here, inside the try, rather than when the
                 // caller enumerates.
-                return items.ToList() as IList<KySHEntity>;
+                return items.ToList();
             }
             catch (Exception ex)
             {
@@ -100,7 +100,7 @@ namespace NORLELIO.GPLX.TTSH.DAL
                     HangGPLX=e.HangGPLX,
                     TongSoBanGhi = e.TotalRows
                 });
-                return items.ToList() as IList<KySHEntity>;
+                return items.ToList();
 
             }
             catch (Exception ex)
