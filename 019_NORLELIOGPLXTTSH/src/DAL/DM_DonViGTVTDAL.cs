@@ -65,7 +65,7 @@ namespace NORLELIO.GPLX.TTSH.DAL
 
                 // ToList makes the query run inside the try block. The result is a fresh list the
                 // caller may change.
-                return items.ToList() as IList<DM_DonViGTVTEntity>;
+                return items.ToList();
             }
             catch (Exception ex)
             {
@@ -105,7 +105,7 @@ namespace NORLELIO.GPLX.TTSH.DAL
 
                 });
 
-                return items.ToList() as IList<DM_DonViGTVTEntity>;
+                return items.ToList();
             }
             catch (Exception ex)
             {
