@@ -21,8 +21,7 @@ namespace NORLELIO.GPLX.BO.CSDT.BASE
         {
             try
             {
-                Boolean retu = new NORLELIO.GPLX.DAL.CSDT.KySHDAL().InsertRecord(obj);
-                return retu;
+                return new NORLELIO.GPLX.DAL.CSDT.KySHDAL().InsertRecord(obj);
             }
             catch (Exception ex)
             {
@@ -35,8 +34,7 @@ namespace NORLELIO.GPLX.BO.CSDT.BASE
         {
             try
             {
-                bool retu = new NORLELIO.GPLX.DAL.CSDT.KySHDAL().UpdateRecord(obj);
-                return retu;
+                return new NORLELIO.GPLX.DAL.CSDT.KySHDAL().UpdateRecord(obj);
             }
             catch (Exception ex)
             {
@@ -47,8 +45,7 @@ namespace NORLELIO.GPLX.BO.CSDT.BASE
         {
             try
             {
-                bool retu = new NORLELIO.GPLX.DAL.CSDT.KySHDAL().DeleteRecord(obj);
-                return retu;
+                return new NORLELIO.GPLX.DAL.CSDT.KySHDAL().DeleteRecord(obj);
             }
             catch (Exception ex)
             {
