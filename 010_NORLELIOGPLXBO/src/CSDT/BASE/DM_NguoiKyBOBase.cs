@@ -21,8 +21,7 @@ namespace NORLELIO.GPLX.BO.CSDT.BASE
         {
             try
             {
-                Boolean retu = new NORLELIO.GPLX.DAL.CSDT.DM_NguoiKyDAL().InsertRecord(obj);
-                return retu;
+                return new NORLELIO.GPLX.DAL.CSDT.DM_NguoiKyDAL().InsertRecord(obj);
             }
             catch (Exception ex)
             {
@@ -35,8 +34,7 @@ namespace NORLELIO.GPLX.BO.CSDT.BASE
         {
             try
             {
-                bool retu = new NORLELIO.GPLX.DAL.CSDT.DM_NguoiKyDAL().UpdateRecord(obj);
-                return retu;
+                return new NORLELIO.GPLX.DAL.CSDT.DM_NguoiKyDAL().UpdateRecord(obj);
             }
             catch (Exception ex)
             {
@@ -47,8 +45,7 @@ namespace NORLELIO.GPLX.BO.CSDT.BASE
         {
             try
             {
-                bool retu = new NORLELIO.GPLX.DAL.CSDT.DM_NguoiKyDAL().DeleteRecord(obj);
-                return retu;
+                return new NORLELIO.GPLX.DAL.CSDT.DM_NguoiKyDAL().DeleteRecord(obj);
             }
             catch (Exception ex)
             {
