@@ -14,8 +14,7 @@ namespace NORLELIO.GPLX.BO.VPDK
         {
             ReportDAL dal = new ReportDAL();
             GiayHenTraEntity domain = dal.getGiayHenTra(maDK);
-            GiayHenTraDTO dto = new GiayHenTraDTO(domain);
-            return dto;
+            return new GiayHenTraDTO(domain);
         }
     }
 }
