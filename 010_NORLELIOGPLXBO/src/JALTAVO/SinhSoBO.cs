@@ -195,9 +195,7 @@ namespace NORLELIO.GPLX.BO.JALTAVO
         {
             try
             {
-                IList<SoDep> ylSoDep = new List<SoDep>();
-
-                return ylSoDep;
+                return new List<SoDep>();
             }
             catch 
             {
