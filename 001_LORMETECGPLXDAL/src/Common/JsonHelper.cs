@@ -20,8 +20,7 @@ namespace LORMETEC.GPLX.DAL.Common
         {
             try
             {
-                T resultingMessage = JsonConvert.DeserializeObject<T>(jsonString);
-                return resultingMessage;
+                return JsonConvert.DeserializeObject<T>(jsonString);
             }
             catch
             {
