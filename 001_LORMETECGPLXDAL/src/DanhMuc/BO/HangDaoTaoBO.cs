@@ -39,8 +39,7 @@ namespace LORMETEC.GPLX.DAL.DanhMuc.BO
             try
             {
                 DanhMucDbDataClassesDataContext tDataContext = new DanhMucDbDataClassesDataContext(connectionString);
-                List<DM_HangDT> tListHangDT = tDataContext.DM_HangDTs.Select(e => e).ToList<DM_HangDT>();
-                return tListHangDT;
+                return tDataContext.DM_HangDTs.Select(e => e).ToList<DM_HangDT>();
             }
             catch
             {
@@ -54,8 +53,7 @@ namespace LORMETEC.GPLX.DAL.DanhMuc.BO
             {
                 DanhMucDbDataClassesDataContext tDataContext = new DanhMucDbDataClassesDataContext(connectionString);
                 // Returns null when no class has this code.
-                DM_HangDT tItem = tDataContext.DM_HangDTs.Where(e => e.MaHangDT.Equals(maHangDT)).FirstOrDefault();
-                return tItem;
+                return tDataContext.DM_HangDTs.Where(e => e.MaHangDT.Equals(maHangDT)).FirstOrDefault();
             }
             catch
             {
@@ -70,8 +68,7 @@ namespace LORMETEC.GPLX.DAL.DanhMuc.BO
                 DanhMucDbDataClassesDataContext tDataContext = new DanhMucDbDataClassesDataContext(connectionString);
                 // One licence class can map to several training classes, so this returns a list,
                 // which is empty when none match.
-                List<DM_HangDT> tListHangDT = tDataContext.DM_HangDTs.Where(e => e.HangGPLX.Equals(hangGplx)).ToList<DM_HangDT>();
-                return tListHangDT;
+                return tDataContext.DM_HangDTs.Where(e => e.HangGPLX.Equals(hangGplx)).ToList<DM_HangDT>();
             }
             catch
             {
