@@ -76,8 +76,7 @@ namespace LORMETEC.GPLX.DAL.Services
             var pc = new LormetecGplxDelReqService.GplxDeleteRequirement();
             pc.Url = url;
 
-            LormetecGplxDelReqService.GplxDeleteRequireResponseModel res = pc.GplxDeleteRequireResult(dto);
-            return res;
+            return pc.GplxDeleteRequireResult(dto);
         }
         #endregion GPLX_DeleteRequirement Transactions
 
