@@ -49,9 +49,7 @@ namespace com.pritavo.util.IO
 
 			serializer.Serialize(writer, ObjectGraph);
             memoryStream = (MemoryStream)writer.BaseStream;
-            byte[] results = memoryStream.ToArray();
-
-            return results;
+            return memoryStream.ToArray();
 		}
 
         /// <summary>
@@ -65,8 +63,7 @@ namespace com.pritavo.util.IO
         private static string convertUTF8ByteArrayToString(byte[] characters) 
         { 
             System.Text.UTF8Encoding encoding = new System.Text.UTF8Encoding(); 
-            string temp = encoding.GetString(characters); 
-            return temp; 
+            return encoding.GetString(characters); 
         }
 
 		/* 
