@@ -113,9 +113,7 @@ namespace com.pritavo.util.IO
 
                 // Unlike readTextFile, the line breaks are kept exactly as they appear in the
                 // file.
-                String contents = reader.ReadToEnd();
-
-                return contents;
+                return reader.ReadToEnd();
             }
             catch (Exception e)
             {
