@@ -38,9 +38,9 @@ namespace LORMETEC.GPLX.DAL.Services
             };
             dto.ChkSum = EncryptDecryptHelper.Encrypt(GET_Data2CheckSumForDelete(dto));
 
-            var service1 = AppConfigUtils.GetValue("LORMETEC_SERVICE");
-            var service2 = AppConfigUtils.GetValue("LORMETEC_SERVICE_DELETEGPLX");
-            string url = string.Format("{0}/{1}", service1, service2);
+            var serviceAddress = AppConfigUtils.GetValue("LORMETEC_SERVICE");
+            var servicePath = AppConfigUtils.GetValue("LORMETEC_SERVICE_DELETEGPLX");
+            string url = string.Format("{0}/{1}", serviceAddress, servicePath);
             var pc = new LormetecGplxDelReqService.GplxDeleteRequirement();
             pc.Url = url;
 
@@ -70,9 +70,9 @@ namespace LORMETEC.GPLX.DAL.Services
             };
             dto.ChkSum = EncryptDecryptHelper.Encrypt(GET_Data2CheckSumForDelete(dto));
 
-            var service1 = AppConfigUtils.GetValue("LORMETEC_SERVICE");
-            var service2 = AppConfigUtils.GetValue("LORMETEC_SERVICE_DELETEGPLX");
-            string url = string.Format("{0}/{1}", service1, service2);
+            var serviceAddress = AppConfigUtils.GetValue("LORMETEC_SERVICE");
+            var servicePath = AppConfigUtils.GetValue("LORMETEC_SERVICE_DELETEGPLX");
+            string url = string.Format("{0}/{1}", serviceAddress, servicePath);
             var pc = new LormetecGplxDelReqService.GplxDeleteRequirement();
             pc.Url = url;
 
