@@ -23,11 +23,11 @@ namespace LORMETEC.GPLX.DAL.Services
             string chkSum = string.Format("{0}{1}{2}", dto.Header.MaDonVi, dto.Header.MaYeuCau, dto.Header.NgayYeuCau);
             dto.Header.ChkSum = EncryptDecryptHelper.Encrypt(chkSum);
 
-            var service1 = AppConfigUtils.GetValue("LORMETEC_SERVICE");
-            var service2 = AppConfigUtils.GetValue("LORMETEC_SERVICE_SEARCHGPLX");
+            var serviceAddress = AppConfigUtils.GetValue("LORMETEC_SERVICE");
+            var servicePath = AppConfigUtils.GetValue("LORMETEC_SERVICE_SEARCHGPLX");
             // The endpoint is the base service address and the search path joined with a slash,
             // both read from config.
-            string url = string.Format("{0}/{1}", service1, service2);
+            string url = string.Format("{0}/{1}", serviceAddress, servicePath);
             var pc = new LormetecGplxSearchService.GplxdrvnSearchGplx();
             pc.Url = url;
             return pc.Search(dto);
