@@ -85,8 +85,7 @@ namespace Lormetec.Gplx.Dvcm4.BO
         {
             try
             {
-                var max = Convert.ToInt32(this.param.GetOneByPk("Lormetec_Dvcm4_KQSH_MaxRow"));
-                return max;
+                return Convert.ToInt32(this.param.GetOneByPk("Lormetec_Dvcm4_KQSH_MaxRow"));
             }
             catch
             {
