@@ -22,9 +22,8 @@ namespace LORMETEC.GPLX.DAL.DanhMuc.BO
                DanhMucDbDataClassesDataContext tDataContext = new DanhMucDbDataClassesDataContext(connectionString);
                DM_HangDT tHangDaoTao = tDataContext.DM_HangDTs.Where(e => e.MaHangDT.Equals(maHangDaoTao)).FirstOrDefault();
                // A missing class and a class with no stored duration both come back as 0.
-               int iThoiGianDaoTao = tHangDaoTao == null ? 0 : 
+               return tHangDaoTao == null ? 0 : 
                                      (tHangDaoTao.ThoiGianDaoTao == null ? 0 : tHangDaoTao.ThoiGianDaoTao.Value);
-               return iThoiGianDaoTao;
            }
            catch
            {
