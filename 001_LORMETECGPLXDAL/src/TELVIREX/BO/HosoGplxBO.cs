@@ -24,10 +24,9 @@ namespace LORMETEC.GPLX.DAL.TELVIREX.BO
             {
                 // The whole rule lives in the database function; the final "HangGplx" argument
                 // selects which field it returns.
-                string hangIn = dtbase.udf_BaBT_GplxInfoForPrint(maDk, gioiTinh, ngaySinh, maHtCap, soGplxDaco,
+                return dtbase.udf_BaBT_GplxInfoForPrint(maDk, gioiTinh, ngaySinh, maHtCap, soGplxDaco,
                                                                  hangGplxDaco, ngayTTGplxDaco, ngayCapGplxDaco,
                                                                  ngayHHGplxDaco, hangGplx, ngayTT, ngayCap, "HangGplx");
-                return hangIn;
             }
         }
 
