@@ -44,7 +44,7 @@ namespace LORMETEC.GPLX.DAL.TELVIREX.BO
             // A missing record maps to a null DTO, not to an empty one.
             if (domain == null) return null;
 
-            NguoiLxDto objDto = new NguoiLxDto()
+            return new NguoiLxDto()
             {
                 MaDK = domain.MaDK,
                 DonViNhanHSo = domain.DonViNhanHSo,
@@ -73,8 +73,6 @@ namespace LORMETEC.GPLX.DAL.TELVIREX.BO
                 SO_CMND_CU = domain.SO_CMND_CU,
                 MaDK2 = domain.MaDK2
             };
-
-            return objDto;
         }
     }
 }
