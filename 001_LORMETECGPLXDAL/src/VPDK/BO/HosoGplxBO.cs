@@ -537,7 +537,7 @@ namespace LORMETEC.GPLX.DAL.VPDK.BO
         /// </summary>
         private static NguoiLxGplxDaCoDto CreateGplxDaCoModelFromDomain(NguoiLX_GplxDaco domain)
         {
-            var model = new NguoiLxGplxDaCoDto()
+            return new NguoiLxGplxDaCoDto()
                         {
                             IDs = domain.IDs,
                             MaDK = domain.MaDK,
@@ -568,7 +568,6 @@ namespace LORMETEC.GPLX.DAL.VPDK.BO
                             NgayTao = domain.NgayTao.Value,
                             NguoiTao = domain.NguoiTao
                         };
-            return model;
         }
     }
 }
