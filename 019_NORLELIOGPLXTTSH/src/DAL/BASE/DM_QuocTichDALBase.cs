@@ -112,7 +112,7 @@ namespace NORLELIO.GPLX.TTSH.DAL.BASE
             try
             {
                 var cat = ctx.usp_DM_QuocTich_Select(obj.Ma);
-                DM_QuocTichEntity val = (from e in cat
+                return (from e in cat
                                        select new DM_QuocTichEntity
                                        {
                                            Ma = e.Ma,
@@ -125,8 +125,6 @@ namespace NORLELIO.GPLX.TTSH.DAL.BASE
                                            NgayTao = e.NgayTao,
                                            NgaySua = e.NgaySua
                                        }).First();
-
-                return val;
 
             }
             catch (Exception ex)
@@ -146,7 +144,7 @@ namespace NORLELIO.GPLX.TTSH.DAL.BASE
 
                 // ToList reads every row before returning, so the list stays usable after the
                 // result set is closed.
-                IList<DM_QuocTichEntity> lstItem = (from e in cat
+                return (from e in cat
                                                             select new DM_QuocTichEntity
                                                             {
                                                                 Ma = e.Ma,
@@ -159,8 +157,6 @@ namespace NORLELIO.GPLX.TTSH.DAL.BASE
                                                                 NgayTao = e.NgayTao,
                                                                 NgaySua = e.NgaySua
                                                             }).ToList();
-
-                return lstItem;
 
             }
             catch (Exception ex)
