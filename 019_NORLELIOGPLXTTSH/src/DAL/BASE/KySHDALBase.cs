@@ -112,7 +112,7 @@ namespace NORLELIO.GPLX.TTSH.DAL.BASE
             try
             {
                 var cat = ctx.usp_KySH_Select(obj.MaKySH);
-                KySHEntity val = (from e in cat
+                return (from e in cat
                                        select new KySHEntity
                                        {
                                            MaKySH = e.MaKySH,
@@ -157,8 +157,6 @@ namespace NORLELIO.GPLX.TTSH.DAL.BASE
                                            NgaySua = e.NgaySua
                                        }).FirstOrDefault();
 
-                return val;
-
             }
             catch (Exception ex)
             {
@@ -177,7 +175,7 @@ namespace NORLELIO.GPLX.TTSH.DAL.BASE
 
                 // ToList reads every row before returning, so the result outlives the procedure's
                 // result set.
-                IList<KySHEntity> lstItem = (from e in cat
+                return (from e in cat
                                                             select new KySHEntity
                                                             {
                                                                 MaKySH = e.MaKySH,
@@ -221,8 +219,6 @@ namespace NORLELIO.GPLX.TTSH.DAL.BASE
                                                                 NgayTao = e.NgayTao,
                                                                 NgaySua = e.NgaySua
                                                             }).ToList();
-
-                return lstItem;
 
             }
             catch (Exception ex)
