@@ -107,7 +107,7 @@ namespace NORLELIO.GPLX.TTSH.DAL.BASE
             try
             {
                 var cat = ctx.usp_KySH_BBTH_Select(obj.MaKySH, obj.HangGPLX, obj.NoiDungSH);
-                KySH_BBTHEntity val = (from e in cat
+                return (from e in cat
                                        select new KySH_BBTHEntity
                                        {
                                            MaKySH = e.MaKySH,
@@ -135,8 +135,6 @@ namespace NORLELIO.GPLX.TTSH.DAL.BASE
                                            NgaySua = e.NgaySua
                                        }).First();
 
-                return val;
-
             }
             catch (Exception ex)
             {
@@ -155,7 +153,7 @@ namespace NORLELIO.GPLX.TTSH.DAL.BASE
 
                 // ToList reads every row before returning, so the list stays usable after the
                 // result set is closed.
-                IList<KySH_BBTHEntity> lstItem = (from e in cat
+                return (from e in cat
                                                             select new KySH_BBTHEntity
                                                             {
                                                                 MaKySH = e.MaKySH,
@@ -182,8 +180,6 @@ namespace NORLELIO.GPLX.TTSH.DAL.BASE
                                                                 NgayTao = e.NgayTao,
                                                                 NgaySua = e.NgaySua
                                                             }).ToList();
-
-                return lstItem;
 
             }
             catch (Exception ex)
