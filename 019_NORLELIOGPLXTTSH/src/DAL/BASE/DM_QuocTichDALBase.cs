@@ -111,8 +111,8 @@ namespace NORLELIO.GPLX.TTSH.DAL.BASE
         {
             try
             {
-                var cat = ctx.usp_DM_QuocTich_Select(obj.Ma);
-                return (from e in cat
+                var primaryKeyResults = ctx.usp_DM_QuocTich_Select(obj.Ma);
+                return (from e in primaryKeyResults
                                        select new DM_QuocTichEntity
                                        {
                                            Ma = e.Ma,
@@ -140,11 +140,11 @@ namespace NORLELIO.GPLX.TTSH.DAL.BASE
         {
             try
             {
-                var cat = ctx.usp_DM_QuocTich_SelectAll();
+                var allResults = ctx.usp_DM_QuocTich_SelectAll();
 
                 // ToList reads every row before returning, so the list stays usable after the
                 // result set is closed.
-                return (from e in cat
+                return (from e in allResults
                                                             select new DM_QuocTichEntity
                                                             {
                                                                 Ma = e.Ma,
