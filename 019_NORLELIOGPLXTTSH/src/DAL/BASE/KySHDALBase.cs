@@ -111,8 +111,8 @@ namespace NORLELIO.GPLX.TTSH.DAL.BASE
         {
             try
             {
-                var cat = ctx.usp_KySH_Select(obj.MaKySH);
-                return (from e in cat
+                var primaryKeyResults = ctx.usp_KySH_Select(obj.MaKySH);
+                return (from e in primaryKeyResults
                                        select new KySHEntity
                                        {
                                            MaKySH = e.MaKySH,
@@ -171,11 +171,11 @@ namespace NORLELIO.GPLX.TTSH.DAL.BASE
         {
             try
             {
-                var cat = ctx.usp_KySH_SelectAll();
+                var allResults = ctx.usp_KySH_SelectAll();
 
                 // ToList reads every row before returning, so the result outlives the procedure's
                 // result set.
-                return (from e in cat
+                return (from e in allResults
                                                             select new KySHEntity
                                                             {
                                                                 MaKySH = e.MaKySH,
