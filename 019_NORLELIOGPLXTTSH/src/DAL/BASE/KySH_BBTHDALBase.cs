@@ -106,8 +106,8 @@ namespace NORLELIO.GPLX.TTSH.DAL.BASE
         {
             try
             {
-                var cat = ctx.usp_KySH_BBTH_Select(obj.MaKySH, obj.HangGPLX, obj.NoiDungSH);
-                return (from e in cat
+                var primaryKeyResults = ctx.usp_KySH_BBTH_Select(obj.MaKySH, obj.HangGPLX, obj.NoiDungSH);
+                return (from e in primaryKeyResults
                                        select new KySH_BBTHEntity
                                        {
                                            MaKySH = e.MaKySH,
@@ -149,11 +149,11 @@ namespace NORLELIO.GPLX.TTSH.DAL.BASE
         {
             try
             {
-                var cat = ctx.usp_KySH_BBTH_SelectAll();
+                var allResults = ctx.usp_KySH_BBTH_SelectAll();
 
                 // ToList reads every row before returning, so the list stays usable after the
                 // result set is closed.
-                return (from e in cat
+                return (from e in allResults
                                                             select new KySH_BBTHEntity
                                                             {
                                                                 MaKySH = e.MaKySH,
