@@ -14,7 +14,6 @@ using System.Security;
 using System.Security.Authentication;
 using System.Windows.Forms;
 using System.Xml.Serialization;
-using FreeImage = FreeImageAPI.FreeImageBitmapBase;
 
 namespace LORMETEC.GPLX.DAL.Common
 {
@@ -442,7 +441,7 @@ namespace LORMETEC.GPLX.DAL.Common
                     if (File.Exists(duongDanAnh))
                     {
                         MemoryStream ms = new MemoryStream(File.ReadAllBytes(duongDanAnh));
-                        picAnhChanDung.Image = FreeImage.FromStream(ms).ToBitmap();
+                        picAnhChanDung.Image = FreeImageBitmap.FromStream(ms).ToBitmap();
                         picAnhChanDung.SizeMode = PictureBoxSizeMode.Zoom;
                     }
                 }
