@@ -88,11 +88,10 @@ namespace LORMETEC.GPLX.DAL.DanhMuc.DAO
             }
             set
             {
-                char? nullable = this._UseFlag;
-                char? nullable2 = value;
+                char? oldValue = this._UseFlag;
                 // Counts as a change when the characters differ or only one side has a value, so
                 // null and '\0' differ while two nulls are equal.
-                if ((nullable.GetValueOrDefault() != nullable2.GetValueOrDefault()) || !(nullable.HasValue == nullable2.HasValue))
+                if ((oldValue.GetValueOrDefault() != value.GetValueOrDefault()) || !(oldValue.HasValue == value.HasValue))
                 {
                     this.SendPropertyChanging();
                     this._UseFlag = value;
