@@ -245,12 +245,11 @@ namespace NORLELIO.GPLX.TTSH.Entities
             }
             set
             {
-                System.Nullable<char> nullable = this._GioiTinh;
-                System.Nullable<char> nullable2 = value;
+                System.Nullable<char> oldValue = this._GioiTinh;
                 // Both halves of this test are needed. GetValueOrDefault alone treats null and
                 // '\0' as equal, so a change between them would be skipped. The HasValue check
                 // keeps null distinct from every value, which matches the lifted == on nullables.
-                if (((nullable.GetValueOrDefault() == nullable2.GetValueOrDefault()) && (nullable.HasValue == nullable2.HasValue)) != true)
+                if (((oldValue.GetValueOrDefault() == value.GetValueOrDefault()) && (oldValue.HasValue == value.HasValue)) != true)
                 {
                         this._GioiTinh = value;
                 }
@@ -351,12 +350,11 @@ namespace NORLELIO.GPLX.TTSH.Entities
             }
             set
             {
-                System.Nullable<bool> nullable = this._GiayCNSK;
-                System.Nullable<bool> nullable2 = value;
+                System.Nullable<bool> oldValue = this._GiayCNSK;
                 // This uses the same two-part test as GioiTinh. Without the HasValue check, false
                 // and null compare equal, so a move between "not returned" and false would never
                 // be stored.
-                if (((nullable.GetValueOrDefault() == nullable2.GetValueOrDefault()) && (nullable.HasValue == nullable2.HasValue)) != true)
+                if (((oldValue.GetValueOrDefault() == value.GetValueOrDefault()) && (oldValue.HasValue == value.HasValue)) != true)
                 {
                         this._GiayCNSK = value;
                 }
@@ -473,12 +471,11 @@ namespace NORLELIO.GPLX.TTSH.Entities
             }
             set
             {
-                System.Nullable<int> nullable = this._SoNamLX;
-                System.Nullable<int> nullable2 = value;
+                System.Nullable<int> oldValue = this._SoNamLX;
                 // With GetValueOrDefault alone, null and 0 would look equal. For example, setting
                 // null to 0 compares 0 with 0 but HasValue false with true, so the new value is
                 // assigned.
-                if (((nullable.GetValueOrDefault() == nullable2.GetValueOrDefault()) && (nullable.HasValue == nullable2.HasValue)) != true)
+                if (((oldValue.GetValueOrDefault() == value.GetValueOrDefault()) && (oldValue.HasValue == value.HasValue)) != true)
                 {
                         this._SoNamLX = value;
                 }
@@ -493,9 +490,8 @@ namespace NORLELIO.GPLX.TTSH.Entities
             }
             set
             {
-                System.Nullable<int> nullable = this._SoKmLX;
-                System.Nullable<int> nullable2 = value;
-                if (((nullable.GetValueOrDefault() == nullable2.GetValueOrDefault()) && (nullable.HasValue == nullable2.HasValue)) != true)
+                System.Nullable<int> oldValue = this._SoKmLX;
+                if (((oldValue.GetValueOrDefault() == value.GetValueOrDefault()) && (oldValue.HasValue == value.HasValue)) != true)
                 {
                         this._SoKmLX = value;
                 }
@@ -548,9 +544,8 @@ namespace NORLELIO.GPLX.TTSH.Entities
             }
             set
             {
-                System.Nullable<int> nullable = this._LyDoSH;
-                System.Nullable<int> nullable2 = value;
-                if (((nullable.GetValueOrDefault() == nullable2.GetValueOrDefault()) && (nullable.HasValue == nullable2.HasValue)) != true)
+                System.Nullable<int> oldValue = this._LyDoSH;
+                if (((oldValue.GetValueOrDefault() == value.GetValueOrDefault()) && (oldValue.HasValue == value.HasValue)) != true)
                 {
                         this._LyDoSH = value;
                 }
@@ -565,9 +560,8 @@ namespace NORLELIO.GPLX.TTSH.Entities
             }
             set
             {
-                System.Nullable<int> nullable = this._NoiDungSH;
-                System.Nullable<int> nullable2 = value;
-                if (((nullable.GetValueOrDefault() == nullable2.GetValueOrDefault()) && (nullable.HasValue == nullable2.HasValue)) != true)
+                System.Nullable<int> oldValue = this._NoiDungSH;
+                if (((oldValue.GetValueOrDefault() == value.GetValueOrDefault()) && (oldValue.HasValue == value.HasValue)) != true)
                 {
                         this._NoiDungSH = value;
                 }
@@ -620,11 +614,10 @@ namespace NORLELIO.GPLX.TTSH.Entities
             }
             set
             {
-                System.Nullable<int> nullable = this._KetQuaSHLT;
-                System.Nullable<int> nullable2 = value;
+                System.Nullable<int> oldValue = this._KetQuaSHLT;
                 // A score of 0 and a missing score must stay distinct here, as in SoNamLX.
                 // Reducing this test to GetValueOrDefault would lose that.
-                if (((nullable.GetValueOrDefault() == nullable2.GetValueOrDefault()) && (nullable.HasValue == nullable2.HasValue)) != true)
+                if (((oldValue.GetValueOrDefault() == value.GetValueOrDefault()) && (oldValue.HasValue == value.HasValue)) != true)
                 {
                         this._KetQuaSHLT = value;
                 }
@@ -654,9 +647,8 @@ namespace NORLELIO.GPLX.TTSH.Entities
             }
             set
             {
-                System.Nullable<int> nullable = this._KetQuaSHTH;
-                System.Nullable<int> nullable2 = value;
-                if (((nullable.GetValueOrDefault() == nullable2.GetValueOrDefault()) && (nullable.HasValue == nullable2.HasValue)) != true)
+                System.Nullable<int> oldValue = this._KetQuaSHTH;
+                if (((oldValue.GetValueOrDefault() == value.GetValueOrDefault()) && (oldValue.HasValue == value.HasValue)) != true)
                 {
                         this._KetQuaSHTH = value;
                 }
@@ -686,9 +678,8 @@ namespace NORLELIO.GPLX.TTSH.Entities
             }
             set
             {
-                System.Nullable<int> nullable = this._KetQuaSHD;
-                System.Nullable<int> nullable2 = value;
-                if (((nullable.GetValueOrDefault() == nullable2.GetValueOrDefault()) && (nullable.HasValue == nullable2.HasValue)) != true)
+                System.Nullable<int> oldValue = this._KetQuaSHD;
+                if (((oldValue.GetValueOrDefault() == value.GetValueOrDefault()) && (oldValue.HasValue == value.HasValue)) != true)
                 {
                         this._KetQuaSHD = value;
                 }
