@@ -264,19 +264,19 @@ namespace NORLELIO.GPLX.TTSH.TalvoVik
 				openFileDialog.InitialDirectory = "C:\\";
 				if (openFileDialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
 				{
-					string text = openFileDialog.FileName;
+					string strFileName = openFileDialog.FileName;
 					// The match is case-sensitive, so a file ending in ".ZIP" is not unpacked and
 					// goes straight to XML verification.
-					if (text.EndsWith(".zip"))
+					if (strFileName.EndsWith(".zip"))
 					{
 						// Unpacks beside the archive. The next line expects an XML file with the
 						// same name in that folder.
-						NORLELIO.GPLX.XML.DAL.ZIPUtils.UnZipFile(text, System.IO.Path.GetDirectoryName(text), string.Empty, false);
-						this.strPathImport = text.Replace(".zip", ".xml");
+						NORLELIO.GPLX.XML.DAL.ZIPUtils.UnZipFile(strFileName, System.IO.Path.GetDirectoryName(strFileName), string.Empty, false);
+						this.strPathImport = strFileName.Replace(".zip", ".xml");
 					}
 					else
 					{
-						this.strPathImport = text;
+						this.strPathImport = strFileName;
 					}
 					if (!NORLELIO.GPLX.XML.DAL.XMLUtils.VerifyXmlFile(this.strPathImport))
 					{
@@ -297,9 +297,9 @@ namespace NORLELIO.GPLX.TTSH.TalvoVik
 					}
 				}
 			}
-			catch (System.Exception errorMessage)
+			catch (System.Exception ex)
 			{
-				NORLELIO.GPLX.COMMON.Utils.ShowMessageBox(Utils.MessType.MsgError, errorMessage);
+				NORLELIO.GPLX.COMMON.Utils.ShowMessageBox(Utils.MessType.MsgError, ex);
 			}
 		}
 
@@ -308,11 +308,10 @@ namespace NORLELIO.GPLX.TTSH.TalvoVik
 			// Cleared before the insert runs, so it stays false afterwards whether the save
 			// succeeds or fails.
 			this.hasNewFile = false;
-			bool flag = false;
+			bool saved = false;
 			// Only the path is checked here. objKySH and lstNguoiLX hold whatever the most recent
 			// file that passed verification loaded.
-			string text = this.strPathImport;
-			if (text.Equals("") || text.Equals(null))
+			if (this.strPathImport.Equals("") || this.strPathImport.Equals(null))
 			{
 				NORLELIO.GPLX.COMMON.Utils.ShowMessageBox(Utils.MessType.MsgError, "Bạn phải chọn đường dẫn đến file xml!");
 			}
@@ -321,9 +320,9 @@ namespace NORLELIO.GPLX.TTSH.TalvoVik
 				try
 				{
 					NORLELIO.GPLX.TTSH.DAL.KySHDAL kySHDAL = new NORLELIO.GPLX.TTSH.DAL.KySHDAL();
-					flag = kySHDAL.InsertDSTSSH(this.objKySH, this.lstNguoiLX, this._sUserLogin, this._sImageFilePath);
+					saved = kySHDAL.InsertDSTSSH(this.objKySH, this.lstNguoiLX, this._sUserLogin, this._sImageFilePath);
 					// A false result shows no message and writes no log entry.
-					if (flag)
+					if (saved)
 					{
 						NORLELIO.GPLX.COMMON.Utils.ShowMessageBox(Utils.MessType.MsgInfomation, "Nhập danh sách thí sinh dự sát hạch thành công!");
 						NORLELIO.GPLX.QTHT.Common.WriteLog(this, "Import danh sách thí sinh dự sát hạch", "Thành công", NORLELIO.GPLX.COMMON.Utils.GetUser(this.ParentForm));
@@ -336,10 +335,10 @@ namespace NORLELIO.GPLX.TTSH.TalvoVik
 					NORLELIO.GPLX.COMMON.Utils.ShowMessageBox(Utils.MessType.MsgError, "Lỗi ràng buộc dữ liệu: " + ex.Message);
 					NORLELIO.GPLX.QTHT.Common.WriteLog(this, "Import danh sách thí sinh dự sát hạch", "Lỗi: " + ex.Message, NORLELIO.GPLX.COMMON.Utils.GetUser(this.ParentForm));
 				}
-				catch (System.Exception ex2)
+				catch (System.Exception ex)
 				{
-					NORLELIO.GPLX.COMMON.Utils.ShowMessageBox(Utils.MessType.MsgError, ex2.ToString());
-					NORLELIO.GPLX.QTHT.Common.WriteLog(this, "Import danh sách thí sinh dự sát hạch", "Lỗi: " + ex2.Message, NORLELIO.GPLX.COMMON.Utils.GetUser(this.ParentForm));
+					NORLELIO.GPLX.COMMON.Utils.ShowMessageBox(Utils.MessType.MsgError, ex.ToString());
+					NORLELIO.GPLX.QTHT.Common.WriteLog(this, "Import danh sách thí sinh dự sát hạch", "Lỗi: " + ex.Message, NORLELIO.GPLX.COMMON.Utils.GetUser(this.ParentForm));
 				}
 			}
 		}
