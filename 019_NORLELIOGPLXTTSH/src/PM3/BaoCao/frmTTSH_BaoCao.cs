@@ -60,13 +60,13 @@ namespace NORLELIO.GPLX.TTSH.PM3.BaoCao
         {
             get
             {
-                string str = Application.ExecutablePath;
+                string sExecutablePath = Application.ExecutablePath;
 
-                int pos = str.LastIndexOf(System.IO.Path.DirectorySeparatorChar);
+                int pos = sExecutablePath.LastIndexOf(System.IO.Path.DirectorySeparatorChar);
 
                 if (bRead) return sCurrentPath;
 
-                sCurrentPath = str.Substring(0, pos);
+                sCurrentPath = sExecutablePath.Substring(0, pos);
                 bRead = true;
 
                 return sCurrentPath;
