@@ -27,7 +27,7 @@ namespace NORLELIO.GPLX.DM.DonviHanhChinh
         private const string MESSAGE_LOCK_SUSSES = "Khóa danh mục thành công!";
         private const string MESSAGE_LOCK_SUSSES2 = "Mở khóa danh mục thành công!";
         private const string MESSAGE_LOCK_UNSESSES = "Khóa không thành công";
-        List<DM_DVHCEntity> lst2;
+        List<DM_DVHCEntity> _lstDMImport;
         #endregion
 
         #region Local variables ...
@@ -155,10 +155,10 @@ namespace NORLELIO.GPLX.DM.DonviHanhChinh
 
                 if (_lstMaDMSelected != null && _lstMaDMSelected.Count.Equals(1))
                 {
-                    string sMaDVHC = (string)_lstMaDMSelected.ElementAt(0).ToString();
+                    string sMaDVHC = _lstMaDMSelected.ElementAt(0).ToString();
                     // The parent unit is looked up from the MaDVQL cell of the row holding the
                     // first selected cell, then passed to the edit form.
-                    string sMaDVQL = ((DataGridView)dgvDMs).Rows[((DataGridView)dgvDMs).SelectedCells[0].RowIndex].Cells["MaDVQL"].Value.ToString();
+                    string sMaDVQL = dgvDMs.Rows[dgvDMs.SelectedCells[0].RowIndex].Cells["MaDVQL"].Value.ToString();
                     DM_DVHCEntity entityCha = DM_DVHCBO.SelectByMaDV(new DM_DVHCEntity { MaDvhc = sMaDVQL });
 
                     _sUserLogin = string.IsNullOrEmpty(_sUserLogin) ? UserLoginUtils.GetUser(this.ParentForm) : _sUserLogin;
@@ -278,16 +278,16 @@ namespace NORLELIO.GPLX.DM.DonviHanhChinh
         {
             try
             {
-                ((DataGridView)dgvDMs).CommitEdit(DataGridViewDataErrorContexts.Commit);
+                dgvDMs.CommitEdit(DataGridViewDataErrorContexts.Commit);
 
                 if (e.ColumnIndex == 0 && e.RowIndex >= 0)
                 {
-                    string sMaDVHC = ((DataGridView)dgvDMs).Rows[e.RowIndex].Cells[2].Value.ToString();
+                    string sMaDVHC = dgvDMs.Rows[e.RowIndex].Cells[2].Value.ToString();
                     try
                     {
                         // A value that cannot convert to bool is ignored, and the list stays as it
                         // was.
-                        if (Convert.ToBoolean(((DataGridView)dgvDMs).CurrentCell.Value))
+                        if (Convert.ToBoolean(dgvDMs.CurrentCell.Value))
                         {
                             _lstMaDMSelected.Add(sMaDVHC);
                         }
@@ -590,10 +590,10 @@ namespace NORLELIO.GPLX.DM.DonviHanhChinh
                 else
                     _iTotalRows = 0;
 
-                ((DataGridView)dgvDMs).AutoGenerateColumns = false;
+                dgvDMs.AutoGenerateColumns = false;
                 if (lst != null)
                 {
-                    ((DataGridView)dgvDMs).DataSource = lst;
+                    dgvDMs.DataSource = lst;
                 }
                 lblTotalRecords.Text = _iTotalRows.ToString();
             }
@@ -630,7 +630,7 @@ namespace NORLELIO.GPLX.DM.DonviHanhChinh
             List<String> lst = new List<string>();
             try
             {
-                foreach (DataGridViewRow r in ((DataGridView)dgvDMs).Rows)
+                foreach (DataGridViewRow r in dgvDMs.Rows)
                 {
                     if (r.Cells[0].Value != null)
                         if ((bool)r.Cells[0].Value)
@@ -657,9 +657,9 @@ namespace NORLELIO.GPLX.DM.DonviHanhChinh
             List<String> lst = new List<string>();
             try
             {
-                if (((DataGridView)dgvDMs).SelectedRows.Count > 0)
+                if (dgvDMs.SelectedRows.Count > 0)
                 {
-                    foreach (DataGridViewRow r in ((DataGridView)dgvDMs).SelectedRows)
+                    foreach (DataGridViewRow r in dgvDMs.SelectedRows)
                     {
                         if (r.Cells["MaDvhc"].Value != null)
                             lst.Add(r.Cells["MaDvhc"].Value.ToString());
@@ -755,7 +755,7 @@ namespace NORLELIO.GPLX.DM.DonviHanhChinh
 
                 if (_lstMaDMSelected != null && _lstMaDMSelected.Count.Equals(1))
                 {
-                    String sMaDVHCHa = ((DataGridView)dgvDMs).SelectedRows[0].Cells[1].Value.ToString();
+                    String sMaDVHCHa = dgvDMs.SelectedRows[0].Cells[1].Value.ToString();
                     DM_DVHCEntity entity = DM_DVHCBO.SelectByMaDV(new DM_DVHCEntity { MaDvhc = sMaDVHCHa });
                     if (entity.LoaiDvhc == "PH"|entity.LoaiDvhc == "XA"|entity.LoaiDvhc == "TT")
                     {
@@ -840,8 +840,8 @@ namespace NORLELIO.GPLX.DM.DonviHanhChinh
                      
                         // The parsed list is kept in a field because ImportDM runs on another
                         // thread and reads it from there. An empty file gives a bar Maximum of 0.
-                        lst2 = DMExport.GetListDVHCFromXML(_sXMLFilePath);
-                        toolStripProgressBar1.Maximum = lst2.Count;
+                        _lstDMImport = DMExport.GetListDVHCFromXML(_sXMLFilePath);
+                        toolStripProgressBar1.Maximum = _lstDMImport.Count;
                         threadImportDMDVHC = new Thread(ImportDM);
                         threadImportDMDVHC.Start();
                     }
@@ -856,9 +856,9 @@ namespace NORLELIO.GPLX.DM.DonviHanhChinh
         private int processComplete = 0;
         private int processErrors = 0;
         /// <summary>
-        /// Runs on its own thread, started from btnImport_Click. It walks lst2 and only moves
+        /// Runs on its own thread, started from btnImport_Click. It walks _lstDMImport and only moves
         /// counters; timer1_Tick copies progressValue into the progress bar, whose Maximum was set
-        /// to lst2.Count before the thread started.
+        /// to _lstDMImport.Count before the thread started.
         /// </summary>
         private void ImportDM()
         {
@@ -866,10 +866,10 @@ namespace NORLELIO.GPLX.DM.DonviHanhChinh
             {
                 String sXMLFilePath = _sXMLFilePath;
 
-                foreach (DM_DVHCEntity entity in lst2)
+                foreach (DM_DVHCEntity entity in _lstDMImport)
                 {
                     // The counter advances before the insert, so failed rows move the bar too and
-                    // it reaches lst2.Count at the end.
+                    // it reaches _lstDMImport.Count at the end.
                     progressValue++;
                     try
                     {
@@ -883,13 +883,13 @@ namespace NORLELIO.GPLX.DM.DonviHanhChinh
                         processErrors++;
                     }
                 }
-                MessageUtils.ShowMessageBox(MessageUtils.MessType.Susses, string.Format("Đã cập nhật {0} danh mục Đơn vị Hành chính:\n\t- Thành công: {1}.\n\t- Lỗi: {2}.", lst2.Count, processComplete, processErrors));
+                MessageUtils.ShowMessageBox(MessageUtils.MessType.Susses, string.Format("Đã cập nhật {0} danh mục Đơn vị Hành chính:\n\t- Thành công: {1}.\n\t- Lỗi: {2}.", _lstDMImport.Count, processComplete, processErrors));
             }
             catch (Exception ex)
             {
                 // After an unexpected failure the bar is pushed to its maximum before the error is
                 // shown.
-                progressValue = lst2.Count;
+                progressValue = _lstDMImport.Count;
                 MessageUtils.ShowMessageBox(MessageUtils.MessType.Error, ex.ToString());
             }
             finally
