@@ -44,7 +44,7 @@ namespace NORLELIO.GPLX.DM.DonviGTVT
         private string _sXMLFilePath = "";
         private bool _IsFormLoaded = false;
         private Thread threadImportDMDonviGTVT = null;
-        List<DM_DonViGTVTEntity> lst2;
+        List<DM_DonViGTVTEntity> _lstDMImport;
         private int _iPageIndex = 0;
         private int _iTotalRows = 0;
         private int _iPageSize = 0;
@@ -550,7 +550,7 @@ namespace NORLELIO.GPLX.DM.DonviGTVT
                 {
                     maLoaiDV = Convert2String(cboLoaiDV.SelectedValue.ToString());
                 }
-                bool flag = cboUseFlag.SelectedIndex == 0; // 0- Hiệu lực, 1- Không hiệu lực
+                bool trangThai = cboUseFlag.SelectedIndex == 0; // 0- Hiệu lực, 1- Không hiệu lực
                 
                 #endregion
 
@@ -561,7 +561,7 @@ namespace NORLELIO.GPLX.DM.DonviGTVT
                 if (_iPageIndex <= 0) _iPageIndex = 1; // pageindex >= 1
                 _iTotalRows = 0;
                 IList<DM_DonViGTVTEntity> lst = DM_DonViGTVTBO.Search(_iPageSize, _iPageIndex, maDV, maDVQL, tenDV, 
-                    tenDVQL, maLoaiDV, flag);
+                    tenDVQL, maLoaiDV, trangThai);
                 // Each returned row carries the overall match count in TongSoBanGhi, so the first
                 // row gives the total for all pages. An empty page gives 0.
                 if (lst.Count <= 0) 
@@ -741,10 +741,10 @@ namespace NORLELIO.GPLX.DM.DonviGTVT
                             string.Format("Tệp dữ liệu {0} không đúng định dạnh quy định!\nBạn vui lòng chọn tệp dữ liệu khác.", _sXMLFilePath));
                         return;
                     }
-                    lst2 = BO.DMExport.GetListDM_DonviGTVTFromXmlFile(_sXMLFilePath);
+                    _lstDMImport = BO.DMExport.GetListDM_DonviGTVTFromXmlFile(_sXMLFilePath);
                     // The bar's maximum is the record count, and the worker raises progressValue
                     // by one per record. For example, 250 records move the bar from 0 to 250.
-                    toolStripProgressBar1.Maximum = lst2.Count;
+                    toolStripProgressBar1.Maximum = _lstDMImport.Count;
                     // A new thread is created for each import, and the thread field holds the
                     // latest one.
                     threadImportDMDonviGTVT = new Thread(ImportDM);
@@ -774,7 +774,7 @@ namespace NORLELIO.GPLX.DM.DonviGTVT
             {
                 string sPath = _sXMLFilePath;
                 
-                foreach (DM_DonViGTVTEntity entity_dv in lst2)
+                foreach (DM_DonViGTVTEntity entity_dv in _lstDMImport)
                 {
                     // The counter rises before each insert, so failed records also advance the
                     // bar.
@@ -782,7 +782,7 @@ namespace NORLELIO.GPLX.DM.DonviGTVT
                     try
                     {
                         // Each record is inserted or updated separately. A failure is counted and
-                        // the loop continues, so the counts shown at the end add up to lst2.Count.
+                        // the loop continues, so the counts shown at the end add up to _lstDMImport.Count.
                         DM_DonViGTVTBO.InsertOrUpdate(entity_dv);
                         processComplete++;
                     }
@@ -794,14 +794,14 @@ namespace NORLELIO.GPLX.DM.DonviGTVT
                 
                 NORLELIO.GPLX.DM.UTILS.MessageUtils.ShowMessageBox(NORLELIO.GPLX.DM.UTILS.MessageUtils.MessType.Susses,
                                 string.Format("Đã cập nhật {0} danh mục Đơn vị GTVT:\n\t- Thành công: {1}.\n\t- Lỗi: {2}.",
-                                lst2.Count, processComplete, processErrors));
+                                _lstDMImport.Count, processComplete, processErrors));
                
             }
             catch (Exception ex)
             {
                 // When the whole import fails, the bar is filled to the end before the error is
                 // shown.
-                progressValue = lst2.Count;
+                progressValue = _lstDMImport.Count;
                 NORLELIO.GPLX.DM.UTILS.MessageUtils.ShowMessageBox(NORLELIO.GPLX.DM.UTILS.MessageUtils.MessType.Error, ex.ToString());
             }
             finally
