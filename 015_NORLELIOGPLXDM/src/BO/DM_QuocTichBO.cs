@@ -146,7 +146,7 @@ namespace NORLELIO.GPLX.DM.BO
                 {
                     // SOTT is exported but not read back here, so imported entities keep the
                     // default SoTT.
-                    IEnumerable<DM_QuocTichEntity> list1 =
+                    IEnumerable<DM_QuocTichEntity> lstQuocTich =
                     from il in doc.Descendants("DM_QUOCTICH")
                     select new DM_QuocTichEntity()
                     {
@@ -163,7 +163,7 @@ namespace NORLELIO.GPLX.DM.BO
                         NgaySua = Convert.ToDateTime(il.Element("NgaySua").Value)
                     };
                     // ToList forces the query here so parse errors surface inside this try block.
-                    return list1.ToList();
+                    return lstQuocTich.ToList();
                 }
                 else
                 {
