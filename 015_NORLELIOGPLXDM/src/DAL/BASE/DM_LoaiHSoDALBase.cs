@@ -93,8 +93,7 @@ namespace NORLELIO.GPLX.DM.DAL.BASE
                              };
                 // This is null when no row has this MaLoaiHs. Only the first row is kept if
                 // several are returned.
-                DM_LoaiHSoEntity list = myEnum.FirstOrDefault();
-                return list;
+                return myEnum.FirstOrDefault();
             }
             catch (Exception ex) { throw ex; }
         }
@@ -125,8 +124,7 @@ namespace NORLELIO.GPLX.DM.DAL.BASE
                              };
                 // ToList reads the single result once, before it is returned. An empty result
                 // gives an empty list.
-                IList<DM_LoaiHSoEntity> list = myEnum.ToList();
-                return list;
+                return myEnum.ToList();
             }
             catch (Exception ex) { throw ex; }
         }

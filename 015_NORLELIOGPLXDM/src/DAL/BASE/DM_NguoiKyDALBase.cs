@@ -84,10 +84,10 @@ namespace NORLELIO.GPLX.DM.DAL.BASE
         {
             try
             {
-                var _tmp = ctx.usp_DM_NguoiKy_Select(obj.MaNguoiKy);
+                var result = ctx.usp_DM_NguoiKy_Select(obj.MaNguoiKy);
                 // The projection is deferred. The procedure result can be enumerated only once, so
                 // it is consumed exactly once below.
-                IEnumerable<DM_NguoiKyEntity> rs = from e in _tmp
+                IEnumerable<DM_NguoiKyEntity> rs = from e in result
                                                    select new DM_NguoiKyEntity()
                                                {
                                                      MaNguoiKy=e.MaNguoiKy,
@@ -111,8 +111,7 @@ namespace NORLELIO.GPLX.DM.DAL.BASE
 	TokenName=e.TokenName,
 	ThongTinNguoiDuocKyThay=e.ThongTinNguoiDuocKyThay
                                                };
-                var o = rs.FirstOrDefault();
-                return o;
+                return rs.FirstOrDefault();
             }
             catch (Exception ex)
             {
@@ -126,8 +125,8 @@ namespace NORLELIO.GPLX.DM.DAL.BASE
         {
             try
             {
-                var _tmp = ctx.usp_DM_NguoiKy_SelectAll();
-                IEnumerable<DM_NguoiKyEntity> rs = from e in _tmp
+                var result = ctx.usp_DM_NguoiKy_SelectAll();
+                IEnumerable<DM_NguoiKyEntity> rs = from e in result
                                                    select new DM_NguoiKyEntity()
                                                {
                                                      MaNguoiKy=e.MaNguoiKy,
@@ -153,8 +152,7 @@ namespace NORLELIO.GPLX.DM.DAL.BASE
                                                };
                 // Materialises the list inside the try, so read errors surface here and not at the
                 // caller.
-                var o = rs.ToList();
-                return o;
+                return rs.ToList();
             }
             catch (Exception ex)
             {

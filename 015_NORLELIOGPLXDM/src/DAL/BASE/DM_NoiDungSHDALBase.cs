@@ -80,8 +80,8 @@ namespace NORLELIO.GPLX.DM.DAL.BASE
         {
             try
             {
-                var _tmp = ctx.usp_DM_NoiDungSH_Select(obj.MaNoiDungSH);
-                IEnumerable<DM_NoiDungSHEntity> rs = from e in _tmp
+                var result = ctx.usp_DM_NoiDungSH_Select(obj.MaNoiDungSH);
+                IEnumerable<DM_NoiDungSHEntity> rs = from e in result
                                                    select new DM_NoiDungSHEntity()
                                                {
                                                      MaNoiDungSH=e.MaNoiDungSH,
@@ -93,8 +93,7 @@ namespace NORLELIO.GPLX.DM.DAL.BASE
 	NgayTao=e.NgayTao,
 	NgaySua=e.NgaySua
                                                };
-                var o = rs.FirstOrDefault();
-                return o;
+                return rs.FirstOrDefault();
             }
             catch (Exception ex)
             {
@@ -105,10 +104,10 @@ namespace NORLELIO.GPLX.DM.DAL.BASE
         {
             try
             {
-                var _tmp = ctx.usp_DM_NoiDungSH_SelectAll();
+                var result = ctx.usp_DM_NoiDungSH_SelectAll();
                 // Deferred projection over a single-use procedure result. It is enumerated once,
                 // by ToList.
-                IEnumerable<DM_NoiDungSHEntity> rs = from e in _tmp
+                IEnumerable<DM_NoiDungSHEntity> rs = from e in result
                                                    select new DM_NoiDungSHEntity()
                                                {
                                                      MaNoiDungSH=e.MaNoiDungSH,
@@ -121,8 +120,7 @@ namespace NORLELIO.GPLX.DM.DAL.BASE
 	NgaySua=e.NgaySua
                                                };
                 // Forces execution here so database errors are raised inside this method.
-                var o = rs.ToList();
-                return o;
+                return rs.ToList();
             }
             catch (Exception ex)
             {
