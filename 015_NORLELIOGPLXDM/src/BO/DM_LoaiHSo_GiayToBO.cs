@@ -25,9 +25,9 @@ namespace NORLELIO.GPLX.DM.BO
                 dms = dms.Where(q => q.MaGT.Equals(iMaGiayto));
                 dms = dms.Where(q => q.MaLoaiHS.Equals(iMaLoaiHso));
                 dms = dms.Where(q => q.MaHangGPLX.Equals(sMaHang));
-                var q2 = (from o in dms
+                var dm = (from o in dms
                           select o).FirstOrDefault();
-                return q2 != null;
+                return dm != null;
             }
             catch
             {
@@ -62,7 +62,7 @@ namespace NORLELIO.GPLX.DM.BO
             {
                 // Runs one extra lookup per row to fill TenLoaiHso; if that lookup returns null,
                 // reading TenLoaiHs throws.
-                var q2 = (from q in new DM_LoaiHSo_GiayToDAL().SelectAllDMs()                                
+                var lstDM = (from q in new DM_LoaiHSo_GiayToDAL().SelectAllDMs()                                
                           select new DM_LoaiHSo_GiayToEntity
                           {
                               MaGT = q.MaGT,
@@ -78,7 +78,7 @@ namespace NORLELIO.GPLX.DM.BO
                               NgaySua = q.NgaySua,
                               TrangThai = q.TrangThai
                           }).ToList();
-                return q2;
+                return lstDM;
             }
             catch
             {
