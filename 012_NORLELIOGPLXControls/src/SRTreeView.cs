@@ -109,10 +109,8 @@ namespace NORLELIO.GPLX.Controls
 				{
 					this.dts.Relations.Add("SelfRefenceRelation",((DataTable)oDS).Columns[DataFieldID],((DataTable)oDS).Columns[DataFieldParentID]);
 				}
-				DataRow dr=null;
-				foreach(DataRow drTemp in ((DataTable)oDS).Rows)
+				foreach(DataRow dr in ((DataTable)oDS).Rows)
 				{
-					dr = drTemp;
 					// Only rows with a DBNull parent ID become roots.
 					if(dr.IsNull(DataFieldParentID))
 					{
@@ -135,12 +133,10 @@ namespace NORLELIO.GPLX.Controls
         /// </summary>
         private void RecursivelyLoadTree(DataRow oDataRow,ref TreeNode oNode)
         {
-            DataRow dr = null;
             // The self relation is the only relation in dts, so index 0 is it.
-            DataRelation dRelation = dts.Relations[0] as DataRelation;
-            foreach (DataRow drTemp in oDataRow.GetChildRows(dRelation))
+            DataRelation dRelation = dts.Relations[0];
+            foreach (DataRow dr in oDataRow.GetChildRows(dRelation))
             {
-                dr = drTemp as DataRow;
                 TreeNode newTNChild = new TreeNode();
                 newTNChild.Text = dr[this.DataTextField].ToString();
                 newTNChild.Name = dr[this.DataFieldID].ToString();
@@ -182,8 +178,8 @@ namespace NORLELIO.GPLX.Controls
             }
             else
             {
-                object[] temp = (object[])message;
-                ((TreeNode)temp[0]).Nodes.Add(((TreeNode)temp[1]));
+                object[] nodes = (object[])message;
+                ((TreeNode)nodes[0]).Nodes.Add(((TreeNode)nodes[1]));
             }
         }
         #endregion
