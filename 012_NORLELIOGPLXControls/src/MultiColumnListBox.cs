@@ -340,7 +340,7 @@ namespace NORLELIO.GPLX.Controls
                     // calculate the width of the display member
                     // update r to be to the right bounds of this column
                     r.X = left;
-                    r.Width = (int)columnWidths[valueMemberColumnIndex] + 5;
+                    r.Width = (int)columnWidths[valueMemberColumnIndex] + columnPadding;
                     left = r.Right;
 
                     // draw the value member's column. if selected use the highlight
@@ -363,7 +363,7 @@ namespace NORLELIO.GPLX.Controls
                     // calculate the next column's width in pixels
                     // update r to be to the right bounds of this column
                     r.X = left;
-                    r.Width = (int)columnWidths[displayMemberColumnIndex] + 5;
+                    r.Width = (int)columnWidths[displayMemberColumnIndex] + columnPadding;
                     left = r.Right;
 
                     // draw the display member's column. if selected use the highlight
