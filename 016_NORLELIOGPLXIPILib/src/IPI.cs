@@ -87,43 +87,35 @@ namespace NORLELIO.GPLX.IPILib
         {
             byte[] _bFieldName = System.Text.Encoding.Unicode.GetBytes(fieldName.ToCharArray());
             byte[] _bFieldValue = System.Text.Encoding.Unicode.GetBytes(fieldValue.ToCharArray());
-            int _code = Jpt.SetFieldW(_bFieldName, _bFieldValue);
-            return _code;
+            return Jpt.SetFieldW(_bFieldName, _bFieldValue);
         }
         public static int Code2File(string inputImageFilename, string data, string outputImageFilename)
         {
-            int _code = Jpt.Code2File(inputImageFilename, data, outputImageFilename);
-            return _code;
+            return Jpt.Code2File(inputImageFilename, data, outputImageFilename);
         }
         public static string JptError(int code)
         {
-            string _sErrorStr = Jpt.JptError(code);
-            return _sErrorStr;
+            return Jpt.JptError(code);
         }
         public static int SimulateLens2File(string inputFilename, string outputFilename)
         {
-            int _code = Jpt.SimulateLens2File(inputFilename, outputFilename);
-            return _code;
+            return Jpt.SimulateLens2File(inputFilename, outputFilename);
         }
         public static int SimulateLensP(IntPtr pScanned, ref IntPtr pResult)
         {
-            int _code = Jpt.SimulateLensP(pScanned, ref pResult);
-            return _code;
+            return Jpt.SimulateLensP(pScanned, ref pResult);
         }
         public static int SetCodePage(int wantcodepage)
         {
-            int _code = Jpt.SetCodePage(wantcodepage);
-            return _code;
+            return Jpt.SetCodePage(wantcodepage);
         }
         public static int SetCodingMode(int wantcodingmode)
         {
-            int _code = Jpt.SetCodingMode(wantcodingmode);
-            return _code;
+            return Jpt.SetCodingMode(wantcodingmode);
         }
         public static int GetCodingMode()
         {
-            int _code = Jpt.GetCodingMode();
-            return _code;
+            return Jpt.GetCodingMode();
 
         }
         public static int GetCounter()
@@ -138,8 +130,7 @@ namespace NORLELIO.GPLX.IPILib
         }
         public static int GetJptVersion()
         {
-            int _code = Jpt.GetJptVersion();
-            return _code;
+            return Jpt.GetJptVersion();
         }
         /// <summary>
         /// Encodes the four licence fields into a copy of the image using coding mode 5, the
