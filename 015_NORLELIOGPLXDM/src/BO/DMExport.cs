@@ -776,8 +776,8 @@ namespace NORLELIO.GPLX.DM.BO
                         {
                             try
                             {
-                                DM_QuocTichEntity tmp = DM_QuocTichBOBase.SelectById(entity);
-                                if (tmp != null)
+                                DM_QuocTichEntity existing = DM_QuocTichBOBase.SelectById(entity);
+                                if (existing != null)
                                 {
                                     //Update
                                     DM_QuocTichBOBase.UpdateRecord(entity);
@@ -799,8 +799,8 @@ namespace NORLELIO.GPLX.DM.BO
                         {
                             try
                             {
-                                DM_DVHCEntity tmp = DM_DVHCBOBase.SelectById(entity);
-                                if (tmp != null)
+                                DM_DVHCEntity existing = DM_DVHCBOBase.SelectById(entity);
+                                if (existing != null)
                                 {
                                     //Update
                                     DM_DVHCBOBase.UpdateRecord2(entity);
@@ -822,8 +822,8 @@ namespace NORLELIO.GPLX.DM.BO
                         {
                             try
                             {
-                                DM_DonViGTVTEntity tmp = DM_DonViGTVTBOBase.SelectById(entity);
-                                if (tmp != null)
+                                DM_DonViGTVTEntity existing = DM_DonViGTVTBOBase.SelectById(entity);
+                                if (existing != null)
                                 {
                                     //Update
                                     DM_DonViGTVTBOBase.UpdateRecord(entity);
@@ -846,8 +846,8 @@ namespace NORLELIO.GPLX.DM.BO
                             {
                                 try
                                 {
-                                    DM_HangDTEntity tmp = DM_HangDTBOBase.SelectById(entity);
-                                    if (tmp != null)
+                                    DM_HangDTEntity existing = DM_HangDTBOBase.SelectById(entity);
+                                    if (existing != null)
                                     {
                                         //Update
                                         DM_HangDTBOBase.UpdateRecord(entity);
