@@ -54,10 +54,10 @@ namespace NORLELIO.GPLX.DM.BO
         {
             try
             {
-                var c = new DM_HangDTDAL().Search(obj);
-                iTotalRows = c.Count();
+                var lstSearch = new DM_HangDTDAL().Search(obj);
+                iTotalRows = lstSearch.Count();
                 // Page 1 at 20 rows skips nothing and takes the first 20 rows.
-                return c.Skip((iPageIdx - 1)*iPageSize).Take(iPageSize).ToList();
+                return lstSearch.Skip((iPageIdx - 1)*iPageSize).Take(iPageSize).ToList();
             }
             catch
             {

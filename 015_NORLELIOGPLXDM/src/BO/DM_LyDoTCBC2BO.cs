@@ -48,10 +48,10 @@ namespace NORLELIO.GPLX.DM.BO
         {
             try
             {
-                var c = new DM_LyDoTCBC2DAL().Search(obj);
-                iTotalRows = c.Count();
+                var lstSearch = new DM_LyDoTCBC2DAL().Search(obj);
+                iTotalRows = lstSearch.Count();
                 // Page 2 at 25 rows skips 25 rows and returns at most 25.
-                return c.Skip((iPageIdx - 1)*iPageSize).Take(iPageSize).ToList();
+                return lstSearch.Skip((iPageIdx - 1)*iPageSize).Take(iPageSize).ToList();
             }
             catch
             {

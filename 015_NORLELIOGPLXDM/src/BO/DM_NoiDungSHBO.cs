@@ -49,10 +49,10 @@ namespace NORLELIO.GPLX.DM.BO
         {
             try
             {
-                var c = new DM_NoiDungSHDAL().Search(obj);
-                iTotalRows = c.Count();
+                var lstSearch = new DM_NoiDungSHDAL().Search(obj);
+                iTotalRows = lstSearch.Count();
                 // Skip is (iPageIdx - 1) * iPageSize, so page 4 at 15 rows skips 45 rows.
-                return c.Skip((iPageIdx - 1)*iPageSize).Take(iPageSize).ToList();
+                return lstSearch.Skip((iPageIdx - 1)*iPageSize).Take(iPageSize).ToList();
             }
             catch
             {

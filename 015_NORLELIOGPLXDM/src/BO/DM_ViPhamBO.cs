@@ -50,11 +50,11 @@ namespace NORLELIO.GPLX.DM.BO
         {
             try
             {
-                var c = new DM_ViPhamDAL().Search(obj);
-                iTotalRows = c.Count();
+                var lstSearch = new DM_ViPhamDAL().Search(obj);
+                iTotalRows = lstSearch.Count();
                 // Page 3 at 10 rows skips 20 rows and takes rows 21 to 30. The last page may hold
                 // fewer than iPageSize rows, and a page past the end comes back empty.
-                return c.Skip((iPageIdx - 1)*iPageSize).Take(iPageSize).ToList();
+                return lstSearch.Skip((iPageIdx - 1)*iPageSize).Take(iPageSize).ToList();
             }
             catch
             {
