@@ -74,11 +74,11 @@ namespace NORLELIO.GPLX.DM.DonviHanhChinh
             _IsFormLoaded = true;
             // Edit permissions are applied after the try block, so they are set even when loading
             // failed.
-            bool b = Common.EnabledEditDm();
-            cmdAdd.Enabled = b;
-            cmdEdit.Enabled = b;
-            cmdLocks.Enabled = b;
-            cmdAddChild.Enabled = b;
+            bool isEditDM = Common.EnabledEditDm();
+            cmdAdd.Enabled = isEditDM;
+            cmdEdit.Enabled = isEditDM;
+            cmdLocks.Enabled = isEditDM;
+            cmdAddChild.Enabled = isEditDM;
         }
 
         private void LoadCboLoaiDonVi()
