@@ -35,7 +35,7 @@ namespace NORLELIO.GPLX.XML.PM2AndPM4
             try
             {      //Alert: Load xml file
                 XDocument xDoc = XDocument.Load(xmlFileNameAndPath);
-                var CF = from c in xDoc.Descendants("HEADER")
+                var headers = from c in xDoc.Descendants("HEADER")
                          select new HeaderXML()
                          {
 
@@ -52,9 +52,7 @@ namespace NORLELIO.GPLX.XML.PM2AndPM4
 
                 // Only the first HEADER is used. If there is none, First throws
                 // InvalidOperationException.
-                HeaderXML Result = CF.First();
-
-                return Result;
+                return headers.First();
             }
             catch
             {
@@ -75,7 +73,7 @@ namespace NORLELIO.GPLX.XML.PM2AndPM4
             {        //Alert: Load xml file
                 XDocument xDoc = XDocument.Load(xmlFileNameAndPath);
                 // Descendants finds NGUOI_LX at any depth, not only directly under DATA.
-                var CF = from c in xDoc.Descendants("NGUOI_LX")
+                var nguoiLxs = from c in xDoc.Descendants("NGUOI_LX")
                          select new PM2AndPM4Entity()
                          {
 
@@ -97,9 +95,7 @@ namespace NORLELIO.GPLX.XML.PM2AndPM4
 
                 // Only the first record is returned, and any further NGUOI_LX elements are
                 // ignored.
-                PM2AndPM4Entity Result = CF.First();
-
-                return Result;
+                return nguoiLxs.First();
             }
             catch
             {
