@@ -789,18 +789,18 @@ namespace NORLELIO.GPLX.DM.DonviHanhChinh
         /// </summary>
         private void btnExport_Click(object sender, EventArgs e)
         {
-            using (SaveFileDialog f_s_d = new SaveFileDialog())
+            using (SaveFileDialog dialog = new SaveFileDialog())
             {
                 try
                 {
-                    f_s_d.Filter = "XML|*.xml";
-                    f_s_d.Title = "Chọn đường dẫn lưu file XML";
+                    dialog.Filter = "XML|*.xml";
+                    dialog.Title = "Chọn đường dẫn lưu file XML";
 
-                    DialogResult folderResult = f_s_d.ShowDialog();
+                    DialogResult folderResult = dialog.ShowDialog();
 
                     if (folderResult == DialogResult.OK)
                     {
-                        String sFilePath = f_s_d.FileName;
+                        String sFilePath = dialog.FileName;
 
                         IList<DM_DVHCEntity> lstDVHC = DM_DVHCBO.SelectAll();
 
@@ -817,17 +817,17 @@ namespace NORLELIO.GPLX.DM.DonviHanhChinh
 
         private void btnImport_Click(object sender, EventArgs e)
         {
-            using (OpenFileDialog f_s_d = new OpenFileDialog())
+            using (OpenFileDialog dialog = new OpenFileDialog())
             {
                 try
                 {
-                    f_s_d.Filter = "XML|*.xml";
-                    f_s_d.Title = "Chọn đường dẫn XML";
-                    DialogResult folderResult = f_s_d.ShowDialog();
+                    dialog.Filter = "XML|*.xml";
+                    dialog.Title = "Chọn đường dẫn XML";
+                    DialogResult folderResult = dialog.ShowDialog();
 
                     if (folderResult == DialogResult.OK)
                     {
-                        _sXMLFilePath = f_s_d.FileName;
+                        _sXMLFilePath = dialog.FileName;
 
                         // A file that fails the format check stops here, before any thread starts
                         // or any data is touched.
