@@ -212,38 +212,38 @@ namespace NORLELIO.GPLX.CDDL
         {
             DataTable table = new DataTable();
             Func<FileInfo, bool> predicate = null;
-            int num = 1;
-            while (num <= fInfo.Count)
+            int i = 1;
+            while (i <= fInfo.Count)
             {
-                int num2;
-                string str2;
-                DirectoryInfo info;
-                DirectoryInfo info2;
+                int j;
+                string strFolderName;
+                DirectoryInfo directoryInfo;
+                DirectoryInfo subDirectory;
                 OleDbConnection fileConnection;
                 table.Columns.Clear();
                 // Files of 3072 bytes (0xC00) or less are not opened at all and count only toward
                 // progress.
-                if (fInfo[num - 1].Length > 0xc00L)
+                if (fInfo[i - 1].Length > 0xc00L)
                 {
-                    info = new DirectoryInfo(fInfo[num - 1].DirectoryName);
+                    directoryInfo = new DirectoryInfo(fInfo[i - 1].DirectoryName);
                     // The file is copied into a subfolder named after it, with the read-only flag
                     // cleared, and the copy is opened instead of the original. The subfolder is
                     // deleted after the column names are read, both on success and in the catch.
-                    str2 = fInfo[num - 1].Name.ToUpper().Replace(".MDB", "").Trim();
-                    info2 = info.CreateSubdirectory(str2);
-                    fInfo[num - 1].CopyTo(info2.FullName + @"\" + fInfo[num - 1].Name, true).IsReadOnly = false;
-                    fileConnection = this.getFileConnection(info2.FullName + @"\" + fInfo[num - 1].Name);
+                    strFolderName = fInfo[i - 1].Name.ToUpper().Replace(".MDB", "").Trim();
+                    subDirectory = directoryInfo.CreateSubdirectory(strFolderName);
+                    fInfo[i - 1].CopyTo(subDirectory.FullName + @"\" + fInfo[i - 1].Name, true).IsReadOnly = false;
+                    fileConnection = this.getFileConnection(subDirectory.FullName + @"\" + fInfo[i - 1].Name);
                     try
                     {
                         // The column names come from the table whose name is written in the legacy
                         // encoding. A file without that table ends up in the catch block and is
                         // not listed.
                         IEnumerable<string> columnNames = common.getColumnNames("GiÃy phÉp moto", fileConnection);
-                        for (num2 = 0; num2 < columnNames.Count<string>(); num2++)
+                        for (j = 0; j < columnNames.Count<string>(); j++)
                         {
-                            table.Columns.Add("[" + columnNames.ElementAt<string>(num2) + "]");
+                            table.Columns.Add("[" + columnNames.ElementAt<string>(j) + "]");
                         }
-                        info2.Delete(true);
+                        subDirectory.Delete(true);
                         List<string> list = columnNames.ToList<string>();
                         list.Sort();
                         // A file is accepted only if its sorted column names exactly equal
@@ -253,16 +253,16 @@ namespace NORLELIO.GPLX.CDDL
                             IEnumerable<FileInfo> source = this.lstFI;
                             if (predicate == null)
                             {
-                                // The lambda captures num itself, not its value at creation. Being
+                                // The lambda captures i itself, not its value at creation. Being
                                 // built once is enough, because it always compares against the
                                 // current file. A file counts as a duplicate when its name and
                                 // length both match a file already listed.
-                                predicate = item => (item.Length.Equals(fInfo[num - 1].Length) && item.Name.Equals(fInfo[num - 1].Name));
+                                predicate = item => (item.Length.Equals(fInfo[i - 1].Length) && item.Name.Equals(fInfo[i - 1].Name));
                             }
-                            IEnumerable<FileInfo> enumerable2 = source.Where<FileInfo>(predicate);
-                            if (enumerable2.Count<FileInfo>() <= 0)
+                            IEnumerable<FileInfo> sameFiles = source.Where<FileInfo>(predicate);
+                            if (sameFiles.Count<FileInfo>() <= 0)
                             {
-                                this.lstFI.Add(fInfo[num - 1]);
+                                this.lstFI.Add(fInfo[i - 1]);
                                 this.totalFiles++;
                                 this.setTotalFiles("Tổng số file dữ liệu:" + this.totalFiles.ToString());
                             }
@@ -274,7 +274,7 @@ namespace NORLELIO.GPLX.CDDL
                         {
                             fileConnection.Close();
                         }
-                        info2.Delete(true);
+                        subDirectory.Delete(true);
                         MessageBox.Show(exception.Message);
                     }
                     finally
@@ -282,11 +282,11 @@ namespace NORLELIO.GPLX.CDDL
                         fileConnection.Close();
                         // Progress is the share of files examined. For example, file 3 of 12
                         // reports 25.
-                        double num3 = ((double)num) / ((double)fInfo.Count);
-                        this.grwLoadFiles.ReportProgress((int)(num3 * 100.0));
+                        double percent = ((double)i) / ((double)fInfo.Count);
+                        this.grwLoadFiles.ReportProgress((int)(percent * 100.0));
                     }
                 }
-                num++;
+                i++;
             }
         }
 
@@ -389,7 +389,7 @@ namespace NORLELIO.GPLX.CDDL
                 this.lstObj.Clear();
                 if (dataSet.Tables[0].Rows.Count > 0)
                 {
-                    int num = 0;
+                    int insertedCount = 0;
                     for (int i = 0; i < dataSet.Tables[0].Rows.Count; i++)
                     {
                         try
@@ -412,20 +412,20 @@ namespace NORLELIO.GPLX.CDDL
                     }
                     // Insert returns the number of rows it wrote. A result of 0 is reported as a
                     // failed conversion for this file.
-                    num += NguoiLX_GPLXBOBase.Insert(this.lstObj, fileName);
-                    if (num == 0)
+                    insertedCount += NguoiLX_GPLXBOBase.Insert(this.lstObj, fileName);
+                    if (insertedCount == 0)
                     {
                         this.setTotalText("Chuyển đổi thất bại !");
                     }
                     else
                     {
                         // The loop only replays the count Insert returned, in order to move the
-                        // bar and the running total. For example, with num = 4 it reports 25, 50,
-                        // 75 and 100, and sum grows by 4.
-                        for (int j = 0; j < num; j++)
+                        // bar and the running total. For example, with insertedCount = 4 it reports
+                        // 25, 50, 75 and 100, and sum grows by 4.
+                        for (int j = 0; j < insertedCount; j++)
                         {
-                            double num2 = ((double)(j + 1)) / ((double)num);
-                            this.bgwInsert.ReportProgress((int)(num2 * 100.0));
+                            double percent = ((double)(j + 1)) / ((double)insertedCount);
+                            this.bgwInsert.ReportProgress((int)(percent * 100.0));
                             this.sum++;
                             this.setTotalText("Tổng số bản ghi: " + this.sum.ToString());
                         }
@@ -567,10 +567,10 @@ namespace NORLELIO.GPLX.CDDL
             item.NoiCapGPLX = this.strMaSo;
             item.TenNoiCapGPLX = this.strTenSo;
             string hoVaTen = item.HoVaTen;
-            string str3 = dr[this.fieldsInfo.LOAI_BANG].ToString();
+            string maBL = dr[this.fieldsInfo.LOAI_BANG].ToString();
             // The class string must match a case exactly. Any other value, including one with
             // spaces or in lower case, leaves NgayTTGPLX unset.
-            switch (str3)
+            switch (maBL)
             {
                 case "A1":
                     item.NgayTTGPLX = item.NgayTT_A1;
@@ -617,9 +617,9 @@ namespace NORLELIO.GPLX.CDDL
                 // The FX list is split on commas with no trimming. "B2,C" sets both dates, but in
                 // "B2, C" the " C" part matches no case and is ignored.
                 List<string> list = dr[this.fieldsInfo.HANG_FX].ToString().Split(',').ToList<string>();
-                foreach (string str4 in list)
+                foreach (string strHang in list)
                 {
-                    switch (str4)
+                    switch (strHang)
                     {
                         case "B2":
                             // Every FX class takes its date from the F column, so a row that lists
@@ -750,8 +750,8 @@ namespace NORLELIO.GPLX.CDDL
             item.NoiCapGPLX = this.strMaSo;
             item.TenNoiCapGPLX = this.strTenSo;
             string hoVaTen = item.HoVaTen;
-            string str3 = dr["H¹ng cÊp míi"].ToString();
-            switch (str3)
+            string maBL = dr["H¹ng cÊp míi"].ToString();
+            switch (maBL)
             {
                 case "A1":
                     item.NgayTTGPLX = item.NgayTT_A1;
@@ -796,9 +796,9 @@ namespace NORLELIO.GPLX.CDDL
             if (strConstruct.Contains("FX") && (dr["FX"].ToString().Length > 0))
             {
                 List<string> list = dr["FX"].ToString().Split(',').ToList<string>();
-                foreach (string str4 in list)
+                foreach (string strHang in list)
                 {
-                    switch (str4)
+                    switch (strHang)
                     {
                         case "B2":
                             item.NgayTT_FB2 = Convert.ToDateTime(dr["F"].ToString());
@@ -930,8 +930,8 @@ namespace NORLELIO.GPLX.CDDL
             item.NoiCapGPLX = this.strMaSo;
             item.TenNoiCapGPLX = this.strTenSo;
             string hoVaTen = item.HoVaTen;
-            string str3 = dr[this.fieldsInfo.LOAI_BANG].ToString();
-            switch (str3)
+            string maBL = dr[this.fieldsInfo.LOAI_BANG].ToString();
+            switch (maBL)
             {
                 case "A1":
                     item.NgayTTGPLX = item.NgayTT_A1;
@@ -976,9 +976,9 @@ namespace NORLELIO.GPLX.CDDL
             if (strConstruct.Contains(this.fieldsInfo.HANG_FX) && (dr[this.fieldsInfo.HANG_FX].ToString().Length > 0))
             {
                 List<string> list = dr[this.fieldsInfo.HANG_FX].ToString().Split(',').ToList<string>();
-                foreach (string str4 in list)
+                foreach (string strHang in list)
                 {
-                    switch (str4)
+                    switch (strHang)
                     {
                         case "B2":
                             item.NgayTT_FB2 = Convert.ToDateTime(dr[this.fieldsInfo.NGAYCAP_F].ToString());
@@ -1109,8 +1109,8 @@ namespace NORLELIO.GPLX.CDDL
             item.NoiCapGPLX = this.strMaSo;
             item.TenNoiCapGPLX = this.strTenSo;
             string hoVaTen = item.HoVaTen;
-            string str3 = dr[this.fieldsInfo.LOAI_BANG].ToString();
-            switch (str3)
+            string maBL = dr[this.fieldsInfo.LOAI_BANG].ToString();
+            switch (maBL)
             {
                 case "A1":
                     item.NgayTTGPLX = item.NgayTT_A1;
@@ -1155,9 +1155,9 @@ namespace NORLELIO.GPLX.CDDL
             if (strConstruct.Contains(this.fieldsInfo.HANG_FX) && (dr[this.fieldsInfo.HANG_FX].ToString().Length > 0))
             {
                 List<string> list = dr[this.fieldsInfo.HANG_FX].ToString().Split(',').ToList<string>();
-                foreach (string str4 in list)
+                foreach (string strHang in list)
                 {
-                    switch (str4)
+                    switch (strHang)
                     {
                         case "B2":
                             item.NgayTT_FB2 = Convert.ToDateTime(dr[this.fieldsInfo.NGAYCAP_F].ToString());
@@ -1425,7 +1425,7 @@ namespace NORLELIO.GPLX.CDDL
             item.NoiCapGPLX = this.strMaSo;
             item.TenNoiCapGPLX = this.strTenSo;
             string hoVaTen = item.HoVaTen;
-            string str3;
+            string maBL;
             // This runs after the per-class blocks, so the class read from the LOAI_BANG column
             // overwrites any HangGPLX set above. It copies the overall issue date into that
             // class's date, which is the opposite direction from the other get methods. For
@@ -1434,8 +1434,8 @@ namespace NORLELIO.GPLX.CDDL
             if (this.fieldsInfo.LOAI_BANG.Length > 0)
             {
                 item.HangGPLX = dr[Convert.ToInt32(this.fieldsInfo.LOAI_BANG) - 1].ToString();
-                str3 = dr[Convert.ToInt32(this.fieldsInfo.LOAI_BANG) - 1].ToString();
-                switch (str3)
+                maBL = dr[Convert.ToInt32(this.fieldsInfo.LOAI_BANG) - 1].ToString();
+                switch (maBL)
                 {
                     case "A1":
                         item.NgayTT_A1 = item.NgayTTGPLX;
@@ -1485,9 +1485,9 @@ namespace NORLELIO.GPLX.CDDL
                 if (dr[Convert.ToInt32(this.fieldsInfo.HANG_FX) - 1].ToString().Length > 0)
                 {
                     List<string> list = dr[Convert.ToInt32(this.fieldsInfo.HANG_FX) - 1].ToString().Split(',').ToList<string>();
-                    foreach (string str4 in list)
+                    foreach (string strHang in list)
                     {
-                        switch (str4)
+                        switch (strHang)
                         {
                             case "B2":
                                 item.NgayTT_FB2 = Convert.ToDateTime(dr[Convert.ToInt32(this.fieldsInfo.NGAYCAP_F) - 1].ToString());

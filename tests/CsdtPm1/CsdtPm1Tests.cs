@@ -54,7 +54,7 @@ namespace GPLX.Tests.CsdtPm1
         }
 
         /// <summary>
-        /// J26: PM2's "Import ảnh" picks a photo file, finds the face (004 over the Emgu CV stand-in),
+        /// PM2's "Import ảnh" picks a photo file, finds the face (004 over the Emgu CV stand-in),
         /// crops it and saves the JPEG 2000 portrait on the dossier it was opened for.
         /// </summary>
         [Fact]

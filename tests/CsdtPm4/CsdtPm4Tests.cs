@@ -302,7 +302,7 @@ namespace GPLX.Tests.CsdtPm4
         }
 
         /// <summary>
-        /// J30: "Đồng bộ dữ liệu" of the search screen (QLThuNhanHSSo.ucTimKiemHS) on the dossier chosen in its
+        /// "Đồng bộ dữ liệu" of the search screen (QLThuNhanHSSo.ucTimKiemHS) on the dossier chosen in its
         /// list sends it with its portrait to the department's InsertHoSo (021 over GPLX_JALTAVO), which keeps
         /// the portrait in its folder and the dossier at its intake step (32), where PM5's "Quản lý hồ sơ cấp, đổi
         /// GPLX" lists it, and marks it sent; the waiting dossier not chosen stays.

@@ -118,7 +118,7 @@ namespace GPLX.Tests.JaltavoIn
         }
 
         /// <summary>
-        /// J17: "Tạo phiếu" for a printed batch and a receiving unit shows the detail report with that unit's
+        /// "Tạo phiếu" for a printed batch and a receiving unit shows the detail report with that unit's
         /// cards of the batch and the slip with its names and count, and marks those cards handed over
         /// ("07"); the unit's other batch and the batch's cards of another unit stay as they were.
         /// </summary>
@@ -178,7 +178,7 @@ namespace GPLX.Tests.JaltavoIn
         }
 
         /// <summary>
-        /// J20: "Đồng bộ thông tin GPLX" sends the printed licences listed as not synced to the centre (the
+        /// "Đồng bộ thông tin GPLX" sends the printed licences listed as not synced to the centre (the
         /// central print-sync stand-in at UrlDongBoPhoi, which keeps them in GPLX_TW): the screen then lists
         /// the licence as synced and the centre's look-up (021's WSTraCuuGPLXTw) finds it; one the centre
         /// refuses (no issue date) is listed as a sync error with the centre's reason, and the centre keeps nothing.

@@ -57,7 +57,7 @@ namespace GPLX.Tests.JaltavoIn
         }
 
         /// <summary>
-        /// J19 from the screen: with the Sở "01" and its units, the users are listed; a user chosen, the car
+        /// "Phân quyền in GPLX" from the screen: with the Sở "01" and its units, the users are listed; a user chosen, the car
         /// column of a unit ticked and "Lưu" gives that user the nine car classes of the unit.
         /// </summary>
         [Fact]
