@@ -78,8 +78,7 @@ namespace NORLELIO.GPLX.CDDL
             this.maDK = 0;
             // sourceLst holds the expected column set of a source table, taken from strConstruct.
             this.sourceLst = strConstruct.Split(',').ToList<string>();
-            string str = "NGAYCAP_A1,NGAYCAP_A2,NGAYCAP_A3,NGAYCAP_A4,NGAYCAP_B1,NGAYCAP_B2,NGAYCAP_C,NGAYCAP_D,NGAYCAP_E,NGAYCAP_F";
-            this.lstNgayCap = str.Split(',').ToList<string>();
+            this.lstNgayCap = strNgayCap.Split(',').ToList<string>();
             this.lstObj = new List<NguoiLX_GPLXEntity>();
             this.lstFI = new List<FileInfo>();
             this.components = null;
@@ -300,7 +299,6 @@ namespace NORLELIO.GPLX.CDDL
             Func<DataRow, bool> predicate = null;
             try
             {
-                string str = string.Empty;
                 OleDbConnection fileConnection = this.getFileConnection(fInfo.DirectoryName);
                 fileConnection.Open();
                 DataTable schema = fileConnection.GetSchema("Columns");
@@ -373,7 +371,6 @@ namespace NORLELIO.GPLX.CDDL
         {
             try
             {
-                string d = "Select " + strConstruct + " from " + fInfo.Name;
                 string selectCommandText = @"Select * from [GiÃy phÉp moto]";
 
                 OleDbConnection fileConnection = this.getFileConnection(fInfo.FullName);
@@ -566,7 +563,6 @@ namespace NORLELIO.GPLX.CDDL
             item.TenCoQuanQLGPLX = this.strTenSo;
             item.NoiCapGPLX = this.strMaSo;
             item.TenNoiCapGPLX = this.strTenSo;
-            string hoVaTen = item.HoVaTen;
             string maBL = dr[this.fieldsInfo.LOAI_BANG].ToString();
             // The class string must match a case exactly. Any other value, including one with
             // spaces or in lower case, leaves NgayTTGPLX unset.
@@ -749,7 +745,6 @@ namespace NORLELIO.GPLX.CDDL
             item.TenCoQuanQLGPLX = this.strTenSo;
             item.NoiCapGPLX = this.strMaSo;
             item.TenNoiCapGPLX = this.strTenSo;
-            string hoVaTen = item.HoVaTen;
             string maBL = dr["H¹ng cÊp míi"].ToString();
             switch (maBL)
             {
@@ -929,7 +924,6 @@ namespace NORLELIO.GPLX.CDDL
             item.TenCoQuanQLGPLX = this.strTenSo;
             item.NoiCapGPLX = this.strMaSo;
             item.TenNoiCapGPLX = this.strTenSo;
-            string hoVaTen = item.HoVaTen;
             string maBL = dr[this.fieldsInfo.LOAI_BANG].ToString();
             switch (maBL)
             {
@@ -1108,7 +1102,6 @@ namespace NORLELIO.GPLX.CDDL
             item.TenCoQuanQLGPLX = this.strTenSo;
             item.NoiCapGPLX = this.strMaSo;
             item.TenNoiCapGPLX = this.strTenSo;
-            string hoVaTen = item.HoVaTen;
             string maBL = dr[this.fieldsInfo.LOAI_BANG].ToString();
             switch (maBL)
             {
@@ -1424,7 +1417,6 @@ namespace NORLELIO.GPLX.CDDL
             item.TenCoQuanQLGPLX = this.strTenSo;
             item.NoiCapGPLX = this.strMaSo;
             item.TenNoiCapGPLX = this.strTenSo;
-            string hoVaTen = item.HoVaTen;
             string maBL;
             // This runs after the per-class blocks, so the class read from the LOAI_BANG column
             // overwrites any HangGPLX set above. It copies the overall issue date into that

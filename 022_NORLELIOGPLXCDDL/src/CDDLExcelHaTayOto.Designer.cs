@@ -444,10 +444,8 @@ namespace NORLELIO.GPLX.CDDL
             totalFiles = 0;
             maDK = 0;
             sourceI = strConstruct.Split(',').ToList();
-            string str = strHaTayOtoTemp;
-            sourceII = str.Split(',').ToList();
-            string str2 = strNgayCap;
-            lstNgayCap = str2.Split(',').ToList();
+            sourceII = strHaTayOtoTemp.Split(',').ToList();
+            lstNgayCap = strNgayCap.Split(',').ToList();
             lstObj = new List<NguoiLX_GPLXEntity>();
             lstFI = new List<FileInfo>();
             InitializeComponent();

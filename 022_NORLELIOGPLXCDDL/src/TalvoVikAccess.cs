@@ -938,7 +938,6 @@ namespace NORLELIO.GPLX.CDDL
             entity.TenCoQuanQLGPLX = strTenSo;
             entity.NoiCapGPLX = strMaSo;
             entity.TenNoiCapGPLX = strTenSo;
-            var temp = entity.HoVaTen;
             switch (dr[fieldsInfo.LOAI_BANG].ToString())
             {
                 case "A1":
@@ -1125,7 +1124,6 @@ namespace NORLELIO.GPLX.CDDL
             entity.TenCoQuanQLGPLX = strTenSo;
             entity.NoiCapGPLX = strMaSo;
             entity.TenNoiCapGPLX = strTenSo;
-            var temp = entity.HoVaTen;
             switch (dr["H¹ng cÊp míi"].ToString())
             {
                 case "A1":
@@ -1343,7 +1341,6 @@ namespace NORLELIO.GPLX.CDDL
             entity.TenCoQuanQLGPLX = strTenSo;
             entity.NoiCapGPLX = strMaSo;
             entity.TenNoiCapGPLX = strTenSo;
-            var temp = entity.HoVaTen;
             // The main licence date is taken from the column of the class named in this cell. Any
             // other value leaves NgayTTGPLX unset.
             switch (dr[fieldsInfo.LOAI_BANG].ToString())
