@@ -1007,12 +1007,12 @@ namespace NORLELIO.GPLX.CDDL
                 fileConnection.Open();
                 DataTable schema = fileConnection.GetSchema("tables");                                
                 string connectionString;
-                foreach (DataRow order in schema.Rows)
+                foreach (DataRow sheet in schema.Rows)
                 {
                     try
                     {
                         connectionString = string.Empty;
-                        string selectSql = "Select * from [" + order["TABLE_NAME"].ToString() + "] where [F2] is not null";
+                        string selectSql = "Select * from [" + sheet["TABLE_NAME"].ToString() + "] where [F2] is not null";
                         fileCommand.CommandText = selectSql;
                         OleDbDataAdapter dbAdapter = new OleDbDataAdapter(selectSql, fileConnection);
                         DataSet ds = new DataSet();                        
@@ -1034,20 +1034,20 @@ namespace NORLELIO.GPLX.CDDL
                                     Console.WriteLine(exception.Message);
                                 }
                             }
-                            Console.WriteLine(order["TABLE_NAME"].ToString() + " tong so ban ghi trong sheet : " + i);
-                            int num;
-                            int num2 = 0;
-                            num = NguoiLX_GPLXBOBase.Insert(lstObj, fileName + "/" + order["TABLE_NAME"].ToString());                            
-                            if (num == 0)
+                            Console.WriteLine(sheet["TABLE_NAME"].ToString() + " tong so ban ghi trong sheet : " + i);
+                            int nCount;
+                            int j = 0;
+                            nCount = NguoiLX_GPLXBOBase.Insert(lstObj, fileName + "/" + sheet["TABLE_NAME"].ToString());                            
+                            if (nCount == 0)
                             {
                                 setTotalText("Chuyển đổi thất bại !");                                
                             }
                             else
                             {
-                                for (num2 = 0; num2 < num; num2++)
+                                for (j = 0; j < nCount; j++)
                                 {
-                                    double num3 = ((double)(num2 + 1)) / ((double)num);
-                                    bgwInsert.ReportProgress((int)(num3 * 100.0));
+                                    double percent = ((double)(j + 1)) / ((double)nCount);
+                                    bgwInsert.ReportProgress((int)(percent * 100.0));
                                     sum++;
                                     setTotalText("Tổng số bản ghi: " + sum);
                                 }
@@ -1055,9 +1055,9 @@ namespace NORLELIO.GPLX.CDDL
                             }
                         }
                     }
-                    catch (Exception exception2)
+                    catch (Exception exception)
                     {
-                        Console.WriteLine(exception2.Message);
+                        Console.WriteLine(exception.Message);
                     }
                   
 
