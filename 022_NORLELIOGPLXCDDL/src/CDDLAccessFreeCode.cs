@@ -220,9 +220,9 @@ namespace NORLELIO.GPLX.CDDL
                 DirectoryInfo subDirectory;
                 OleDbConnection fileConnection;
                 table.Columns.Clear();
-                // Files of 3072 bytes (0xC00) or less are not opened at all and count only toward
+                // Files of 3072 bytes or less are not opened at all and count only toward
                 // progress.
-                if (fInfo[i - 1].Length > 0xc00L)
+                if (fInfo[i - 1].Length > 3072)
                 {
                     directoryInfo = new DirectoryInfo(fInfo[i - 1].DirectoryName);
                     // The file is copied into a subfolder named after it, with the read-only flag
@@ -426,11 +426,11 @@ namespace NORLELIO.GPLX.CDDL
                             this.sum++;
                             this.setTotalText("Tổng số bản ghi: " + this.sum.ToString());
                         }
-                        // 0x65 is 101, just above the 0..100 range. bgwInsert_ProgressChanged
+                        // 101 is just above the 0..100 range. bgwInsert_ProgressChanged
                         // treats it as a signal to show status text and never assigns it to the
                         // progress bar. With the bar's default Maximum of 100, that assignment
                         // would throw.
-                        this.bgwInsert.ReportProgress(0x65);
+                        this.bgwInsert.ReportProgress(101);
                     }
                 }
             }
@@ -1552,7 +1552,7 @@ namespace NORLELIO.GPLX.CDDL
         {
             // 101 is the status sentinel sent by InsertData once a file is done. Every other value
             // is a real percentage from 0 to 100.
-            if (e.ProgressPercentage == 0x65)
+            if (e.ProgressPercentage == 101)
             {
                 this.lblStatus.Text = "Đang chuyển đổi ...";
             }
