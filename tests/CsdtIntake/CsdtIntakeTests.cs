@@ -384,14 +384,14 @@ namespace GPLX.Tests.CsdtIntake
             Assert.Equal(new[] { maDK }, thay);
 
             // "Xóa" (confirmed) removes the learner from the course.
-            var x2 = new Screen<NORLELIO.GPLX.CSDT.PM4.QLThuNhanHS.frmThuNhanHS>(() => new NORLELIO.GPLX.CSDT.PM4.QLThuNhanHS.frmThuNhanHS());
-            x2.Run(() =>
+            var xoa = new Screen<NORLELIO.GPLX.CSDT.PM4.QLThuNhanHS.frmThuNhanHS>(() => new NORLELIO.GPLX.CSDT.PM4.QLThuNhanHS.frmThuNhanHS());
+            xoa.Run(() =>
             {
-                x2.Get<ComboBox>("cboKhoaHoc").SelectedValue = maKH;
-                x2.Get<NORLELIO.GPLX.Controls.DataGridViewStyle>("dgvsDSHocVien").Rows[0].Selected = true;
-                x2.Click("tsbtnXoaHS");
+                xoa.Get<ComboBox>("cboKhoaHoc").SelectedValue = maKH;
+                xoa.Get<NORLELIO.GPLX.Controls.DataGridViewStyle>("dgvsDSHocVien").Rows[0].Selected = true;
+                xoa.Click("tsbtnXoaHS");
             });
-            Assert.Contains(x2.Captions, c => c.Contains("Xóa thành công"));
+            Assert.Contains(xoa.Captions, c => c.Contains("Xóa thành công"));
             Assert.Equal(0, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM NguoiLX_HoSo WHERE MaKhoaHoc = @p0", maKH)));
         }
 
