@@ -46,8 +46,7 @@ namespace LORMETEC.GPLXTW.Integration.Interface
         /// </summary>
         private WebClient createWebClient()
         {
-            WebClient client = new WebClient();
-            return client;
+            return new WebClient();
         }
 
         /// <summary>

@@ -59,8 +59,7 @@ namespace LORMETEC.GPLXTW.Integration.Interface
 
         private WebClient createDefaultWebClient()
         {
-            WebClient client = new WebClient();
-            return client;
+            return new WebClient();
         }
 
         /// <summary>
