@@ -66,8 +66,7 @@ namespace NORLELIO.GPLX.CDDL
         /// </summary>
         public static DataTable getTableConstruction(OleDbConnection conn, string schemaInfo)
         {
-            DataTable dt = conn.GetSchema(schemaInfo);
-            return dt;
+            return conn.GetSchema(schemaInfo);
         }
 
         /// <summary>
@@ -145,8 +144,7 @@ namespace NORLELIO.GPLX.CDDL
                     break;
             }
             tmpConn.ConnectionString = connStr;
-            DataTable dt = common.getSchemas("Tables", tmpConn);
-            return dt;
+            return common.getSchemas("Tables", tmpConn);
         }
 
         /// <summary>
@@ -228,8 +226,7 @@ namespace NORLELIO.GPLX.CDDL
             {
                 strConvert += "[" + item + "],";
             }
-            string strReturn = strConvert.Remove(strConvert.Length - 1);
-            return strReturn;
+            return strConvert.Remove(strConvert.Length - 1);
         }
 
         /// <summary>

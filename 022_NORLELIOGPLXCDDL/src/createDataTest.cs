@@ -153,8 +153,7 @@ namespace NORLELIO.GPLX.CDDL
 
         private System.Data.DataTable getDataSourceForInsert(int numberSourceRecords)
         {
-            DataTable dtb = NguoiLX_GPLXBO.SelectTop(numberSourceRecords);
-            return dtb;
+            return NguoiLX_GPLXBO.SelectTop(numberSourceRecords);
         }
 
         // Trả lại thông tin đầy đủ

@@ -886,8 +886,7 @@ namespace NORLELIO.GPLX.CDDL
 
         private bool isReady()
         {
-            bool bl = false;
-            return bl;
+            return false;
         }
         
         /// <summary>
