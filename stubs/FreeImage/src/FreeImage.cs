@@ -1,6 +1,6 @@
 // Stand-in for FreeImage.NET (the FreeImageNET.dll wrapper of the native FreeImage library,
 // namespace FreeImageAPI), which no package registry serves. It holds only the members the suite
-// calls (FreeImage.CreateFromBitmap/AdjustColors/GetBitmap/Unload, FreeImageBitmap(Base).FromFile/
+// calls (FreeImage.CreateFromBitmap/AdjustColors/GetBitmap/Unload, FreeImageBitmap.FromFile/
 // FromStream/Save/ToBitmap/ConvertColorDepth) and does their work over System.Drawing (GDI+).
 // Limit: GDI+ has no JPEG 2000 codec, so FIF_JP2/FIF_J2K are written as JPEG, and reading a real
 // JPEG 2000 file fails as an unreadable image; every format GDI+ knows (JPEG, PNG, BMP, GIF, TIFF)
@@ -110,13 +110,13 @@ namespace FreeImageAPI
     }
 
     /// <summary>An image loaded from a file or stream, saved again in the asked format.</summary>
-    public class FreeImageBitmapBase : IDisposable
+    public class FreeImageBitmap : IDisposable
     {
-        protected Bitmap bitmap;
+        private Bitmap bitmap;
 
-        protected FreeImageBitmapBase(Bitmap source)
+        public FreeImageBitmap(Image image)
         {
-            bitmap = source;
+            bitmap = Imaging.Redraw(image, Imaging.KeepFormat(image.PixelFormat));
         }
 
         public static FreeImageBitmap FromFile(string filename)
@@ -179,13 +179,6 @@ namespace FreeImageAPI
                 bitmap.Dispose();
                 bitmap = null;
             }
-        }
-    }
-
-    public class FreeImageBitmap : FreeImageBitmapBase
-    {
-        public FreeImageBitmap(Image image) : base(Imaging.Redraw(image, Imaging.KeepFormat(image.PixelFormat)))
-        {
         }
     }
 

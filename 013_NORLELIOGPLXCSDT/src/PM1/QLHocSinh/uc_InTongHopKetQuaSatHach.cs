@@ -72,7 +72,7 @@ namespace NORLELIO.GPLX.CSDT.PM1.QLHocSinh
                     {
                         using (MemoryStream ms = new MemoryStream())
                         {
-                            FreeImageBitmapBase.FromFile(anh).Save(ms, FREE_IMAGE_FORMAT.FIF_JPEG);
+                            FreeImageBitmap.FromFile(anh).Save(ms, FREE_IMAGE_FORMAT.FIF_JPEG);
                             dong["ImageStream"] = ms.ToArray();
                         }
                     }

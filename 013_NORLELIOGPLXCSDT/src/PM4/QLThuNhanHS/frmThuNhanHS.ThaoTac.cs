@@ -252,7 +252,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHS
                         {
                             if (!string.IsNullOrEmpty(theRow.DuongDanAnh))
                             {
-                                FreeImageBitmapBase img = FreeImageBitmapBase.FromFile(theRow.DuongDanAnh);
+                                FreeImageBitmap img = FreeImageBitmap.FromFile(theRow.DuongDanAnh);
                                 MemoryStream ms = new MemoryStream();
                                 img.Save(ms, FREE_IMAGE_FORMAT.FIF_JPEG);
                                 // The report reads the photo as JPEG bytes from ImageStream, not

@@ -525,7 +525,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo
                                     {
                                         if (File.Exists(row.DuongDanAnh))
                                         {
-                                            FreeImageBitmapBase fi = FreeImageBitmapBase.FromFile(row.DuongDanAnh);
+                                            FreeImageBitmap fi = FreeImageBitmap.FromFile(row.DuongDanAnh);
                                             MemoryStream ms = new MemoryStream();
                                             fi.Save(ms, FREE_IMAGE_FORMAT.FIF_JPEG);
                                             row.ImageStream = ms.ToArray();

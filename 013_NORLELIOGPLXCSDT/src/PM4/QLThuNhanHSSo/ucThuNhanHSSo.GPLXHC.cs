@@ -97,7 +97,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo
                         {
                             if (!string.IsNullOrEmpty(r.DuongDanAnh))
                             {
-                                FreeImageBitmapBase fi = FreeImageAPI.FreeImageBitmapBase.FromFile(r.DuongDanAnh);
+                                FreeImageBitmap fi = FreeImageAPI.FreeImageBitmap.FromFile(r.DuongDanAnh);
                                 var ms = new MemoryStream();
                                 // The image is re-encoded as JPEG bytes and placed in the row's
                                 // ImageStream column for the report to draw.

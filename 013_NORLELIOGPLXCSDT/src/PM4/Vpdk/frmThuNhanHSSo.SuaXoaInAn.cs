@@ -593,7 +593,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.Vpdk
                                 {
                                     if (File.Exists(row.DuongDanAnh))
                                     {
-                                        FreeImageAPI.FreeImageBitmapBase bitmap = FreeImageAPI.FreeImageBitmapBase.FromFile(row.DuongDanAnh);
+                                        FreeImageAPI.FreeImageBitmap bitmap = FreeImageAPI.FreeImageBitmap.FromFile(row.DuongDanAnh);
                                         MemoryStream ms = new MemoryStream();
 
                                         // Save to jpg stream

@@ -283,7 +283,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.Vpdk
                                 // leaves only that row without a photo.
                                 if (!string.IsNullOrEmpty(rowGIaiHen.DuongDanAnh))
                                 {
-                                    FreeImageAPI.FreeImageBitmapBase anhNew = FreeImageAPI.FreeImageBitmapBase.FromFile(rowGIaiHen.DuongDanAnh);
+                                    FreeImageAPI.FreeImageBitmap anhNew = FreeImageAPI.FreeImageBitmap.FromFile(rowGIaiHen.DuongDanAnh);
                                     System.IO.MemoryStream ms = new System.IO.MemoryStream();
                                     anhNew.Save(ms, FreeImageAPI.FREE_IMAGE_FORMAT.FIF_JPEG);
                                     rowGIaiHen.ImageStream = ms.ToArray();

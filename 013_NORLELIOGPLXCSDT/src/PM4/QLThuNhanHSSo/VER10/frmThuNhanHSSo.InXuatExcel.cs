@@ -175,8 +175,8 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER10 {
                                     //Lay duong dan file du lieu anh
                                     if (File.Exists(row.DuongDanAnh)) {
                                         //Describle Image
-                                        FreeImageAPI.FreeImageBitmapBase fbm =
-                                            FreeImageAPI.FreeImageBitmapBase.FromFile(row.DuongDanAnh);
+                                        FreeImageAPI.FreeImageBitmap fbm =
+                                            FreeImageAPI.FreeImageBitmap.FromFile(row.DuongDanAnh);
                                         MemoryStream memStream = new MemoryStream();
                                         // Files found on disk are re-encoded as JPEG, so every
                                         // ImageStream the report receives holds JPEG bytes.

@@ -297,7 +297,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER10
                                 // load leaves only that row without an image.
                                 if (!string.IsNullOrEmpty(dr.DuongDanAnh))
                                 {
-                                    FreeImageAPI.FreeImageBitmapBase img = FreeImageAPI.FreeImageBitmapBase.FromFile(dr.DuongDanAnh);
+                                    FreeImageAPI.FreeImageBitmap img = FreeImageAPI.FreeImageBitmap.FromFile(dr.DuongDanAnh);
                                     System.IO.MemoryStream mgstr = new System.IO.MemoryStream();
                                     img.Save(mgstr, FreeImageAPI.FREE_IMAGE_FORMAT.FIF_JPEG);
 

@@ -370,7 +370,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER20
                                     // The portrait is re-encoded as JPEG bytes and put into the
                                     // row for the report to show. Any failure on one row leaves
                                     // that row without an image, and the other rows still print.
-                                    var grayScaled = FreeImageAPI.FreeImageBitmapBase.FromFile(item.DuongDanAnh);
+                                    var grayScaled = FreeImageAPI.FreeImageBitmap.FromFile(item.DuongDanAnh);
                                     MemoryStream stream1 = new MemoryStream();
                                     grayScaled.Save(stream1, FreeImageAPI.FREE_IMAGE_FORMAT.FIF_JPEG);
                                     item.ImageStream = stream1.ToArray();

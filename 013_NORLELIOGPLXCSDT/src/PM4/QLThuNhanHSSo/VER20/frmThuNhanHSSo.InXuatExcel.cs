@@ -226,7 +226,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER20
                                     // as JPEG bytes for the report.
                                     if (System.IO.File.Exists(r.DuongDanAnh))
                                     {
-                                        FreeImageAPI.FreeImageBitmapBase image = FreeImageAPI.FreeImageBitmapBase.FromFile(r.DuongDanAnh);
+                                        FreeImageAPI.FreeImageBitmap image = FreeImageAPI.FreeImageBitmap.FromFile(r.DuongDanAnh);
                                         MemoryStream stream = new MemoryStream();
                                         image.Save(stream, FreeImageAPI.FREE_IMAGE_FORMAT.FIF_JPEG);
                                         r.ImageStream = stream.ToArray();

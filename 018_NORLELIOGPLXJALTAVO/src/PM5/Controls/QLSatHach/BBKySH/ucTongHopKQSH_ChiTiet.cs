@@ -52,7 +52,7 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.QLSatHach.BBKySH
                             // Any image format is re-encoded to JPEG bytes. A missing or
                             // unreadable file is passed over, so that row has no photo and the
                             // rest still print.
-                            FreeImageBitmapBase mCapturedImage = FreeImageBitmapBase.FromFile(mDataRow.DuongDanAnh);
+                            FreeImageBitmap mCapturedImage = FreeImageBitmap.FromFile(mDataRow.DuongDanAnh);
                             System.IO.MemoryStream mCapturedImageStream = new System.IO.MemoryStream();
                             mCapturedImage.Save(mCapturedImageStream, FREE_IMAGE_FORMAT.FIF_JPEG);
                             mDataRow.ImageStream = mCapturedImageStream.ToArray();
