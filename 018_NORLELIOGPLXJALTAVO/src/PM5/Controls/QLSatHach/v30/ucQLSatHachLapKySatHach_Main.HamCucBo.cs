@@ -105,32 +105,32 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.QLSatHach.v30
                     objSearch.NgaySH = dtCheckDate;
                     // One query per day, so a 31-day month makes 31 calls to Search_KySH with the
                     // same period code and filters.
-                    IList<KeHoachSHEntity> obj1 = KeHoachSHBO.Search_KySH(objSearch, strSoKySH);
+                    IList<KeHoachSHEntity> lstKeHoach = KeHoachSHBO.Search_KySH(objSearch, strSoKySH);
 
-                    if (obj1.Count > 0)
+                    if (lstKeHoach.Count > 0)
                     {
-                        for (int j = 0; j < obj1.Count; j++)
+                        for (int j = 0; j < lstKeHoach.Count; j++)
                         {
                             KeHoachSHEntity objTemp = new KeHoachSHEntity();
                             objTemp.NgayTrongThang = i;
                             objTemp.ThuTrongTuan = strThu;
-                            objTemp.MaKySH = obj1[j].MaKySH;
-                            objTemp.SoLuongThiSinh = obj1[j].SoLuongThiSinh;
-                            objTemp.TenTTSH = obj1[j].TenTTSH;
+                            objTemp.MaKySH = lstKeHoach[j].MaKySH;
+                            objTemp.SoLuongThiSinh = lstKeHoach[j].SoLuongThiSinh;
+                            objTemp.TenTTSH = lstKeHoach[j].TenTTSH;
                             // TenCSDT collects training-school names with their course codes as
                             // "Name(Course)," and keeps the trailing comma, e.g. "A(K1),B(K2),".
-                            if (!string.IsNullOrEmpty(obj1[j].MaKhoaHoc))
+                            if (!string.IsNullOrEmpty(lstKeHoach[j].MaKhoaHoc))
                             {
                                 // Rows are scanned by position and a row is taken only if it has
                                 // the same MaKHSH as row j. MaKHSH
                                 // is compared case-insensitively.
-                                for (int index = 0; index < obj1.Count; index++)
+                                for (int index = 0; index < lstKeHoach.Count; index++)
                                 {
                                     if (index == 0)
                                     {
-                                        if (!string.IsNullOrEmpty(obj1[index].MaKhoaHoc) && obj1[0].MaKHSH.ToUpper() == obj1[j].MaKHSH.ToUpper())
+                                        if (!string.IsNullOrEmpty(lstKeHoach[index].MaKhoaHoc) && lstKeHoach[0].MaKHSH.ToUpper() == lstKeHoach[j].MaKHSH.ToUpper())
                                         {
-                                            objTemp.TenCSDT = objTemp.TenCSDT + obj1[index].TenCSDT + "(" + obj1[index].MaKhoaHoc + "),";
+                                            objTemp.TenCSDT = objTemp.TenCSDT + lstKeHoach[index].TenCSDT + "(" + lstKeHoach[index].MaKhoaHoc + "),";
                                         }
 
                                     }
@@ -140,11 +140,11 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.QLSatHach.v30
                                         {
                                             // ToUpper is called on MaKHSH, so a null MaKHSH in the
                                             // results throws here.
-                                            if (obj1[j].MaKHSH.ToUpper() == obj1[1].MaKHSH.ToUpper())
+                                            if (lstKeHoach[j].MaKHSH.ToUpper() == lstKeHoach[1].MaKHSH.ToUpper())
                                             {
-                                                if (!string.IsNullOrEmpty(obj1[index].MaKhoaHoc))
+                                                if (!string.IsNullOrEmpty(lstKeHoach[index].MaKhoaHoc))
                                                 {
-                                                    objTemp.TenCSDT = objTemp.TenCSDT + obj1[index].TenCSDT + "(" + obj1[index].MaKhoaHoc + "),";
+                                                    objTemp.TenCSDT = objTemp.TenCSDT + lstKeHoach[index].TenCSDT + "(" + lstKeHoach[index].MaKhoaHoc + "),";
                                                 }
                                             }
                                         }
@@ -153,16 +153,16 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.QLSatHach.v30
                                             bool kt = true;
                                             for (int index1 = 1; index1 < index; index1++)
                                             {
-                                                if (obj1[index].MaKHSH.ToUpper() != obj1[j].MaKHSH.ToUpper())
+                                                if (lstKeHoach[index].MaKHSH.ToUpper() != lstKeHoach[j].MaKHSH.ToUpper())
                                                 {
                                                     kt = false;
                                                 }
                                             }
                                             if (kt == true)
                                             {
-                                                if (!string.IsNullOrEmpty(obj1[index].MaKhoaHoc))
+                                                if (!string.IsNullOrEmpty(lstKeHoach[index].MaKhoaHoc))
                                                 {
-                                                    objTemp.TenCSDT = objTemp.TenCSDT + obj1[index].TenCSDT + "(" + obj1[index].MaKhoaHoc + "),";
+                                                    objTemp.TenCSDT = objTemp.TenCSDT + lstKeHoach[index].TenCSDT + "(" + lstKeHoach[index].MaKhoaHoc + "),";
                                                 }
                                             }
                                         }
@@ -172,14 +172,14 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.QLSatHach.v30
                             
                             // Only the date part is kept, which drops the
                             // time of day so the grid shows only the date.
-                            if (obj1[j].NgaySH.HasValue)
+                            if (lstKeHoach[j].NgaySH.HasValue)
                             {
-                                objTemp.NgaySH = obj1[j].NgaySH.Value.Date;
+                                objTemp.NgaySH = lstKeHoach[j].NgaySH.Value.Date;
                             }
 
-                            objTemp.MaKHSH = obj1[j].MaKHSH;
-                            objTemp.LoaiTTSH = obj1[j].LoaiTTSH;
-                            objTemp.TenKySH = obj1[j].TenKySH;
+                            objTemp.MaKHSH = lstKeHoach[j].MaKHSH;
+                            objTemp.LoaiTTSH = lstKeHoach[j].LoaiTTSH;
+                            objTemp.TenKySH = lstKeHoach[j].TenKySH;
                             // Sessions are grouped by MaKHSH. Row 0 is always added, row 1 only
                             // when its MaKHSH differs from row 0, and row j (j ≥ 2) only when no
                             // row from 0 to j-1 has the same MaKHSH.
@@ -191,7 +191,7 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.QLSatHach.v30
                             {
                                 if (j == 1)
                                 {
-                                    if (obj1[0].MaKHSH.ToUpper() != obj1[1].MaKHSH.ToUpper())
+                                    if (lstKeHoach[0].MaKHSH.ToUpper() != lstKeHoach[1].MaKHSH.ToUpper())
                                     {
                                         Items.Add(objTemp);
                                     }
@@ -201,7 +201,7 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.QLSatHach.v30
                                     bool bl = false;
                                     for (int l = 0; l < j; l++)
                                     {
-                                        if (obj1[j].MaKHSH.ToUpper() == obj1[l].MaKHSH.ToUpper())
+                                        if (lstKeHoach[j].MaKHSH.ToUpper() == lstKeHoach[l].MaKHSH.ToUpper())
                                         {
                                             bl = true;
                                         }
