@@ -404,7 +404,7 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Forms
                     return false;
                 }
                 //[Bắt đầu] tuổi người lái khi nhận GPLX đủ 18 theo ngày/tháng/năm sinh
-                bool flag1 = false; string strHangGPLXHienCon = string.Empty;
+                bool bCapSom = false; string strHangGPLXHienCon = string.Empty;
                 // An empty grid of existing licences is rejected here, even before the
                 // licence-class check is reached.
                 if (dgvsDSGPLXHienCo.RowCount > 0)
@@ -420,7 +420,7 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Forms
                             if (dtpNgaySinh.Value.AddYears(18) > DateTime.Parse(r.Cells["NgayCap"].Value.ToString()))
                             {
                                 strHangGPLXHienCon = r.Cells["HangGPLX"].Value.ToString();
-                                flag1 = true; break;
+                                bCapSom = true; break;
                             }
                         }
                         catch
@@ -428,7 +428,7 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Forms
 
                         }
                     }
-                    if (flag1)
+                    if (bCapSom)
                     {
                         errorProvider1.SetError(dtpNgayCap, "Người lái chưa đủ 18 tuổi khi được cấp GPLX của Hạng " + strHangGPLXHienCon);
                         return false;
