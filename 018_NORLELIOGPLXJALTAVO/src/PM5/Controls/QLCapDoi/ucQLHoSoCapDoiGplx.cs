@@ -362,8 +362,7 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.QLCapDoi
             listtt.Add(new LORMETEC.GPLX.DAL.DanhMuc.DTO.DmTrangThaiHoso() { MaTT = "4", TenTT = "Hồ sơ đã tạo số GPLX", Group = "46,47" });
             listtt.Add(new LORMETEC.GPLX.DAL.DanhMuc.DTO.DmTrangThaiHoso() { MaTT = "5", TenTT = "Hồ sơ từ chối phê duyệt cấp, đổi", Group = "15,35" });
 
-            var lst = listtt;
-            cboBuocXuLyHoSo.DataSource = lst;
+            cboBuocXuLyHoSo.DataSource = listtt;
             cboBuocXuLyHoSo.ValueMember = "MaTT";
             cboBuocXuLyHoSo.DisplayMember = "TenTT";
             cboBuocXuLyHoSo.SelectedIndex = 0;
