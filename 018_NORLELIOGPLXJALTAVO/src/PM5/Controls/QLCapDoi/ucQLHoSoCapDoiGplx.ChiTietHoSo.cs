@@ -829,7 +829,6 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.QLCapDoi
             List<QuanlyHosoCapdoiGridViewModel> lstRowSelecteds = new List<QuanlyHosoCapdoiGridViewModel>();
             try
             {
-                int intGplxQuocte = 51;
                 // Approval works on the selected grid rows, unlike sending back and editing, which
                 // use the checkboxes.
                 if (dgvDanhSachHoSoGPLX.DataSource == null) return;
