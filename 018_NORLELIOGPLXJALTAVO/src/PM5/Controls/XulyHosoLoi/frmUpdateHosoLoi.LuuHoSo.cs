@@ -563,8 +563,8 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.XulyHosoLoi
                     };
                     // Only the first licence of each class is counted. The limit applies to
                     // distinct classes, not to rows.
-                    var tmp1 = lstGplxDaCaps.SingleOrDefault(x => x.HangGplx == gplx.HangGplx);
-                    if (tmp1 == null)
+                    var gplxCungHang = lstGplxDaCaps.SingleOrDefault(x => x.HangGplx == gplx.HangGplx);
+                    if (gplxCungHang == null)
                         lstGplxDaCaps.Add(gplx);
                     iTemp++;
                 }
