@@ -889,12 +889,11 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.XacThucDuLieuInGplx
         /// <returns></returns>
         private List<GridViewModel> GetListGridView(List<HosoGplxDto> _ListHosos)
         {
-            List<GridViewModel> listen = new List<GridViewModel>();
+            List<GridViewModel> lstGridView = new List<GridViewModel>();
             // Reads the field this._ListHosos, not the parameter of the same name. The only call
             // passes the field, so both are the same list.
             if (this._ListHosos != null && this._ListHosos.Count > 0)
             {
-                int i = 0;
                 foreach (var obj in this._ListHosos)
                 {
                     GridViewModel gridViewModel = new GridViewModel
@@ -929,15 +928,15 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.XacThucDuLieuInGplx
                         gridViewModel.TenLoaiHS = loaiHoso == null ? "" : loaiHoso.TenLoaiHs;
                     }
                     #endregion
-                    listen.Add(gridViewModel);
+                    lstGridView.Add(gridViewModel);
                 }
             }
             #region sort descending
             // Ordinal string order by batch code, newest-looking codes first. Records with a null
             // MaLo sort last.
-            listen = listen.OrderByDescending(x => x.MaLo).ToList();
+            lstGridView = lstGridView.OrderByDescending(x => x.MaLo).ToList();
             #endregion
-            return listen;
+            return lstGridView;
         }
         /// <summary>
         /// check dieu kien tim kiem
