@@ -240,7 +240,6 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.XulyHosoLoi
         }
         private void dgvSearchResults_SelectionChanged(object sender, EventArgs e)
         {
-            string maDK = ""; 
             try
             {
                 // Selection events raised while the grid is being rebound are skipped.
