@@ -5,8 +5,8 @@
 -- (TRANS_CLI_HangDoiNhan) and the logs of both; server side (SRV): the exchange accounts of the units
 -- (TRANS_SRV_TaiKhoan, each with its folder), the files passing through (TRANS_SRV_HangDoi) and their log;
 -- the kinds of data exchanged (TRANS_LoaiDuLieu).
--- Columns as 017's row classes map them, NOT NULL where its result classes read them so (LINQDB.Designer.cs,
--- QLTH_*.designer.cs) and as 001's TTSH TRANS_CLI_NhatKyGui and 014's VPDK TRANS_LoaiDuLieu map them.
+-- Columns as 017's row classes map them, NOT NULL where its result classes read them so
+-- (GPLX_PM10.Results.TRANS*.cs) and as 001's TTSH TRANS_CLI_NhatKyGui and 014's VPDK TRANS_LoaiDuLieu map them.
 -- TrangThai / DangSuDung: '1' in use, '0' not. Paged searches: @PageNumber starts at 1, RowNumber numbers the
 -- page's rows in the whole result, TotalRows is the number of matching rows.
 
