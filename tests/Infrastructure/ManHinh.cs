@@ -84,6 +84,14 @@ namespace GPLX.Tests.Infrastructure
             return (TC)typeof(T).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(uc);
         }
 
+        /// <summary>Presses the screen's button (a Button or a tool-strip item) of that name, as the user does.</summary>
+        public void Click(string name)
+        {
+            object c = typeof(T).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(uc);
+            if (c is Button b) b.PerformClick(); else ((ToolStripItem)c).PerformClick();
+            Application.DoEvents();
+        }
+
         public void Call(string method)
         {
             typeof(T).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(uc, new object[] { null, EventArgs.Empty });
