@@ -93,8 +93,8 @@ namespace GPLX.Tests.CsdtPm4
                 var form = (Form)Activator.CreateInstance(mayAnh, "canbo1", maDK, "00001", "");
                 form.Show();
                 Application.DoEvents();
-                Call(form, "btnCapture_Click");
-                Call(form, "cmdSave_Click");
+                Click(form, "btnCapture");
+                Click(form, "cmdSave");
                 form.Dispose();
             });
 
@@ -115,7 +115,7 @@ namespace GPLX.Tests.CsdtPm4
                 var form = new NORLELIO.GPLX.CSDT.PM2.frmThuNhanTrucTiep("canbo1", maDK, "00001", "");
                 form.Show();
                 Application.DoEvents();
-                Call(form, "btnCapture_Click");
+                Click(form, "btnCapture");
                 Assert.False(form.Controls.Find("cmdSave", true)[0].Enabled);
                 form.Dispose();
             });
@@ -142,7 +142,7 @@ namespace GPLX.Tests.CsdtPm4
                     DataGridViewRow hang = luoi.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells[0].Value == "PM2_HangMayAnh");
                     hienThi = (string)hang.Cells[2].Value;
                     hang.Cells[2].Value = "Webcam";
-                    Call(form, "btnLuu_Click");
+                    Click(form, "btnLuu");
                     form.Dispose();
                 });
                 Assert.Equal("Canon EOS", hienThi);
@@ -187,9 +187,9 @@ namespace GPLX.Tests.CsdtPm4
                     ((DateTimePicker)form.Controls.Find("dtpTuNgay", true)[0]).Value = new DateTime(2026, 11, 1);
                     ((DateTimePicker)form.Controls.Find("dtpDenNgay", true)[0]).Value = new DateTime(2026, 11, 30);
                     form.Controls.Find("txtDonVi", true)[0].Text = "99102";
-                    Call(form, "btnTaiHoSo_Click");
+                    Click(form, "btnTaiHoSo");
                     thay = ((DataGridView)form.Controls.Find("dgvHoSo", true)[0]).Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells["maDK"].Value).ToList();
-                    Call(form, "btnLuu_Click");
+                    Click(form, "btnLuu");
                     form.Dispose();
                 });
                 Assert.Equal(new[] { maDK }, thay);
@@ -202,7 +202,7 @@ namespace GPLX.Tests.CsdtPm4
                 ((RadioButton)uc.Controls.Find("rdbOnline", true)[0]).Checked = true;
                 uc.Controls.Find("txtHoTen", true)[0].Text = hoTen;
                 uc.Controls.Find("txtSoGPLX", true)[0].Text = soGplx;
-                Call(uc, "btnTimKiem_Click");
+                Click(uc, "btnTimKiem");
                 gplx = ((DataGridView)uc.Controls.Find("dgvGplx", true)[0]).Rows.Cast<DataGridViewRow>()
                     .Select(r => new[] { "MaDKOld", "HangGPLX", "NgayHHGPLX" }.Select(c => Convert.ToString(r.Cells[c].Value)).ToArray()).ToList();
             });
@@ -222,7 +222,7 @@ namespace GPLX.Tests.CsdtPm4
                 form.Show();
                 Application.DoEvents();
                 thay = ((DataGridView)form.Controls.Find("dgvHoSo", true)[0]).Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells["MaDK"].Value).ToList();
-                Call(form, "btnIn_Click");
+                Click(form, "btnIn");
                 form.Dispose();
             });
             Assert.Contains(maDK, thay);
@@ -272,7 +272,7 @@ namespace GPLX.Tests.CsdtPm4
                 ngaySinh.Value = new DateTime(1980, 1, 15);
                 ngaySinh.Checked = true;
                 uc.Controls.Find("txtSoGPLX", true)[0].Text = soGplx;
-                Call(uc, "btnTimKiem_Click");
+                Click(uc, "btnTimKiem");
                 thay = ((DataGridView)uc.Controls.Find("dgvGplx", true)[0]).Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells["MaDKOld"].Value).ToList();
             });
             Assert.Empty(hop);
@@ -280,7 +280,7 @@ namespace GPLX.Tests.CsdtPm4
         }
 
         /// <summary>
-        /// The search screen's licence look-up bound by BindData_GPLX (QLThuNhanHSSo.ucTimKiemHS): with "cùng
+        /// The search screen's licence look-up, "Tìm kiếm" of its GPLX group (QLThuNhanHSSo.ucTimKiemHS): with "cùng
         /// tỉnh" chosen, the department's licence matching the name and birth date typed is listed.
         /// </summary>
         [Fact]
@@ -291,11 +291,12 @@ namespace GPLX.Tests.CsdtPm4
             List<string> thay = null;
             RunScreen(new NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.ucTimKiemHS(), uc =>
             {
+                ((TabControl)uc.Controls.Find("tabControl1", true)[0]).SelectedTab = (TabPage)uc.Controls.Find("tbgTimKiemGPLX", true)[0];
                 uc.Controls.Find("txtHoTen", true)[0].Text = "Mai Văn Trả";
                 ((NORLELIO.GPLX.Controls.DateTimePickerEx)uc.Controls.Find("dtNgaySinh", true)[0]).SetDateTimeNullableValue(new DateTime(1980, 1, 15));
                 uc.Controls.Find("txtSoGPLX", true)[0].Text = soGplx;
                 ((RadioButton)uc.Controls.Find("rdbCapSo", true)[0]).Checked = true;
-                Call(uc, "BindData_GPLX");
+                Click(uc, "btnTK_GPLX");
                 thay = ((DataGridView)uc.Controls.Find("dgvGplx", true)[0]).Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells["dgvGplx_MaDK"].Value).ToList();
             });
             Assert.Equal(new[] { maDK }, thay);
@@ -395,11 +396,13 @@ namespace GPLX.Tests.CsdtPm4
                 List<string> thay = null;
                 List<string> hop = RunScreen(new NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.ucTimKiemHSDVCong(), uc =>
                 {
-                    Call(uc, "TimKiemHS_Click");
+                    Click(uc, "TimKiemHS");
                     var luoi = (DataGridView)uc.Controls.Find("dgvsHoSo", true)[0];
                     thay = luoi.Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells["MaDK"].Value).ToList();
-                    uc.GetType().GetMethod("dgvsHoSo_CellMouseDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic)
-                        .Invoke(uc, new object[] { luoi, new DataGridViewCellMouseEventArgs(1, 0, 0, 0, new MouseEventArgs(MouseButtons.Left, 2, 0, 0, 0)) });
+                    // a double-click on the dossier's row where the grid shows it (its first column shown), the grid finding the cell
+                    Rectangle o = luoi.GetCellDisplayRectangle(luoi.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).First().Index, 0, false);
+                    typeof(DataGridView).GetMethod("OnMouseDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                        .Invoke(luoi, new object[] { new MouseEventArgs(MouseButtons.Left, 2, o.X + o.Width / 2, o.Y + o.Height / 2, 0) });
                 });
                 Assert.Equal(new[] { maDK }, thay);
                 Assert.All(yeuCau, r => Assert.Contains("<maVPDK>99102</maVPDK>", r));
@@ -436,9 +439,9 @@ namespace GPLX.Tests.CsdtPm4
             string maDK = GplxDaIn(out soGplx);
             List<string> hop = RunScreen(new NORLELIO.GPLX.CSDT.PM4.QLCapTraGPLX.ucImportDS(), uc =>
             {
-                Call(uc, "btnTaiDS_Click");
-                Call(uc, "btnImport_Click");
-                Call(uc, "btnImport_Click");
+                Click(uc, "btnTaiDS");
+                Click(uc, "btnImport");
+                Click(uc, "btnImport");
             });
             Assert.Equal(soGplx, Sql(db, Db, "SELECT SoGplx FROM TraGplx WHERE MaDK = @p0", maDK));
             Assert.Equal(DateTime.Today.AddDays(-3), Sql(db, Db, "SELECT NgayInGplx FROM TraGplx WHERE MaDK = @p0", maDK));
@@ -458,13 +461,13 @@ namespace GPLX.Tests.CsdtPm4
             RunScreen(new NORLELIO.GPLX.CSDT.PM4.QLCapTraGPLX.ucCapTra(), uc =>
             {
                 uc.Controls.Find("txtSoGplx", true)[0].Text = soGplx;
-                Call(uc, "btnTimKiem_Click");
+                Click(uc, "btnTimKiem");
                 var luoi = (DataGridView)uc.Controls.Find("dgvGplx", true)[0];
                 Assert.Equal(maDK, Assert.Single(luoi.Rows.Cast<DataGridViewRow>()).Cells["MaDK"].Value);
                 luoi.Rows[0].Cells["colChon"].Value = true;
                 ((ComboBox)uc.Controls.Find("cboTrangThai", true)[0]).SelectedValue = "12";
                 ((DateTimePicker)uc.Controls.Find("dtpNgayTra", true)[0]).Value = new DateTime(2026, 12, 14);
-                Call(uc, "btnTraGplx_Click");
+                Click(uc, "btnTraGplx");
             });
             Assert.Equal("12", Sql(db, "GPLX_JALTAVO", "SELECT TT_XuLy FROM NguoiLX_HoSo WHERE MaDK = @p0", maDK));
             Assert.Equal(new DateTime(2026, 12, 14), Sql(db, Db, "SELECT NgayTraGplx FROM TraGplx WHERE MaDK = @p0", maDK));
@@ -487,7 +490,7 @@ namespace GPLX.Tests.CsdtPm4
                 for (int i = 0; i < 2; i++)
                 {
                     loai.SelectedIndex = i;
-                    Call(uc, "btnXem_Click");
+                    Click(uc, "btnXem");
                     ds[i] = ((DataGridView)uc.Controls.Find("dgvTra", true)[0]).Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells["MaDK"].Value).ToList();
                 }
             });
@@ -511,7 +514,7 @@ namespace GPLX.Tests.CsdtPm4
             List<string> hop = RunScreen(new NORLELIO.GPLX.CSDT.PM4.QLThuNhanHS.ucInPortKhoaHoc(), uc =>
             {
                 uc.Controls.Find("txtDuongDan", true)[0].Text = tep;
-                Call(uc, "btnCapNhat_Click");
+                Click(uc, "btnCapNhat");
             });
             Assert.Contains(hop, c => c.Contains("Cập nhật thông tin khóa học thành công."));
             Assert.Equal("Khóa B2 tháng 12", Sql(db, Db, "SELECT TenKH FROM KhoaHoc WHERE MaKH = @p0", maKH));
@@ -575,13 +578,15 @@ namespace GPLX.Tests.CsdtPm4
             return hop;
         }
 
-        private static void Call(Control form, string handler)
+        /// <summary>The user pressing the button (or menu item) the form or screen keeps in the field named.</summary>
+        private static void Click(Control owner, string field)
         {
-            Type t = form.GetType();
-            while (t.GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly) == null)
+            Type t = owner.GetType();
+            while (t.GetField(field, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly) == null)
                 t = t.BaseType;
-            MethodInfo m = t.GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly);
-            m.Invoke(form, m.GetParameters().Length == 0 ? new object[0] : new object[] { form, EventArgs.Empty });
+            object c = t.GetField(field, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly).GetValue(owner);
+            if (c is Button b) b.PerformClick(); else ((ToolStripItem)c).PerformClick();
+            Application.DoEvents();
         }
     }
 }
