@@ -249,21 +249,23 @@ namespace GPLX.Tests.CsdtIntake
             {
                 // the province from the screen's own list, then the districts its box loads on leaving it
                 var tinh = s.Get<NORLELIO.GPLX.Controls.AutoCompleteTextBox>("atxtTinh_TP" + d);
+                tinh.Focus();
                 tinh.Value = ((IEnumerable<NORLELIO.GPLX.DAL.VPDK.Entities.DM_DVHCEntity>)tinh.DataSource).Single(x => x.MaDvhc == "99");
-                s.Call("atxtTinh_TP" + d + "_Leave");
                 var huyen = s.Get<NORLELIO.GPLX.Controls.AutoCompleteTextBox>("atxtQuan_Huyen" + d);
+                huyen.Focus();
                 huyen.Value = ((IEnumerable<NORLELIO.GPLX.DAL.VPDK.Entities.DM_DVHCEntity>)huyen.DataSource).Single(x => x.MaDvhc == "99001");
-                s.Call("atxtQuan_Huyen" + d + "_Leave");
+                s.Get<TextBox>("txtDiaChi" + d).Focus();
                 s.Get<TextBox>("txtDiaChi" + d).Text = "12 Đường Thử";
             }
-            s.Get<ComboBox>("cboLoaiHS").SelectedValue = 96;
-            s.Call("cboLoaiHS_DropDownClosed");
+            s.Chon("cboLoaiHS", 96);
             s.Get<ComboBox>("cboHangGPLX").SelectedValue = "B2";
             s.Get<NORLELIO.GPLX.Controls.DateTimePickerEx>("dtpNgayNhanHS").SetDateTimeNullableValue(DateTime.Today);
+            // the licence held, on its tab "Thông tin GPLX hiện có"
+            s.Get<TabControl>("tabHS").SelectedIndex = 1;
             s.Get<TextBox>("txtSoGPLXHCarr").Text = "990123456789";
             s.Get<ComboBox>("cboHangGPLXHCarr").SelectedValue = "B2";
             s.Get<NORLELIO.GPLX.Controls.DateTimePickerEx>("dtpNgayCapGPLXHCarr").SetDateTimeNullableValue(new DateTime(2016, 5, 1));
-            s.Call("cmd_ThemGPLXHC_Click");
+            s.Click("cmd_ThemGPLXHC");
         }
 
         // A renewal dossier saved on the intake screen is found by the search screen by its identity number;
@@ -291,7 +293,7 @@ namespace GPLX.Tests.CsdtIntake
                 // "In giấy hẹn": the dossier's type is none of the course or exam types, so the
                 // licence-return slip of this dossier is printed from the office's database.
                 s.Get<NORLELIO.GPLX.Controls.DateTimePickerEx>("dtpNgayTraGPLXDukien").SetDateTimeNullableValue(new DateTime(2026, 12, 28));
-                s.Call("cmdInGiayHen_Click");
+                s.Click("cmdInGiayHen");
                 giayHen = s.Dialogs.LastOrDefault();
             });
             Assert.False(string.IsNullOrEmpty(maDK));
@@ -313,7 +315,7 @@ namespace GPLX.Tests.CsdtIntake
                 t.Get<TextBox>("txtSoCM_HC").Text = cmt;
                 t.Get<ComboBox>("cboNguoinhanHoso").SelectedValue = "";
                 t.Get<ComboBox>("cboTTThuNhan").SelectedValue = "01";
-                t.Call("TimKiemHS_Click");
+                t.Click("TimKiemHS");
                 thay = t.Get<DataGridView>("dgvsHoSo").Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["MaDK"].Value)).ToList();
             });
             Assert.Equal(new[] { maDK }, thay);
@@ -338,7 +340,7 @@ namespace GPLX.Tests.CsdtIntake
                 Assert.Equal("B2", s.Get<ComboBox>("cboHangDT").SelectedValue);
                 s.Get<NumericUpDown>("ntxtSoHoSo").Value = 7;
                 s.Get<TextBox>("txtHoVaTen").Text = "Lê Văn Học";
-                s.Call("txtHoVaTen_KeyUp", null, new KeyEventArgs(Keys.G));
+                s.Raise("txtHoVaTen", "OnKeyUp", new KeyEventArgs(Keys.G));
                 s.Get<NORLELIO.GPLX.Controls.DateTimePickerEx>("dtpNgaySinh").Value = new DateTime(1995, 4, 10);
                 s.Get<ComboBox>("cboQuocTich").SelectedValue = "VN";
                 s.Get<TextBox>("txtCMT").Text = cmt;
@@ -353,7 +355,7 @@ namespace GPLX.Tests.CsdtIntake
                 s.Get<TextBox>("txtCT_ChiTiet").Text = "3 Đường Học";
                 s.Get<ComboBox>("cboInGplx").SelectedIndex = 1;
                 s.Get<NORLELIO.GPLX.Controls.DataGridViewStyle>("dgvsGiayTo").Rows[0].Cells[0].Value = true;
-                s.Call("btnLuu_Click");
+                s.Click("btnLuu");
                 // the saved learner stays on the form (its registration code and dossier number)
                 Assert.NotEqual("", s.Get<TextBox>("txtMaDK").Text);
                 Assert.Equal(7, s.Get<NumericUpDown>("ntxtSoHoSo").Value);
@@ -378,7 +380,7 @@ namespace GPLX.Tests.CsdtIntake
                 t.Get<TextBox>("txtSoCM_HC").Text = cmt;
                 t.Get<ComboBox>("cboNguoinhanHoso").SelectedValue = "";
                 t.Get<ComboBox>("cboTTThuNhan").SelectedValue = "01";
-                t.Call("TimKiemHS_Click");
+                t.Click("TimKiemHS");
                 thay = t.Get<DataGridView>("dgvsHoSo").Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["MaDK"].Value)).ToList();
             });
             Assert.Equal(new[] { maDK }, thay);
@@ -402,13 +404,15 @@ namespace GPLX.Tests.CsdtIntake
         {
             DanhMucKhoaHoc();
             string cmt = "1" + DateTime.Now.ToString("HHmmssfff");
+            // the clerk's group holds the button's function (its tag), which shows it on the menu
+            Sql("IF NOT EXISTS (SELECT 1 FROM QTHT_NSD_NhomNSD WHERE IdUser = @p0 AND IdGroup = @p1) INSERT INTO QTHT_NSD_NhomNSD (IdUser, IdGroup) VALUES (@p0, @p1)", User, "NHOM_" + User);
+            Sql("IF NOT EXISTS (SELECT 1 FROM QTHT_NhomCN WHERE IdGroup = @p0 AND IdFunction = @p1) INSERT INTO QTHT_NhomCN (IdGroup, IdFunction) VALUES (@p0, @p1)", "NHOM_" + User, "111111");
             string maDK = null, soHS = null;
             var m = new Screen<NORLELIO.GPLX.CSDT.ucMenuThuNhanHS>(() => new NORLELIO.GPLX.CSDT.ucMenuThuNhanHS());
             m.Run(() =>
             {
                 var tabs = (TabView)Utils.FindControlRecursive(m.Uc.ParentForm, "tabViewMain");
-                m.Call("btnThemMoiHS_Click");
-                Application.DoEvents();
+                m.Click("btnThemMoiHS");
                 var uc = tabs.Controls.OfType<TabViewItem>().SelectMany(i => i.Controls.OfType<NORLELIO.GPLX.CSDT.PM4.QLThuNhanHS.ucThuNhanHS>()).FirstOrDefault();
                 Assert.NotNull(uc);
                 var s = new Screen<NORLELIO.GPLX.CSDT.PM4.QLThuNhanHS.ucThuNhanHS>(uc);
@@ -444,7 +448,7 @@ namespace GPLX.Tests.CsdtIntake
                 s.Get<RichTextBox>("rtbGhiChuHS").Text = "";
                 // the look-up tab lists the course's dossiers, then "Xem - Sửa" on the first
                 s.Get<TabControl>("tabHS").SelectedIndex = 3;
-                s.Call("tabHS_Click");
+                s.Raise("tabHS", "OnClick", EventArgs.Empty);
                 Assert.Equal(maDK, Convert.ToString(s.Get<DataGridView>("dgvsHoSo").Rows[0].Cells["MaDK"].Value));
                 s.Click("tbnEdit");
                 ghiChu = s.Get<RichTextBox>("rtbGhiChuHS").Text;
@@ -484,10 +488,8 @@ namespace GPLX.Tests.CsdtIntake
                 s.Get<TextBox>("txtDiaChi" + d).Text = "12 Đường Thử";
             }
             s.Get<NORLELIO.GPLX.Controls.DateTimePickerEx>("dtpNgayNhanHS").SetDateTimeNullableValue(DateTime.Today);
-            s.Get<ComboBox>("cboLoaiHS").SelectedValue = 1;
-            s.Call("cboLoaiHS_DropDownClosed");
-            s.Get<ComboBox>("cboHangGPLX").SelectedValue = "B2";
-            s.Call("cboHangGPLX_DropDownClosed");
+            s.Chon("cboLoaiHS", 1);
+            s.Chon("cboHangGPLX", "B2");
             s.Get<ComboBox>("cboMaKhoaHoc").SelectedValue = "99001K26B2001";
         }
 
@@ -548,9 +550,9 @@ namespace GPLX.Tests.CsdtIntake
             t.Run(() =>
             {
                 t.Get<TextBox>("txtSoCM_HC").Text = cmt;
-                t.Call("TimKiemHS_Click");
+                t.Click("TimKiemHS");
                 thay = t.Get<DataGridView>("dgvsHoSo").Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["MaDK"].Value)).ToList();
-                t.Call("btnXuatExcel_Click");
+                t.Click("btnXuatExcel");
             });
             Assert.Equal(moi.OrderBy(x => x), thay.OrderBy(x => x));
             try
@@ -756,7 +758,7 @@ namespace GPLX.Tests.CsdtIntake
                 {
                     MonoFileDialog.ToEmptyFolder(luu);
                     ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(luu)).Text = ExcelFile;
-                    typeof(FileDialog).GetMethod("OnClickOpenSaveButton", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(luu, new object[] { null, EventArgs.Empty });
+                    ((Button)typeof(FileDialog).GetField("openSaveButton", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(luu)).PerformClick();
                     luu = null;
                     return;
                 }
@@ -812,10 +814,12 @@ namespace GPLX.Tests.CsdtIntake
                 typeof(ComboBox).GetMethod("OnDropDownClosed", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new object[] { EventArgs.Empty });
             }
 
-            public object Call(string method, params object[] args)
+            // An event the user's key or click makes a control raise (KeyUp, a tab's Click), through the control's
+            // own raiser (Control.OnKeyUp, Control.OnClick): the screen's wiring decides what runs.
+            public void Raise(string control, string raiser, EventArgs e)
             {
-                MethodInfo m = typeof(T).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic);
-                return m.Invoke(uc, args.Length == 0 && m.GetParameters().Length == 2 ? new object[] { null, EventArgs.Empty } : args);
+                typeof(Control).GetMethod(raiser, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Get<Control>(control), new object[] { e });
+                Application.DoEvents();
             }
         }
         #endregion
