@@ -65,7 +65,7 @@ namespace GPLX.Tests.CsdtVpdk
                     // the ward typed into the residence box: its suggestions come from the office's catalogue
                     AutoCompleteTextBox noiTT = Get<AutoCompleteTextBox>(frm, "atxMaNoiTT");
                     noiTT.Text = "Bến Nghé";
-                    frm.GetType().GetMethod("atxtXa_PhuongTT_KeyUp", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(frm, new object[] { noiTT, new KeyEventArgs(Keys.H) });
+                    Raise(noiTT, "OnKeyUp", new KeyEventArgs(Keys.H));
                     DM_DVHCEntity xa = ((IEnumerable<DM_DVHCEntity>)noiTT.DataSource).Single();
                     Assert.Equal("79760", xa.MaDV);
                     foreach (string o in new[] { "atxMaNoiTT", "atxMaNoiCT", "atxNoiCapCMT" })
@@ -85,7 +85,7 @@ namespace GPLX.Tests.CsdtVpdk
                     Get<DateTimePickerEx>(frm, "dtpNgayHetHanGPLXHCarr").SetDateTimeValue(new DateTime(2018, 6, 1));
                     Click(frm, "btnGplxDacoLuu");
                     Get<ComboBox>(frm, "cboLoaiHS").SelectedValue = 4;
-                    Invoke(frm, "cboLoaiHS_DropDownClosed");
+                    Raise(Get<ComboBox>(frm, "cboLoaiHS"), "OnDropDownClosed", EventArgs.Empty);
                     Get<ComboBox>(frm, "cboHangGPLX").SelectedValue = "B2";
                     Get<TextBox>(frm, "txtNamCapDau").Text = "2008";
                     Get<ComboBox>(frm, "cboInGplx").SelectedIndex = 2;
@@ -176,7 +176,7 @@ namespace GPLX.Tests.CsdtVpdk
                     Get<DateTimePickerEx>(frm, "dtpGplxDaCoNgayHH").SetDateTimeValue(new DateTime(2015, 6, 1));
                     Click(frm, "btnGplxDaCoAddNew");
                     Get<ComboBox>(frm, "cboLoaiHS").SelectedValue = 4;
-                    Invoke(frm, "cboLoaiHS_DropDownClosed");
+                    Raise(Get<ComboBox>(frm, "cboLoaiHS"), "OnDropDownClosed", EventArgs.Empty);
                     Get<ComboBox>(frm, "cboHangGPLX").SelectedValue = "B2";
                     Get<TextBox>(frm, "txtNamCapDau").Text = "2005";
                     Get<ComboBox>(frm, "cboInGplx").SelectedIndex = 2;
@@ -258,7 +258,7 @@ namespace GPLX.Tests.CsdtVpdk
                     ucTimKiemHS uc = MoTimKiem(main);
                     Get<ComboBox>(uc, "cboTTThuNhan").SelectedValue = trangThai;
                     Get<ComboBox>(uc, "cboNguoinhanHoso").SelectedValue = "";
-                    Invoke(uc, "cboTTThuNhan_DropDownClosed");
+                    Raise(Get<ComboBox>(uc, "cboTTThuNhan"), "OnDropDownClosed", EventArgs.Empty);
                     ToolStripButton xoa = Get<ToolStripButton>(uc, "tbnDeletes");
                     choXoa = xoa.Enabled;
                     DataGridViewStyle grid = Get<DataGridViewStyle>(uc, "dgvsHoSo");
@@ -446,9 +446,16 @@ namespace GPLX.Tests.CsdtVpdk
             Application.DoEvents();
         }
 
-        private static void Invoke(Control owner, string method)
+        /// <summary>
+        /// An event the user makes a control raise (a key let go, a drop-down list closed), through the control's
+        /// own raiser on its framework type (Control.OnKeyUp, ComboBox.OnDropDownClosed): the form's wiring decides what runs.
+        /// </summary>
+        private static void Raise(Control control, string raiser, EventArgs e)
         {
-            owner.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(owner, new object[] { owner, EventArgs.Empty });
+            Type t = control.GetType();
+            while (t.Assembly != typeof(Control).Assembly) t = t.BaseType;
+            t.GetMethod(raiser, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { e });
+            Application.DoEvents();
         }
 
         /// <summary>Runs the action answering each message box as it opens (Yes to a question) and keeps its caption.</summary>
