@@ -561,7 +561,9 @@ BEGIN
 END
 GO
 
--- "Phê duyệt" / "Từ chối": the candidates given as ",<MaDK><SoHoSo>,<MaDK><SoHoSo>,".
+-- "Phê duyệt" / "Từ chối": the candidates given as ",<MaDK><SoHoSo>,<MaDK><SoHoSo>,". An approved
+-- candidate's result is approved (TT_XuLy 43, s_duyetkqsh_43: the state the screen's "Ra QĐ" waits for);
+-- refused, an approved one goes back to its received result (42).
 CREATE PROCEDURE [dbo].[usp_PM5_QLPheDuyetKySH_PheDuyetHocVien]
     @p_MaDK_SoHoSo VarChar(8000),
     @p_Approve Int
@@ -569,7 +571,8 @@ AS
 BEGIN
     SET NOCOUNT ON;
     UPDATE [dbo].[NguoiLX_HoSo]
-    SET [TrangThai] = CASE WHEN @p_Approve = 1 THEN 1 ELSE 0 END, [NgaySua] = GETDATE()
+    SET [TrangThai] = CASE WHEN @p_Approve = 1 THEN 1 ELSE 0 END, [NgaySua] = GETDATE(),
+        [TT_XuLy] = CASE WHEN @p_Approve = 1 THEN '43' WHEN [TT_XuLy] = '43' THEN '42' ELSE [TT_XuLy] END
     WHERE @p_MaDK_SoHoSo LIKE '%,' + [MaDK] + [SoHoSo] + ',%';
 END
 GO
