@@ -167,34 +167,38 @@ namespace GPLX.Tests.JaltavoSatHach
                 var g = (DataGridView)f.Controls.Cast<Control>().Single(c => c is DataGridView);
                 foreach (DataGridViewRow r in g.Rows)
                     r.Cells[0].Value = khoa.Contains(r.Cells["MaKhoaHoc"].Value);
-                typeof(frmThemCsdtBc2Khoahoc).GetMethod("cmdChon_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { null, EventArgs.Empty });
+                ((Button)typeof(frmThemCsdtBc2Khoahoc).GetField("cmdChon", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f)).PerformClick();
             };
             string[] dsTim = null;
             lap.Run(() =>
             {
                 DataGridViewStyle kySH = lap.Get<DataGridViewStyle>("dgvsKySatHachDuKien");
                 Chon(kySH, "MaKySH", ky.Item1);
-                lap.Call("tsbSuaKySH_Click");
-                lap.Call("tbsThemCsdtKhoahoc_Click");
-                lap.Call("cmdThemDSThiSinh_CSDT_Click");
+                lap.Click("tsbSuaKySH");
+                lap.Click("tbsThemCsdtKhoahoc");
+                lap.Click("cmdThemDSThiSinh_CSDT");
                 DataGridView ts = lap.Get<DataGridView>("dgvDSThiSinh");
                 dsTim = ts.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["MaDK"].Value.ToString()).OrderBy(m => m).ToArray();
                 foreach (DataGridViewRow r in ts.Rows) r.Cells[0].Value = true;
-                lap.Call("cmdGhiLai_DSTS_Click");
-                lap.Call("cmdSinhSBD_Click");
+                lap.Click("cmdGhiLai_DSTS");
+                // back on the tab "Cơ sở đào tạo - khóa học", whose "Sinh SBD" numbers them
+                lap.Get<TabControl>("tabThongTinChiTiet").SelectedTab = lap.Get<TabPage>("tabThemTS");
+                lap.Click("cmdSinhSBD");
                 // "Sinh SBD" searches the month again ("Tìm kiếm"): the session is still listed.
                 Assert.True(kySH.Rows.Cast<DataGridViewRow>().Any(r => ky.Item1.Equals(r.Cells["MaKySH"].Value)), string.Join("\n", lap.ThongBao));
+                // back on the tab "Thông tin chung", whose "Kết xuất XML" writes the ticked sessions
+                lap.Get<TabControl>("tabKySH_Main").SelectedTab = lap.Get<TabPage>("tabThongTinChung");
                 Chon(kySH, "MaKySH", ky.Item1);
                 kySH.CurrentRow.Cells[0].Value = true;
                 lap.Get<TextBox>("txtPathSave").Text = dir;
-                lap.Call("cmdExportXML_Click");
+                lap.Click("cmdExportXML");
                 // "Sửa" then "Ghi lại" with another day and time: the session moves
                 Chon(kySH, "MaKySH", ky.Item1);
-                lap.Call("tsbSuaKySH_Click");
+                lap.Click("tsbSuaKySH");
                 lap.Get<DateTimePickerEx>("dtpNgaySH_KySH").SetDateTimeValue(DateTime.Today.AddDays(7));
                 lap.Get<NumericTextBox>("ntxGioSH_KySH").Text = "13";
                 lap.Get<NumericTextBox>("ntxPhutSH_KySH").Text = "30";
-                lap.Call("cmdGhiLai_KySH_Click");
+                lap.Click("cmdGhiLai_KySH");
             });
             Assert.Contains(lap.ThongBao, t => t.Contains("Cập nhật thông tin Kỳ sát hạch thành công."));
             Assert.Equal(DateTime.Today.AddDays(7).ToString("yyyyMMdd") + " 1330", Sql("SELECT CONVERT(varchar(8), NgaySH, 112) + ' ' + CAST(GioSH AS varchar(4)) FROM KySH WHERE MaKySH = @p0", ky.Item1));
@@ -274,7 +278,7 @@ namespace GPLX.Tests.JaltavoSatHach
                 Assert.True(row != null, string.Join("\n", lap.ThongBao));
                 row.Cells[0].Value = true;
                 lap.Get<TextBox>("txtPathSave").Text = dir;
-                lap.Call("cmdExportXML_Click");
+                lap.Click("cmdExportXML");
             });
             Assert.True(lap.ThongBao.Any(t => t.Contains("Kết xuất file dữ liệu thành công")), string.Join("\n", lap.ThongBao));
             string file = Directory.GetFiles(dir, "*.xml").Single();
@@ -305,8 +309,8 @@ namespace GPLX.Tests.JaltavoSatHach
             kq.Run(() =>
             {
                 kq.Get<TextBox>("txtPathRead").Text = ketQua;
-                kq.Call("cmdDocFileDL_Click");
-                kq.Call("cmdCapNhat_Click");
+                kq.Click("cmdDocFileDL");
+                kq.Click("cmdCapNhat");
             });
             Assert.True(kq.ThongBao.Any(t => t.Contains("Cập nhật dữ liệu thành công")), string.Join("\n", kq.ThongBao));
             Assert.Equal("DA", Sql("SELECT KetQuaSH FROM NguoiLX_HoSo WHERE MaDK = @p0", ky.Item3[0]));
@@ -324,7 +328,7 @@ namespace GPLX.Tests.JaltavoSatHach
             th.Run(() =>
             {
                 th.Get<ComboBox>("cbKySH").SelectedValue = ky.Item1;
-                th.Call("btnInBaoCao_Click");
+                th.Click("btnInBaoCao");
             });
             Assert.True(bang != null, string.Join("\n", th.ThongBao));
             Assert.Equal(new[] { ky.Item3[0] + "=DA:True", ky.Item3[1] + "=KD:False" },
@@ -345,14 +349,14 @@ namespace GPLX.Tests.JaltavoSatHach
             qd.Run(() =>
             {
                 qd.Get<TextBox>("txtTTSH").Text = tt;
-                qd.Call("btnTimKiem_Click");
+                qd.Click("btnTimKiem");
                 Chon(qd.Get<DataGridView>("dgvsKySH"), "MaKySH", ky.Item1);
                 Chon(qd.Get<DataGridView>("dgvsCSDT"), "MaCSDT", ky.Item2);
                 qd.Get<TextBox>("txtSoQD").Text = "12/QĐ-SGTVT";
                 qd.Get<DateTimePickerEx>("dtpNgayQD").Value = DateTime.Today;
-                qd.Call("btnPheDuyet_Click");
+                qd.Click("btnPheDuyet");
                 Sql("UPDATE NguoiLX_HoSo SET KetQuaSH = 'DA' WHERE MaDK = @p0", ky.Item3[0]);
-                qd.Call("btnHuyQD_Click");
+                qd.Click("btnHuyQD");
             });
             Assert.Equal("12/QĐ-SGTVT", Sql("SELECT SoQD FROM KySH WHERE MaKySH = @p0", ky.Item1));
             Assert.Equal(2, Convert.ToInt32(Sql("SELECT COUNT(*) FROM NguoiLX_HoSo WHERE MaKySH = @p0 AND SoQDSH = N'12/QĐ-SGTVT'", ky.Item1)));
@@ -375,17 +379,17 @@ namespace GPLX.Tests.JaltavoSatHach
             pd.Run(() =>
             {
                 pd.Get<TextBox>("txtTTSH").Text = tt;
-                pd.Call("btnTimKiem_Click");
+                pd.Click("btnTimKiem");
                 Chon(pd.Get<DataGridView>("dgvsKySH"), "MaKySH", ky.Item1);
                 Chon(pd.Get<DataGridView>("dgvsCSDT"), "MaCSDT", ky.Item2);
                 DataGridView ts = pd.Get<DataGridView>("dgvsDSThiSinh");
                 dsDat = ts.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["MaDK"].Value.ToString()).ToArray();
                 Chon(ts, "MaDK", ky.Item3[0]);
-                pd.Call("btnPheDuyet_Click");
+                pd.Click("btnPheDuyet");
                 pd.Get<TextBox>("txtSoQD").Text = "25/QĐ-SGTVT";
                 pd.Get<DateTimePickerEx>("dtpNgayQD").Value = DateTime.Today;
                 pd.Get<DateTimePickerEx>("dtpNgayTT").Value = DateTime.Today;
-                pd.Call("btnPheDuyetKySH_Click");
+                pd.Click("btnPheDuyetKySH");
             });
             Assert.Equal(new[] { ky.Item3[0] }, dsDat);
             Assert.True(pd.ThongBao.Any(t => t.Contains("QĐ công nhận trúng tuyển thành công")), string.Join("\n", pd.ThongBao));
