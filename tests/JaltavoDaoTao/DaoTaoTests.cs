@@ -207,14 +207,20 @@ namespace GPLX.Tests.JaltavoDaoTao
                 if (!(f is NORLELIO.GPLX.JALTAVO.PM5.Forms.QLDaoTao.frmTimKiemBC1)) return;
                 Type t = f.GetType();
                 var coSo = (NORLELIO.GPLX.Controls.AutoCompleteTextBox2)t.GetField("atxtCoSoDaoTao", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f);
+                coSo.Focus();
                 coSo.Value = csdt;
-                t.GetMethod("atxtCoSoDaoTao_Leave", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { coSo, EventArgs.Empty });
-                ((ComboBox)t.GetField("cboKhoaHoc", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f)).SelectedValue = maKH;
-                t.GetMethod("cmdTimKiem_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { null, EventArgs.Empty });
+                // the school's box left for the course box: its Leave lists the school's courses
+                var khoaHoc = (ComboBox)t.GetField("cboKhoaHoc", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f);
+                khoaHoc.Focus();
+                khoaHoc.SelectedValue = maKH;
+                ((Button)t.GetField("cmdTimKiem", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f)).PerformClick();
                 var g = (DataGridView)t.GetField("dgvsBaoCao1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f);
                 if (g.Rows.Count == 0) return;
                 g.Rows[0].Selected = true;
-                t.GetMethod("dgvsBaoCao1_MouseDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { g, null });
+                // the report double-clicked: the grid raises its MouseDoubleClick (OnMouseDoubleClick) at the row
+                System.Drawing.Rectangle rc = g.GetRowDisplayRectangle(0, true);
+                typeof(Control).GetMethod("OnMouseDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(g, new object[] { new MouseEventArgs(MouseButtons.Left, 2, rc.X + rc.Width / 2, rc.Y + rc.Height / 2, 0) });
             };
             mh.Run(() =>
             {
