@@ -261,13 +261,13 @@ namespace GPLX.Tests.Dvcm4
                 mh.Run(() =>
                 {
                     mh.Get<CheckBox>("chkHosoDvcc4").Checked = true;
-                    mh.Call("cmdTimKiem_Click");
+                    mh.Click("cmdTimKiem");
                     var grid = mh.Get<DataGridView>("dgvDanhSachHoSoGPLX");
                     foreach (string ma in new[] { maDuyet, maTuChoi })
                     {
                         grid.ClearSelection();
                         grid.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["MaDK"].Value == ma).Selected = true;
-                        mh.Call(ma == maDuyet ? "btnDuyetHoSo_Click" : "btnReject_Click");
+                        mh.Click(ma == maDuyet ? "btnDuyetHoSo" : "btnReject");
                     }
                     mh.Get<System.Threading.Thread>("_ThreadDvcc4")?.Join();
                     mh.Get<System.Threading.Thread>("_ThreadDvcc42")?.Join();

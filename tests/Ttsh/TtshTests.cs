@@ -72,9 +72,9 @@ namespace GPLX.Tests.Ttsh
             {
                 Assert.Equal(new[] { "" }, ((IEnumerable<KySatHachModel>)screen.Get<ComboBox>("cboKySh").DataSource).Select(k => k.MaKySH).ToArray());
                 screen.ChooseFile("openFileDialog1", zip);
-                screen.Call("btnBrown_Click");
+                screen.Click("btnBrown");
                 Assert.Equal(Path.ChangeExtension(zip, ".xml"), screen.Get<TextBox>("txtPathImport").Text);
-                screen.Call("btnImport_Click");
+                screen.Click("btnImport");
                 // the screen then lists the imported session
                 Assert.Equal(maKySH, screen.Get<ComboBox>("cboKySh").SelectedValue);
                 Assert.Equal(new[] { "001", "002" }, ((IEnumerable<ThiSinhEntity>)screen.Get<DataGridView>("dgvDSThiSinh").DataSource).Select(t => t.SoBaoDanh).ToArray());
@@ -108,9 +108,9 @@ namespace GPLX.Tests.Ttsh
             screen.Run(() =>
             {
                 screen.ChooseFile("openFileDialog1", xml);
-                screen.Call("btnBrown_Click");
+                screen.Click("btnBrown");
                 Assert.Equal("", screen.Get<TextBox>("txtPathImport").Text);
-                screen.Call("btnImport_Click");
+                screen.Click("btnImport");
             });
 
             // the refusal, then "choose a file first"
@@ -159,7 +159,7 @@ namespace GPLX.Tests.Ttsh
                 screen.Get<ComboBox>("cboKySh").SelectedValue = maKySH;
                 screen.Get<ComboBox>("cbxHangGPLX").SelectedValue = "C";
                 screen.Get<TextBox>("txtHoTen").Text = "văn";
-                screen.Call("btnTimKiem_Click");
+                screen.Click("btnTimKiem");
                 rows = ((IEnumerable<ThiSinhEntity>)screen.Get<DataGridView>("dgvDSThiSinh").DataSource).ToList();
             });
 
@@ -187,7 +187,7 @@ namespace GPLX.Tests.Ttsh
                 DataGridView grid = screen.Get<DataGridView>("dgvDSThiSinh");
                 grid.ClearSelection();
                 grid.Rows.Cast<DataGridViewRow>().Single(r => maKySH.Equals(r.Cells["MaKySH"].Value)).Selected = true;
-                screen.Call("btnXuatBC1_Click");
+                screen.Click("btnXuatBC1");
             });
 
             Assert.Equal(new[] { "Thông báo" }, screen.Captions);
@@ -220,9 +220,9 @@ namespace GPLX.Tests.Ttsh
             var screen = new Screen<ucMenu>(new ucMenu(), tabViewMain);
             screen.Run(() =>
             {
-                screen.Call("btnQLDanhSachSH_Click");
-                screen.Call("btnKetXuatXML_Click");
-                screen.Call("btnTiepNhanDanhSachSH_Click");
+                screen.Click("btnQLDanhSachSH");
+                screen.Click("btnKetXuatXML");
+                screen.Click("btnTiepNhanDanhSachSH");
                 Application.DoEvents();
                 Assert.Equal(new[] { "Quản lý danh sách sát hạch", "Kết xuất kết quả sát hạch", "Tiếp nhận danh sách sát hạch" },
                     tabViewMain.Items.Select(i => i.Caption).ToArray());
@@ -428,9 +428,12 @@ namespace GPLX.Tests.Ttsh
                 return (TC)Field(uc, name);
             }
 
-            public void Call(string method)
+            // Presses the screen's button (a Button or a tool-strip item) of that name, as the user does.
+            public void Click(string name)
             {
-                typeof(T).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(uc, new object[] { null, EventArgs.Empty });
+                object c = Get<object>(name);
+                if (c is Button b) b.PerformClick(); else ((ToolStripItem)c).PerformClick();
+                Application.DoEvents();
             }
         }
     }
