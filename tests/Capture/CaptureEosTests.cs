@@ -85,9 +85,10 @@ namespace GPLX.Tests.Capture
             {
                 // As 013/018 open it: (user, MaDK, SoHS, HoTen).
                 var form = new frmThuNhanTrucTiepEOS("nv_anh", maDK, soHS, "");
-                Call(form, "frmThuNhanTrucTiepEOS_Load");
-                Call(form, "btnCapture_Click");
-                Call(form, "cmdSave_Click");
+                form.Show();
+                Application.DoEvents();
+                Click(form, "btnCapture");
+                Click(form, "cmdSave");
                 form.Dispose();
             });
 
@@ -161,7 +162,12 @@ namespace GPLX.Tests.Capture
                 form.Show();
                 Application.DoEvents();
                 ((Button)form.Controls["btnCapture"]).PerformClick();
-                Call(form, "pnMainTakePicture_SelectionChanged");
+                // The operator takes hold of the box inside it and lets go where it was placed.
+                var box = (NORLELIO.GPLX.Controls.exPictureBox)form.Controls.Find("pnMainTakePicture", true)[0];
+                var at = new Point(box.BaseLeft + box.BaseWidth / 2, box.BaseTop + box.BaseHeight / 2);
+                Mouse(box, "OnMouseDown", at);
+                Mouse(box, "OnMouseMove", at);
+                Mouse(box, "OnMouseUp", at);
                 ((Button)form.Controls["cmdSave"]).PerformClick();
                 form.Dispose();
             });
@@ -203,10 +209,18 @@ namespace GPLX.Tests.Capture
             return captions;
         }
 
-        private static void Call(Form form, string handler)
+        /// <summary>Presses the form's button of that name, as the user does.</summary>
+        private static void Click(Control owner, string field)
         {
-            typeof(frmThuNhanTrucTiepEOS).GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic)
-                .Invoke(form, new object[] { form, EventArgs.Empty });
+            ((Button)owner.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner)).PerformClick();
+            Application.DoEvents();
+        }
+
+        /// <summary>The control raises its own mouse event (left button) at that point.</summary>
+        private static void Mouse(Control c, string raiser, Point at)
+        {
+            typeof(Control).GetMethod(raiser, BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(c, new object[] { new MouseEventArgs(MouseButtons.Left, 1, at.X, at.Y, 0) });
         }
     }
 }
