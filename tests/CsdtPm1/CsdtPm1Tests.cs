@@ -109,9 +109,10 @@ namespace GPLX.Tests.CsdtPm1
 
                 // As PM4's intake screens and 018 open it: (user, MaDK, SoHS, HoTen).
                 var form = new frmImport("nv_pm2", maDK, "00001", "Phạm Thị Lan Ba");
-                Call(form, "frmImport_Load");
-                Call(form, "btnCapture_Click");
-                Call(form, "cmdSave_Click");
+                form.Show();
+                Application.DoEvents();
+                Click(form, "btnCapture");
+                Click(form, "cmdSave");
                 form.Dispose();
             }
 
@@ -153,12 +154,13 @@ namespace GPLX.Tests.CsdtPm1
                 closer.Start();
 
                 var form = new NORLELIO.GPLX.CSDT.PM1.frmSuaThongTinHocVien(maDK);
-                Call(form, "frmSuaThongTinHocVien_Load");
+                form.Show();
+                Application.DoEvents();
                 Assert.Equal("Vũ Văn Bìn", form.Controls.Find("txtHoVaTen", true)[0].Text);
                 Assert.Equal(new DateTime(1992, 3, 5), ((NORLELIO.GPLX.Controls.DateTimePickerEx)form.Controls.Find("dtpNgaySinh", true)[0]).Value.Date);
                 form.Controls.Find("txtHoVaTen", true)[0].Text = "Vũ Văn Bình";
                 form.Controls.Find("txtGhiChu", true)[0].Text = "Sai tên";
-                Call(form, "btnCapNhat_Click");
+                Click(form, "btnCapNhat");
                 form.Dispose();
             }
 
@@ -167,10 +169,11 @@ namespace GPLX.Tests.CsdtPm1
             Assert.Equal("97", Sql(db, "GPLX_JALTAVO", "SELECT NoiCT_MaDVQL FROM NguoiLX WHERE MaDK = @p0", maDK));
         }
 
-        private static void Call(Form form, string handler)
+        /// <summary>Presses the form's button of that name, as the user does.</summary>
+        private static void Click(Control owner, string field)
         {
-            form.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic)
-                .Invoke(form, new object[] { form, EventArgs.Empty });
+            ((Button)owner.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner)).PerformClick();
+            Application.DoEvents();
         }
     }
 }
