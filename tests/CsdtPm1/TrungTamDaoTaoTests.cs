@@ -39,6 +39,10 @@ namespace GPLX.Tests.CsdtPm1
             }
             Sql("DELETE FROM QTHT_ThamSoHT WHERE TenTS = 'URL_TRACUU_JALTAVO'");
             Sql("IF NOT EXISTS (SELECT 1 FROM QTHT_NguoiDung WHERE UserName = 'nv_pm1') INSERT INTO QTHT_NguoiDung (UserName, Password, HoTen) VALUES ('nv_pm1', 'x', N'Nhân viên PM1')");
+            // nv_pm1's group holds the functions of the menu buttons pressed (their Tags); the menus hide the others
+            Sql("IF NOT EXISTS (SELECT 1 FROM QTHT_NSD_NhomNSD WHERE IdUser = 'nv_pm1' AND IdGroup = 'NHOM_PM1') INSERT INTO QTHT_NSD_NhomNSD (IdUser, IdGroup) VALUES ('nv_pm1', 'NHOM_PM1')");
+            foreach (string cn in new[] { "0103", "040101", "040103" })
+                Sql("IF NOT EXISTS (SELECT 1 FROM QTHT_NhomCN WHERE IdGroup = 'NHOM_PM1' AND IdFunction = @p0) INSERT INTO QTHT_NhomCN (IdGroup, IdFunction) VALUES ('NHOM_PM1', @p0)", cn);
             Sql("IF NOT EXISTS (SELECT 1 FROM DM_LoaiHSo WHERE MaLoaiHs = 1) INSERT INTO DM_LoaiHSo (MaLoaiHs, TenLoaiHs, TrangThai, Nhom, NguoiTao, NguoiSua, NgayTao, NgaySua) VALUES (1, N'Cấp mới GPLX', 1, '1', 'ADMIN', 'ADMIN', GETDATE(), GETDATE())");
             Sql("IF NOT EXISTS (SELECT 1 FROM DM_HangGPLX WHERE MaHang = 'B2') INSERT INTO DM_HangGPLX (MaHang, TenHang, HanSuDung, TrangThai, NgayTao, NgaySua) VALUES ('B2', 'B2', 10, 1, GETDATE(), GETDATE())");
             Sql("IF NOT EXISTS (SELECT 1 FROM DM_TrangThai WHERE MaTT = '01') INSERT INTO DM_TrangThai (MaTT, TenTT, TrangThai, NgayTao, NgaySua) VALUES ('01', N'Tiếp nhận hồ sơ', 1, GETDATE(), GETDATE())");
@@ -100,7 +104,9 @@ namespace GPLX.Tests.CsdtPm1
                                     cboKH.SelectedValue = maKH;
                                     Get<NumericUpDown>(f, "ntxtSoHoSo").Value = 3;
                                     Get<TextBox>(f, "txtHoVaTen").Text = "Lê Văn Cường";
-                                    Call(f, "txtHoVaTen_KeyUp", new KeyEventArgs(Keys.G));
+                                    // the key let go in the name box: the box raises its KeyUp
+                                    typeof(Control).GetMethod("OnKeyUp", BindingFlags.Instance | BindingFlags.NonPublic)
+                                        .Invoke(Get<TextBox>(f, "txtHoVaTen"), new object[] { new KeyEventArgs(Keys.G) });
                                     Get<NORLELIO.GPLX.Controls.DateTimePickerEx>(f, "dtpNgaySinh").Value = new DateTime(1998, 7, 20);
                                     Get<ComboBox>(f, "cboQuocTich").SelectedValue = "VN";
                                     Get<TextBox>(f, "txtCMT").Text = cmt;
@@ -115,7 +121,7 @@ namespace GPLX.Tests.CsdtPm1
                                     Get<TextBox>(f, "txtCT_ChiTiet").Text = "5 Lê Lợi";
                                     Get<ComboBox>(f, "cboInGplx").SelectedIndex = 1;
                                     Get<NORLELIO.GPLX.Controls.DataGridViewStyle>(f, "dgvsGiayTo").Rows[0].Cells[0].Value = true;
-                                    Call(f, "btnLuu_Click", EventArgs.Empty);
+                                    Click(f, "btnLuu");
                                     hocViens = Get<DataGridView>(f, "dgvsDSHocVien").Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["HoVaTen"].Value)).ToList();
                                 }
                                 catch (Exception ex) { loi = ex; }
@@ -129,16 +135,16 @@ namespace GPLX.Tests.CsdtPm1
                 Control pnFunction = main.Controls.Find("pnFunction", true)[0];
                 var pm1 = new NORLELIO.GPLX.CSDT.PM1.ucMenuPM1();
                 pnFunction.Controls.Add(pm1);
-                Click(pm1, "btnThuNhanHS_Click");
+                Click(pm1, "btnThuNhanHS");
                 var menu = Assert.IsType<NORLELIO.GPLX.CSDT.ucMenuThuNhanHS>(Assert.Single(pnFunction.Controls.Cast<Control>()));
-                Click(menu, "button2_Click");
+                Click(menu, "button2");
 
-                Click(menu, "btnTimKiemSo_Click");
+                Click(menu, "btnTimKiemSo");
                 var tk = Screen<ucTimKiemHS>(main);
                 Get<TextBox>(tk, "txtSoCM_HC").Text = cmt;
                 Get<ComboBox>(tk, "cboNguoinhanHoso").SelectedValue = "";
                 Get<ComboBox>(tk, "cboTTThuNhan").SelectedValue = "01";
-                Call(tk, "TimKiemHS_Click", EventArgs.Empty);
+                Click(tk, "TimKiemHS");
                 thay = Get<DataGridView>(tk, "dgvsHoSo").Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["MaDK"].Value)).ToList();
             }
 
@@ -152,15 +158,11 @@ namespace GPLX.Tests.CsdtPm1
             Assert.Equal(new[] { maDK }, thay);
         }
 
-        private static void Click(Control menu, string handler)
+        /// <summary>Presses the screen's button of that name, as the user does.</summary>
+        private static void Click(Control owner, string field)
         {
-            menu.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(menu, new object[] { menu, EventArgs.Empty });
+            Get<Button>(owner, field).PerformClick();
             Application.DoEvents();
-        }
-
-        private static void Call(Control uc, string handler, EventArgs e)
-        {
-            uc.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(uc, new object[] { uc, e });
         }
 
         private static T Screen<T>(Form main) where T : Control
