@@ -78,19 +78,19 @@ namespace GPLX.Tests.JaltavoHoSo
             };
             screen.Run(() =>
             {
-                screen.Call("cmdTimKiem_Click");
+                screen.Click("cmdTimKiem");
                 var grid = screen.Get<DataGridView>("dgvDanhSachHoSoGPLX");
                 Assert.Equal(new[] { cho, duyet, tuChoi, loi }.OrderBy(x => x), MaDKs(grid).OrderBy(x => x));
                 // the detail panel shows the first row's application
                 Assert.Equal(MaDKs(grid)[0], screen.Get<TextBox>("txtMaDK_Detail").Text);
 
                 Select(grid, duyet);
-                screen.Call("btnDuyetHoSo_Click");
+                screen.Click("btnDuyetHoSo");
                 Select(grid, tuChoi);
-                screen.Call("btnReject_Click");
+                screen.Click("btnReject");
                 // "Gửi lỗi" sends the ticked rows (the grid's first column)
                 grid.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["MaDK"].Value == loi).Cells[0].Value = true;
-                screen.Call("cmdGuiLoi_Click");
+                screen.Click("cmdGuiLoi");
                 // all three left the list of applications awaiting approval
                 Assert.Equal(new[] { cho }, MaDKs(grid));
             });
@@ -150,7 +150,7 @@ namespace GPLX.Tests.JaltavoHoSo
                 ((ComboBox)f.Controls.Find("cboVpdk", true).Single()).SelectedValue = MaVp;
                 f.Controls.Find("cmdKetXuat", true).Cast<Button>().Single().PerformClick();
             };
-            mh.Run(() => mh.Call("button1_Click"));
+            mh.Run(() => mh.Click("button1"));
 
             string thongBao = string.Join("\n", mh.ThongBao);
             string file = System.Text.RegularExpressions.Regex.Match(thongBao, "Kết xuất file '(.*)' thành công!").Groups[1].Value;
@@ -192,7 +192,7 @@ namespace GPLX.Tests.JaltavoHoSo
             screen.Run(() =>
             {
                 screen.ChooseFile("openFileDialog1", xml);
-                screen.Call("tsbImportOffline_Click");
+                screen.Click("tsbImportOffline");
             });
 
             Assert.Single(screen.Messages, m => m.Contains("đã bị thay đổi trái phép"));
@@ -220,7 +220,7 @@ namespace GPLX.Tests.JaltavoHoSo
             screen.Run(() =>
             {
                 screen.ChooseFile("openFileDialog1", xml);
-                screen.Call("tsbImportOffline_Click");
+                screen.Click("tsbImportOffline");
             });
 
             Assert.Contains("Tiếp nhận dữ liệu thành công!", screen.Messages);
@@ -255,11 +255,11 @@ namespace GPLX.Tests.JaltavoHoSo
             var screen = new Screen(new ucMenuQLGPLX(), tabViewMain);
             screen.Run(() =>
             {
-                screen.Call("cmdTaoSoGplx_Click");
-                screen.Call("cmdXacThucDuLieuIn_Click");
-                screen.Call("cmdCapNhatDLTuTW_Click");
-                screen.Call("cmdDulieuDongboTW_Click");
-                screen.Call("cmdXuLyHoSoLoi_Click");
+                screen.Click("cmdTaoSoGplx");
+                screen.Click("cmdXacThucDuLieuIn");
+                screen.Click("cmdCapNhatDLTuTW");
+                screen.Click("cmdDulieuDongboTW");
+                screen.Click("cmdXuLyHoSoLoi");
                 Application.DoEvents();
                 Assert.Equal(new[] { typeof(ucTaoSoGplx), typeof(ucQuanLyGPLXChoDBLenTW), typeof(ucQuanLyGPLXCapNhatDLTuTW), typeof(ucDulieuDongboTW_Talvovik),
                     typeof(NORLELIO.GPLX.JALTAVO.PM5.Controls.XulyHosoLoi.ucTimkiemGplx) },
@@ -285,7 +285,7 @@ namespace GPLX.Tests.JaltavoHoSo
                 f.Controls.Find("btnIn", true).Cast<Button>().Single().PerformClick();
                 rpt = (CrystalDecisions.CrystalReports.Engine.ReportDocument)f.Controls.Find("crvDanhSach", true).Cast<CrystalDecisions.Windows.Forms.CrystalReportViewer>().Single().ReportSource;
             };
-            mh.Run(() => mh.Call("btnInDanhSachHoso_Click"));
+            mh.Run(() => mh.Click("btnInDanhSachHoso"));
             Assert.Equal(new[] { "In danh sách hồ sơ cấp đổi" }, mh.ThongBao.Select(t => t.Substring(0, t.IndexOf(':'))));
             Assert.IsType<NORLELIO.GPLX.JALTAVO.PM5.Reports.rptDSHoSoCapDoiChoPheDuyet>(rpt);
             var maDKs = Assert.Single(rpt.DataSourceTables).Rows.Cast<System.Data.DataRow>().Select(r => (string)r["MaDK"]).ToList();
@@ -562,10 +562,12 @@ namespace GPLX.Tests.JaltavoHoSo
                 return (TC)Field(uc, name);
             }
 
-            public void Call(string method)
+            /// <summary>Presses the screen's button (a Button or a tool-strip item) of that name, as the user does.</summary>
+            public void Click(string name)
             {
-                MethodInfo m = uc.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic);
-                m.Invoke(uc, new object[] { null, EventArgs.Empty });
+                object c = Get<object>(name);
+                if (c is Button b) b.PerformClick(); else ((ToolStripItem)c).PerformClick();
+                Application.DoEvents();
             }
         }
     }
