@@ -52,13 +52,16 @@ namespace GPLX.Tests.JaltavoDb
             var lap = new ManHinh<ucQLSatHachLapKySatHach_MainNew>(() => new ucQLSatHachLapKySatHach_MainNew());
             lap.Run(() =>
             {
-                lap.Call("tsbThemMoiKySH_Click");
+                lap.Click("tsbThemMoiKySH");
                 var thanhPho = lap.Get<AutoCompleteTextBox>("atxtThanhPho");
                 var trungTam = lap.Get<AutoCompleteTextBox>("atxtTTSH_KySH");
                 tinh = ((IEnumerable)thanhPho.DataSource).Cast<DM_DVHCEntity>().Select(d => d.MaDvhc).ToArray();
                 tatCa = ((IEnumerable)trungTam.DataSource).Cast<DM_DonViGTVTEntity>().Select(d => d.MaDV).ToArray();
+                // the province chosen in its box, then the next box entered (the province box's Leave)
+                thanhPho.Focus();
                 thanhPho.Value = so;
-                lap.Call("atxtThanhPho_Leave");
+                trungTam.Focus();
+                Application.DoEvents();
                 cuaTinh = ((IEnumerable)trungTam.DataSource).Cast<DM_DonViGTVTEntity>().Select(d => d.MaDV).ToArray();
             });
             Assert.True(lap.ThongBao.Count == 0, string.Join("\n", lap.ThongBao));
@@ -102,11 +105,11 @@ namespace GPLX.Tests.JaltavoDb
                 // the licences already sent to the centre
                 dongBo.Get<ComboBox>("cbTrangThaiDB").SelectedIndex = 2;
                 dongBo.Get<TextBox>("txtSearch").Text = maDK;
-                dongBo.Call("btSearch_Click");
+                dongBo.Click("btSearch");
                 DataGridView grid = dongBo.Get<DataGridView>("grvDanhDachPhoiHong");
                 grid.ClearSelection();
                 Assert.Single(grid.Rows.Cast<DataGridViewRow>()).Selected = true;
-                dongBo.Call("sửaSốPhôiToolStripMenuItem_Click");
+                dongBo.Click("sửaSốPhôiToolStripMenuItem");
             });
             Assert.True(dongBo.ThongBao.All(t => t.StartsWith("Nhập số phôi:")), string.Join("\n", dongBo.ThongBao));
             Assert.Equal("XY" + soMoi + "|0", Scalar("SELECT SoSeri + '|' + CAST(TrangThaiDongBo AS varchar(2)) FROM InHangDoiGPLX_his WHERE MaDK = @p0", maDK));
@@ -135,7 +138,7 @@ namespace GPLX.Tests.JaltavoDb
             kx.Run(() =>
             {
                 kx.Get<TextBox>("txtHoVaTen").Text = ten;
-                kx.Call("cmdTimKiem_Click");
+                kx.Click("cmdTimKiem");
                 ds = kx.Get<DataGridView>("dgvDanhSachHoSoGPLX").Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells["MaDK"].Value).ToArray();
             });
             Assert.True(kx.ThongBao.Count == 0, string.Join("\n", kx.ThongBao));
