@@ -91,10 +91,5 @@ namespace GPLX.Tests.Infrastructure
             if (c is Button b) b.PerformClick(); else ((ToolStripItem)c).PerformClick();
             Application.DoEvents();
         }
-
-        public void Call(string method)
-        {
-            typeof(T).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(uc, new object[] { null, EventArgs.Empty });
-        }
     }
 }
