@@ -26,8 +26,11 @@ namespace GPLX.Tests.Cddl
     [Collection("SqlServer")]
     public class CddlDalTests
     {
+        private readonly SqlServerFixture db;
+
         public CddlDalTests(SqlServerFixture db)
         {
+            this.db = db;
             db.PointSetting("GPLX_ConvertConnectionString", "GPLX_JALTAVO");
         }
 
@@ -141,31 +144,61 @@ namespace GPLX.Tests.Cddl
             Assert.Equal(new[] { "Thông báo" }, messages);
         }
 
-        /// <summary>frmDataSourceSelect as the user leaves it: the saved target settings in its boxes (Load fills
-        /// them from GPLX_ConvertConnectionString), "Khởi tạo thông tin" pressed; its message boxes are closed.</summary>
-        private static void KhoiTaoThongTin()
+        /// <summary>frmDataSourceSelect as the user uses it: opened (Load fills the boxes from the exe config's
+        /// GPLX_ConvertConnectionString), the target settings typed, "Lưu lại" pressed (it saves them and, once they
+        /// connect, enables "Khởi tạo thông tin"), then "Khởi tạo thông tin" pressed; its message boxes are closed.
+        /// The exe config (on Mono OpenExeConfiguration(None) opens the AppDomain's ConfigurationFile) is, for this
+        /// step, a copy of the test config holding the entry as the program ships it; the shared bin config is never
+        /// written.</summary>
+        private void KhoiTaoThongTin()
         {
             var cs = new SqlConnectionStringBuilder(ConfigurationManager.ConnectionStrings["GPLX_ConvertConnectionString"].ConnectionString);
             var messages = new List<string>();
-            using (var form = new frmDataSourceSelect())
-            using (var closer = new Timer { Interval = 100 })
+            var setup = (AppDomainSetup)typeof(AppDomain).GetProperty("SetupInformationNoCopy", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(AppDomain.CurrentDomain);
+            string testConfig = setup.ConfigurationFile;
+            string exeConfig = Path.Combine(ThuMucTam(), Path.GetFileName(testConfig));
+            File.Copy(testConfig, exeConfig);
+            Configuration copy = ConfigurationManager.OpenMappedExeConfiguration(new ExeConfigurationFileMap { ExeConfigFilename = exeConfig }, ConfigurationUserLevel.None);
+            copy.ConnectionStrings.ConnectionStrings.Add(new ConnectionStringSettings("GPLX_ConvertConnectionString",
+                "Data Source=127.0.0.1;Initial Catalog=GPLX_JALTAVO;User ID=sa;Password=;Connect Timeout=15", "System.Data.SqlClient"));
+            copy.Save();
+            setup.ConfigurationFile = exeConfig;
+            try
             {
-                Func<string, TextBox> box = n => (TextBox)typeof(frmDataSourceSelect).GetField(n, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
-                box("txtServerName").Text = cs.DataSource;
-                box("txtDatabaseName").Text = cs.InitialCatalog;
-                box("txtUserName").Text = cs.UserID;
-                box("txtPassword").Text = cs.Password;
-                closer.Tick += (s, e) =>
+                using (var form = new frmDataSourceSelect())
+                using (var closer = new Timer { Interval = 100 })
                 {
-                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name.Contains("MessageBox")).ToList())
+                    Func<string, TextBox> box = n => Field<TextBox>(form, n);
+                    closer.Tick += (s, e) =>
                     {
-                        messages.Add(f.Text);
-                        f.Close();
-                    }
-                };
-                closer.Start();
-                typeof(frmDataSourceSelect).GetMethod("btnCheckCSDL_Click", BindingFlags.Instance | BindingFlags.NonPublic)
-                    .Invoke(form, new object[] { null, EventArgs.Empty });
+                        foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name.Contains("MessageBox")).ToList())
+                        {
+                            messages.Add(f.Text);
+                            f.Close();
+                        }
+                    };
+                    closer.Start();
+                    form.Show();
+                    Application.DoEvents();
+                    box("txtServerName").Text = cs.DataSource;
+                    box("txtDatabaseName").Text = cs.InitialCatalog;
+                    box("txtUserName").Text = cs.UserID;
+                    box("txtPassword").Text = cs.Password;
+                    Field<Button>(form, "btnSave").PerformClick();
+                    Application.DoEvents();
+                    // "Đã lưu lại cấu hình !": the saved settings connected, so "Khởi tạo thông tin" is enabled
+                    Assert.True(Field<Button>(form, "btnCheckCSDL").Enabled);
+                    messages.Clear();
+                    Field<Button>(form, "btnCheckCSDL").PerformClick();
+                    Application.DoEvents();
+                }
+            }
+            finally
+            {
+                setup.ConfigurationFile = testConfig;
+                Directory.Delete(Path.GetDirectoryName(exeConfig), true);
+                // after the save's RefreshSection (a no-op on Mono) the entry is the stand-in's again, in memory
+                db.PointSetting("GPLX_ConvertConnectionString", "GPLX_JALTAVO");
             }
             // one box: "Khởi tạo thông tin thành công." (a failed usp_NguoiLX_GPLX_Insert_Convert shows its error first)
             Assert.Single(messages);
