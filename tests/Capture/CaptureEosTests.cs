@@ -16,6 +16,7 @@ using LORMETEC.GPLX.DAL.SqliteLib;
 using NORLELIO.GPLX.CaptureImage;
 using NORLELIO.GPLX.COMMON;
 using Xunit;
+using static GPLX.Tests.Infrastructure.UserActions;
 
 namespace GPLX.Tests.Capture
 {
@@ -207,13 +208,6 @@ namespace GPLX.Tests.Capture
                 steps();
             }
             return captions;
-        }
-
-        /// <summary>Presses the form's button of that name, as the user does.</summary>
-        private static void Click(Control owner, string field)
-        {
-            ((Button)owner.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner)).PerformClick();
-            Application.DoEvents();
         }
 
         /// <summary>The control raises its own mouse event (left button) at that point.</summary>

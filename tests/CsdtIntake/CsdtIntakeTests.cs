@@ -801,9 +801,7 @@ namespace GPLX.Tests.CsdtIntake
 
             public void Click(string name)
             {
-                object c = Get<object>(name);
-                if (c is Button b) b.PerformClick(); else ((ToolStripItem)c).PerformClick();
-                Application.DoEvents();
+                UserActions.Click(uc, name);
             }
 
             // An item picked in a drop-down list, the list then closing (its DropDownClosed).
@@ -818,8 +816,7 @@ namespace GPLX.Tests.CsdtIntake
             // own raiser (Control.OnKeyUp, Control.OnClick): the screen's wiring decides what runs.
             public void Raise(string control, string raiser, EventArgs e)
             {
-                typeof(Control).GetMethod(raiser, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Get<Control>(control), new object[] { e });
-                Application.DoEvents();
+                UserActions.Raise(Get<Control>(control), raiser, e);
             }
         }
         #endregion

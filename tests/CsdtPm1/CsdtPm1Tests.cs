@@ -15,6 +15,7 @@ using LORMETEC.GPLX.DAL.SqliteLib;
 using NORLELIO.GPLX.CSDT.PM2;
 using Xunit;
 using static GPLX.Tests.TraCuu.TraCuuSite;
+using static GPLX.Tests.Infrastructure.UserActions;
 
 namespace GPLX.Tests.CsdtPm1
 {
@@ -167,13 +168,6 @@ namespace GPLX.Tests.CsdtPm1
             Assert.DoesNotContain(captions, c => c.Contains("Lỗi"));
             Assert.Equal("Vũ Văn Bình", Sql(db, "GPLX_JALTAVO", "SELECT HoVaTen FROM NguoiLX WHERE MaDK = @p0", maDK));
             Assert.Equal("97", Sql(db, "GPLX_JALTAVO", "SELECT NoiCT_MaDVQL FROM NguoiLX WHERE MaDK = @p0", maDK));
-        }
-
-        /// <summary>Presses the form's button of that name, as the user does.</summary>
-        private static void Click(Control owner, string field)
-        {
-            ((Button)owner.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner)).PerformClick();
-            Application.DoEvents();
         }
     }
 }

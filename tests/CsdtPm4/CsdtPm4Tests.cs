@@ -14,6 +14,7 @@ using LORMETEC.GPLX.DAL.SqliteLib;
 using Xunit;
 using static GPLX.Tests.TraCuu.TraCuuSite;
 using Timer = System.Windows.Forms.Timer;
+using static GPLX.Tests.Infrastructure.UserActions;
 
 namespace GPLX.Tests.CsdtPm4
 {
@@ -576,17 +577,6 @@ namespace GPLX.Tests.CsdtPm4
                 steps();
             }
             return hop;
-        }
-
-        /// <summary>The user pressing the button (or menu item) the form or screen keeps in the field named.</summary>
-        private static void Click(Control owner, string field)
-        {
-            Type t = owner.GetType();
-            while (t.GetField(field, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly) == null)
-                t = t.BaseType;
-            object c = t.GetField(field, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly).GetValue(owner);
-            if (c is Button b) b.PerformClick(); else ((ToolStripItem)c).PerformClick();
-            Application.DoEvents();
         }
     }
 }

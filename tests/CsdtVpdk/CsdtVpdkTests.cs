@@ -10,6 +10,7 @@ using NORLELIO.GPLX.Controls.TabView;
 using NORLELIO.GPLX.CSDT.PM4.Vpdk;
 using NORLELIO.GPLX.DAL.VPDK.Entities;
 using Xunit;
+using static GPLX.Tests.Infrastructure.UserActions;
 
 namespace GPLX.Tests.CsdtVpdk
 {
@@ -437,25 +438,6 @@ namespace GPLX.Tests.CsdtVpdk
         private static T Get<T>(Control owner, string field)
         {
             return (T)owner.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
-        }
-
-        private static void Click(Control owner, string field)
-        {
-            object c = owner.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
-            if (c is Button b) b.PerformClick(); else ((ToolStripItem)c).PerformClick();
-            Application.DoEvents();
-        }
-
-        /// <summary>
-        /// An event the user makes a control raise (a key let go, a drop-down list closed), through the control's
-        /// own raiser on its framework type (Control.OnKeyUp, ComboBox.OnDropDownClosed): the form's wiring decides what runs.
-        /// </summary>
-        private static void Raise(Control control, string raiser, EventArgs e)
-        {
-            Type t = control.GetType();
-            while (t.Assembly != typeof(Control).Assembly) t = t.BaseType;
-            t.GetMethod(raiser, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { e });
-            Application.DoEvents();
         }
 
         /// <summary>Runs the action answering each message box as it opens (Yes to a question) and keeps its caption.</summary>

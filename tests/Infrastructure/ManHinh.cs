@@ -87,9 +87,7 @@ namespace GPLX.Tests.Infrastructure
         /// <summary>Presses the screen's button (a Button or a tool-strip item) of that name, as the user does.</summary>
         public void Click(string name)
         {
-            object c = typeof(T).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(uc);
-            if (c is Button b) b.PerformClick(); else ((ToolStripItem)c).PerformClick();
-            Application.DoEvents();
+            UserActions.Click(uc, name);
         }
     }
 }

@@ -565,9 +565,7 @@ namespace GPLX.Tests.JaltavoHoSo
             /// <summary>Presses the screen's button (a Button or a tool-strip item) of that name, as the user does.</summary>
             public void Click(string name)
             {
-                object c = Get<object>(name);
-                if (c is Button b) b.PerformClick(); else ((ToolStripItem)c).PerformClick();
-                Application.DoEvents();
+                UserActions.Click(uc, name);
             }
         }
     }

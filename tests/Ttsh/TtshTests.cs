@@ -431,9 +431,7 @@ namespace GPLX.Tests.Ttsh
             // Presses the screen's button (a Button or a tool-strip item) of that name, as the user does.
             public void Click(string name)
             {
-                object c = Get<object>(name);
-                if (c is Button b) b.PerformClick(); else ((ToolStripItem)c).PerformClick();
-                Application.DoEvents();
+                UserActions.Click(uc, name);
             }
         }
     }
