@@ -109,6 +109,27 @@ namespace GPLX.Tests.Dvcm4
             Assert.DoesNotContain(statuses, s => (string)s["maDangKyDvc"] == "DVC-0003");
         }
 
+        // An application that fails to save (no noiCuTru: NguoiLX.NoiCT may not be null) does not take the next one with it.
+        [Fact]
+        public void DownloadDoi_ApplicationThatFailsToSave_LeavesTheNextOneSaved()
+        {
+            string anh = Convert.ToBase64String(new byte[] { 0xFF, 0xD8, 0xFF, 0xE0, 1, 2, 3, 0xFF, 0xD9 });
+            JObject failing = Application("DVC-0011", "H.29.01.0000000131", "Hồ Văn", "Lỗi", anh);
+            failing.Remove("noiCuTru");
+            Post("/admin/DongBoHoSoCapDoi", new[] { failing, Application("DVC-0012", "H.29.01.0000000132", "Hồ Văn", "Sau", anh) });
+
+            Assert.True(new HosoGplxDoiBO().DownloadHosoDvcGplxMuc4Doi("2026-12-10", "2026-12-13"));
+
+            using (var conn = new SqlConnection(db.ConnectionString("GPLX_JALTAVO")))
+            {
+                conn.Open();
+                var row = Assert.Single(Rows(conn, "SELECT d.MaDangKyDvc, n.HoVaTen FROM dbo.Dvcc4Hoso d JOIN dbo.NguoiLX n ON n.MaDK = d.MaDangKy " +
+                    "WHERE d.MaDangKyDvc IN ('DVC-0011', 'DVC-0012')"));
+                Assert.Equal("DVC-0012", row["MaDangKyDvc"]);
+                Assert.Equal("Hồ Văn Sau", row["HoVaTen"]);
+            }
+        }
+
         [Fact]
         public void UploadKqsh_SendsEveryCandidateOfTheSessionInPagesOfMaxRow()
         {

@@ -311,6 +311,10 @@ namespace Lormetec.Gplx.Dvcm4.BO
                         {
                             //Xóa ảnh để tránh rác khi không tiếp nhận được file
                             File.Delete(_DuongDanAnhChanDung);
+                            // The failed application's unsaved changes are dropped, so the next SubmitChanges does not send them again.
+                            var changeSet = db.GetChangeSet();
+                            foreach (var entity in changeSet.Inserts) db.GetTable(entity.GetType()).DeleteOnSubmit(entity);
+                            db.Refresh(System.Data.Linq.RefreshMode.OverwriteCurrentValues, changeSet.Updates);
                             logger.ErrorFormat("maDangKyDvc:{0};Error:{1}",objApi.maDangKyDvc,ex.Message);
                         }
                     }
