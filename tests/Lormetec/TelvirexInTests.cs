@@ -1,10 +1,14 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using GPLX.Tests.Infrastructure;
 using LORMETEC.GPLX.DAL;
+using LORMETEC.GPLX.DAL.Mcdt;
 using LORMETEC.GPLX.DAL.TELVIREX.BO;
 using LORMETEC.GPLX.DAL.TELVIREX.DAO;
+using Newtonsoft.Json.Linq;
 using Xunit;
 
 namespace GPLX.Tests.Lormetec
@@ -59,6 +63,39 @@ namespace GPLX.Tests.Lormetec
             Assert.Equal(2, hang.Count);
             Assert.Equal("C", hang[dk1]);
             Assert.Equal("C, FB2", hang[dk2]);
+        }
+
+        // A printed card's data sent to the local one-stop service (LormetecMcdtBO.SendDataPrinted: actions 3000 and 3100
+        // through 007's MotCuaDienLocal, the stand-in stubs/MotCuaDien); once the service stops answering, the send fails
+        // and names the code.
+        [Fact]
+        public void SendDataPrinted_SendsThePrintedCard_AndReportsAServiceThatDoesNotAnswer()
+        {
+            string dk = TheDaIn("L" + Guid.NewGuid().ToString("N").Substring(0, 8), "1", "CM_VN", "790100000001", "B2", "20150101", "20250101");
+            db.PointSetting("NORLELIO.GPLX.QTHT.Properties.Settings.GPLX_QTHTConnectionString", "GPLX_JALTAVO");
+            var l = new TcpListener(IPAddress.Loopback, 0);
+            l.Start();
+            int port = ((IPEndPoint)l.LocalEndpoint).Port;
+            l.Stop();
+            using (var mcdt = new MotCuaDien.McdtServer(port, "vpdk991", "bi-mat-991", "35243", "dGVzdA=="))
+            {
+                mcdt.Start();
+                foreach (var ts in new[] { new[] { "LORMETEC_MCDT_LOCAL_URL", mcdt.BaseAddress }, new[] { "LORMETEC_MCDT_LOCAL_client_id", "vpdk991" },
+                    new[] { "LORMETEC_MCDT_LOCAL_client_secret", "bi-mat-991" } })
+                    Sql("DELETE FROM QTHT_ThamSoHT WHERE TenTS = @p0; INSERT INTO QTHT_ThamSoHT (MaTS, TenTS, GiaTriTS, TrangThai, NgayTao, NgaySua) " +
+                        "VALUES (@p2, @p0, @p1, 1, GETDATE(), GETDATE())", ts[0], ts[1], Guid.NewGuid().ToString());
+
+                Assert.True(new LormetecMcdtBO().SendDataPrinted(new List<string> { dk }, "nv_in"));
+
+                using (var wc = new WebClient { Encoding = System.Text.Encoding.UTF8 })
+                {
+                    JToken held = JObject.Parse(wc.DownloadString(mcdt.BaseAddress + "/admin/dossiers"))["mcdt"].Single(d => (string)d["MaDK"] == dk);
+                    Assert.Equal(new[] { 3000, 3100 }, held["actions"].Select(a => (int)a["StatusId"]));
+                }
+            }
+
+            Exception ex = Assert.ThrowsAny<Exception>(() => new LormetecMcdtBO().SendDataPrinted(new List<string> { dk }, "nv_in"));
+            Assert.Contains(dk, ex.Message);
         }
 
         /// <summary>A dossier for class C whose card was printed in batch lo (InHangDoiGPLX_his, state 04).</summary>

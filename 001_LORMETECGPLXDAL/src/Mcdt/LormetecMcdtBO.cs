@@ -192,9 +192,8 @@ namespace LORMETEC.GPLX.DAL.Mcdt
 
         /// <summary>
         /// For each registration code that has a printed-licence history row, pushes two messages:
-        /// status 3000 (printed), then 3100 carrying the licence details. Returns true whenever the
-        /// list is non-empty, even if every item failed or was skipped. Returns false only for a
-        /// null or empty list.
+        /// status 3000 (printed), then 3100 carrying the licence details. Returns true once every
+        /// code was sent or skipped, and false for a null or empty list; a code that fails throws.
         /// </summary>
         public bool SendDataPrinted(List<string> maDks, string userLogin)
         {
@@ -219,9 +218,9 @@ namespace LORMETEC.GPLX.DAL.Mcdt
                 {
                     foreach (string madk in maDks)
                     {
-                        // A failure on one code is swallowed so the rest of the list is still
-                        // sent. A failure after the 3000 send leaves that code marked printed
-                        // without its 3100 details.
+                        // A failure on one code stops the list and is thrown with that code; the
+                        // codes before it were sent. A failure after the 3000 send leaves that code
+                        // marked printed without its 3100 details.
                         try
                         {
                             // Joining on MaDK may match several history rows. Only the first one
@@ -274,8 +273,10 @@ namespace LORMETEC.GPLX.DAL.Mcdt
                                 _LocalRepo.UpdateDosssiers(newMsgInbox);
                             }
                         }
-                        catch
+                        catch (Exception ex)
                         {
+                            string errMsg = string.Format("LormetecMcdtBO.SendDataPrinted(maDk:{0}) =>ERROR:{1}", madk, ex.Message);
+                            throw new Exception(errMsg);
                         }
                     }
                 }
