@@ -16,5 +16,15 @@ namespace GPLX.Tests.Lormetec
         {
             Assert.Equal(expected, CommonBO.ValidateFormatSoGplx(loaiHoso, soGplx));
         }
+
+        [Fact]
+        public void SaveUserLogin_GetUserLoginReturnsTheSavedLogin()
+        {
+            string user = "nv_" + Guid.NewGuid().ToString("N").Substring(0, 8);
+
+            AppConfigUtils.SaveUserLogin(user);
+
+            Assert.Equal(user, AppConfigUtils.GetUserLogin());
+        }
     }
 }

@@ -130,13 +130,11 @@ namespace LORMETEC.GPLX.DAL.Common
         }
 
         /// <summary>
-        /// The value is stored encrypted in app.config, so callers must decrypt whatever they read
-        /// back from that key.
+        /// Kept in the parameter table, where GetUserLogin and the sign-in read and write it.
         /// </summary>
         public static void SaveUserLogin(string userLogin)
         {
-            var strPass = EncryptDecryptHelper.Encrypt(userLogin);
-            AppConfigUtils.InsertOrUpdate(AppConfigUtils.USER_LOGIN, strPass);
+            new SystemConfigParameterBO().CreateOrUpdate(AppConfigUtils.USER_LOGIN, userLogin);
         }
 
         public static string GetUserLogin()
