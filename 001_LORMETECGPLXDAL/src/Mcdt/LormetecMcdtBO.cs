@@ -193,7 +193,8 @@ namespace LORMETEC.GPLX.DAL.Mcdt
         /// <summary>
         /// For each registration code that has a printed-licence history row, pushes two messages:
         /// status 3000 (printed), then 3100 carrying the licence details. Returns true once every
-        /// code was sent or skipped, and false for a null or empty list; a code that fails throws.
+        /// code was sent or skipped, and false for a null or empty list; codes that fail are thrown
+        /// together, after the rest of the list was sent.
         /// </summary>
         public bool SendDataPrinted(List<string> maDks, string userLogin)
         {
@@ -214,13 +215,14 @@ namespace LORMETEC.GPLX.DAL.Mcdt
                     DataVersion = null
                 };
 
+                string errMsg = string.Empty;
                 using (TelvirexDbDataClassesDataContext db = new TelvirexDbDataClassesDataContext(connStr))
                 {
                     foreach (string madk in maDks)
                     {
-                        // A failure on one code stops the list and is thrown with that code; the
-                        // codes before it were sent. A failure after the 3000 send leaves that code
-                        // marked printed without its 3100 details.
+                        // A failure on one code does not stop the rest of the list; the failed codes
+                        // are thrown together at the end. A failure after the 3000 send leaves that
+                        // code marked printed without its 3100 details.
                         try
                         {
                             // Joining on MaDK may match several history rows. Only the first one
@@ -275,11 +277,12 @@ namespace LORMETEC.GPLX.DAL.Mcdt
                         }
                         catch (Exception ex)
                         {
-                            string errMsg = string.Format("LormetecMcdtBO.SendDataPrinted(maDk:{0}) =>ERROR:{1}", madk, ex.Message);
-                            throw new Exception(errMsg);
+                            errMsg += string.Format("LormetecMcdtBO.SendDataPrinted(maDk:{0}) =>ERROR:{1}\n", madk, ex.Message);
                         }
                     }
                 }
+                if (errMsg.Length > 0)
+                    throw new Exception(errMsg);
                 return true;
             }
 
