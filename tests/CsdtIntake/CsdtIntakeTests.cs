@@ -457,6 +457,53 @@ namespace GPLX.Tests.CsdtIntake
             Assert.Equal("Hồ sơ xem lại", ghiChu);
         }
 
+        // "Lưu" of an edited dossier on both intake screens (ucThuNhanHSSo, ucThuNhanHS) rewrites it: its documents
+        // and the dossier deleted, then inserted again. When the database refuses the ticked document, the
+        // dossier keeps its note and its document as they were; saved again once it takes it, the edit is kept.
+        [Fact]
+        public void SuaHoSo_GiayToBiTuChoi_GiuNguyenHoSoVaGiayTo()
+        {
+            DanhMucKhoaHoc();
+            string cmt = "4" + DateTime.Now.ToString("HHmmssfff");
+            var so = new Screen<ucThuNhanHSSo>(() => new ucThuNhanHSSo());
+            so.Run(() =>
+            {
+                NhapHoSo(so, "Sửa", cmt + "1", "15", "06", "1990");
+                LuuRoiSuaKhiGiayToBiTuChoi(so.Get<DataGridView>("dgvsHS_GT"), so.Get<RichTextBox>("rtbGhiChuHS"), () => so.Click("cmdLuuHS"), () => so.Get<TextBox>("txtMaDK").Text);
+            });
+            var kh = new Screen<NORLELIO.GPLX.CSDT.PM4.QLThuNhanHS.ucThuNhanHS>(() => new NORLELIO.GPLX.CSDT.PM4.QLThuNhanHS.ucThuNhanHS());
+            kh.Run(() =>
+            {
+                NhapHoSoKhoaHoc(kh, "Sửa", cmt + "2");
+                LuuRoiSuaKhiGiayToBiTuChoi(kh.Get<DataGridView>("dgvsHS_GT"), kh.Get<RichTextBox>("rtbGhiChuHS"), () => kh.Click("cmdLuuHS"), () => kh.Get<TextBox>("txtMaDK").Text);
+            });
+        }
+
+        // A new dossier with its first document ticked saved ("Ghi chú cũ"), then its note changed and saved again
+        // while the document's insert procedure raises an error, then again with the procedure as the schema has it.
+        private void LuuRoiSuaKhiGiayToBiTuChoi(DataGridView giayTo, RichTextBox ghiChu, Action luu, Func<string> maDK)
+        {
+            giayTo.Rows[0].Cells[0].Value = true;
+            ghiChu.Text = "Ghi chú cũ";
+            luu();
+            Func<object[]> hoSo = () => new object[] { Scalar("SELECT GhiChu FROM NguoiLX_HoSo WHERE MaDK = @p0", maDK()), Convert.ToInt32(Scalar("SELECT COUNT(*) FROM NguoiLXHS_GiayTo WHERE MaDK = @p0", maDK())) };
+            const string thuTuc = "ALTER PROCEDURE [dbo].[usp_NguoiLXHS_GiayTo_Insert] @MaGT Int, @MaDK VarChar(25), @SoHoSo VarChar(18), @TenGT NVarChar(150), @TrangThai Bit AS BEGIN SET NOCOUNT ON; ";
+            Sql(thuTuc + "RAISERROR(N'Không ghi được giấy tờ', 16, 1); END");
+            try
+            {
+                giayTo.Rows[0].Cells[0].Value = true;
+                ghiChu.Text = "Ghi chú mới";
+                luu();
+            }
+            finally
+            {
+                Sql(thuTuc + "INSERT INTO [dbo].[NguoiLXHS_GiayTo] ([MaDK], [SoHoSo], [MaGT], [TenGT], [TrangThai]) VALUES (@MaDK, @SoHoSo, @MaGT, @TenGT, @TrangThai); END");
+            }
+            Assert.Equal(new object[] { "Ghi chú cũ", 1 }, hoSo());
+            luu();
+            Assert.Equal(new object[] { "Ghi chú mới", 1 }, hoSo());
+        }
+
         // The catalogues and the open B2 course of the course-based intake (ucThuNhanHS), besides DanhMuc's.
         private void DanhMucKhoaHoc()
         {

@@ -20,8 +20,9 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHS
     {
         /// <summary>
         /// Rewrites the application file by deleting its document rows and the file record, then
-        /// inserting both again, in that order. Nothing here wraps the steps in one transaction, so
-        /// a failure after a delete leaves the file or its documents removed.
+        /// inserting both again, in that order. The steps run on one context in one transaction,
+        /// committed only when every step succeeded, so a failure after a delete leaves the file and
+        /// its documents as they were.
         /// </summary>
         private void UpdateHoSo()
         {
@@ -125,57 +126,71 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHS
                 objNguoiLXHS_GiayToEntity.MaDK = txtMaDK.Text.Trim();
                 objNguoiLXHS_GiayToEntity.SoHoSo = txtSoHS.Text.Trim();
                 // Document rows are deleted before the file record, so no document row outlives
-                // its file between the two deletes.
-                if (NguoiLXHS_GiayToBO.DeleteRecord2(objNguoiLXHS_GiayToEntity))
+                // its file between the two deletes. All four steps run in one transaction on the
+                // file DAL's context; the document DAL keeps a context of its own, so its two
+                // procedures are called on this one.
+                NORLELIO.GPLX.DAL.CSDT.NguoiLX_HoSoDAL dalHoSo = new NORLELIO.GPLX.DAL.CSDT.NguoiLX_HoSoDAL();
+                dalHoSo.ctx.Connection.Open();
+                dalHoSo.ctx.Transaction = dalHoSo.ctx.Connection.BeginTransaction();
+                try
                 {
-                    if (NguoiLX_HoSoBOBase.DeleteRecord(objNguoiLX_HoSoEntity))
+                    if (dalHoSo.ctx.usp_NguoiLXHS_GiayTo_Delete2(objNguoiLXHS_GiayToEntity.MaDK, objNguoiLXHS_GiayToEntity.SoHoSo) == 0)
                     {
-                        // The insert returns the file number to use from here on. It may differ
-                        // from txtSoHS, so the document rows and the text box both take the
-                        // returned value.
-                        string strSoHoSo = NguoiLX_HoSoBO.InsertRecord2(objNguoiLX_HoSoEntity);
-                        if (!(string.IsNullOrEmpty(strSoHoSo)))
+                        if (dalHoSo.DeleteRecord(objNguoiLX_HoSoEntity))
                         {
-                            objNguoiLXHS_GiayToEntity.SoHoSo = strSoHoSo.Trim();
-                            bool bChkError = true;
-                            // Only rows whose first cell is checked are inserted. The loop stops
-                            // at the first insert that fails, so earlier documents stay saved and
-                            // later ones are skipped.
-                            for (int i = 0; i < dgvsHS_GT.RowCount; i++)
+                            // The insert returns the file number to use from here on. It may differ
+                            // from txtSoHS, so the document rows and the text box both take the
+                            // returned value.
+                            string strSoHoSo = dalHoSo.InsertRecord2(objNguoiLX_HoSoEntity);
+                            if (!(string.IsNullOrEmpty(strSoHoSo)))
                             {
-                                if (dgvsHS_GT.Rows[i].Cells[0].Value != null && dgvsHS_GT.Rows[i].Cells[0].Value.Equals(true))
+                                objNguoiLXHS_GiayToEntity.SoHoSo = strSoHoSo.Trim();
+                                bool bChkError = true;
+                                // Only rows whose first cell is checked are inserted. The loop stops
+                                // at the first insert that fails, and the transaction is then rolled
+                                // back.
+                                for (int i = 0; i < dgvsHS_GT.RowCount; i++)
                                 {
-                                    objNguoiLXHS_GiayToEntity.MaGT = Convert.ToInt32(dgvsHS_GT.Rows[i].Cells[MaGT.Name].Value);
-                                    objNguoiLXHS_GiayToEntity.TenGT = dgvsHS_GT.Rows[i].Cells[TenGT.Name].Value.ToString();
-                                    objNguoiLXHS_GiayToEntity.TrangThai = true;
-                                    if (NguoiLXHS_GiayToBOBase.InsertRecord(objNguoiLXHS_GiayToEntity))
+                                    if (dgvsHS_GT.Rows[i].Cells[0].Value != null && dgvsHS_GT.Rows[i].Cells[0].Value.Equals(true))
                                     {
-                                        bChkError = true;
-                                    }
-                                    else
-                                    {
-                                        bChkError = false;
-                                        break;
+                                        objNguoiLXHS_GiayToEntity.MaGT = Convert.ToInt32(dgvsHS_GT.Rows[i].Cells[MaGT.Name].Value);
+                                        objNguoiLXHS_GiayToEntity.TenGT = dgvsHS_GT.Rows[i].Cells[TenGT.Name].Value.ToString();
+                                        objNguoiLXHS_GiayToEntity.TrangThai = true;
+                                        if (dalHoSo.ctx.usp_NguoiLXHS_GiayTo_Insert(objNguoiLXHS_GiayToEntity.MaGT, objNguoiLXHS_GiayToEntity.MaDK, objNguoiLXHS_GiayToEntity.SoHoSo, objNguoiLXHS_GiayToEntity.TenGT, objNguoiLXHS_GiayToEntity.TrangThai) == 0)
+                                        {
+                                            bChkError = true;
+                                        }
+                                        else
+                                        {
+                                            bChkError = false;
+                                            break;
+                                        }
                                     }
                                 }
-                            }
-                            // With no checked rows, bChkError stays true and the update is
-                            // reported as a success.
-                            if (bChkError)
-                            {
-                                txtSoHS.Text = strSoHoSo.Trim();
-                                Utils.ShowMessageBox(Utils.MessType.Infomation, MESSAGE_SUSSES_EDIT);
+                                // With no checked rows, bChkError stays true and the update is
+                                // reported as a success.
+                                if (bChkError)
+                                {
+                                    dalHoSo.ctx.Transaction.Commit();
+                                    txtSoHS.Text = strSoHoSo.Trim();
+                                    Utils.ShowMessageBox(Utils.MessType.Infomation, MESSAGE_SUSSES_EDIT);
+                                }
+                                else
+                                {
+                                    Utils.ShowMessageBox(Utils.MessType.Error, MESSAGE_USESSES_EDIT);
+                                }
                             }
                             else
                             {
-                                Utils.ShowMessageBox(Utils.MessType.Error, MESSAGE_USESSES_EDIT1);
+                                Utils.ShowMessageBox(Utils.MessType.Error, MESSAGE_USESSES_EDIT);
+                                // These returns skip the success log line below. Exceptions are logged
+                                // separately in the catch.
+                                return;
                             }
                         }
                         else
                         {
                             Utils.ShowMessageBox(Utils.MessType.Error, MESSAGE_USESSES_EDIT);
-                            // These returns skip the success log line below. Exceptions are logged
-                            // separately in the catch.
                             return;
                         }
                     }
@@ -185,10 +200,11 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHS
                         return;
                     }
                 }
-                else
+                finally
                 {
-                    Utils.ShowMessageBox(Utils.MessType.Error, MESSAGE_USESSES_EDIT);
-                    return;
+                    // Still open when a step failed or threw: nothing of this update is kept.
+                    if (dalHoSo.ctx.Transaction.Connection != null) dalHoSo.ctx.Transaction.Rollback();
+                    dalHoSo.ctx.Dispose();
                 }
                 Common.WriteLog(this, "Thu nhận Hồ sơ: Cập nhật thông tin Hồ sơ", "thành công", "");
             }

@@ -163,70 +163,86 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo
                 iHsGiayTo = new VPDKEntities.NguoiLXHS_GiayToEntity();
                 iHsGiayTo.MaDK = txtMaDKHS.Text.Trim();
                 iHsGiayTo.SoHoSo = txtSoHS.Text.Trim();
-                if (!NORLELIO.GPLX.BO.VPDK.NguoiLXHS_GiayToBO.DeleteRecord2(iHsGiayTo))
+                // The deletes, the reinsert and the document rows run on one context in one
+                // transaction, committed only when every step succeeded; otherwise it is rolled back
+                // below, so the file and its documents stay as they were.
+                NORLELIO.GPLX.DAL.VPDK.NguoiLX_HoSoDAL dalHoSo = new NORLELIO.GPLX.DAL.VPDK.NguoiLX_HoSoDAL();
+                NORLELIO.GPLX.DAL.VPDK.NguoiLXHS_GiayToDAL dalGiayTo = new NORLELIO.GPLX.DAL.VPDK.NguoiLXHS_GiayToDAL { ctx = dalHoSo.ctx };
+                dalHoSo.ctx.Connection.Open();
+                dalHoSo.ctx.Transaction = dalHoSo.ctx.Connection.BeginTransaction();
+                try
                 {
-                    Utils.ShowMessageBox(Utils.MessType.Warning, MESSAGE_USESSES_EDIT);
-                    return;
-                }
-
-                // The header row is deleted and reinserted rather than updated, and the document
-                // rows were already removed above; if the delete or the insert below fails, the
-                // method returns with the documents gone and no rollback in this method.
-                if (!NORLELIO.GPLX.BO.VPDK.BASE.NguoiLX_HoSoBOBase.DeleteRecord(iNguoiLxHS))
-                {
-                    Utils.ShowMessageBox(Utils.MessType.Warning, MESSAGE_USESSES_EDIT);
-                    return;
-                }
-
-                // InsertRecord2 returns the file number actually stored, which may differ from the
-                // one typed in; an empty result is treated as failure, and the documents below are
-                // attached to this returned number.
-                String strSoHoSoNew = NORLELIO.GPLX.BO.VPDK.NguoiLX_HoSoBO.InsertRecord2(iNguoiLxHS);
-                if (string.IsNullOrEmpty(strSoHoSoNew))
-                {
-                    Utils.ShowMessageBox(Utils.MessType.Warning, MESSAGE_USESSES_EDIT);
-                    return;
-                }
-
-                // The same entity is reused for every document row, so only MaGT, TenGT and
-                // TrangThai change per row; MaDK and SoHoSo stay fixed for the whole loop.
-                iHsGiayTo.SoHoSo = strSoHoSoNew.Trim();
-                bool bIsTrue = true;
-                // Insert danh mục giấy tờ trong Hồ sơ
-                for (int iRow = 0; iRow < dgvsHS_GT.RowCount; iRow++)
-                {
-                    // Only rows whose first cell holds boolean true count as attached; null or
-                    // unchecked rows are skipped.
-                    if (dgvsHS_GT.Rows[iRow].Cells[0].Value != null && dgvsHS_GT.Rows[iRow].Cells[0].Value.Equals(true))
+                    if (!dalGiayTo.DeleteRecord2(iHsGiayTo))
                     {
-                        iHsGiayTo.MaGT = Convert.ToInt32(dgvsHS_GT.Rows[iRow].Cells[MaGT.Name].Value);
-                        iHsGiayTo.TenGT = dgvsHS_GT.Rows[iRow].Cells[TenGT.Name].Value.ToString();
-                        iHsGiayTo.TrangThai = true;
-                        if (NORLELIO.GPLX.BO.VPDK.BASE.NguoiLXHS_GiayToBOBase.InsertRecord(iHsGiayTo))
+                        Utils.ShowMessageBox(Utils.MessType.Warning, MESSAGE_USESSES_EDIT);
+                        return;
+                    }
+
+                    // The header row is deleted and reinserted rather than updated, after the document
+                    // rows above; if the delete or the insert below fails, the method returns and both
+                    // deletes are rolled back.
+                    if (!dalHoSo.DeleteRecord(iNguoiLxHS))
+                    {
+                        Utils.ShowMessageBox(Utils.MessType.Warning, MESSAGE_USESSES_EDIT);
+                        return;
+                    }
+
+                    // InsertRecord2 returns the file number actually stored, which may differ from the
+                    // one typed in; an empty result is treated as failure, and the documents below are
+                    // attached to this returned number.
+                    String strSoHoSoNew = dalHoSo.InsertRecord2(iNguoiLxHS);
+                    if (string.IsNullOrEmpty(strSoHoSoNew))
+                    {
+                        Utils.ShowMessageBox(Utils.MessType.Warning, MESSAGE_USESSES_EDIT);
+                        return;
+                    }
+
+                    // The same entity is reused for every document row, so only MaGT, TenGT and
+                    // TrangThai change per row; MaDK and SoHoSo stay fixed for the whole loop.
+                    iHsGiayTo.SoHoSo = strSoHoSoNew.Trim();
+                    bool bIsTrue = true;
+                    // Insert danh mục giấy tờ trong Hồ sơ
+                    for (int iRow = 0; iRow < dgvsHS_GT.RowCount; iRow++)
+                    {
+                        // Only rows whose first cell holds boolean true count as attached; null or
+                        // unchecked rows are skipped.
+                        if (dgvsHS_GT.Rows[iRow].Cells[0].Value != null && dgvsHS_GT.Rows[iRow].Cells[0].Value.Equals(true))
                         {
-                            bIsTrue = true;
-                        }
-                        else
-                        {
-                            // Stops at the first failed insert, so rows before it stay saved and
-                            // rows after it are never written; the user only sees the partial-save
-                            // warning.
-                            bIsTrue = false;
-                            break;
+                            iHsGiayTo.MaGT = Convert.ToInt32(dgvsHS_GT.Rows[iRow].Cells[MaGT.Name].Value);
+                            iHsGiayTo.TenGT = dgvsHS_GT.Rows[iRow].Cells[TenGT.Name].Value.ToString();
+                            iHsGiayTo.TrangThai = true;
+                            if (dalGiayTo.InsertRecord(iHsGiayTo))
+                            {
+                                bIsTrue = true;
+                            }
+                            else
+                            {
+                                // Stops at the first failed insert; the transaction is then rolled
+                                // back, so nothing of this update is kept.
+                                bIsTrue = false;
+                                break;
+                            }
                         }
                     }
-                }
 
-                // Both success and partial failure are logged as successful below; only exceptions
-                // are logged as errors.
-                if (bIsTrue == true)
-                {
-                    txtSoHS.Text = strSoHoSoNew.Trim();
-                    Utils.ShowMessageBox(Utils.MessType.Success, MESSAGE_SUSSES_EDIT);
+                    // Both success and a failed document insert are logged as successful below; only
+                    // exceptions are logged as errors.
+                    if (bIsTrue == true)
+                    {
+                        dalHoSo.ctx.Transaction.Commit();
+                        txtSoHS.Text = strSoHoSoNew.Trim();
+                        Utils.ShowMessageBox(Utils.MessType.Success, MESSAGE_SUSSES_EDIT);
+                    }
+                    else
+                    {
+                        Utils.ShowMessageBox(Utils.MessType.Warning, MESSAGE_USESSES_EDIT);
+                    }
                 }
-                else
+                finally
                 {
-                    Utils.ShowMessageBox(Utils.MessType.Warning, MESSAGE_USESSES_EDIT1);
+                    // Still open when a step failed or threw: nothing of this update is kept.
+                    if (dalHoSo.ctx.Transaction.Connection != null) dalHoSo.ctx.Transaction.Rollback();
+                    dalHoSo.ctx.Dispose();
                 }
 
                 Common.WriteLog(this, "Thu nhận Hồ sơ: Cập nhật thông tin Hồ sơ", "thành công", Utils.GetUser(ParentForm));
