@@ -95,6 +95,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER10
                 {
                     _hs.NamHocLX = null;
                 }
+                _hs.DonViHocLX = sMaNoiDaLX;
                 _hs.LyDoCapDoi = txtLyDo.Text.Trim();
                 _hs.MucDichCapDoi = txtMucDich.Text.Trim();
                 _hs.GhiChu = txtGhiChu.Text.Trim();
