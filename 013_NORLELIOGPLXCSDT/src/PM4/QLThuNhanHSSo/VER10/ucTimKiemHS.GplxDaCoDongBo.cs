@@ -52,6 +52,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER10
                 ret.HoVaTenIn = string.IsNullOrEmpty(ret.HoVaTenIn) ? ret.HoVaTen : ret.HoVaTenIn;
                 ret.NgaySinh = CommonBO.GetDateTimeFromGrid(dgv2.SelectedRows[0].Cells[dgv2NgaySinh.Name].Value);
                 ret.SoCMT = CommonBO.GetStringValueFromGrid(dgv2.SelectedRows[0].Cells[dgv2SoCMT.Name].Value);
+                ret.HangGPLX = CommonBO.GetStringValueFromGrid(dgv2.SelectedRows[0].Cells[dgv2HangGPLX.Name].Value);
 
                 // Unlike the other cells this one is converted with ToString directly, so a null
                 // NgayTT cell throws and the whole method returns null.
@@ -96,9 +97,8 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER10
 
                 List<TracuuCapdoiGplxHienco> lstGplxHienCo = new List<TracuuCapdoiGplxHienco>();
 
-                // HangGPLX is never assigned above, so this Split sees whatever value the new
-                // object starts with; any exception lands in the outer catch and the method
-                // returns null.
+                // HangGPLX comes from the grid's class cell above; any exception lands in the outer
+                // catch and the method returns null.
                 string[] lstHangGPLX = ret.HangGPLX.Split('|');
                 string[] lstStrTT = ret.NgayTTGPLX.Split('|');
                 // String.Split never returns null, so this branch is always taken and
