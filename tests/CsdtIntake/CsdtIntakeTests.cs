@@ -143,6 +143,7 @@ namespace GPLX.Tests.CsdtIntake
                         s.Click("cmd_ThemGPLXHC");
                         s.Get<TextBox>("txtNamCapDau").Text = "2005";
                         s.Get<ComboBox>("cboInGplx").SelectedIndex = 2;
+                        s.Get<NORLELIO.GPLX.Controls.AutoCompleteTextBox>("atxtNoiDaHocLX").Value = new NORLELIO.GPLX.DAL.VPDK.Entities.DM_DonViGTVTEntity { MaDV = "CS991", TenDV = "Trường lái thử" };
                         if (luu.Count == 0)
                         {
                             s.Click("cmdLuuHS");
@@ -167,7 +168,10 @@ namespace GPLX.Tests.CsdtIntake
                     Assert.Equal(maDK + " Lê Văn An", s.Get<TextBox>("txtMaDK").Text + " " + s.Get<TextBox>("txtHoVaTen").Text);
                 });
                 foreach (string maDK in luu.Keys)
+                {
                     Assert.Equal("99003", Scalar("SELECT NoiTT_MaDVHC FROM NguoiLX WHERE MaDK = @p0", maDK));
+                    Assert.Equal("CS991", Scalar("SELECT DonViHocLX FROM NguoiLX_HoSo WHERE MaDK = @p0", maDK));
+                }
                 Assert.True(luu.Count == 2 && !luu.ContainsKey(""), string.Join(" | ", s.Captions));
                 Assert.Contains(s.Dialogs, d => d.StartsWith("Giấy hẹn dự sát hạch"));
 

@@ -165,6 +165,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo
 					obj.NamHocLX = Convert.ToInt32(txtNamDaHocLX.Text.Trim());
 				else
 					obj.NamHocLX = null;
+				obj.DonViHocLX = maloaiDK;
 				obj.LyDoCapDoi = txtLyDo.Text.Trim();
 				obj.MucDichCapDoi = txtMucDich.Text.Trim();
 				obj.GhiChu = txtGhiChu.Text.Trim();

@@ -229,6 +229,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.Vpdk
                 {
                     objLX_HoSo.NamHocLX = new int?();
                 }
+                objLX_HoSo.DonViHocLX = strMaDVChuyenDon;
                 objLX_HoSo.LyDoCapDoi = txtLyDo.Text.Trim();
                 objLX_HoSo.MucDichCapDoi = txtMucDich.Text.Trim();
                 objLX_HoSo.GhiChu = txtGhiChu.Text.Trim();

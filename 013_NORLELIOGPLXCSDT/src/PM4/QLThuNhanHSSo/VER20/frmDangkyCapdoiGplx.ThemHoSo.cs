@@ -187,6 +187,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER20
                     objADD.NamHocLX = Convert.ToInt32(this.txtNamDaHocLX.Text.Trim());
                 else
                     objADD.NamHocLX = null;
+                objADD.DonViHocLX = strNoiDaHocLX;
                 objADD.LyDoCapDoi = this.txtLyDo.Text.Trim();
                 objADD.MucDichCapDoi = this.txtMucDich.Text.Trim();
                 objADD.GhiChu = this.txtGhiChu.Text.Trim();

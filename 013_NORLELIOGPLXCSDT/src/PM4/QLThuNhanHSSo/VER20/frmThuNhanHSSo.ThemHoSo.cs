@@ -178,6 +178,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER20
                 {
                     objHoSo.NamHocLX = null;
                 }
+                objHoSo.DonViHocLX = strMaDVDaoTaoThucHanh;
 
                 objHoSo.LyDoCapDoi = txtLyDo.Text.Trim();
                 objHoSo.MucDichCapDoi = txtMucDich.Text.Trim();

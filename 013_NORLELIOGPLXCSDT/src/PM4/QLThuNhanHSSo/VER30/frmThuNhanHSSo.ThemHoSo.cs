@@ -108,6 +108,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER30
                 {
                     objNguoiLxHs.NamHocLX = null;
                 }
+                objNguoiLxHs.DonViHocLX = maSH;
                 objNguoiLxHs.LyDoCapDoi = txtLyDo.Text.Trim();
                 objNguoiLxHs.MucDichCapDoi = txtMucDich.Text.Trim();
                 objNguoiLxHs.GhiChu = txtGhiChu.Text.Trim();
