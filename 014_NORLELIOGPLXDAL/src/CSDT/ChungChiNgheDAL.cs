@@ -16,8 +16,7 @@ namespace NORLELIO.GPLX.DAL.CSDT
         GPLX_CSDTDataContext ctx = null;
         public ChungChiNgheDAL()
         {
-            // Construction never throws. If it fails, ctx stays null, and GetCCN then returns an
-            // empty result instead of data.
+            // Construction never throws. If it fails, ctx stays null, and GetCCN then throws.
             try
             {
                 string sStrConn = Common.GetConnectionString();
@@ -34,8 +33,8 @@ namespace NORLELIO.GPLX.DAL.CSDT
             try
             {
 
-                // First throws when no row matches. The catch below turns that, and any other
-                // failure, into an empty result, so this method never returns null.
+                // First throws when no row matches. The catch below passes that, and any other
+                // failure, on to the caller, so this method never returns null.
                 usp_NguoiLX_HoSo_CCNgheResult obj = (ctx.usp_NguoiLX_HoSo_CCNghe(sMaDk, sSoHs)).Select(e => new usp_NguoiLX_HoSo_CCNgheResult()
                 {
                     GioiTinh = e.GioiTinh,
@@ -63,11 +62,9 @@ namespace NORLELIO.GPLX.DAL.CSDT
 
                 return obj;
             }
-            catch
+            catch (Exception exp)
             {
-                // An empty object with every field at its default value. Callers cannot tell "not
-                // found" from "query failed".
-                return new usp_NguoiLX_HoSo_CCNgheResult();
+                throw exp;
             }
         }
         public bool UpdateCCN(ChungChiNgheEntity obj)
