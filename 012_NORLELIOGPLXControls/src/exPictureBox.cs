@@ -326,7 +326,6 @@ namespace NORLELIO.GPLX.Controls
             }
             if (isClicked)
             {
-                onSelectionChanged();
                 if (rd == resizeDirection.Move)
                 {
                     if (_BaseMoveAble)
@@ -422,6 +421,7 @@ namespace NORLELIO.GPLX.Controls
                 this._Width = selection.Width;
                 this._Height = selection.Height;
                 Invalidate();
+                onSelectionChanged();
             }
         }
 

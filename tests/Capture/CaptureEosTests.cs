@@ -124,15 +124,18 @@ namespace GPLX.Tests.Capture
 
         /// <summary>
         /// The 640x480 shot is letterboxed 29 px on each side in the 528x352 preview. When the operator
-        /// lets go of the box placed by detection (eyes found or face only), the crop is taken from what
-        /// the box shows: the face in the middle, background either side.
+        /// lets go of the box placed by detection (eyes found or face only), or of the box dragged 30 px
+        /// to the right, the crop is taken from what the box shows: background, the face (in the middle,
+        /// or 17 px to the left), background. The probes are the columns of the portrait's face row.
         /// </summary>
         [Theory]
-        [InlineData(true)]
-        [InlineData(false)]
-        public void LettingGoOfThePlacedBox_CropsWhatTheBoxShows(bool eyesFound)
+        [InlineData(true, 0, 16, 59, 104)]
+        [InlineData(false, 0, 16, 59, 104)]
+        [InlineData(true, 30, 2, 42, 86)]
+        public void LettingGoOfTheBox_CropsWhatTheBoxShows(bool eyesFound, int drag, int left, int face, int right)
         {
-            string maDK = eyesFound ? "29001-20261213-00043" : "29001-20261213-00044", soHS = eyesFound ? "291-0043" : "291-0044";
+            int n = (eyesFound ? 43 : 44) + drag;
+            string maDK = "29001-20261213-000" + n, soHS = "291-00" + n;
             using (var conn = new SqlConnection(db.ConnectionString("GPLX_JALTAVO")))
             using (var cmd = new SqlCommand("INSERT INTO dbo.NguoiLX_HoSo (MaDK, SoHoSo, TT_XuLy, HangGPLX) VALUES (@MaDK, @SoHoSo, '32', 'B2')", conn))
             {
@@ -163,10 +166,11 @@ namespace GPLX.Tests.Capture
                 form.Show();
                 Application.DoEvents();
                 ((Button)form.Controls["btnCapture"]).PerformClick();
-                // The operator takes hold of the box inside it and lets go where it was placed.
+                // The operator takes hold of the box inside it and lets go where it was placed, or drags it first.
                 var box = (NORLELIO.GPLX.Controls.exPictureBox)form.Controls.Find("pnMainTakePicture", true)[0];
                 var at = new Point(box.BaseLeft + box.BaseWidth / 2, box.BaseTop + box.BaseHeight / 2);
                 Mouse(box, "OnMouseDown", at);
+                at.X += drag;
                 Mouse(box, "OnMouseMove", at);
                 Mouse(box, "OnMouseUp", at);
                 ((Button)form.Controls["cmdSave"]).PerformClick();
@@ -186,7 +190,7 @@ namespace GPLX.Tests.Capture
             {
                 // Across the face's row: background, face, background.
                 Func<int, bool> white = x => portrait.GetPixel(x, 70).GetBrightness() > 0.8;
-                Assert.True(white(16) && !white(59) && white(104));
+                Assert.True(white(left) && !white(face) && white(right));
             }
         }
 
