@@ -1,10 +1,13 @@
 using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Security.Cryptography;
+using System.Security.Cryptography.X509Certificates;
+using System.Text;
 using System.Windows.Forms;
 using System.Xml;
 using GPLX.Tests.Infrastructure;
@@ -158,6 +161,73 @@ namespace GPLX.Tests.DanhMuc
             DM_HTCapGPLXEntity luu = DM_HTCapGPLXBOBase.SelectById(new DM_HTCapGPLXEntity { MaHTCap = ma });
             Assert.Equal("Cấp mới", luu.TenHTCap);
             Assert.Equal("ADMIN", luu.NguoiTao);
+        }
+
+        /// <summary>
+        /// The signer dialog that signs (NguoiKy2.frmAddEdit): with the signer's certificate and key in the
+        /// user's store (put there with Mono's makecert and certmgr) picked from its list, "Lưu" stores a new
+        /// or an existing signer with both images signed by that key and the certificate as the key that checks them.
+        /// </summary>
+        [Fact]
+        public void NguoiKyKySo_LuuDuLieuKyVaKhoaKiemTra()
+        {
+            string ten = "CN=GPLX nguoi ky " + Guid.NewGuid().ToString("N"), tep = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+            Chay("makecert", "-r -n \"" + ten + "\" -p12 " + tep + ".pfx x " + tep + ".cer");
+            X509Certificate2 cert = new X509Certificate2(tep + ".pfx", "x");
+            try
+            {
+                Chay("certmgr", "-add -c -p x My " + tep + ".pfx");
+                // A new signer, and one stored before without signing, opened for editing.
+                string cu = DM_NguoiKyBOBase.InsertRecord(new DM_NguoiKyEntity { HoTenNguoiKy = "Trần Văn Cũ", TrangThai = true, NgayTao = DateTime.Now, NgaySua = DateTime.Now });
+                List<string> ma = new List<string>();
+                List<string> thongBao = DongThongBao(delegate
+                {
+                    foreach (string maSua in new[] { null, cu })
+                        using (NORLELIO.GPLX.DM.NguoiKy2.frmAddEdit frm = maSua == null ? new NORLELIO.GPLX.DM.NguoiKy2.frmAddEdit("admin", "79")
+                            : new NORLELIO.GPLX.DM.NguoiKy2.frmAddEdit(maSua, "admin", "79"))
+                        {
+                            frm.Show();
+                            Application.DoEvents();
+                            frm.Controls.Find("txtTen", true)[0].Text = "Nguyễn Văn Ký";
+                            ((ComboBox)frm.Controls.Find("cboCAKey", true)[0]).SelectedItem = ten;
+                            UserActions.Click(frm, "cmdSave");
+                            ma.Add(frm.Controls.Find("txtMa", true)[0].Text);
+                        }
+                });
+
+                Assert.Equal(new[] { "Thông báo", "Thông báo" }, thongBao);
+                Assert.Equal(cu, ma[1]);
+                RSACryptoServiceProvider khoa = (RSACryptoServiceProvider)cert.PublicKey.Key;
+                foreach (DM_NguoiKyEntity luu in ma.Select(m => DM_NguoiKyBOBase.SelectById(new DM_NguoiKyEntity { MaNguoiKy = m })))
+                {
+                    Assert.Equal(Convert.ToBase64String(cert.RawData), luu.VerifyKey);
+                    foreach (string[] anh in new[] { new[] { "ChuKy:" + luu.ChuKy, luu.ChuKy_SignedData }, new[] { "ConDau:" + luu.ConDau, luu.ConDau_SignedData } })
+                        Assert.True(khoa.VerifyData(Encoding.UTF8.GetBytes(anh[0]), new SHA1CryptoServiceProvider(), Convert.FromBase64String(anh[1] ?? "")));
+                }
+            }
+            finally
+            {
+                X509Store store = new X509Store(StoreName.My, StoreLocation.CurrentUser);
+                store.Open(OpenFlags.ReadWrite);
+                store.Remove(cert);
+                store.Close();
+                // Mono keeps the key in the container named after the certificate's hash (Mono.Security's X509Certificate.Hash).
+                Type mono = Type.GetType("Mono.Security.X509.X509Certificate, Mono.Security, Version=4.0.0.0, Culture=neutral, PublicKeyToken=0738eb9f132ed756");
+                byte[] hash = (byte[])mono.GetProperty("Hash").GetValue(Activator.CreateInstance(mono, cert.RawData));
+                new RSACryptoServiceProvider(new CspParameters { KeyContainerName = BitConverter.ToString(hash).Replace("-", "") }) { PersistKeyInCsp = false }.Clear();
+                File.Delete(tep + ".pfx");
+                File.Delete(tep + ".cer");
+            }
+        }
+
+        private static void Chay(string lenh, string thamSo)
+        {
+            using (Process p = Process.Start(new ProcessStartInfo(lenh, thamSo) { UseShellExecute = false, RedirectStandardOutput = true }))
+            {
+                p.StandardOutput.ReadToEnd();
+                p.WaitForExit();
+                Assert.Equal(0, p.ExitCode);
+            }
         }
 
         /// <summary>

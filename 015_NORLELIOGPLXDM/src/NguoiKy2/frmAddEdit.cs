@@ -184,6 +184,11 @@ namespace NORLELIO.GPLX.DM.NguoiKy2
                         // Signing runs before the insert, so a missing or unusable certificate
                         // throws here and no record is written.
                         CAProcess(strChuKy, strConDau, ref strChuKySignedData, ref strConDauSignedData, ref strVerifyKey);
+                        objInfo.ChuKy = strChuKy;
+                        objInfo.ConDau = strConDau;
+                        objInfo.ChuKy_SignedData = strChuKySignedData;
+                        objInfo.ConDau_SignedData = strConDauSignedData;
+                        objInfo.VerifyKey = strVerifyKey;
 
                         string sMaDM = DM_NguoiKyBOBase.InsertRecord(objInfo);
                         if (!string.IsNullOrEmpty(sMaDM))
@@ -220,6 +225,11 @@ namespace NORLELIO.GPLX.DM.NguoiKy2
                             // As in the insert branch, a signing failure stops the update before
                             // UpdateRecord is called.
                             CAProcess(strChuKy, strConDau, ref strChuKySignedData, ref strConDauSignedData, ref strVerifyKey);
+                            objInfo.ChuKy = strChuKy;
+                            objInfo.ConDau = strConDau;
+                            objInfo.ChuKy_SignedData = strChuKySignedData;
+                            objInfo.ConDau_SignedData = strConDauSignedData;
+                            objInfo.VerifyKey = strVerifyKey;
 
                             if (DM_NguoiKyBOBase.UpdateRecord(objInfo))
                             {
