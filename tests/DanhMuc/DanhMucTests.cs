@@ -222,8 +222,9 @@ namespace GPLX.Tests.DanhMuc
 
         private static void Chay(string lenh, string thamSo)
         {
-            using (Process p = Process.Start(new ProcessStartInfo(lenh, thamSo) { UseShellExecute = false, RedirectStandardOutput = true }))
+            using (Process p = Process.Start(new ProcessStartInfo(lenh, thamSo) { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardInput = true }))
             {
+                p.StandardInput.Close();
                 p.StandardOutput.ReadToEnd();
                 p.WaitForExit();
                 Assert.Equal(0, p.ExitCode);
