@@ -28,10 +28,10 @@ namespace com.pritavo.util.web.rss
 			// The search covers every depth, so item elements anywhere in the document count.
 			rssFeed.FeedItems = getRssItems(document.GetElementsByTagName("item"));
 		    	
-			// A feed with no channel element throws NullReferenceException here. The items are taken
-			// out of a copy of the channel, so that its own title, link and description are found once.
+			// A feed with no channel element throws NullReferenceException here. The items and the image
+			// are taken out of a copy of the channel, so that its own title, link and description are found once.
 			XmlNode channelNode = document.GetElementsByTagName("channel").Item(0).CloneNode(true);
-			for (XmlNode item; (item = channelNode.SelectSingleNode("item")) != null; ) channelNode.RemoveChild(item);
+			for (XmlNode item; (item = channelNode.SelectSingleNode("item|image")) != null; ) channelNode.RemoveChild(item);
 			string channel = channelNode.OuterXml;
 
             rssFeed.Copyright = getElement(channel, "copyright");
