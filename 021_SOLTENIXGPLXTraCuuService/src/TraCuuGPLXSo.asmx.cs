@@ -236,6 +236,8 @@ namespace SOLTENIX.GPLX.TraCuu.Service
 
                 if (bIsWrite)
                     File.WriteAllBytes(sFileURL, new byte[0]);
+                else
+                    throw new UnauthorizedAccessException();
 
                 return string.Format("Ghi thành công file {0} vào thư mục {1}", sFileName, sPath);
             }
