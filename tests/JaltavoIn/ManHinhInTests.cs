@@ -141,7 +141,8 @@ namespace GPLX.Tests.JaltavoIn
         [Fact]
         public void ChonDanhSachIn_ChonInVaDuyetIn()
         {
-            string maNguoiKy = "NK" + Ma(6);
+            // A number, as usp_DM_NguoiKy_Insert numbers the signers that the catalogue adds to the same table.
+            string maNguoiKy = new Random().Next(10000000, 99999999).ToString();
             string conDau;
             using (var bmp = new System.Drawing.Bitmap(40, 20))
             using (var ms = new System.IO.MemoryStream())
