@@ -68,6 +68,8 @@ namespace GPLX.Tests.Libraries
             var feed = new RssFeed("Tin GPLX", "http://127.0.0.1/rss", "Thông báo cấp đổi giấy phép lái xe");
             feed.TTL = 30;
             feed.Copyright = "Sở GTVT";
+            // The image has a title and link of its own, which the channel's must not be confused with.
+            feed.Image = new RssFeedImage { URL = "http://127.0.0.1/logo.png", Title = "Logo", Link = "http://127.0.0.1/", Width = 88 };
             feed.FeedItems = Enumerable.Range(1, 12).Select(i => new RssFeedItem("Kỳ sát hạch " + i, "http://127.0.0.1/ksh/" + i)
             {
                 Author = "ttsh@example.org (TTSH)",
@@ -119,29 +121,6 @@ namespace GPLX.Tests.Libraries
             Assert.Equal("http://127.0.0.1/logo.png", (string)image.Element("url"));
             Assert.Equal("88", (string)image.Element("width"));
             Assert.Null(Assert.Single(channel.Elements("item")).Element("pubDate"));
-        }
-
-        [Fact]
-        public void RssFeed_WithImage_ReadsBackTheChannelTitleAndLink()
-        {
-            var feed = new RssFeed("Tin GPLX", "http://127.0.0.1/rss", "Thông báo");
-            feed.Image = new RssFeedImage { URL = "http://127.0.0.1/logo.png", Title = "Logo", Link = "http://127.0.0.1/", Width = 88 };
-            feed.FeedItems = new[] { new RssFeedItem("Kỳ sát hạch", "http://127.0.0.1/ksh/1") }.ToList();
-            string path = Path.Combine(Path.GetTempPath(), "gplx-rss-" + Guid.NewGuid() + ".xml");
-            try
-            {
-                using (var stream = File.Create(path))
-                    new RssFeedWriter(feed).write(stream);
-
-                RssFeed read = new RssFeedReader(path).read();
-
-                Assert.Equal("Tin GPLX", read.Title);
-                Assert.Equal("http://127.0.0.1/rss", read.LinkURL);
-            }
-            finally
-            {
-                File.Delete(path);
-            }
         }
     }
 }
