@@ -724,7 +724,7 @@ namespace NORLELIO.GPLX.BO.VPDK
                     #endregion
                     GPLX_JALTAVODataContext sContext = new GPLX_JALTAVODataContext(sConnectionString);
                     NORLELIO.GPLX.DAL.JALTAVO.LINQDATA.NguoiLX_HoSo sHoSo =
-                        sContext.NguoiLX_HoSos.Where(q => q.MaDK.Equals(sMaDangKy)).FirstOrDefault();
+                        sContext.NguoiLX_HoSos.Where(q => q.MaDK.Equals(sMaDangKy) && q.SoHoSo.Equals(sSoHoso)).FirstOrDefault();
 
                     if (sHoSo != null)
                     {
@@ -770,7 +770,7 @@ namespace NORLELIO.GPLX.BO.VPDK
                     GPLX_VPDKDataContext sContext = new GPLX_VPDKDataContext(sConnectionString);
 
                     NORLELIO.GPLX.DAL.VPDK.LINQDATA.NguoiLX_HoSo sHoSo =
-                        sContext.NguoiLX_HoSos.Where(q => q.MaDK.Equals(sMaDangKy)).FirstOrDefault();
+                        sContext.NguoiLX_HoSos.Where(q => q.MaDK.Equals(sMaDangKy) && q.SoHoSo.Equals(sSoHoso)).FirstOrDefault();
                     if (sHoSo == null)
                     {
                         sError = "Không tìm thấy hồ so cần thu nhận!";
