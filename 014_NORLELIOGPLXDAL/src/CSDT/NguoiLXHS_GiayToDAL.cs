@@ -47,8 +47,7 @@ namespace NORLELIO.GPLX.DAL.CSDT
 		#region INSERT
 
 		/// <summary>
-		/// The document list is not written here; only the applicant and their file are saved, both
-		/// or neither.
+		/// The applicant, their file and each document of the list are saved, all or none.
 		/// </summary>
 		public void InsertNguoiLX_HS_GT(NguoiLXEntity objHV, NguoiLX_HoSoEntity objHS, List<NguoiLXHS_GiayToEntity> ilstHS_GT, ref string sUpdateError)
 		{
@@ -59,6 +58,10 @@ namespace NORLELIO.GPLX.DAL.CSDT
 				// The applicant is inserted before the file, which presumably refers to it.
 				linqHelper.Insert<NguoiLX>(objHV);
 				linqHelper.Insert<NguoiLX_HoSo>(objHS);
+				foreach (NguoiLXHS_GiayToEntity objGT in ilstHS_GT)
+				{
+					linqHelper.Insert<NguoiLXHS_GiayTo>(objGT);
+				}
 				linqHelper.UpdateChanges();
 
 				linqHelper.Transaction.CommitAndDispose();
