@@ -235,9 +235,9 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo
         private bool KiemTraThongTin_GplxQuocte()
         {
             error_GplxQuocte.Clear();
-            string strLoaiHoSo = cboLoaiHS.SelectedValue.ToString();
             try
             {
+                string strLoaiHoSo = cboLoaiHS.SelectedValue.ToString();
                 // The birthplace rule applies only while its control is shown. Otherwise the check
                 // passes.
                 if (autoNOI_SINH.Visible)

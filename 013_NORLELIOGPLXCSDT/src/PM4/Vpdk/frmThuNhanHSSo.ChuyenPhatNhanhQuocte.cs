@@ -381,9 +381,9 @@ namespace NORLELIO.GPLX.CSDT.PM4.Vpdk
         private bool KiemTraThongTin_GplxQuocte()
         {
 			this.error_GplxQuocte.Clear();
-			string cur_loaihoso = this.cboLoaiHS.SelectedValue.ToString();
             try
             {
+				string cur_loaihoso = this.cboLoaiHS.SelectedValue.ToString();
 				// Birthplace is required only while its control is visible. Typed text without a
 				// value chosen from the list is rejected.
 				if (this.autoNOI_SINH.Visible)

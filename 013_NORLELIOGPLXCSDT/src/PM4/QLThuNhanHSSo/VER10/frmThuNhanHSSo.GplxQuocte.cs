@@ -163,10 +163,10 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER10
         private bool KiemTraThongTin_GplxQuocte()
         {
             error_GplxQuocte.Clear();
-            string maLoaihoso = cboLoaiHS.SelectedValue.ToString();
 
             try
             {
+                string maLoaihoso = cboLoaiHS.SelectedValue.ToString();
                 // Nơi sinh
                 if (autoNOI_SINH.Visible)
                 {

@@ -152,9 +152,9 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER20
         bool KiemTraThongTin_GplxQuocte()
         {
             error_GplxQuocte.Clear();
-            string strLoaiHS = cboLoaiHS.SelectedValue.ToString();
             try
             {
+                string strLoaiHS = cboLoaiHS.SelectedValue.ToString();
 
                 // When the birthplace box is hidden the check always passes. Any exception makes
                 // it fail.

@@ -208,9 +208,9 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER30
         private bool KiemTraThongTin_GplxQuocte()
         {
             error_GplxQuocte.Clear();
-            string maLoaiHoSo = cboLoaiHS.SelectedValue.ToString();
             try
             {
+                string maLoaiHoSo = cboLoaiHS.SelectedValue.ToString();
                 #region Gplx Quoc Te
                 // The birthplace is required only while its control is visible. Typed text alone
                 // fails, because an item must also be picked so Value is set. Any exception counts
