@@ -474,9 +474,8 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo
             {
                 var sMaDV = string.Empty;
                 var sMaDVKetXuat = string.Empty;
-                // Type values below 4 pick the centre code, others the department code, but the
-                // export call below passes strMaCSDT either way, so sMaDV and sMaDVKetXuat do not
-                // affect it.
+                // Type values below 4 pick the centre code, others the department code, as the
+                // unit the export is addressed to.
                 if (Convert.ToInt32(cboLoaiHS.SelectedValue) < 4)
                 {
                     sMaDV = strNoiNhanHS;
@@ -487,7 +486,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo
                     sMaDV = strNoiNhanHS;
                     sMaDVKetXuat = strMaJaltaVo;
                 }
-                var strKetqua = XMLBO.ExportDulieuDangKyToXML(txtDuongDan.Text.Trim(), strNoiNhanHS, strMaCSDT,
+                var strKetqua = XMLBO.ExportDulieuDangKyToXML(txtDuongDan.Text.Trim(), sMaDV, sMaDVKetXuat,
                                                         strNguoiTao);
 
                 // Results longer than 10 characters are taken as a success message; "XL", "DD" and

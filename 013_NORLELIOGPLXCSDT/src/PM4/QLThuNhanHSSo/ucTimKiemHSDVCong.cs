@@ -974,7 +974,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo
                     nguoi_nhan = this.strNoiNhanHS;
                     ma_noi_tao = this.strMaJaltaVo;
                 }
-                string kq = XMLBO.ExportDulieuDangKyToXML(this.txtDuongDan.Text.Trim(), this.strNoiNhanHS, this.strMaCSDT, this.strNguoiTao);
+                string kq = XMLBO.ExportDulieuDangKyToXML(this.txtDuongDan.Text.Trim(), nguoi_nhan, ma_noi_tao, this.strNguoiTao);
                 if (kq.Length > 10)
                 {
                     Utils.ShowMessageBox(Utils.MessType.Information, kq);

@@ -695,7 +695,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER10
                 string ToOffice = string.Empty;
 
                 // Type codes below 4 go to the training-centre code, the others to the transport
-                // department. SrcOffice and ToOffice are not passed to the export call below.
+                // department; the export below is addressed to ToOffice.
                 if (Convert.ToInt32(cboLoaiHS.SelectedValue) < 4)
                 {
                     SrcOffice = strNoiNhanHS;
@@ -708,7 +708,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER10
                 }
 
 
-                string msg = XMLBO.ExportDulieuDangKyToXML(txtDuongDan.Text.Trim(), strNoiNhanHS, strMaCSDT, strNguoiTao);
+                string msg = XMLBO.ExportDulieuDangKyToXML(txtDuongDan.Text.Trim(), SrcOffice, ToOffice, strNguoiTao);
                 // The export returns a short status code: "XL" means an export error, "DD" means a
                 // bad or unwritable folder, and "TT" means nothing is pending. Any longer text is
                 // treated as a success message. Other short values show nothing.

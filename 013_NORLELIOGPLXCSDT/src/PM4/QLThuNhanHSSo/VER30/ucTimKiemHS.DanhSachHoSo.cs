@@ -483,7 +483,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo.VER30
                     sNoiNhanHS = strNoiNhanHS;
                     sMaNoiNhanHS = strMaJaltaVo;
                 }
-                string ketqua = XMLBO.ExportDulieuDangKyToXML(txtDuongDan.Text.Trim(), strNoiNhanHS, strMaCSDT, strNguoiTao);
+                string ketqua = XMLBO.ExportDulieuDangKyToXML(txtDuongDan.Text.Trim(), sNoiNhanHS, sMaNoiNhanHS, strNguoiTao);
                 // Any result longer than 10 characters counts as success and is shown as it is.
                 // The short codes "XL", "DD" and "TT" mean an export error, a missing or
                 // unwritable folder, and no records waiting. Any other short result shows nothing.
