@@ -370,7 +370,8 @@ namespace GPLX.Tests.CsdtPm4
 
         /// <summary>
         /// The public-service dossiers screen (ucTimKiemHSDVCong, which no menu opens): "Tìm kiếm" lists the
-        /// dossiers the DVCong service returns, and a double-click shows one in frmThunhanHosoDVCong with
+        /// dossiers the DVCong service returns, "Chuyển đến trang cuối" asks it for the last page of their
+        /// total (45 at 20 a page: page 3), and a double-click shows one in frmThunhanHosoDVCong with
         /// the applicant and the licence it declares.
         /// </summary>
         [Fact]
@@ -390,7 +391,7 @@ namespace GPLX.Tests.CsdtPm4
                     "<HoVaTen>Đinh Thị Công</HoVaTen><HoVaTenIn>DINH THI CONG</HoVaTenIn><MaQuocTich>VNM</MaQuocTich><NgaySinh>19890303</NgaySinh><SoCMT>099189000303</SoCMT>" +
                     "<NoiCT>Xã Thử</NoiCT><NoiCT_MaDVHC>99001</NoiCT_MaDVHC><NoiCT_MaDVQL>99</NoiCT_MaDVQL><TrangThai>true</TrangThai><HangGPLX>B2</HangGPLX>" +
                     "<SoGPLXDaCo>990123456777</SoGPLXDaCo><HangGPLXDaCo>B2</HangGPLXDaCo><DonViCapGPLXDaCo>99</DonViCapGPLXDaCo><NgayCapGPLXDaCo>20160501</NgayCapGPLXDaCo>" +
-                    "<NoiCapGPLXDaCo>99</NoiCapGPLXDaCo><NgayHHGPLXDaCo>20260501</NgayHHGPLXDaCo><NgayTTGPLXDaCo>20160420</NgayTTGPLXDaCo></usp_getAll_NLX_InfoResult>"), null);
+                    "<NoiCapGPLXDaCo>99</NoiCapGPLXDaCo><NgayHHGPLXDaCo>20260501</NgayHHGPLXDaCo><NgayTTGPLXDaCo>20160420</NgayTTGPLXDaCo><TotalNumber>45</TotalNumber></usp_getAll_NLX_InfoResult>"), null);
                 ThamSo("URL_TRACUU_DVCONG", "http://127.0.0.1:" + port + "/DVCong.asmx");
                 ThamSo("MA_VPDK", "99102");
 
@@ -400,6 +401,7 @@ namespace GPLX.Tests.CsdtPm4
                     Click(uc, "TimKiemHS");
                     var luoi = (DataGridView)uc.Controls.Find("dgvsHoSo", true)[0];
                     thay = luoi.Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells["MaDK"].Value).ToList();
+                    Click(uc, "btnLast");
                     // a double-click on the dossier's row where the grid shows it (its first column shown), the grid finding the cell
                     Rectangle o = luoi.GetCellDisplayRectangle(luoi.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).First().Index, 0, false);
                     typeof(DataGridView).GetMethod("OnMouseDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic)
@@ -407,6 +409,7 @@ namespace GPLX.Tests.CsdtPm4
                 });
                 Assert.Equal(new[] { maDK }, thay);
                 Assert.All(yeuCau, r => Assert.Contains("<maVPDK>99102</maVPDK>", r));
+                Assert.Contains(yeuCau, r => r.Contains("<selectedPage>3</selectedPage>"));
                 string hoSo = Assert.Single(hop);
                 Assert.StartsWith("Hồ sơ dịch vụ công", hoSo);
                 Assert.Contains("txtHoVaTen=Đinh Thị Công", hoSo);

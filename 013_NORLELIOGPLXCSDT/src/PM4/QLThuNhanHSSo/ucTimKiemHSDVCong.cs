@@ -159,6 +159,9 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo
                 var lslData = dvcong.hoso(_iPageSize, _iSelectedPage, FromDate, ToDate, txtHoVaTen.Text, 1, txtSoCM_HC.Text, string.Empty, cboHangGPLX.SelectedValue.ToString(), "", cboTTThuNhan.SelectedValue.ToString(), "", MaDonViGTVT).ToList();
 
                 dgvsHoSo.DataSource = lslData;
+                // TotalNumber on the first row is the count across all pages; the page count rounds up.
+                _iRowsCount = lslData.Count == 0 ? 0 : Convert.ToInt32(lslData[0].TotalNumber);
+                _iPageCount = (_iRowsCount + _iPageSize - 1) / _iPageSize;
             }
             catch (Exception ex)
             {
@@ -238,7 +241,7 @@ namespace NORLELIO.GPLX.CSDT.PM4.QLThuNhanHSSo
         {
             try
             {
-                // _iPageCount is reset to 0 by a search and is never raised in this file.
+                // _iPageCount is the page count BindData worked out from the search's total.
                 _iSelectedPage = _iPageCount;
                 BindData();
             }
