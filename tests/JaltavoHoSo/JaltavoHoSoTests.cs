@@ -235,7 +235,7 @@ namespace GPLX.Tests.JaltavoHoSo
             // ucMenuQLDT: the signed-in user holds its functions; each of its six buttons opens its screen.
             string nhom = "N" + Guid.NewGuid().ToString("N").Substring(0, 8);
             Sql("INSERT INTO QTHT_NSD_NhomNSD (IdUser, IdGroup) VALUES (@p0, @p1)", User, nhom);
-            foreach (string cn in new[] { "05", "0501", "050101", "050102", "050103", "050104", "05010" })
+            foreach (string cn in new[] { "05", "0501", "050101", "050102", "050103", "050104", "050105", "050106" })
                 Sql("INSERT INTO QTHT_NhomCN (IdGroup, IdFunction) VALUES (@p0, @p1)", nhom, cn);
             var tabQldt = new TabView { Name = "tabViewMain", Dock = DockStyle.Fill };
             var qldt = new Screen(new ucMenuQLDT(), tabQldt);
@@ -266,6 +266,21 @@ namespace GPLX.Tests.JaltavoHoSo
                     tabViewMain.Items.Select(i => i.Controls[0].GetType()).ToArray());
             });
             Assert.Empty(screen.Messages);
+        }
+
+        /// <summary>
+        /// ucMenuQLDT shows a user only the buttons of the functions his groups hold: with "Tiếp nhận báo cáo 1"
+        /// (050102) alone, "Đối sánh và phê duyệt báo cáo 2" (050105) stays hidden.
+        /// </summary>
+        [Fact]
+        public void MenuQLDT_ReceiveReport1RightAlone_ShowsThatButtonOnly()
+        {
+            string user = "U" + Guid.NewGuid().ToString("N").Substring(0, 8), nhom = "N" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            Sql("INSERT INTO QTHT_NSD_NhomNSD (IdUser, IdGroup) VALUES (@p0, @p1)", user, nhom);
+            Sql("INSERT INTO QTHT_NhomCN (IdGroup, IdFunction) VALUES (@p0, '050102')", nhom);
+            var mh = new ManHinh<ucMenuQLDT>(() => new ucMenuQLDT()) { User = user };
+            mh.Run(() => Assert.Equal(new[] { "cmdTiepNhanBC1" },
+                mh.Control.Controls.OfType<Button>().Where(b => b.Visible).Select(b => b.Name).ToArray()));
         }
 
         /// <summary>

@@ -56,7 +56,7 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls
             this.cmdMatching.Name = "cmdMatching";
             this.cmdMatching.Size = new System.Drawing.Size(227, 32);
             this.cmdMatching.TabIndex = 5;
-            this.cmdMatching.Tag = "050102";
+            this.cmdMatching.Tag = "050105";
             this.cmdMatching.Text = "     &Đối sánh và phê duyệt báo cáo 2";
             this.cmdMatching.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.cmdMatching.UseVisualStyleBackColor = false;
@@ -150,7 +150,7 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls
             this.mnu050106.Name = "mnu050106";
             this.mnu050106.Size = new System.Drawing.Size(227, 32);
             this.mnu050106.TabIndex = 6;
-            this.mnu050106.Tag = "05010";
+            this.mnu050106.Tag = "050106";
             this.mnu050106.Text = "     Báo cáo 1";
             this.mnu050106.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.mnu050106.UseVisualStyleBackColor = false;
