@@ -472,10 +472,10 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Forms
                                     objHoso.NoiCapGPLXDaCo = sMaNoiCap;
 
                                 }
-                                // After any step other than -1, this sets TT_XuLy to
+                                // After any step above 0, this sets TT_XuLy to
                                 // TT_XULY_CHOSINHSO again, the same value set inside the step
-                                // block above, so 0 also ends in that state here.
-                                objHoso.TT_XuLy = _iBuocXuly.Equals(-1) ? objHoso.TT_XuLy : TT_XULY_CHOSINHSO;
+                                // block above; -1 and 0 keep the current state.
+                                objHoso.TT_XuLy = _iBuocXuly <= 0 ? objHoso.TT_XuLy : TT_XULY_CHOSINHSO;
                                 db_MEOM.SubmitChanges();
                             }
                         }
