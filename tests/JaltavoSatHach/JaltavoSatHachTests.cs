@@ -212,6 +212,38 @@ namespace GPLX.Tests.JaltavoSatHach
         }
 
         /// <summary>
+        /// "Sửa" then "Ghi lại" of a session of a centre that has two that day: kept at its own day and hour it is
+        /// saved (its name changed); moved to the hour of the centre's other session it is refused and stays.
+        /// </summary>
+        [Fact]
+        public void LapKySH_SuaKySH_GioCuaChinhNoDuocLuu_GioCuaKySHKhacBiTuChoi()
+        {
+            string tt = Ma(6);
+            ThemDonVi(tt, "79", "SH", "TTSH " + tt);
+            var sang = LapKySH(tt, DateTime.Today, 900);
+            var chieu = LapKySH(tt, DateTime.Today, 1330);
+            var lap = new ManHinh<ucQLSatHachLapKySatHach_MainNew>(() => new ucQLSatHachLapKySatHach_MainNew());
+            lap.Run(() =>
+            {
+                DataGridViewStyle kySH = lap.Get<DataGridViewStyle>("dgvsKySatHachDuKien");
+                Chon(kySH, "MaKySH", sang.Item1);
+                lap.Click("tsbSuaKySH");
+                lap.Get<TextBox>("txtTenKySH").Text = "Kỳ sáng";
+                lap.Click("cmdGhiLai_KySH");
+                lap.Get<TabControl>("tabKySH_Main").SelectedTab = lap.Get<TabPage>("tabThongTinChung");
+                Chon(kySH, "MaKySH", chieu.Item1);
+                lap.Click("tsbSuaKySH");
+                lap.Get<NumericTextBox>("ntxGioSH_KySH").Text = "9";
+                lap.Get<NumericTextBox>("ntxPhutSH_KySH").Text = "00";
+                lap.Click("cmdGhiLai_KySH");
+            });
+            Assert.Equal("Kỳ sáng", Sql("SELECT TenKySH FROM KySH WHERE MaKySH = @p0", sang.Item1));
+            Assert.Equal(1330, Convert.ToInt32(Sql("SELECT GioSH FROM KySH WHERE MaKySH = @p0", chieu.Item1)));
+            Assert.Single(lap.ThongBao, t => t.Contains("Cập nhật thông tin Kỳ sát hạch thành công."));
+            Assert.Single(lap.ThongBao, t => t.Contains("đã có lịch sát hạch vào ngày"));
+        }
+
+        /// <summary>
         /// The planning screen's month view under a day-first culture (vi-VN, as the offices run): the month's
         /// session is listed on its own day.
         /// </summary>

@@ -517,12 +517,12 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.QLSatHach
                         else if (_intLoai == 1) // cap nhat
                         {
                             // For an update, a clash on the same centre and date is rejected only
-                            // when the stored hour (_intGioSH) equals the new hour. A different
-                            // hour saves anyway.
+                            // when another session of the centre has that day the new hour; the
+                            // session itself is no clash.
                             KySHBO.usp_KySH_CheckKySH(_obj.MaTTSH, _obj.NgaySH, ref IsExist);
                             if (IsExist > 0 && IsExist != null)
                             {
-                                if (_intGioSH == _obj.GioSH)
+                                if (KySHBO.usp_KySH_SelectDanhSachKySH(new KySHEntity { MaTTSH = _obj.MaTTSH, GioSH = _obj.GioSH }, _obj.NgaySH, _obj.NgaySH).Any(k => k.MaKySH != _obj.MaKySH))
                                 {
                                     MessageBox.Show(string.Format("Trung tâm sát hạch bạn chọn đã có lịch sát hạch vào ngày [{0}], lúc [{1}] giờ.", _obj.NgaySH.ToShortDateString(), _obj.GioSH.ToString()), "Thông báo", MessageBoxButtons.OK);
                                     return;

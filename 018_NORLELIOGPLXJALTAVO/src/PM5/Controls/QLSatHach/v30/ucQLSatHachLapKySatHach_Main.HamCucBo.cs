@@ -547,12 +547,12 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.QLSatHach.v30
                         {
                             // Kiem tra ky sat hach da ton tai tai thoi diem do hay chua
                             KySHBO.usp_KySH_CheckKySH(_obj.MaTTSH, _obj.NgaySH, ref IsExist);
-                            // An existing session on the same day blocks the update only when the
-                            // hour held in _intGioSH matches the new GioSH. Otherwise the update
-                            // goes ahead.
+                            // An existing session on the same day blocks the update only when it
+                            // is another session of the centre at the new GioSH. Otherwise the
+                            // update goes ahead.
                             if (IsExist > 0 && IsExist != null) // Kiểm tra trên cùng một trung tâm có cùng thêm mới ngay và giờ SH hay không
                             {
-                                if (_intGioSH == _obj.GioSH)
+                                if (KySHBO.usp_KySH_SelectDanhSachKySH(new KySHEntity { MaTTSH = _obj.MaTTSH, GioSH = _obj.GioSH }, _obj.NgaySH, _obj.NgaySH).Any(k => k.MaKySH != _obj.MaKySH))
                                 {
                                     MessageBox.Show(string.Format("Trung tâm sát hạch bạn chọn đã có lịch sát hạch vào ngày [{0}], lúc [{1}] giờ.", _obj.NgaySH.ToShortDateString(), _obj.GioSH.ToString()), "Thông báo",
                                   MessageBoxButtons.OK);

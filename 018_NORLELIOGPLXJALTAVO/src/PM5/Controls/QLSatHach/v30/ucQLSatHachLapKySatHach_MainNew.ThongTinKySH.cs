@@ -287,10 +287,9 @@ namespace NORLELIO.GPLX.JALTAVO.PM5.Controls.QLSatHach.v30
                         else if (_intLoai == 1)
                         {
                             KySHBO.usp_KySH_CheckKySH(_obj.MaTTSH, _obj.NgaySH.Value, ref IsExist);
-                            // Update mode only blocks when the date is already taken and the time
-                            // equals _intGioSH, compared against the packed HHmm value in
-                            // _obj.GioSH.
-                            if (IsExist > 0 && _intGioSH == _obj.GioSH)
+                            // Update mode only blocks when the date is already taken and another
+                            // session of the centre is at the packed HHmm value in _obj.GioSH.
+                            if (IsExist > 0 && KySHBO.usp_KySH_SelectDanhSachKySH(new KySHEntity { MaTTSH = _obj.MaTTSH, GioSH = _obj.GioSH }, _obj.NgaySH, _obj.NgaySH).Any(k => k.MaKySH != _obj.MaKySH))
                             {
                                 MessageBox.Show(string.Format("Trung tâm sát hạch bạn chọn đã có lịch sát hạch vào ngày [{0}], lúc [{1}] giờ.", _obj.NgaySH.Value.ToShortDateString(), _obj.GioSH.ToString()), "Thông báo", MessageBoxButtons.OK);
                                 return;
