@@ -170,6 +170,28 @@ namespace GPLX.Tests.Ttsh
         }
 
         [Fact]
+        public void PrintReturnSlip_ForACandidateWithNoResultYet_SaysItCannotBePrinted()
+        {
+            string maKySH = NewKySH();
+            Session(maKySH);
+            Candidate(maKySH, "001", "Nguyễn Văn", "An", "B2");
+
+            var screen = new Screen<uc_TTSH_QLDanhSachSH>(new uc_TTSH_QLDanhSachSH());
+            screen.Run(() =>
+            {
+                screen.Get<ComboBox>("cboKySh").SelectedValue = maKySH;
+                screen.Click("btnTimKiem");
+                DataGridView grid = screen.Get<DataGridView>("dgvDSThiSinh");
+                grid.ClearSelection();
+                grid.Rows[0].Selected = true;
+                screen.Click("toolStripButtonInGiayHenTraGPLX");
+            });
+
+            // "not passed yet, no slip"
+            Assert.Equal(new[] { "Thông báo" }, screen.Captions);
+        }
+
+        [Fact]
         public void ExportResults_WritesSignedXmlThatReadsBack_AndQueuesTheZip()
         {
             string maKySH = NewKySH();

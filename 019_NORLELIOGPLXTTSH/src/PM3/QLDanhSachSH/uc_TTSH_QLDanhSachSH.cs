@@ -703,7 +703,7 @@ namespace NORLELIO.GPLX.TTSH.PM3.QLDanhSachSH
                 List<string> listMaKySHMaBD = new List<string>();
                 foreach (DataGridViewRow _r in dgvDSThiSinh.SelectedRows)
                 {
-                    if (("DA").Equals(_r.Cells["clKetQuaSH"].Value.ToString()))//Kiem tra ket qua Sat hach, check la "DA" : Dat
+                    if (("DA").Equals(_r.Cells["clKetQuaSH"].Value))//Kiem tra ket qua Sat hach, check la "DA" : Dat
                     {
                         string maKySHSBD = string.Format("{0}-{1}", _r.Cells["MaKySH"].Value.ToString(), _r.Cells["SBD"].Value.ToString());
                         listMaKySHMaBD.Add(maKySHSBD);
