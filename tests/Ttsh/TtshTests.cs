@@ -192,6 +192,34 @@ namespace GPLX.Tests.Ttsh
         }
 
         [Fact]
+        public void ExportTheoryList_CandidateWhoseAddressUnitIsNotInTheCatalogue_IsExported()
+        {
+            string maKySH = NewKySH();
+            Session(maKySH);
+            Candidate(maKySH, "001", "Nguyễn Văn", "An", "B2");
+            Sql("DELETE FROM dbo.DM_DVHC WHERE MaDvhc = '760' AND MaDVQL = '79'");
+            Sql("DELETE FROM dbo.QTHT_ThamSoHT WHERE TenTS IN ('MA_SO_GTVT', 'MA_DONVI')");
+            Param("MA_SO_GTVT", "79");
+            Param("MA_DONVI", "79");
+
+            var screen = new Screen<uc_TTSH_QLDanhSachSH>(new uc_TTSH_QLDanhSachSH());
+            screen.Run(() =>
+            {
+                screen.Get<ComboBox>("cboKySh").SelectedValue = maKySH;
+                screen.ChooseFolder("folderBrowserDialog1", dir);
+                screen.Click("cmdExportLythuyet");
+            });
+
+            Assert.Equal(new[] { "Thông báo" }, screen.Captions);
+            string xml = Path.Combine(dir, "DS_TS_SHLT_79_" + MaTTSH + "_" + maKySH + ".xml");
+            Assert.True(XMLUtils.VerifyXmlFile(xml));
+            // sent by the centre's department, under its own name
+            HeaderXML header = DuLieuSHDAL.GetHeader(xml);
+            Assert.Equal("79 Sở GTVT 79", header.MaDvGui + " " + header.TenDvGui);
+            Assert.Equal(new[] { "DK" + maKySH + "001" }, DuLieuSHDAL.GetListNguoiLX(xml).Select(n => n.MaDK).ToArray());
+        }
+
+        [Fact]
         public void ExportResults_WritesSignedXmlThatReadsBack_AndQueuesTheZip()
         {
             string maKySH = NewKySH();
@@ -374,13 +402,15 @@ namespace GPLX.Tests.Ttsh
 
         // One screen in a main window with the signed-in user in its footer (as the start builds it), shown;
         // modal message boxes are closed as they open (their captions kept) and a file dialog of the screen
-        // is answered with the file given to ChooseFile.
+        // is answered with the file given to ChooseFile
+        // (a folder dialog with the folder given to ChooseFolder).
         private sealed class Screen<T> where T : UserControl
         {
             private readonly T uc;
             private readonly Control[] others;
             private string file;
             private OpenFileDialog dialog;
+            private FolderBrowserDialog folderDialog;
             public readonly List<string> Captions = new List<string>();
 
             public Screen(T uc, params Control[] others)
@@ -414,8 +444,21 @@ namespace GPLX.Tests.Ttsh
                 file = path;
             }
 
+            // The folder dialog opens on the folder given and is answered with its OK button.
+            public void ChooseFolder(string dialogField, string path)
+            {
+                folderDialog = Get<FolderBrowserDialog>(dialogField);
+                folderDialog.SelectedPath = path;
+            }
+
             private void Answer()
             {
+                Form folderForm = folderDialog == null ? null : Field(folderDialog, "form") as Form;
+                if (folderForm != null && folderForm.Visible)
+                {
+                    ((Button)Field(folderDialog, "okButton")).PerformClick();
+                    folderDialog = null;
+                }
                 foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name.Contains("MessageBox")).ToList())
                 {
                     Captions.Add(f.Text);

@@ -744,7 +744,7 @@ namespace NORLELIO.GPLX.TTSH.PM3.QLDanhSachSH
                     if (folderBrowserDialog1.ShowDialog().Equals(DialogResult.OK))
                     {
 
-                        DM_DonViGTVT donViGTVT = dbContext.DM_DonViGTVTs.FirstOrDefault(d => d.MaDV.Equals("01"));
+                        DM_DonViGTVT donViGTVT = dbContext.DM_DonViGTVTs.FirstOrDefault(d => d.MaDV.Equals(QTHT_ThamSoHTBO.GetGiaTriThamSo("MA_SO_GTVT")));
 
                         // The wait cursor is set only after a folder is chosen. Cancelling the
                         // dialog leaves the cursor untouched.
@@ -805,8 +805,8 @@ namespace NORLELIO.GPLX.TTSH.PM3.QLDanhSachSH
                             objNguoiLX.MaQuocTich = objNguoiLX_HS.QuocTich;
                             // The address text, then ", ", then the full name of the unit matching
                             // both DVHC and DVQL codes. An empty address yields the unit name
-                            // alone.
-                            objNguoiLX.NoiCT = (string.IsNullOrEmpty(objNguoiLX_HS.NoiCT) ? "" : objNguoiLX_HS.NoiCT + ", ") + dbContext.DM_DVHCs.FirstOrDefault(d => d.MaDvhc.Equals(objNguoiLX_HS.NoiCT_MaDVHC) && d.MaDVQL.Equals(objNguoiLX_HS.NoiCT_MaDVQL)).TenDayDu;
+                            // alone; a unit not in the catalogue adds no name.
+                            objNguoiLX.NoiCT = (string.IsNullOrEmpty(objNguoiLX_HS.NoiCT) ? "" : objNguoiLX_HS.NoiCT + ", ") + dbContext.DM_DVHCs.FirstOrDefault(d => d.MaDvhc.Equals(objNguoiLX_HS.NoiCT_MaDVHC) && d.MaDVQL.Equals(objNguoiLX_HS.NoiCT_MaDVQL))?.TenDayDu;
                             objNguoiLX.NoiCTMaDVHC = objNguoiLX_HS.NoiCT_MaDVHC;
                             objNguoiLX.NoiCTMaDVQL = objNguoiLX_HS.NoiCT_MaDVQL;
                             objNguoiLX.SoCMT = objNguoiLX_HS.SoCMT;
