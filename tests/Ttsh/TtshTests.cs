@@ -230,10 +230,16 @@ namespace GPLX.Tests.Ttsh
             Result(maKySH, "001", "H", 90, 100);
             Result(maKySH, "002", "L", 20, 30);
 
-            var screen = new Screen<uc_TTSH_KetXuatXML>(new uc_TTSH_KetXuatXML());
+            var uc = new uc_TTSH_KetXuatXML();
+            var screen = new Screen<uc_TTSH_KetXuatXML>(uc);
             screen.Run(() =>
             {
                 screen.Get<TextBox>("txtDuongDan").Text = dir;
+                // the sessions of this centre: each one found carries the centre's code
+                screen.Get<NORLELIO.GPLX.Controls.AutoCompleteTextBox>("txtDVSH").Text = MaTTSH;
+                screen.Click("btnTimKiem");
+                Assert.Contains(uc.LstKySatHach, k => k.MaKySH == maKySH);
+                Assert.All(uc.LstKySatHach, k => Assert.Equal(MaTTSH, k.MaTTSH));
                 DataGridView grid = screen.Get<DataGridView>("dgvDSThiSinh");
                 grid.ClearSelection();
                 grid.Rows.Cast<DataGridViewRow>().Single(r => maKySH.Equals(r.Cells["MaKySH"].Value)).Selected = true;

@@ -67,7 +67,9 @@ namespace NORLELIO.GPLX.TTSH.DAL
                 {
                     MaKySH = e.MaKySH,
                     NgaySH = e.NgaySH,
-                    MaTTSH = e.MaKySH,
+                    // The procedure returns no centre code: a row it matches has the centre
+                    // filtered by (empty when no unit is chosen).
+                    MaTTSH = _DonViSH,
                     TenDonViSH = e.TenDonViSH,
                     TongSoBanGhi = e.TotalRows
                 });
