@@ -373,13 +373,13 @@ namespace NORLELIO.GPLX.CDDL
         }
 
         /// <summary>
-        /// Builds the string from the OLE DB templates; SqlConnection rejects the Provider keyword,
-        /// so this only works for a version whose template has none.
+        /// Builds the string from the SQL Server OLE DB templates (7, 8) without their Provider
+        /// keyword, which SqlConnection rejects.
         /// </summary>
         public static SqlConnection getSQLSourceConnections(int sourceType)
         {
             SqlConnection sourceOleConn = new SqlConnection();
-            string strConn = getConnectionStrs(sourceType);
+            string strConn = getConnectionStrs(sourceType).Replace("Provider=SQLOLEDB;", "");
             string[] strs = { sourceInfo.sServerAddress, sourceInfo.sDBName, sourceInfo.sUserName, sourceInfo.sPassword };
             strConn = string.Format(strConn, strs);
             sourceOleConn.ConnectionString = strConn;
