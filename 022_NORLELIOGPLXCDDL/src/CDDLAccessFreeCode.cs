@@ -470,7 +470,7 @@ namespace NORLELIO.GPLX.CDDL
             {
                 item.MaQuocTich = "VNM";
             }
-            if (item.MaHTCap == "1")
+            if (dr[this.fieldsInfo.CAP_DOI].ToString() == "1")
             {
                 item.TenHTCap = "Cấp đổi";
                 if (item.MaQuocTich == "VNM")

@@ -468,7 +468,7 @@ namespace NORLELIO.GPLX.CDDL
             {
                 nguoiLXTemp.MaQuocTich = "VNM";
             }
-            if (nguoiLXTemp.MaHTCap == "1")
+            if (dr[fieldsInfo.CAP_DOI].ToString() == "1")
             {
                 nguoiLXTemp.TenHTCap = "Cấp đổi";
                 if (nguoiLXTemp.MaQuocTich == "VNM")

@@ -847,7 +847,7 @@ namespace NORLELIO.GPLX.CDDL
             }
 
             //Cấp mới hoặc cấp đổi
-            if (entity.MaHTCap == "1")
+            if (dr[fieldsInfo.CAP_DOI].ToString() == "1")
             {
                 entity.TenHTCap = "Cấp đổi";
                 if (entity.MaQuocTich == "VNM")

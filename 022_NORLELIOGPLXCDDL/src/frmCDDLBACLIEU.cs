@@ -313,7 +313,7 @@ namespace NORLELIO.GPLX.CDDL
             {
                 objNguoiLX.MaQuocTich = "VNM";
             }
-            if (objNguoiLX.MaHTCap == "1")
+            if (dr["CAP_DOI"].ToString() == "1")
             {
                 objNguoiLX.TenHTCap = "Cấp đổi";
                 if (objNguoiLX.MaQuocTich == "VNM")

@@ -332,7 +332,7 @@ namespace NORLELIO.GPLX.CDDL
                 nLXInfo.MaQuocTich = "VNM";
             }
 
-            if (nLXInfo.MaHTCap == "1")
+            if (dr["CAP_DOI"].ToString() == "1")
             {
                 nLXInfo.TenHTCap = "Cấp đổi";
                 if (nLXInfo.MaQuocTich == "VNM")
