@@ -387,6 +387,7 @@ namespace NORLELIO.GPLX.CDDL
                 if (dataSet.Tables[0].Rows.Count > 0)
                 {
                     int insertedCount = 0;
+                    string errorRows = string.Empty;
                     for (int i = 0; i < dataSet.Tables[0].Rows.Count; i++)
                     {
                         try
@@ -400,12 +401,25 @@ namespace NORLELIO.GPLX.CDDL
                             // Any exception while mapping a row, such as a date that
                             // Convert.ToDateTime cannot parse, is caught here. The entity is only
                             // added at the end of the get method, so a failing row is left out of
-                            // lstObj entirely.
+                            // lstObj entirely; it is logged with the file after the loop.
                             this.getGPLXInfo(dataSet.Tables[0].Rows[i], string.Empty);
                         }
-                        catch
+                        catch (Exception ex)
                         {
+                            errorRows += "\n" + i.ToString() + ", Lỗi :" + ex.Message + ".";
                         }
+                    }
+                    if (errorRows.Length > 0)
+                    {
+                        LogsBOBase.Insert(new LogsEntity
+                        {
+                            StartTime = DateTime.Now,
+                            EndTime = DateTime.Now,
+                            TotalRecord = dataSet.Tables[0].Rows.Count - this.lstObj.Count,
+                            TotalFailed = dataSet.Tables[0].Rows.Count - this.lstObj.Count,
+                            ErrorLog = "Có lỗi xảy ra tại các dòng: " + errorRows,
+                            SourceName = this.strMaSo + "/" + fileName
+                        });
                     }
                     // Insert returns the number of rows it wrote. A result of 0 is reported as a
                     // failed conversion for this file.

@@ -1021,6 +1021,7 @@ namespace NORLELIO.GPLX.CDDL
                         if (ds.Tables[0].Rows.Count > 0)
                         {
                             int i = 0;
+                            string errorRows = string.Empty;
                             foreach (DataRow row in ds.Tables[0].Rows)
                             {                                                                                                                               
                                 i++;
@@ -1032,9 +1033,24 @@ namespace NORLELIO.GPLX.CDDL
                                 catch (Exception exception)
                                 {
                                     Console.WriteLine(exception.Message);
+                                    errorRows += "\n" + i.ToString() + ", Lỗi :" + exception.Message + ".";
                                 }
                             }
                             Console.WriteLine(sheet["TABLE_NAME"].ToString() + " tong so ban ghi trong sheet : " + i);
+                            // The rows the mapping rejected (a date it cannot parse, an unexpected cell) are
+                            // logged with the sheet, so the conversion report shows them as failed.
+                            if (errorRows.Length > 0)
+                            {
+                                LogsBOBase.Insert(new LogsEntity
+                                {
+                                    StartTime = DateTime.Now,
+                                    EndTime = DateTime.Now,
+                                    TotalRecord = i - lstObj.Count,
+                                    TotalFailed = i - lstObj.Count,
+                                    ErrorLog = "Có lỗi xảy ra tại các dòng: " + errorRows,
+                                    SourceName = strMaSo + "/" + fileName + "/" + sheet["TABLE_NAME"].ToString()
+                                });
+                            }
                             int nCount;
                             int j = 0;
                             nCount = NguoiLX_GPLXBOBase.Insert(lstObj, fileName + "/" + sheet["TABLE_NAME"].ToString());                            

@@ -275,6 +275,7 @@ namespace NORLELIO.GPLX.CDDL
                 lstObj.Clear();
                 if (ds.Tables[0].Rows.Count > 0)
                 {
+                    string errorRows = string.Empty;
                     foreach (System.Data.DataRow dr in ds.Tables[0].Rows)
                     {
                         try
@@ -282,10 +283,16 @@ namespace NORLELIO.GPLX.CDDL
                             maDK = maDK + DateTime.Now.Millisecond + 1;
                             getNguoiLXHCMInfo(dr);
                         }
-                        catch
+                        catch (Exception ex)
                         {
+                            errorRows += "\n" + ds.Tables[0].Rows.IndexOf(dr).ToString() + ", Lỗi :" + ex.Message + ".";
                         }
                     }
+                    //Insert log: the rows the mapping rejected
+                    if (errorRows.Length > 0)
+                        LogsBOBase.Insert(new LogsEntity() { StartTime = DateTime.Now, EndTime = DateTime.Now,
+                            TotalRecord = ds.Tables[0].Rows.Count - lstObj.Count, TotalFailed = ds.Tables[0].Rows.Count - lstObj.Count,
+                            ErrorLog = "Có lỗi xảy ra tại các dòng: " + errorRows, SourceName = strMaSo + "/" + fileName });
 
                     int nCount = 0;
                     nCount = NguoiLX_GPLXBOBase.Insert(lstObj, fileName);
