@@ -106,6 +106,37 @@ namespace GPLX.Tests.Libraries
             }
         }
 
+        /// <summary>A publisher in Vietnam (UTC+7; Mono takes the local zone from TZ) gives its times as local times: the
+        /// default format labels them GMT, so they are written in GMT and read back as the same times.</summary>
+        [Fact]
+        public void RssFeed_LocalTimes_WrittenInGmtAndReadBack()
+        {
+            string tz = Environment.GetEnvironmentVariable("TZ");
+            string path = Path.Combine(Path.GetTempPath(), "gplx-rss-" + Guid.NewGuid() + ".xml");
+            Environment.SetEnvironmentVariable("TZ", "Asia/Ho_Chi_Minh");
+            TimeZoneInfo.ClearCachedData();
+            try
+            {
+                var pubDate = new DateTime(2026, 12, 13, 10, 0, 0, DateTimeKind.Local);
+                var feed = new RssFeed("Tin GPLX", "http://127.0.0.1/rss", "Thông báo");
+                feed.LastBuildDate = pubDate;
+                feed.FeedItems = new[] { new RssFeedItem("Kỳ sát hạch", "http://127.0.0.1/ksh/1") { PubDate = pubDate } }.ToList();
+                using (var stream = File.Create(path))
+                    new RssFeedWriter(feed).write(stream);
+
+                var channel = System.Xml.Linq.XDocument.Load(path).Root.Element("channel");
+                Assert.Equal("Sun, 13 Dec 2026 03:00:00 GMT", (string)channel.Element("lastBuildDate"));
+                Assert.Equal("Sun, 13 Dec 2026 03:00:00 GMT", (string)channel.Element("item").Element("pubDate"));
+                Assert.Equal(pubDate, new RssFeedReader(path).read().FeedItems.Single().PubDate);
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("TZ", tz);
+                TimeZoneInfo.ClearCachedData();
+                File.Delete(path);
+            }
+        }
+
         [Fact]
         public void RssFeed_ImageAsChildElementsAndItemWithoutPubDate()
         {
@@ -123,4 +154,5 @@ namespace GPLX.Tests.Libraries
             Assert.Null(Assert.Single(channel.Elements("item")).Element("pubDate"));
         }
     }
+
 }

@@ -82,7 +82,7 @@ namespace com.pritavo.util.web.rss
 		    }
 		
 		    if (feed.LastBuildDate.HasValue) {
-			    writer.WriteElementString(RssFeedAttributes.ELEMENT_LAST_BUILD_DATE, feed.LastBuildDate.Value.ToString(DateFormat));
+			    writer.WriteElementString(RssFeedAttributes.ELEMENT_LAST_BUILD_DATE, formatDate(feed.LastBuildDate.Value));
 		    }
 		
 		    writer.WriteElementString(RssFeedAttributes.ELEMENT_MANAGING_EDITOR, feed.ManagingEditor);
@@ -113,7 +113,7 @@ namespace com.pritavo.util.web.rss
 				    writer.WriteElementString(RssFeedAttributes.ELEMENT_LINK, item.LinkURL);
 				    writer.WriteElementString(RssFeedAttributes.ELEMENT_GUID, item.Guid);
 				    if (item.PubDate.HasValue) {
-					    writer.WriteElementString(RssFeedAttributes.ELEMENT_PUBDATE, item.PubDate.Value.ToString(DateFormat));
+					    writer.WriteElementString(RssFeedAttributes.ELEMENT_PUBDATE, formatDate(item.PubDate.Value));
 				    }
 				    writer.WriteElementString(RssFeedAttributes.ELEMENT_AUTHOR, item.Author);
 				
@@ -129,6 +129,12 @@ namespace com.pritavo.util.web.rss
 		
 		    writer.Flush();
 		    writer.Close();
+        }
+
+        // "R" (RFC 1123, the default) and "u" label the time GMT / UTC but write it as given, so it is
+        // converted to UTC first (a time of unspecified kind counts as local); other formats write it as given.
+        private String formatDate(DateTime value) {
+            return (DateFormat == "R" || DateFormat == "r" || DateFormat == "u" ? value.ToUniversalTime() : value).ToString(DateFormat);
         }
 
         private void writeOptionalElement(XmlWriter writer, String element, Object value) {
