@@ -1,10 +1,13 @@
 using System;
+using System.Data.SqlClient;
 using System.IO;
 using System.Linq;
 using System.Web;
 using System.Web.SessionState;
+using com.pritavo.util.dal;
 using com.pritavo.util.web.ecommerce.cart;
 using com.pritavo.util.web.rss;
+using GPLX.Tests.Infrastructure;
 using Xunit;
 
 namespace GPLX.Tests.Libraries
@@ -155,4 +158,30 @@ namespace GPLX.Tests.Libraries
         }
     }
 
+    /// <summary>com.pritavo.util's Database.sanitize, its text put into a LIKE pattern on the SQL Server stand-in.</summary>
+    [Collection("SqlServer")]
+    public class ComPritavoUtilDatabaseTests
+    {
+        private readonly SqlServerFixture db;
+
+        public ComPritavoUtilDatabaseTests(SqlServerFixture db)
+        {
+            this.db = db;
+        }
+
+        /// <summary>A search for "O'Brien 100%" finds that text, and not "O'Brien 1000".</summary>
+        [Fact]
+        public void Database_Sanitize_LikePatternMatchesThePercentItself()
+        {
+            string pattern = Database.sanitize("O'Brien 100%");
+            using (var cn = new SqlConnection(db.ConnectionString("GPLX_JALTAVO")))
+            {
+                cn.Open();
+                Func<string, int> matches = text => Convert.ToInt32(new SqlCommand(
+                    "SELECT CASE WHEN @text LIKE '" + pattern + "' THEN 1 ELSE 0 END", cn) { Parameters = { new SqlParameter("@text", text) } }.ExecuteScalar());
+                Assert.Equal(1, matches("O'Brien 100%"));
+                Assert.Equal(0, matches("O'Brien 1000"));
+            }
+        }
+    }
 }

@@ -54,18 +54,19 @@ namespace com.pritavo.util.dal
 		}
 
         /// <summary>
-        /// Escapes single quote characters and percent characters to enable individual 
-        /// strings to be passed to SQL queries or stored procedures
+        /// Escapes single quote characters and percent characters (as [%], which a LIKE pattern
+        /// matches literally) to enable individual strings to be passed to SQL queries or stored
+        /// procedures
         /// </summary>
         /// <param name="value">The string to sanitize.</param>
         /// <returns>The sanitized string.</returns>
         public static string sanitize(string value)
         {
-            // "O'Brien 100%" becomes "O''Brien 100%%". A null value gives an empty string.
+            // "O'Brien 100%" becomes "O''Brien 100[%]". A null value gives an empty string.
             StringBuilder builder = new StringBuilder(value);
 
             builder.Replace("'", "''");
-            builder.Replace("%", "%%");
+            builder.Replace("%", "[%]");
             return builder.ToString();
         }
 
