@@ -1,9 +1,13 @@
 using System;
 using System.Collections.Generic;
+using System.Configuration;
 using System.Data;
 using System.Data.SqlClient;
+using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
+using System.Xml.Linq;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Windows.Forms;
 using GPLX.Tests.Infrastructure;
@@ -309,6 +313,66 @@ namespace GPLX.Tests.JaltavoIn
                 Assert.EndsWith("rptInBienNhan.rpt", rpt.FileName);
                 Assert.Equal(new[] { so }, Assert.Single(rpt.DataSourceTables).Rows.Cast<DataRow>().Select(r => (string)r["SoGPLX"]));
                 Assert.Equal("Trần Nhận", Param(rpt, "NguoiNhan"));
+            }
+        }
+
+        /// <summary>
+        /// "Kiết xuất Xml" of a saved distribution in fr_ThemMoiPhanPhoi, opened as uc_TELVIREX_TimKiemPhanPhoi opens
+        /// it (UPDATE mode; its connection read from the exe config, here a copy holding the stand-in's): the question
+        /// answered OK, the file written under PM6\XML carries the card's print date in NGAY_IN.
+        /// </summary>
+        [Fact]
+        public void ThemMoiPhanPhoi_KietXuatXml_GhiNgayIn()
+        {
+            string maPP = "PP" + Ma(8), maDS = "DS" + Ma(8), so = "01" + Ma(10);
+            ThemThe("InHangDoiGPLX_his", "01" + Ma(12), so, "LO" + Ma(8), "01" + Ma(4), "Phân phối XML", new DateTime(2024, 3, 5));
+            Sql("INSERT INTO InDanhSachGPLX (MaDanhsach, TenDanhsach, Ngaytao, Nguoinhap) VALUES (@p0, N'Phân phối', GETDATE(), 'in')", maDS);
+            Sql("INSERT INTO InDanhSachGPLXChild (IDDanhsach, MaThisinh) SELECT IDDanhsach, @p1 FROM InDanhSachGPLX WHERE MaDanhsach = @p0", maDS, so);
+            Sql("INSERT INTO InPhanPhoiGPLX (MaPhanPhoi, TenPhanPhoi, NguoiBanGiao, BoPhanBanGiao, NguoiNhan, SoLuong, DaiSoGPLX, NgayChuyen, TrangThai) " +
+                "VALUES (@p0, N'Phân phối XML', N'Nguyễn Chuyển', 'DM_CSDT', N'Trần Nhận', 1, @p1, GETDATE(), '01')", maPP, so + "-" + so);
+            Sql("INSERT INTO InPhanPhoiGPLXChild (MaPhanPhoi, MaPhanPhoiChild) VALUES (@p0, @p1)", maPP, maDS);
+            string thuMuc = Directory.CreateDirectory(Path.Combine(Application.StartupPath, "PM6", "XML")).FullName;
+            string[] truoc = Directory.GetFiles(thuMuc);
+            var setup = (AppDomainSetup)typeof(AppDomain).GetProperty("SetupInformationNoCopy", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(AppDomain.CurrentDomain);
+            string testConfig = setup.ConfigurationFile, exeConfig = Path.Combine(Path.GetTempPath(), "gplx-" + Ma(8) + ".config");
+            File.Copy(testConfig, exeConfig);
+            Configuration copy = ConfigurationManager.OpenMappedExeConfiguration(new ExeConfigurationFileMap { ExeConfigFilename = exeConfig }, ConfigurationUserLevel.None);
+            copy.ConnectionStrings.ConnectionStrings.Add(new ConnectionStringSettings("NORLELIO.GPLX.DAL.Properties.Settings.GPLX_JALTAVOConnectionString", db.ConnectionString("GPLX_JALTAVO")));
+            copy.Save();
+            setup.ConfigurationFile = exeConfig;
+            using (var rsa = new System.Security.Cryptography.RSACryptoServiceProvider(1024))
+                NORLELIO.GPLX.XML.DAL.XMLUtils.KhoaRSA = rsa.ToXmlString(true);
+            var thongBao = new List<string>();
+            try
+            {
+                using (var frm = new NORLELIO.GPLX.JALTAVO.PM6.PhanPhoiGPLX.fr_ThemMoiPhanPhoi())
+                using (var t = new Timer { Interval = 100 })
+                {
+                    t.Tick += delegate
+                    {
+                        foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f != frm).ToList())
+                        {
+                            thongBao.Add(f.Text + ": " + f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f));
+                            f.DialogResult = DialogResult.OK;
+                        }
+                    };
+                    frm.SetForm_Mode("UPDATE", maPP);
+                    frm.Show();
+                    Application.DoEvents();
+                    t.Start();
+                    frm.Controls.Find("cmdKietXuat", true).Cast<Button>().Single().PerformClick();
+                }
+                Assert.Equal(2, thongBao.Count);
+                Assert.Contains("Kiết xuất xml thành công", thongBao[1]);
+                string xml = Assert.Single(Directory.GetFiles(thuMuc).Except(truoc));
+                Assert.Equal("05/03/2024", XDocument.Load(xml).Descendants("NGAY_IN").Single().Value);
+            }
+            finally
+            {
+                setup.ConfigurationFile = testConfig;
+                NORLELIO.GPLX.XML.DAL.XMLUtils.KhoaRSA = null;
+                File.Delete(exeConfig);
+                foreach (string f in Directory.GetFiles(thuMuc).Except(truoc)) File.Delete(f);
             }
         }
 

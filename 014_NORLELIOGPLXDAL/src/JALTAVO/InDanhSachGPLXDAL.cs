@@ -519,6 +519,7 @@ namespace NORLELIO.GPLX.DAL.JALTAVO
                                        TinhTP = e.TinhTP,
                                        STT = (int)e.ROW_NUMBER,
                                        NgayKy = string.Format("{0:dd/MM/yyyy}", e.NgayKy),
+                                       NgayIn = string.Format("{0:dd/MM/yyyy}", e.NgayIn),
                                        TotalNumber = e.TotalNumber.ToString()
                                    });
 

@@ -532,6 +532,10 @@ namespace NORLELIO.GPLX.DAL.JALTAVO.Entities
         /// </summary>
         public const string fnNguoiIn = "NguoiIn";
         /// <summary>
+        /// NgayIn : 
+        /// </summary>
+        public const string fnNgayIn = "NgayIn";
+        /// <summary>
         /// CSDT : 
         /// </summary>
         public const string fnCSDT = "CSDT";
@@ -786,6 +790,15 @@ namespace NORLELIO.GPLX.DAL.JALTAVO.Entities
         {
             get { return _NguoiIn; }
             set { _NguoiIn = value; }
+        }
+        /// <summary>
+        /// NgayIn : 
+        /// </summary>
+        private string _NgayIn;
+        public string NgayIn
+        {
+            get { return _NgayIn; }
+            set { _NgayIn = value; }
         }
         /// <summary>
         /// AnhChanDung : 

@@ -1006,7 +1006,7 @@ namespace NORLELIO.GPLX.JALTAVO.PM6.PhanPhoiGPLX
                             Record.MoTaVN = item.MoTa_VN;
                             Record.NguoiKy = item.NguoiKy;
                             Record.NoiCapGPLX = item.TinhTP;
-                            Record.NgayIn = item.NguoiIn;
+                            Record.NgayIn = item.NgayIn;
                             Record.MaQuocTich = item.QuocTich;
                             Record.SoSeri = item.SoSeri;
                             lstDenGhiXml.Add(Record);
