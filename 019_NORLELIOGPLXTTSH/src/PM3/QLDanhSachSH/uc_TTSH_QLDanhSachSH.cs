@@ -744,7 +744,8 @@ namespace NORLELIO.GPLX.TTSH.PM3.QLDanhSachSH
                     if (folderBrowserDialog1.ShowDialog().Equals(DialogResult.OK))
                     {
 
-                        DM_DonViGTVT donViGTVT = dbContext.DM_DonViGTVTs.FirstOrDefault(d => d.MaDV.Equals(QTHT_ThamSoHTBO.GetGiaTriThamSo("MA_SO_GTVT")));
+                        string maSoGTVT = QTHT_ThamSoHTBO.GetGiaTriThamSo("MA_SO_GTVT");
+                        DM_DonViGTVT donViGTVT = dbContext.DM_DonViGTVTs.FirstOrDefault(d => d.MaDV.Equals(maSoGTVT));
 
                         // The wait cursor is set only after a folder is chosen. Cancelling the
                         // dialog leaves the cursor untouched.
@@ -760,7 +761,7 @@ namespace NORLELIO.GPLX.TTSH.PM3.QLDanhSachSH
                         var objHeaderXML = new HeaderXML()
                         {
                             MaGiaoDich = Guid.NewGuid().ToString(),
-                            MaDvGui = QTHT_ThamSoHTBO.GetGiaTriThamSo("MA_SO_GTVT").ToString(),// Mã sở GTVT
+                            MaDvGui = maSoGTVT,// Mã sở GTVT
                             TenDvGui = donViGTVT.TenDV,
                             NgayGui = string.Format("{0:yyyy-MM-dd HH:mm:ss}", DateTime.Now),
                             NguoiGui = Utils.GetUser(this.ParentForm),
